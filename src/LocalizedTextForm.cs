@@ -1,0 +1,125 @@
+using System;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+public sealed partial class LocalizedTextForm : Form
+{
+    private Player dataSource;
+    private int currentClubId; // The club ID number that is currently being looked at
+    private int clubId;
+
+    // The methods below are used by the ObjectListView controls in the form
+    // and tell them the "default" way that items should be sorted in their list
+    private static int CompareByFirstName(FirstName s, FirstName b)
+    {
+        // This uses culture-aware string comparison. A null name on the left item throws, and a
+        // null name on the right item sorts it first.
+        return s.Fname.CompareTo(b.Fname);
+    }
+    private static int CompareBySurname(SecondName s, SecondName b)
+    {
+        return s.Sname.CompareTo(b.Sname);
+    }
+    private static int CompareByCountry(CommonName s, CommonName b)
+    {
+        return s.Cname.CompareTo(b.Cname);
+    }
+    private static int CompareByNationality(Nationality s, Nationality b)
+    {
+        return s.NationalityName.CompareTo(b.NationalityName);
+    }
+    private static int CompareByProfileName(PersonAlias s, PersonAlias b)
+    {
+        return s.Pname.CompareTo(b.Pname);
+    }
+    private static int CompareByProductName(PersonName s, PersonName b)
+    {
+        return s.Pname.CompareTo(b.Pname);
+    }
+
+    /// <summary>
+    /// This keeps only the records whose FlagTeamID equals the club being looked at.
+    /// </summary>
+    private bool MatchesFirstIndex(ClubRecord obj)
+    {
+        return obj.FlagTeamID == currentClubId;
+    }
+    /// <summary>
+    /// -1 marks a field with no value. IsUnset, IsAbsentValue and IsBlankValue apply the same test.
+    /// </summary>
+    private static bool IsMissing(short iMask)
+    {
+        return iMask == -1;
+    }
+    /// <summary>
+    /// This reads the club from dataSource on every call rather than using currentClubId.
+    /// dataSource must be assigned before the filter runs.
+    /// </summary>
+    private bool MatchesCurrentValue(short iMask)
+    {
+        return iMask == dataSource.GetClubId();
+    }
+    private static bool IsUnset(short iMask)
+    {
+        return iMask == -1;
+    }
+    private bool IsFirstIndexSlot(ClubRecord obj)
+    {
+        return obj.FlagTeamID == currentClubId;
+    }
+    private bool MatchesDataValue(short iMask)
+    {
+        return iMask == dataSource.GetClubId();
+    }
+    /// <summary>
+    /// This compares against clubId, not currentClubId. The two fields are set separately, so these
+    /// filters and the FirstIndex ones can match different records.
+    /// </summary>
+    private bool MatchesSortIndex(ClubRecord obj)
+    {
+        return obj.FlagTeamID == clubId;
+    }
+    private static bool IsAbsentValue(short iMask)
+    {
+        return iMask == -1;
+    }
+    private static bool IsBlankValue(short iMask)
+    {
+        return iMask == -1;
+    }
+    private bool IsSortIndexSlot(ClubRecord obj)
+    {
+        return obj.FlagTeamID == clubId;
+    }
+    private bool HasSortIndex(ClubRecord obj)
+    {
+        return obj.FlagTeamID == clubId;
+    }
+
+    private sealed class RowIndexes
+    {
+        public int StartIndex;
+        public int EndIndex;
+        public int CurrentIndex;
+    }
+
+    private sealed class ClubFilterHolderA
+    {
+        public TaggedCode LeftDetail;
+    }
+
+    private sealed class ClubFilterHolderB
+    {
+        public TaggedCode RightDetail;
+    }
+
+    private sealed class ClubFilterHolderC
+    {
+        public TaggedCode ThirdDetail;
+    }
+
+    private sealed class ClubFilterHolderD
+    {
+        public TaggedCode FourthDetail;
+    }
+}

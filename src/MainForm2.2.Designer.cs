@@ -1,0 +1,758 @@
+public sealed partial class MainForm2 : System.Windows.Forms.Form
+{
+	void OnPlayerCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
+	{
+		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
+		{
+			bool isLinked;
+			ClubRecord playerClub;
+			System.Func<ClubRecord, bool> clubMatcher = null;
+			MainForm2.ClubClickState state = new MainForm2.ClubClickState();
+			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
+			NavigationControl.Enabled = false;
+			matchingClubs = new System.Collections.Generic.List<ClubRecord>();
+			foreach (ClubRecord club in ContactRecords)
+			{
+				isLinked = club.MemberKeys.Contains(state.Player.GetMemberKey());
+				if (isLinked)
+				{
+					matchingClubs.Add(club);
+				}
+				else if (club.ClubId == state.Player.ClubId)
+				{
+					matchingClubs.Add(club);
+				}
+			}
+			if (state.Player.ClubId == -1)
+			{
+				matchingClubs.Add(null);
+			}
+			if (matchingClubs.Count > 1)
+			{
+				System.Collections.Generic.List<ClubRecord> candidates = matchingClubs;
+				if (clubMatcher == null)
+				{
+					clubMatcher = new System.Func<ClubRecord, bool>(state.Matches);
+				}
+				playerClub = System.Linq.Enumerable.Single<ClubRecord>(candidates, clubMatcher);
+				matchingClubs.Remove(playerClub);
+			}
+			reportBuilder = new LocalizedTextForm(state.Player, Divisions.Find(new System.Predicate<ActorData>(state.Matches)), matchingClubs[0], this.TopLevelControl);
+			reportBuilder.TopLevel = false;
+			reportBuilder.Parent = TabSettings;
+			reportBuilder.Show();
+			reportBuilder.BringToFront();
+			ItemsGroupBox.Caption = state.Player.FullName;
+			ItemListView.Visible = false;
+			ItemListView.Location = new System.Drawing.Point(3, 256);
+			InfoListView.Location = new System.Drawing.Point(3, 28);
+			InfoListView.Visible = true;
+		}
+	}
+	
+	void OnRegistrationCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
+	{
+		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
+		{
+			MainForm2.PlayerClickState state = new MainForm2.PlayerClickState();
+			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
+			NavigationControl.Enabled = false;
+			exportService = new RegistrationForm(state.Player, InvoiceRecords.Find(new System.Predicate<Badge>(state.Matches)), this.TopLevelControl);
+			exportService.TopLevel = false;
+			exportService.Parent = TabLog;
+			exportService.Show();
+			exportService.BringToFront();
+			ItemsGroupBox.Caption = state.Player.FullName;
+			ItemListView.Visible = false;
+			ItemListView.Location = new System.Drawing.Point(3, 256);
+			DebugListView.Location = new System.Drawing.Point(3, 28);
+			DebugListView.Visible = true;
+		}
+	}
+	
+	void OnCharacterCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
+	{
+		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
+		{
+			MainForm2.FixtureCapture state = new MainForm2.FixtureCapture();
+			state.Fixture = (CharacterData)((BrightIdeasSoftware.CellEventArgs)e).Model;
+			NavigationControl.Enabled = false;
+			itemRepository = new SlotEditForm(state.Fixture, CustomerRecords.Find(new System.Predicate<CharacterData>(state.Matches)), this.TopLevelControl);
+			itemRepository.TopLevel = false;
+			itemRepository.Parent = TabItems;
+			itemRepository.Show();
+			itemRepository.BringToFront();
+			ItemsGroupBox.Caption = state.Fixture.Name;
+			ItemListView.Visible = false;
+			ItemListView.Location = new System.Drawing.Point(3, 256);
+			WarningListView.Location = new System.Drawing.Point(3, 28);
+			WarningListView.Visible = true;
+		}
+	}
+	
+	void OnClubCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
+	{
+		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
+		{
+			System.Predicate<HeaderRecord> competitionMatcher = null;
+			MainForm2.FixtureClickState state = new MainForm2.FixtureClickState();
+			state.Team = (ClubRecord)((BrightIdeasSoftware.CellEventArgs)e).Model;
+			if (!state.Team.Category.Contains(StringResources.LookupString(494045885)) & !state.Team.Category.Contains(StringResources.LookupString(494045858)) & !state.Team.Category.Contains(StringResources.LookupString(494045846)) & !state.Team.Category.Contains(StringResources.LookupString(494045825)) & !state.Team.Category.Contains(StringResources.LookupString(494012068)))
+			{
+				NavigationControl.Enabled = false;
+				MainForm2 owner = this;
+				ClubRecord club = state.Team;
+				ClubStaffRecord staff = ClubStaffRecords[(int)state.Team.StaffIndex];
+				System.Collections.Generic.List<HeaderRecord> competitions = VendorRecords;
+				if (competitionMatcher == null)
+				{
+					competitionMatcher = new System.Predicate<HeaderRecord>(state.MatchesCompetition);
+				}
+				owner.filterModel = new EditorForm(club, staff, competitions.Find(competitionMatcher), this.TopLevelControl);
+				filterModel.TopLevel = false;
+				filterModel.Parent = TabReports;
+				filterModel.Show();
+				filterModel.BringToFront();
+				ItemsGroupBox.Caption = state.Team.Name;
+				ItemListView.Visible = false;
+				ItemListView.Location = new System.Drawing.Point(3, 256);
+				ErrorListView.Location = new System.Drawing.Point(3, 28);
+				ErrorListView.Visible = true;
+			}
+		}
+	}
+	
+	public void ClosePlayerTextPanel()
+	{
+		NavigationControl.Enabled = true;
+		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
+		ItemListView.Location = new System.Drawing.Point(3, 28);
+		ItemListView.Visible = true;
+		InfoListView.Visible = false;
+		InfoListView.Location = new System.Drawing.Point(3, 256);
+	}
+	
+	public void CloseClubNamePanel()
+	{
+		NavigationControl.Enabled = true;
+		System.Predicate<ClubRecord> teamMatcher;
+		MainForm2.ClubCodeFilter filter;
+		System.Predicate<ClubRecord> altMatcher;
+		MainForm2.MemberNameUpdateState updateState;
+		using (System.Collections.Generic.List<Player>.Enumerator summaryEnumerator = ClubSummaries.GetEnumerator())
+		{
+			teamMatcher = null;
+			filter = new MainForm2.ClubCodeFilter();
+			while (summaryEnumerator.MoveNext())
+			{
+				filter.Player = summaryEnumerator.Current;
+				if (filter.Player.ClubId != -1)
+				{
+					Player player = filter.Player;
+					System.Collections.Generic.List<ClubRecord> clubs = ContactRecords;
+					if (teamMatcher == null)
+					{
+						teamMatcher = new System.Predicate<ClubRecord>(filter.MatchesTeamDce);
+					}
+					player.ClubName = clubs.Find(teamMatcher).ShortName;
+				}
+			}
+		}
+		using (System.Collections.Generic.List<Player>.Enumerator detailEnumerator = ClubDetails.GetEnumerator())
+		{
+			altMatcher = null;
+			updateState = new MainForm2.MemberNameUpdateState();
+			while (detailEnumerator.MoveNext())
+			{
+				updateState.Player = detailEnumerator.Current;
+				if (updateState.Player.ClubId != -1)
+				{
+					Player detailPlayer = updateState.Player;
+					System.Collections.Generic.List<ClubRecord> detailClubs = ContactRecords;
+					if (altMatcher == null)
+					{
+						altMatcher = new System.Predicate<ClubRecord>(updateState.MatchesTeamDceAlt);
+					}
+					detailPlayer.ClubName = detailClubs.Find(altMatcher).ShortName;
+				}
+			}
+		}
+		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
+		ItemListView.Location = new System.Drawing.Point(3, 28);
+		ItemListView.Visible = true;
+		LogListView.Visible = false;
+		LogListView.Location = new System.Drawing.Point(3, 256);
+	}
+	
+	public void CloseSlotPanel()
+	{
+		NavigationControl.Enabled = true;
+		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
+		ItemListView.Location = new System.Drawing.Point(3, 28);
+		ItemListView.Visible = true;
+		WarningListView.Visible = false;
+		WarningListView.Location = new System.Drawing.Point(3, 256);
+		ErrorListView.Visible = false;
+		ErrorListView.Location = new System.Drawing.Point(3, 256);
+	}
+	
+	public void CloseRegistrationPanel()
+	{
+		NavigationControl.Enabled = true;
+		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
+		ItemListView.Location = new System.Drawing.Point(3, 28);
+		ItemListView.Visible = true;
+		DebugListView.Visible = false;
+		DebugListView.Location = new System.Drawing.Point(3, 256);
+	}
+	
+	void ShowResourcesDialog(object sender, System.EventArgs e)
+	{
+		if (Divisions != null)
+		{
+			SettingsProvider = new AppResources(this.TopLevelControl);
+			SettingsProvider.TopLevel = true;
+			SettingsProvider.ShowDialog();
+			SettingsProvider.BringToFront();
+		}
+		else
+		{
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+		}
+	}
+	
+	void OnAddPlayerClick(object sender, System.EventArgs e)
+	{
+		if (Divisions != null)
+		{
+			System.Collections.Generic.List<ActorData> divisions = Divisions;
+			if (ProductActivePredicate == null)
+			{
+				ProductActivePredicate = new System.Func<ActorData, bool>(HasDivisionId);
+			}
+			System.Collections.Generic.IEnumerable<ActorData> activeDivisions = System.Linq.Enumerable.Where<ActorData>(divisions, ProductActivePredicate);
+			if (ProductShortSelector == null)
+			{
+				ProductShortSelector = new System.Func<ActorData, short>(GetDivisionId);
+			}
+			System.Collections.Generic.IEnumerable<short> divisionIds = System.Linq.Enumerable.Select<ActorData, short>(activeDivisions, ProductShortSelector);
+			short maxDivisionId = System.Linq.Enumerable.Max<short>(divisionIds);
+			System.Collections.Generic.List<Player> players = ClubRecords;
+			if (OrderActivePredicate == null)
+			{
+				OrderActivePredicate = new System.Func<Player, bool>(HasPictureId);
+			}
+			System.Collections.Generic.IEnumerable<Player> activePlayers = System.Linq.Enumerable.Where<Player>(players, OrderActivePredicate);
+			System.Collections.Generic.IEnumerable<int> pictureIds = System.Linq.Enumerable.Select<Player, int>(activePlayers, GetPictureIdValue);
+			int maxPictureId = System.Linq.Enumerable.Max<int>(pictureIds);
+			ItemCollectionField = new MainForm(this.TopLevelControl, ClubCode, maxDivisionId, maxPictureId);
+			ItemCollectionField.TopLevel = true;
+			ItemCollectionField.ShowDialog();
+			ItemCollectionField.BringToFront();
+		}
+		else
+		{
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+		}
+	}
+	
+	void OnAddRegistrationClick(object sender, System.EventArgs e)
+	{
+		if (InvoiceRecords != null)
+		{
+			System.Collections.Generic.List<Badge> rounds = InvoiceRecords;
+			if (InvoiceActivePredicate == null)
+			{
+				InvoiceActivePredicate = new System.Func<Badge, bool>(HasRound);
+			}
+			System.Collections.Generic.IEnumerable<Badge> activeRounds = System.Linq.Enumerable.Where<Badge>(rounds, InvoiceActivePredicate);
+			if (InvoiceShortSelector == null)
+			{
+				InvoiceShortSelector = new System.Func<Badge, short>(GetRoundValue);
+			}
+			System.Collections.Generic.IEnumerable<short> roundValues = System.Linq.Enumerable.Select<Badge, short>(activeRounds, InvoiceShortSelector);
+			short maxRound = System.Linq.Enumerable.Max<short>(roundValues);
+			System.Collections.Generic.List<Player> players = ClubRecords;
+			if (OrderFilterPredicate == null)
+			{
+				OrderFilterPredicate = new System.Func<Player, bool>(HasPictureIdFlag);
+			}
+			System.Collections.Generic.IEnumerable<Player> flaggedPlayers = System.Linq.Enumerable.Where<Player>(players, OrderFilterPredicate);
+			if (OrderFilterSelector == null)
+			{
+				OrderFilterSelector = new System.Func<Player, int>(GetPictureIdFlag);
+			}
+			System.Collections.Generic.IEnumerable<int> flags = System.Linq.Enumerable.Select<Player, int>(flaggedPlayers, OrderFilterSelector);
+			int maxFlag = System.Linq.Enumerable.Max<int>(flags);
+			System.Collections.Generic.List<CoachRecord> coaches = CoachRecords;
+			if (ItemActivePredicate == null)
+			{
+				ItemActivePredicate = new System.Func<CoachRecord, bool>(HasStage);
+			}
+			System.Collections.Generic.IEnumerable<CoachRecord> activeCoaches = System.Linq.Enumerable.Where<CoachRecord>(coaches, ItemActivePredicate);
+			if (ItemShortSelector == null)
+			{
+				ItemShortSelector = new System.Func<CoachRecord, short>(GetStage);
+			}
+			System.Collections.Generic.IEnumerable<short> stages = System.Linq.Enumerable.Select<CoachRecord, short>(activeCoaches, ItemShortSelector);
+			short maxStage = System.Linq.Enumerable.Max<short>(stages);
+			System.Collections.Generic.List<RankRecord> ranks = ScoutRecords;
+			if (ShipmentActivePredicate == null)
+			{
+				ShipmentActivePredicate = new System.Func<RankRecord, bool>(HasGrade);
+			}
+			System.Collections.Generic.IEnumerable<RankRecord> activeRanks = System.Linq.Enumerable.Where<RankRecord>(ranks, ShipmentActivePredicate);
+			if (ShipmentShortSelector == null)
+			{
+				ShipmentShortSelector = new System.Func<RankRecord, short>(GetGrade);
+			}
+			System.Collections.Generic.IEnumerable<short> grades = System.Linq.Enumerable.Select<RankRecord, short>(activeRanks, ShipmentShortSelector);
+			short maxGrade = System.Linq.Enumerable.Max<short>(grades);
+			System.Collections.Generic.List<TeamRecord> teams = PhysioRecords;
+			if (DocumentActivePredicate == null)
+			{
+				DocumentActivePredicate = new System.Func<TeamRecord, bool>(HasTier);
+			}
+			System.Collections.Generic.IEnumerable<TeamRecord> activeTeams = System.Linq.Enumerable.Where<TeamRecord>(teams, DocumentActivePredicate);
+			if (DocumentShortSelector == null)
+			{
+				DocumentShortSelector = new System.Func<TeamRecord, short>(GetTier);
+			}
+			System.Collections.Generic.IEnumerable<short> tiers = System.Linq.Enumerable.Select<TeamRecord, short>(activeTeams, DocumentShortSelector);
+			short maxTier = System.Linq.Enumerable.Max<short>(tiers);
+			RecordCollectionField = new PlayerRegistrationForm(this.TopLevelControl, ClubCode, maxRound, maxFlag, maxStage, maxGrade, maxTier);
+			RecordCollectionField.TopLevel = true;
+			RecordCollectionField.ShowDialog();
+			RecordCollectionField.BringToFront();
+		}
+		else
+		{
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+		}
+	}
+	
+	void OnAddCityClick(object sender, System.EventArgs e)
+	{
+		if (ContactRecordsSecondary != null)
+		{
+			if (IncludePlayerDetails)
+			{
+				if (CityLocations != null)
+				{
+					System.Collections.Generic.List<CityInfo> cities = PlayerRecords;
+					if (ProductFilterPredicate == null)
+					{
+						ProductFilterPredicate = new System.Func<CityInfo, bool>(HasCityId);
+					}
+					System.Collections.Generic.IEnumerable<CityInfo> activeCities = System.Linq.Enumerable.Where<CityInfo>(cities, ProductFilterPredicate);
+					if (ProductShortFilterSelector == null)
+					{
+						ProductShortFilterSelector = new System.Func<CityInfo, short>(GetCityId);
+					}
+					System.Collections.Generic.IEnumerable<short> cityIds = System.Linq.Enumerable.Select<CityInfo, short>(activeCities, ProductShortFilterSelector);
+					short maxCityId = System.Linq.Enumerable.Max<short>(cityIds);
+					System.Collections.Generic.List<CityInfo> allCities = PlayerRecords;
+					if (ProductCountSelector == null)
+					{
+						ProductCountSelector = new System.Func<CityInfo, int>(GetCityDbv);
+					}
+					int nextCityDbv = System.Linq.Enumerable.Max<CityInfo>(allCities, ProductCountSelector) + 1;
+					System.Collections.Generic.List<int> competitionIds = new System.Collections.Generic.List<int>();
+					System.Collections.Generic.List<HeaderRecord> competitions = VendorRecords;
+					if (VendorActivePredicate == null)
+					{
+						VendorActivePredicate = new System.Func<HeaderRecord, bool>(HasCompetition);
+					}
+					System.Collections.Generic.IEnumerable<HeaderRecord> activeCompetitions = System.Linq.Enumerable.Where<HeaderRecord>(competitions, VendorActivePredicate);
+					if (VendorCountSelector == null)
+					{
+						VendorCountSelector = new System.Func<HeaderRecord, int>(GetCompetitionId);
+					}
+					System.Collections.Generic.IEnumerable<int> ids = System.Linq.Enumerable.Select<HeaderRecord, int>(activeCompetitions, VendorCountSelector);
+					competitionIds.AddRange(ids);
+					int previousCompetitionId = competitionIds[competitionIds.Count - 2];
+					int competitionId = previousCompetitionId;
+					System.Collections.Generic.List<HeaderRecord> allCompetitions = VendorRecords;
+					if (VendorSortSelector == null)
+					{
+						VendorSortSelector = new System.Func<HeaderRecord, int>(GetCompetitionDpz);
+					}
+					int nextCompetitionDpz = System.Linq.Enumerable.Max<HeaderRecord>(allCompetitions, VendorSortSelector) + 1;
+					System.Collections.Generic.List<ClubRecord> contacts = ContactRecordsSecondary;
+					if (ContactFilterPredicate == null)
+					{
+						ContactFilterPredicate = new System.Func<ClubRecord, bool>(HasTeamCode);
+					}
+					System.Collections.Generic.IEnumerable<ClubRecord> codedContacts = System.Linq.Enumerable.Where<ClubRecord>(contacts, ContactFilterPredicate);
+					if (ContactCountSelector == null)
+					{
+						ContactCountSelector = new System.Func<ClubRecord, int>(GetTeamCodeIndex);
+					}
+					System.Collections.Generic.IEnumerable<int> codeIndexes = System.Linq.Enumerable.Select<ClubRecord, int>(codedContacts, ContactCountSelector);
+					int maxCodeIndex = System.Linq.Enumerable.Max<int>(codeIndexes);
+					System.Collections.Generic.List<ClubRecord> teams = ContactRecordsSecondary;
+					if (ContactActivePredicate == null)
+					{
+						ContactActivePredicate = new System.Func<ClubRecord, bool>(HasTeamDce);
+					}
+					System.Collections.Generic.IEnumerable<ClubRecord> teamsWithDce = System.Linq.Enumerable.Where<ClubRecord>(teams, ContactActivePredicate);
+					System.Collections.Generic.IEnumerable<short> dceValues = System.Linq.Enumerable.Select<ClubRecord, short>(teamsWithDce, GetTeamDce);
+					short maxDce = System.Linq.Enumerable.Max<short>(dceValues);
+					ValidationField = new CityEditorForm(this.TopLevelControl, maxCityId, competitionId, maxCodeIndex, maxDce, nextCityDbv, nextCompetitionDpz);
+					ValidationField.TopLevel = true;
+					ValidationField.ShowDialog();
+					ValidationField.BringToFront();
+				}
+				else
+				{
+					MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494012033), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+				}
+			}
+			else
+			{
+				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494012033), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+			}
+		}
+		else
+		{
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+		}
+	}
+	
+	public void ApplyResult(ResultContainer result)
+	{
+		int position = PaymentRecordStore.Save(SelectedFolder, result.GetRoster());
+		if (result.GetCaption() == StringResources.LookupString(494049802))
+		{
+			ContractLoader.SaveLinked(SelectedFolder, result.GetLedger(), position);
+			this.LoadSeasons();
+			this.LoadContracts();
+			this.BuildContractIndex();
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494012153), culture), resourceManager.GetString(StringResources.LookupString(494045300), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+		}
+		if (result.GetCaption() == StringResources.LookupString(494049893))
+		{
+			TransferLoader.SaveLinked(SelectedFolder, result.GetOption(), position);
+			this.LoadSeasons();
+			this.LoadTransfers();
+			this.BuildContractIndex();
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494012114), culture), resourceManager.GetString(StringResources.LookupString(494045300), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+		}
+		if (result.GetCaption() == StringResources.LookupString(494049879))
+		{
+			AccountRecordStore.SaveLinked(SelectedFolder, result.GetCrest(), position);
+			this.LoadSeasons();
+			this.LoadInjuries();
+			this.BuildContractIndex();
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494011958), culture), resourceManager.GetString(StringResources.LookupString(494045300), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+		}
+	}
+	
+	public void ApplySlot(SlotEntry slot)
+	{
+		ReloadData();
+		ClubLoader.Save(SelectedFolder, slot.GetProfile());
+		NationLoader.Save(SelectedFolder, slot.GetActor());
+		ContactRecordStore.LoadSplit(SelectedFolder, ContactRecordsSecondary, ContactRecordsTertiary, OrderCount);
+		ItemSearchBox.Text = string.Empty;
+		SecondSearchBox.Text = string.Empty;
+		ThirdSearchBox.Text = string.Empty;
+		FifthSearchBox.Text = string.Empty;
+		HistorySearchBox.Text = string.Empty;
+		FourthSearchBox.Text = string.Empty;
+		this.BindListViews();
+		ConfigureColumnGetters();
+		this.OnFirstFilterTextChanged((object)null, (System.EventArgs)null);
+		this.OnFourthFilterTextChanged((object)null, (System.EventArgs)null);
+		this.OnThirdFilterTextChanged((object)null, (System.EventArgs)null);
+		this.OnSecondFilterTextChanged((object)null, (System.EventArgs)null);
+		this.OnFifthFilterTextChanged((object)null, (System.EventArgs)null);
+		this.LoadStaff();
+		this.LoadClubs();
+		this.LoadNations();
+		BatchEntries = ItemCatalogField.Combine(ClubRecords, ContractRecords, PaymentRecords);
+		AuditEntries = ItemCatalogField.Combine(ClubRecords, TransferRecords, PaymentRecords);
+		CostEntries = ItemCatalogField.Combine(ClubRecords, AccountRecords, PaymentRecords);
+		this.LinkClubNames();
+		this.BuildStaffRecords();
+		this.LinkStaffCategories();
+		this.LinkRatingClubs();
+		ContactRecords = ContactRecordsSecondary;
+		AssistantRecords = ContactRecordsTertiary;
+		this.BuildClubViews();
+		this.BuildClubProfiles();
+		this.BuildStaffGroups();
+		this.BuildContractIndex();
+		this.BuildClubSummaries();
+		this.BindListViews();
+		dataLoaded = true;
+	}
+	
+	public void ApplyPendingRecords()
+	{
+		ReloadData();
+		PlayerRegistrationForm registrationForm = (PlayerRegistrationForm)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494061715)];
+		SaveState record = registrationForm.pendingRecords[0];
+		ClubLoader.Save(SelectedFolder, record.GetProfile());
+		InvoiceRecordStore.Save(SelectedFolder, record.GetBadge());
+		if (record.GetActive())
+		{
+			CoachLoader.Save(SelectedFolder, record.GetEmblem());
+		}
+		if (record.GetLocked())
+		{
+			NoteRecordStore.Save(SelectedFolder, record.GetRank());
+		}
+		if (record.GetHidden())
+		{
+			ForecastRecordStore.Save(SelectedFolder, record.GetRecord());
+		}
+		this.LoadCoaches();
+		this.LoadScouts();
+		this.LoadPhysio();
+		this.LoadMedical();
+		this.LoadClubs();
+		BatchEntries = ItemCatalogField.Combine(ClubRecords, ContractRecords, PaymentRecords);
+		AuditEntries = ItemCatalogField.Combine(ClubRecords, TransferRecords, PaymentRecords);
+		CostEntries = ItemCatalogField.Combine(ClubRecords, AccountRecords, PaymentRecords);
+		this.LinkClubNames();
+		ContactRecords = ContactRecordsSecondary;
+		AssistantRecords = ContactRecordsTertiary;
+		this.BuildClubViews();
+		this.BuildClubProfiles();
+		this.BuildStaffGroups();
+		this.BuildContractIndex();
+		this.BuildClubSummaries();
+		this.ResolveCoachingNames();
+		this.ResolveScoutNames();
+		this.ResolvePhysioNames();
+		this.BindListViews();
+	}
+	
+	public void ApplyPackage(PackageSet package)
+	{
+		ReloadData();
+		PlayerLoader.Save(SelectedFolder, package.GetTally());
+		VendorRecordStore.Save(SelectedFolder, package.GetHeader());
+		ContactRecordStore.Save(SelectedFolder, package.GetShield());
+		this.LoadPlayers();
+		this.LoadYouth();
+		this.LoadStaff();
+		this.BuildStaffRecords();
+		this.LinkStaffCategories();
+		ContactRecords = ContactRecordsSecondary;
+		AssistantRecords = ContactRecordsTertiary;
+		this.BuildClubViews();
+		this.BuildClubProfiles();
+		this.BuildStaffGroups();
+		this.BuildContractIndex();
+		this.BindListViews();
+		this.LoadPlayerDetails();
+	}
+	
+	public void AddCoachRecord(short id, byte kind)
+	{
+		ReloadData();
+		CoachRecord record = new CoachRecord(id, kind, 0, 0);
+		System.IO.FileStream readStream = System.IO.File.Open(SelectedFolder + StringResources.LookupString(494070914), System.IO.FileMode.Open);
+		System.IO.BinaryReader reader = new System.IO.BinaryReader(readStream);
+		reader.ReadBytes(9);
+		int countPosition = (int)reader.BaseStream.Position;
+		short count = reader.ReadInt16();
+		reader.Close();
+		System.IO.FileStream writeStream = System.IO.File.OpenWrite(SelectedFolder + StringResources.LookupString(494070914));
+		System.IO.BinaryWriter writer = new System.IO.BinaryWriter(writeStream);
+		writer.BaseStream.Position = (long)countPosition;
+		writer.Write(count + 1);
+		writer.BaseStream.Position = writer.BaseStream.Length;
+		writer.Write(record.Stage);
+		writer.Write(record.Kind);
+		writer.Write(record.ValueA);
+		writer.Write(record.ValueB);
+		writer.Close();
+		RefreshViews();
+	}
+	
+	public void AddRankRecord(short id, byte level)
+	{
+		ReloadData();
+		RankRecord record = new RankRecord(id, level, 0);
+		System.IO.FileStream readStream = System.IO.File.Open(SelectedFolder + MessageStrings.Label13, System.IO.FileMode.Open);
+		System.IO.BinaryReader reader = new System.IO.BinaryReader(readStream);
+		reader.ReadBytes(9);
+		int countPosition = (int)reader.BaseStream.Position;
+		short count = reader.ReadInt16();
+		reader.Close();
+		System.IO.FileStream writeStream = System.IO.File.OpenWrite(SelectedFolder + MessageStrings.Label13);
+		System.IO.BinaryWriter writer = new System.IO.BinaryWriter(writeStream);
+		writer.BaseStream.Position = (long)countPosition;
+		writer.Write(count + 1);
+		writer.BaseStream.Position = writer.BaseStream.Length;
+		writer.Write(record.Grade);
+		writer.Write(record.Level);
+		writer.Write(record.Stage);
+		writer.Close();
+		RefreshViews();
+	}
+	
+	public void AddTeamRecord(short code, byte rank)
+	{
+		ReloadData();
+		TeamRecord record = new TeamRecord(code, rank, 0);
+		System.IO.FileStream readStream = System.IO.File.Open(SelectedFolder + MessageStrings.Label12, System.IO.FileMode.Open);
+		System.IO.BinaryReader reader = new System.IO.BinaryReader(readStream);
+		reader.ReadBytes(9);
+		int countPosition = (int)reader.BaseStream.Position;
+		short count = reader.ReadInt16();
+		reader.Close();
+		System.IO.FileStream writeStream = System.IO.File.OpenWrite(SelectedFolder + MessageStrings.Label12);
+		System.IO.BinaryWriter writer = new System.IO.BinaryWriter(writeStream);
+		writer.BaseStream.Position = (long)countPosition;
+		writer.Write(count + 1);
+		writer.BaseStream.Position = writer.BaseStream.Length;
+		writer.Write(record.Code);
+		writer.Write(record.Rank);
+		writer.Write(record.Tier);
+		writer.Close();
+		RefreshViews();
+	}
+	
+	void SaveSetting(string key, string value)
+	{
+		try
+		{
+			System.Configuration.Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Windows.Forms.Application.ExecutablePath);
+			config.AppSettings.Settings[key].Value = value;
+			config.Save(System.Configuration.ConfigurationSaveMode.Modified);
+		}
+		catch
+		{
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494071918), culture), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.Fade);
+		}
+	}
+	
+	void OnReloadClick(object sender, System.EventArgs e)
+	{
+		System.Globalization.CultureInfo appCulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
+		System.Windows.Forms.Application.CurrentCulture = appCulture;
+		System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo(StringResources.LookupString(494051324));
+		System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
+		System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
+		if (dataLoaded)
+		{
+			this.ReloadData();
+		}
+		else
+		{
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+		}
+	}
+	
+	void ReloadData()
+	{
+		System.Globalization.CultureInfo appCulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
+		System.Windows.Forms.Application.CurrentCulture = appCulture;
+		System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo(StringResources.LookupString(494051324));
+		System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
+		System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
+		if (dataLoaded)
+		{
+			int top = this.Top;
+			int left = this.Left;
+			primarySortState.Show();
+			primarySortState.ProgressBar.Value = 0;
+			primarySortState.ProgressBar.Maximum = 100;
+			primarySortState.Location = new System.Drawing.Point(left + 20, top + 150);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011946), culture);
+			primarySortState.ProgressBar.Value = 11;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(500);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011916), culture);
+			primarySortState.ProgressBar.Value = 22;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(100);
+			PlayerLoader.Load(SelectedFolder, PlayerRecords, ContactCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012006), culture);
+			primarySortState.ProgressBar.Value = 33;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(100);
+			ContactRecordStore.LoadSplit(SelectedFolder, ContactRecordsSecondary, ContactRecordsTertiary, OrderCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011995), culture);
+			primarySortState.ProgressBar.Value = 44;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(100);
+			CustomerRecordStore.Load(SelectedFolder, CustomerRecords, DocumentCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011834), culture);
+			primarySortState.ProgressBar.Value = 50;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(100);
+			CoachLoader.Load(SelectedFolder, CoachRecords, CoachCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011807), culture);
+			primarySortState.ProgressBar.Value = 55;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(100);
+			ClubStaffLoader.Load(SelectedFolder, ClubStaffRecords, ClubStaffCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011891), culture);
+			primarySortState.ProgressBar.Value = 66;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(500);
+			InvoiceRecordStore.Load(SelectedFolder, InvoiceRecords, MedicalCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011860), culture);
+			primarySortState.ProgressBar.Value = 77;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(500);
+			ClubLoader.LoadSplit(SelectedFolder, ClubSummaries, ClubDetails, ClubCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011848), culture);
+			primarySortState.ProgressBar.Value = 79;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(500);
+			ForecastRecordStore.Load(SelectedFolder, PhysioRecords, PhysioCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011692), culture);
+			primarySortState.ProgressBar.Value = 88;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(500);
+			NationLoader.Load(SelectedFolder, Divisions, CustomerCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011648), culture);
+			primarySortState.ProgressBar.Value = 89;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(500);
+			NoteRecordStore.Load(SelectedFolder, ScoutRecords, ScoutCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011749), culture);
+			primarySortState.ProgressBar.Value = 99;
+			primarySortState.Refresh();
+			System.Threading.Thread.Sleep(500);
+			VendorRecordStore.Load(SelectedFolder, VendorRecords, PaymentCount);
+			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011736), culture);
+			primarySortState.ProgressBar.Value = 100;
+			System.Threading.Thread.Sleep(1500);
+			primarySortState.Refresh();
+			primarySortState.Hide();
+		}
+	}
+
+	void RefreshViews()
+	{
+		this.LoadCoaches();
+		this.LoadScouts();
+		this.LoadPhysio();
+		this.LoadMedical();
+		this.LoadClubs();
+		BatchEntries = ItemCatalogField.Combine(ClubRecords, ContractRecords, PaymentRecords);
+		AuditEntries = ItemCatalogField.Combine(ClubRecords, TransferRecords, PaymentRecords);
+		CostEntries = ItemCatalogField.Combine(ClubRecords, AccountRecords, PaymentRecords);
+		this.LinkClubNames();
+		ContactRecords = ContactRecordsSecondary;
+		AssistantRecords = ContactRecordsTertiary;
+		this.BuildClubViews();
+		this.BuildClubProfiles();
+		this.BuildStaffGroups();
+		this.BuildContractIndex();
+		this.BuildClubSummaries();
+		this.BindListViews();
+	}
+	
+	void ShowInfoMessage(object sender, System.EventArgs e)
+	{
+		MessageDialog.ShowAnimated(StringResources.LookupString(494011570), StringResources.LookupString(494011545), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+	}
+}

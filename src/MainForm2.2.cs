@@ -1,0 +1,695 @@
+using BrightIdeasSoftware;
+using WELSALOR17PreEd.Models.FMMPEObjects;
+using a;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Resources;
+using System.Threading;
+using System.Windows.Forms;
+
+public sealed partial class MainForm2 : Form {
+    public List<Ground> GroundRecords;
+    public int PhysioCount;
+
+    /// <summary>
+    /// All six object lists share one header style object.
+    /// </summary>
+    private void ConfigureListViews() {
+        HeaderFormatStyle headerStyle = new HeaderFormatStyle();
+        headerStyle.SetFont(new Font(StringResources.LookupString(494010559), 8f));
+        headerStyle.SetBackColor(Color.AliceBlue);
+        this.ItemObjectList.HeaderFormatStyle = headerStyle;
+        this.FifthObjectList.HeaderFormatStyle = headerStyle;
+        this.ThirdObjectList.HeaderFormatStyle = headerStyle;
+        this.SecondObjectList.HeaderFormatStyle = headerStyle;
+        this.FourthObjectList.HeaderFormatStyle = headerStyle;
+        this.HistoryObjectList.HeaderFormatStyle = headerStyle;
+        this.NotesTitleLabel.Text = Convert.ToString(this.PageIndex);
+        this.ArchiveListView.HeaderStyle = ColumnHeaderStyle.None;
+        this.ItemListView.HeaderStyle = ColumnHeaderStyle.None;
+        this.ItemListView.Visible = false;
+        this.navigationTree.Visible = true;
+        this.navigationTree.Location = new Point(3, 0x1c);
+        this.navigationTree.ExpandAll();
+        // Selects the first child of the first root node. The call to OnTreeNodeSelected with
+        // nulls then shows that page without a click.
+        this.navigationTree.SelectedNode = this.navigationTree.Nodes[0].Nodes[0];
+        this.ItemListView.Location = new Point(3, 0x100);
+        this.OnTreeNodeSelected(null, null);
+    }
+
+    /// <summary>
+    /// Lets the user pick the data folder, checks that the fifteen required files are present,
+    /// backs up the folder and starts the background load.
+    /// </summary>
+    private void SelectFolderAndValidate(object sender, EventArgs e) {
+        // The same culture is applied to the application and to the UI thread before any resource
+        // text is looked up.
+        CultureInfo appCulture = new CultureInfo(StringResources.LookupString(494051324));
+        Application.CurrentCulture = appCulture;
+        Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo(StringResources.LookupString(494051324));
+        Thread.CurrentThread.CurrentCulture = new CultureInfo(StringResources.LookupString(494051324));
+        Thread.CurrentThread.CurrentUICulture = new CultureInfo(StringResources.LookupString(494051324));
+        string lastFolder = null;
+        // A missing setting makes the indexer return null, and ToString then throws. The empty
+        // catch lets the dialog open without a preset path.
+        try {
+            lastFolder = ConfigurationManager.AppSettings[StringResources.LookupString(494010541)].ToString();
+        } catch {
+        }
+        if (lastFolder != "" && lastFolder != string.Empty && lastFolder != null) {
+            this.folderDialog.SelectedPath = lastFolder;
+        }
+        DialogResult result = this.folderDialog.ShowDialog();
+        if (result == DialogResult.OK) {
+            int top = base.Top;
+            int left = base.Left;
+            ProgressForm progress = new ProgressForm();
+            progress.Show();
+            progress.Location = new Point(left + 20, top + 150);
+            this.primarySortState = progress;
+            this.SelectedFolder = this.folderDialog.SelectedPath;
+            // Takes the text after the last backslash. For example, "C:\Games\Data" gives "Data".
+            // With no backslash, LastIndexOf returns -1, so the whole path is kept.
+            this.FolderName = this.SelectedFolder.Substring(this.SelectedFolder.LastIndexOf('\\') + 1);
+            this.SaveSetting(StringResources.LookupString(494010541), this.SelectedFolder);
+            this.primarySortState.messageLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010514), this.culture);
+            // Progress climbs from 10 through 15 and 20 here, then from 25 to 98 in the worker, so
+            // the bar only moves forward.
+            this.primarySortState.progressBar.Value = 10;
+            this.primarySortState.progressBar.Refresh();
+            this.primarySortState.messageLabel.Refresh();
+            List<string> missingFiles = new List<string>();
+            MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494070966), this.culture), this.resourceManager.GetString(StringResources.LookupString(494070933), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+            // Every file is checked, not just until the first failure, so the error message lists
+            // all the missing ones at once.
+            bool file1Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494070914));
+            if (!file1Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494071039), this.culture));
+            }
+            bool file2Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494070999));
+            if (!file2Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494070983), this.culture));
+            }
+            bool file3Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494070844));
+            if (!file3Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494070828), this.culture));
+            }
+            bool file4Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494070789));
+            if (!file4Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494070896), this.culture));
+            }
+            bool file5Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494070868));
+            if (!file5Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494070861), this.culture));
+            }
+            bool file6Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068666));
+            if (!file6Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068628), this.culture));
+            }
+            bool file7Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068623));
+            if (!file7Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068708), this.culture));
+            }
+            bool file8Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068696));
+            if (!file8Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068682), this.culture));
+            }
+            bool file9Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068525));
+            if (!file9Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068510), this.culture));
+            }
+            bool file10Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068593));
+            if (!file10Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068587), this.culture));
+            }
+            bool file11Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068555));
+            if (!file11Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068388), this.culture));
+            }
+            bool file12Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068382));
+            if (!file12Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068471), this.culture));
+            }
+            bool file13Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068459));
+            if (!file13Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068419), this.culture));
+            }
+            bool file14Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068262));
+            if (!file14Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068254), this.culture));
+            }
+            bool file15Found = this.HasFile(this.SelectedFolder + StringResources.LookupString(494068349));
+            if (!file15Found) {
+                missingFiles.Add(this.resourceManager.GetString(StringResources.LookupString(494068333), this.culture));
+            }
+            string missingText = string.Join(Environment.NewLine, missingFiles);
+            // Loading starts only if all fifteen files exist. Otherwise the progress window is
+            // hidden and nothing is backed up.
+            if (!file1Found || !file2Found || !file3Found || !file4Found || !file5Found || !file6Found || !file7Found || !file8Found || !file9Found || !file10Found || !file11Found || !file12Found || !file13Found || !file14Found || !file15Found) {
+                MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494068314), this.culture) + Environment.NewLine + missingText, this.resourceManager.GetString(StringResources.LookupString(494060294), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.Fade);
+                this.primarySortState.Hide();
+            } else {
+                this.primarySortState.messageLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010510), this.culture);
+                this.primarySortState.progressBar.Value = 15;
+                this.primarySortState.progressBar.Refresh();
+                this.primarySortState.messageLabel.Refresh();
+                // The backup copies only the top-level files in the folder, overwriting earlier
+                // copies. A second load therefore replaces the previous backup with the current
+                // files.
+                if (!Directory.Exists(this.SelectedFolder + StringResources.LookupString(494010604))) {
+                    Directory.CreateDirectory(this.SelectedFolder + StringResources.LookupString(494010604));
+                }
+                string backupPath = this.SelectedFolder + StringResources.LookupString(494010604);
+                foreach (string file in Directory.GetFiles(this.SelectedFolder)) {
+                    System.IO.File.Copy(file, Path.Combine(backupPath, Path.GetFileName(file)), true);
+                }
+                MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494068158), this.culture), this.resourceManager.GetString(StringResources.LookupString(494045300), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+                // Stops a second load from starting while one is still running.
+                if (!this.LoadWorker.IsBusy) {
+                    this.primarySortState.messageLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010578), this.culture);
+                    this.primarySortState.progressBar.Value = 20;
+                    this.primarySortState.progressBar.Refresh();
+                    this.primarySortState.messageLabel.Refresh();
+                    this.LoadWorker.RunWorkerAsync();
+                } else {
+                    MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494068113), this.culture), this.resourceManager.GetString(StringResources.LookupString(494045485), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+                }
+            }
+        }
+    }
+
+    private bool HasFile(string path) {
+        if (System.IO.File.Exists(path)) {
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Runs on the BackgroundWorker thread. The order matters: raw loads first, then the name
+    /// merges, then linking, then the views built from the linked data.
+    /// </summary>
+    private void LoadDataInBackground(object sender, DoWorkEventArgs e) {
+        // The culture is set again here because the worker thread does not take it from the UI
+        // thread on .NET 4.0. Without this, number and text parsing in the loaders would follow
+        // the system culture.
+        CultureInfo appCulture = new CultureInfo(StringResources.LookupString(494051324));
+        Application.CurrentCulture = appCulture;
+        Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo(StringResources.LookupString(494051324));
+        Thread.CurrentThread.CurrentCulture = new CultureInfo(StringResources.LookupString(494051324));
+        Thread.CurrentThread.CurrentUICulture = new CultureInfo(StringResources.LookupString(494051324));
+        ((BackgroundWorker)sender).ReportProgress(25, this.resourceManager.GetString(StringResources.LookupString(494068020), this.culture));
+        this.LoadCoaches();
+        ((BackgroundWorker)sender).ReportProgress(25, this.resourceManager.GetString(StringResources.LookupString(494068012), this.culture));
+        this.LoadPlayers();
+        ((BackgroundWorker)sender).ReportProgress(30, this.resourceManager.GetString(StringResources.LookupString(494067973), this.culture));
+        this.LoadStaff();
+        ((BackgroundWorker)sender).ReportProgress(35, this.resourceManager.GetString(StringResources.LookupString(494068083), this.culture));
+        this.LoadRatings();
+        ((BackgroundWorker)sender).ReportProgress(40, this.resourceManager.GetString(StringResources.LookupString(494068052), this.culture));
+        this.LoadOfficials();
+        ((BackgroundWorker)sender).ReportProgress(45, this.resourceManager.GetString(StringResources.LookupString(494068043), this.culture));
+        this.LoadClubStaff();
+        ((BackgroundWorker)sender).ReportProgress(50, this.resourceManager.GetString(StringResources.LookupString(494067875), this.culture));
+        this.LoadMedical();
+        ((BackgroundWorker)sender).ReportProgress(55, this.resourceManager.GetString(StringResources.LookupString(494067865), this.culture));
+        this.LoadClubs();
+        ((BackgroundWorker)sender).ReportProgress(60, this.resourceManager.GetString(StringResources.LookupString(494067964), this.culture));
+        this.LoadNations();
+        ((BackgroundWorker)sender).ReportProgress(61, this.resourceManager.GetString(StringResources.LookupString(494067924), this.culture));
+        this.LoadLeagues();
+        ((BackgroundWorker)sender).ReportProgress(62, this.resourceManager.GetString(StringResources.LookupString(494010421), this.culture));
+        this.LoadPhysio();
+        ((BackgroundWorker)sender).ReportProgress(62, this.resourceManager.GetString(StringResources.LookupString(494010413), this.culture));
+        this.LoadScouts();
+        ((BackgroundWorker)sender).ReportProgress(65, this.resourceManager.GetString(StringResources.LookupString(494067765), this.culture));
+        this.LoadYouth();
+        ((BackgroundWorker)sender).ReportProgress(70, this.resourceManager.GetString(StringResources.LookupString(494067756), this.culture));
+        this.LoadSeasons();
+        ((BackgroundWorker)sender).ReportProgress(75, this.resourceManager.GetString(StringResources.LookupString(494067719), this.culture));
+        this.LoadContracts();
+        this.LoadTransfers();
+        this.LoadInjuries();
+        ((BackgroundWorker)sender).ReportProgress(80, this.resourceManager.GetString(StringResources.LookupString(494067835), this.culture));
+        // These merges read ClubRecords, ContractRecords, TransferRecords, AccountRecords and
+        // PaymentRecords, so every load above must finish first.
+        this.BatchEntries = this.ItemCatalogField.MergeFirstNames(this.ClubRecords, this.ContractRecords, this.PaymentRecords);
+        this.AuditEntries = this.ItemCatalogField.MergeSecondNames(this.ClubRecords, this.TransferRecords, this.PaymentRecords);
+        this.CostEntries = this.ItemCatalogField.MergeCommonNames(this.ClubRecords, this.AccountRecords, this.PaymentRecords);
+        this.LinkClubNames();
+        ((BackgroundWorker)sender).ReportProgress(83, this.resourceManager.GetString(StringResources.LookupString(494010394), this.culture));
+        this.ResolveCoachingNames();
+        this.ResolveScoutNames();
+        this.ResolvePhysioNames();
+        ((BackgroundWorker)sender).ReportProgress(85, this.resourceManager.GetString(StringResources.LookupString(494067784), this.culture));
+        this.BuildStaffRecords();
+        this.LinkStaffCategories();
+        ((BackgroundWorker)sender).ReportProgress(88, StringResources.LookupString(494069737));
+        this.LinkRatingClubs();
+        ((BackgroundWorker)sender).ReportProgress(90, this.resourceManager.GetString(StringResources.LookupString(494069704), this.culture));
+        // From here on ContactRecords holds only the Category 0 rows, and AssistantRecords holds
+        // the rest. BuildStaffRecords and LinkStaffCategories above have already walked the full
+        // list.
+        this.ContactRecords = this.ContactRecordsSecondary;
+        this.AssistantRecords = this.ContactRecordsTertiary;
+        this.BuildClubViews();
+        this.BuildClubProfiles();
+        this.BuildStaffGroups();
+        this.BuildContractIndex();
+        ((BackgroundWorker)sender).ReportProgress(95, this.resourceManager.GetString(StringResources.LookupString(494069551), this.culture));
+        this.BuildClubSummaries();
+        ((BackgroundWorker)sender).ReportProgress(98, this.resourceManager.GetString(StringResources.LookupString(494010480), this.culture));
+        this.BindListViews();
+        this.ConfigureColumnGetters();
+        ((BackgroundWorker)sender).ReportProgress(98, this.resourceManager.GetString(StringResources.LookupString(494010479), this.culture));
+        // Player details are optional and run last, after the list views are bound.
+        if (this.IncludePlayerDetails) {
+            this.LoadPlayerDetails();
+        }
+        // Set only after every step has run, so it marks a complete load.
+        this.dataLoaded = true;
+    }
+
+    /// <summary>
+    /// Runs on the UI thread. UserState carries the step message passed to ReportProgress.
+    /// </summary>
+    private void OnLoadProgressChanged(object sender, ProgressChangedEventArgs e) {
+        this.primarySortState.progressBar.Value = e.ProgressPercentage;
+        this.primarySortState.messageLabel.Text = e.UserState as string;
+    }
+
+    private void OnLoadCompleted(object sender, RunWorkerCompletedEventArgs e) {
+        this.primarySortState.Hide();
+        this.NotesLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010434), this.culture) + this.FolderName;
+        MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494012348), this.culture), this.resourceManager.GetString(StringResources.LookupString(494045300), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+    }
+
+    private void LoadCoaches() {
+        RecordSet<CoachRecord> records = this.CoachLoader.Load(this.SelectedFolder);
+        this.CoachCount = records.GetCount();
+        this.CoachRecords = records.GetRecords();
+    }
+
+    private void LoadPlayers() {
+        RecordSet<CityInfo> records = this.PlayerLoader.Load(this.SelectedFolder);
+        this.ContactCount = records.GetCount();
+        this.PlayerRecords = records.GetRecords();
+    }
+
+    private void LoadStaff() {
+        RecordSet<ClubRecord> records = this.ContactRecordStore.Load(this.SelectedFolder);
+        this.OrderCount = records.GetCount();
+        this.ContactRecords = records.GetRecords();
+    }
+
+    private void LoadRatings() {
+        RecordSet<Ground> records = this.RatingLoader.Load(this.SelectedFolder);
+        this.RatingCount = records.GetCount();
+        this.GroundRecords = records.GetRecords();
+    }
+
+    private void LoadOfficials() {
+        RecordSet<CharacterData> records = this.CustomerRecordStore.Load(this.SelectedFolder);
+        this.DocumentCount = records.GetCount();
+        this.CustomerRecords = records.GetRecords();
+    }
+
+    private void LoadClubStaff() {
+        RecordSet<ClubStaffRecord> records = this.ClubStaffLoader.Load(this.SelectedFolder);
+        this.ClubStaffCount = records.GetCount();
+        this.ClubStaffRecords = records.GetRecords();
+    }
+
+    private void LoadMedical() {
+        RecordSet<Badge> records = this.InvoiceRecordStore.Load(this.SelectedFolder);
+        this.MedicalCount = records.GetCount();
+        this.InvoiceRecords = records.GetRecords();
+    }
+
+    private void LoadClubs() {
+        RecordSet<Player> records = this.ClubLoader.Load(this.SelectedFolder);
+        this.ClubCount = records.GetCount();
+        this.ClubCode = records.GetCode();
+        this.ClubRecords = records.GetRecords();
+    }
+
+    private void LoadNations() {
+        RecordSet<ActorData> records = this.NationLoader.Load(this.SelectedFolder);
+        this.CustomerCount = records.GetCount();
+        this.Divisions = records.GetRecords();
+    }
+
+    private void LoadLeagues() {
+        RecordSet<StatBlock> records = this.DocumentRecordStore.Load(this.SelectedFolder);
+        this.LeagueCount = records.GetCount();
+        this.DocumentRecords = records.GetRecords();
+    }
+
+    private void LoadPhysio() {
+        RecordSet<TeamRecord> records = this.ForecastRecordStore.Load(this.SelectedFolder);
+        this.PhysioCount = records.GetCount();
+        this.PhysioRecords = records.GetRecords();
+    }
+
+    private void LoadScouts() {
+        RecordSet<RankRecord> records = this.NoteRecordStore.Load(this.SelectedFolder);
+        this.ScoutCount = records.GetCount();
+        this.ScoutRecords = records.GetRecords();
+    }
+
+    private void LoadYouth() {
+        RecordSet<HeaderRecord> records = this.VendorRecordStore.Load(this.SelectedFolder);
+        this.PaymentCount = records.GetCount();
+        this.VendorRecords = records.GetRecords();
+    }
+
+    private void LoadSeasons() {
+        RecordSet<NameEntry> records = this.PaymentRecordStore.Load(this.SelectedFolder);
+        this.InvoiceCount = records.GetCount();
+        this.PaymentRecords = records.GetRecords();
+    }
+
+    private void LoadContracts() {
+        RecordSet<ContractRecord> records = this.ContractLoader.Load(this.SelectedFolder);
+        this.ContractCount = records.GetCount();
+        this.ContractRecords = records.GetRecords();
+    }
+
+    private void LoadTransfers() {
+        RecordSet<OptionalRecord> records = this.TransferLoader.Load(this.SelectedFolder);
+        this.TransferCount = records.GetCount();
+        this.TransferRecords = records.GetRecords();
+    }
+
+    private void LoadInjuries() {
+        RecordSet<AccountRecord> records = this.AccountRecordStore.Load(this.SelectedFolder);
+        this.AccountCount = records.GetCount();
+        this.AccountRecords = records.GetRecords();
+    }
+
+    private void LoadPlayerDetails() {
+        ListHolder<CityInfo> holder = this.LookupField.GetCities(this.PlayerRecords);
+        this.PlayerSubset = holder.GetItems();
+        this.LoadCityLocations();
+    }
+
+    private void LoadCityLocations() {
+        this.CityLocations = this.LookupField.GetCities();
+    }
+
+    private void BuildClubViews() {
+        this.ClubViews = this.ClubIndexer.BuildAliases(this.ClubRecords);
+    }
+
+    private void BuildClubProfiles() {
+        this.AdjustmentEntries = this.ClubIndexer.BuildNames(this.ClubRecords);
+    }
+
+    private void BuildStaffGroups() {
+        this.LedgerEntries = this.CategoryField.BuildNationalities(this.ContactRecordsTertiary);
+    }
+
+    private void BuildContractIndex() {
+        this.BatchEntriesSecondary = this.ItemCatalogField.MergeFirstNames(this.ContractRecords, this.PaymentRecords);
+        this.AuditEntriesSecondary = this.ItemCatalogField.MergeSecondNames(this.TransferRecords, this.PaymentRecords);
+        this.CostEntriesSecondary = this.ItemCatalogField.MergeCommonNames(this.AccountRecords, this.PaymentRecords);
+    }
+
+    /// <summary>
+    /// Each Player in ClubRecords gets its first, second and common name from the merged lists.
+    /// This must run after the three Merge calls and before anything that reads Player.FullName.
+    /// </summary>
+    private void LinkClubNames() {
+        Predicate<FirstName> firstNameMatch = null;
+        Predicate<SecondName> secondNameMatch = null;
+        Predicate<CommonName> commonNameMatch = null;
+        ClubRowContext context = new ClubRowContext();
+        // The three predicates are created once but bound to the shared context. Updating
+        // context.Player each pass makes the same delegate match the current player.
+        using (List<Player>.Enumerator enumerator = this.ClubRecords.GetEnumerator()) {
+            while (enumerator.MoveNext()) {
+                context.Player = enumerator.Current;
+                if (firstNameMatch == null) {
+                    firstNameMatch = new Predicate<FirstName>(context.Matches);
+                }
+                FirstName firstName = this.BatchEntries.Find(firstNameMatch);
+                if (secondNameMatch == null) {
+                    secondNameMatch = new Predicate<SecondName>(context.Matches);
+                }
+                SecondName secondName = this.AuditEntries.Find(secondNameMatch);
+                if (commonNameMatch == null) {
+                    commonNameMatch = new Predicate<CommonName>(context.Matches);
+                }
+                CommonName commonName = this.CostEntries.Find(commonNameMatch);
+                // A FirstNameId of -1 means the player has no first name, so FirstName is set to
+                // empty rather than looked up.
+                if (context.Player.FirstNameId != -1) {
+                    context.Player.FirstName = firstName.Fname;
+                }
+                else {
+                    context.Player.FirstName = string.Empty;
+                }
+                context.Player.Surname = secondName.Sname;
+                // Without a common name, FullName is first name, separator and surname. With one,
+                // FullName is the common name alone, and DisplayName keeps all three parts.
+                if (commonName == null) {
+                    context.Player.FullName = firstName.Fname + StringResources.LookupString(494066731) + secondName.Sname;
+                }
+                else {
+                    context.Player.DisplayName = context.Player.FirstName + StringResources.LookupString(494067806) + commonName.Cname + StringResources.LookupString(494067777) + secondName.Sname;
+                    context.Player.FullName = commonName.Cname;
+                }
+            }
+        }
+    }
+
+    private void ResolveCoachingNames() {
+        foreach (CoachRecord coach in this.CoachRecords) {
+            // Values outside the enum give a null name from GetName, so a fixed fallback string is
+            // used instead.
+            coach.CoachingTypeString = System.Enum.GetName(typeof(CoachRoles), coach.CoachingType) ?? StringResources.LookupString(494059425);
+            coach.SetBadgeString(System.Enum.GetName(typeof(CoachBadge), coach.BadgeLevel) ?? StringResources.LookupString(494059425));
+            coach.SetAptitudeString(System.Enum.GetName(typeof(CoachAptitude), coach.AptitudeLevel) ?? StringResources.LookupString(494059425));
+        }
+    }
+
+    /// <summary>
+    /// SetLabel is called twice. The final label comes from the description of ScoutRoles.
+    /// </summary>
+    private void ResolveScoutNames() {
+        foreach (RankRecord scout in this.ScoutRecords) {
+            scout.SetNotice(System.Enum.GetName(typeof(CoachBadge), scout.Stage) ?? StringResources.LookupString(494059425));
+            scout.SetLabel(System.Enum.GetName(typeof(ScoutRoles), scout.Level) ?? StringResources.LookupString(494059425));
+            // The tag is the first character of the notice. FirstOrDefault returns '\0' when the
+            // notice is empty, so this does not throw.
+            scout.SetTag(Enumerable.FirstOrDefault<char>(scout.GetNotice()).ToString());
+            scout.SetLabel(Conversions.GetDescription((Enum)(ScoutRoles)scout.Level) ?? StringResources.LookupString(494059425));
+            scout.SetHeading(Conversions.GetDescription((Enum)(ScoutRole)scout.Level) ?? StringResources.LookupString(494059425));
+        }
+    }
+
+    private void ResolvePhysioNames() {
+        foreach (TeamRecord physio in this.PhysioRecords) {
+            physio.SetNotes(System.Enum.GetName(typeof(CoachBadge), physio.Tier) ?? StringResources.LookupString(494059425));
+            physio.SetTitle(System.Enum.GetName(typeof(PhysioRoles), physio.Rank) ?? StringResources.LookupString(494059425));
+            // The footer is the first character of the notes, or '\0' when they are empty. The
+            // title set from GetName is replaced by the description on the next line.
+            physio.SetFooter(Enumerable.FirstOrDefault<char>(physio.GetNotes()).ToString());
+            physio.SetTitle(Conversions.GetDescription((Enum)(PhysioRoles)physio.Rank) ?? StringResources.LookupString(494059425));
+            physio.SetSummary(Conversions.GetDescription((Enum)(PhysioSpecialty)physio.Rank) ?? StringResources.LookupString(494059425));
+        }
+    }
+
+    /// <summary>
+    /// Fills in names and status text on each staff row and splits ContactRecords into two lists by
+    /// Category. It reads Player.FullName, so LinkClubNames must have run first.
+    /// </summary>
+    private void BuildStaffRecords() {
+        this.ContactRecordsSecondary = new List<ClubRecord>();
+        this.ContactRecordsTertiary = new List<ClubRecord>();
+        // One delegate per member slot, created lazily and bound to the shared context. Each
+        // delegate follows context.Team as it changes.
+        Func<Player, bool> member1Match = null;
+        Func<Player, bool> member2Match = null;
+        Func<Player, bool> member3Match = null;
+        Func<Player, bool> member4Match = null;
+        Func<Player, bool> member5Match = null;
+        Func<Player, bool> member6Match = null;
+        Func<Player, bool> member7Match = null;
+        Func<Player, bool> member8Match = null;
+        Func<Player, bool> member9Match = null;
+        Func<Player, bool> member10Match = null;
+        Func<Player, bool> member11Match = null;
+        StaffRowContext context = new StaffRowContext();
+        using (List<ClubRecord>.Enumerator enumerator = this.ContactRecords.GetEnumerator()) {
+            while (enumerator.MoveNext()) {
+                context.Team = enumerator.Current;
+                // LinkedPlayerIndex is a position in ClubRecords, not an id, and -1 means no
+                // linked player. The MemberId slots below are matched by predicate instead.
+                if (context.Team.LinkedPlayerIndex != -1) {
+                    context.Team.LinkedPlayerName = this.ClubRecords[(int)context.Team.LinkedPlayerIndex].FullName;
+                }
+                if (context.Team.MemberId1 != -1) {
+                    if (member1Match == null) {
+                        member1Match = new Func<Player, bool>(context.MatchesMember1);
+                    }
+                    context.Team.SetMemberName1(Enumerable.Where<Player>(this.ClubRecords, member1Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId2 != -1) {
+                    if (member2Match == null) {
+                        member2Match = new Func<Player, bool>(context.MatchesMember2);
+                    }
+                    context.Team.SetMemberName2(Enumerable.Where<Player>(this.ClubRecords, member2Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId3 != -1) {
+                    if (member3Match == null) {
+                        member3Match = new Func<Player, bool>(context.MatchesMember3);
+                    }
+                    context.Team.SetMemberName3(Enumerable.Where<Player>(this.ClubRecords, member3Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId4 != -1) {
+                    if (member4Match == null) {
+                        member4Match = new Func<Player, bool>(context.MatchesMember4);
+                    }
+                    context.Team.SetMemberName4(Enumerable.Where<Player>(this.ClubRecords, member4Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId5 != -1) {
+                    if (member5Match == null) {
+                        member5Match = new Func<Player, bool>(context.MatchesMember5);
+                    }
+                    context.Team.SetMemberName5(Enumerable.Where<Player>(this.ClubRecords, member5Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId6 != -1) {
+                    if (member6Match == null) {
+                        member6Match = new Func<Player, bool>(context.MatchesMember6);
+                    }
+                    context.Team.SetMemberName6(Enumerable.Where<Player>(this.ClubRecords, member6Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId7 != -1) {
+                    if (member7Match == null) {
+                        member7Match = new Func<Player, bool>(context.MatchesMember7);
+                    }
+                    context.Team.SetMemberName7(Enumerable.Where<Player>(this.ClubRecords, member7Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId8 != -1) {
+                    if (member8Match == null) {
+                        member8Match = new Func<Player, bool>(context.MatchesMember8);
+                    }
+                    context.Team.SetMemberName8(Enumerable.Where<Player>(this.ClubRecords, member8Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId9 != -1) {
+                    if (member9Match == null) {
+                        member9Match = new Func<Player, bool>(context.MatchesMember9);
+                    }
+                    context.Team.SetMemberName9(Enumerable.Where<Player>(this.ClubRecords, member9Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId10 != -1) {
+                    if (member10Match == null) {
+                        member10Match = new Func<Player, bool>(context.MatchesMember10);
+                    }
+                    context.Team.SetMemberName10(Enumerable.Where<Player>(this.ClubRecords, member10Match).FirstOrDefault<Player>().FullName);
+                }
+                if (context.Team.MemberId11 != -1) {
+                    if (member11Match == null) {
+                        member11Match = new Func<Player, bool>(context.MatchesMember11);
+                    }
+                    context.Team.SetMemberName11(Enumerable.Where<Player>(this.ClubRecords, member11Match).FirstOrDefault<Player>().FullName);
+                }
+                // Only statuses -2 to 2 get a text. Any other value leaves StatusText as it was.
+                switch (context.Team.Status) {
+                    case 0:
+                        context.Team.StatusText = StringResources.LookupString(494043559);
+                        break;
+
+                    case 1:
+                        context.Team.StatusText = StringResources.LookupString(494069666);
+                        break;
+
+                    case 2:
+                        context.Team.StatusText = StringResources.LookupString(494043560);
+                        break;
+
+                    case -1:
+                        context.Team.StatusText = StringResources.LookupString(494069649);
+                        break;
+
+                    case -2:
+                        context.Team.StatusText = StringResources.LookupString(494069638);
+                        break;
+                }
+                // Category 0 goes to the secondary list and every other category to the tertiary
+                // list. Each row lands in exactly one of them.
+                if (context.Team.Category == 0) {
+                    this.ContactRecordsSecondary.Add(context.Team);
+                }
+                else {
+                    this.ContactRecordsTertiary.Add(context.Team);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The parent is looked up only among tertiary rows, so BuildStaffRecords must run first to
+    /// fill that list.
+    /// </summary>
+    private void LinkStaffCategories() {
+        Predicate<ClubRecord> parentMatch = null;
+        StaffCategoryContext context = new StaffCategoryContext();
+        using (List<ClubRecord>.Enumerator enumerator = this.ContactRecords.GetEnumerator()) {
+            while (enumerator.MoveNext()) {
+                context.Team = enumerator.Current;
+                if (parentMatch == null) {
+                    parentMatch = new Predicate<ClubRecord>(context.MatchesParent);
+                }
+                ClubRecord parent = this.ContactRecordsTertiary.Find(parentMatch);
+                // The lookup result is used only when ParentIndex is not -1. A row without a
+                // parent gets an empty ParentName.
+                if (context.Team.ParentIndex == -1) {
+                    context.Team.ParentName = string.Empty;
+                }
+                else {
+                    context.Team.ParentName = parent.ShortName;
+                    if (parent.LongName == StringResources.LookupString(494069751)) {
+                        context.Team.ParentName = StringResources.LookupString(494069751);
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// GroundIndex is a position in GroundRecords, and -1 leaves AssignedGround unset.
+    /// GroundRecords must be loaded before this runs.
+    /// </summary>
+    private void LinkRatingClubs() {
+        foreach (ClubStaffRecord staff in this.ClubStaffRecords) {
+            if (staff.GroundIndex != -1) {
+                staff.AssignedGround = this.GroundRecords[(int)staff.GroundIndex];
+            }
+        }
+    }
+
+    private void BuildClubSummaries() {
+        ClubSplitResult<Player> split = this.ClubSplitter.BuildGroups(this.ClubRecords);
+        this.ClubSummaries = split.GetSummaries();
+        this.ClubDetails = split.GetDetails();
+        this.ClubOverviews = this.ItemCatalogField.MergeClubEntries(this.ClubRecords);
+    }
+
+    private void BindListViews() {
+        this.FifthObjectList.SetObjects(this.ClubSummaries);
+        this.HistoryObjectList.SetObjects(this.ClubDetails);
+        this.ItemObjectList.SetObjects(this.ContactRecordsSecondary);
+        this.FourthObjectList.SetObjects(this.AssistantRecords);
+        this.ThirdObjectList.SetObjects(this.CustomerRecords);
+        this.SecondObjectList.SetObjects(this.GroundRecords);
+    }
+}

@@ -1,0 +1,466 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+
+public sealed partial class MainForm2 : Form
+{
+    private void ConfigureColumnGetters()
+    {
+        FifthNameColumn.AspectGetter = SelectPictureId;
+        FifthCodeColumn.AspectGetter = SelectFullName;
+        StatusNameColumn.AspectGetter = SelectLinkedDle;
+        FifthDateColumn.AspectGetter = SelectDjp;
+        FifthStatusColumn.AspectGetter = SelectClubName;
+        NotesNameColumn.AspectGetter = SelectDlj;
+        NotesDateColumn.AspectGetter = SelectDlk;
+        HistoryNameColumn.AspectGetter = SelectPictureIdKey;
+        HistoryCodeColumn.AspectGetter = SelectFullNameKey;
+        HistoryDateColumn.AspectGetter = SelectDlwValue;
+        HistoryQuantityColumn.AspectGetter = SelectDkxDin;
+        HistoryStatusColumn.AspectGetter = SelectDjpKey;
+        ReportDateColumn.AspectGetter = SelectCoachingType;
+        HistoryNoteColumn.AspectGetter = SelectDkxDij;
+        HistoryOwnerColumn.AspectGetter = SelectDkxDik;
+        // Any exception while assigning these getters is swallowed. The assignments after this
+        // block still run, but getters listed after the one that failed stay unset.
+        try
+        {
+            ItemNameColumn.AspectGetter = SelectTeamDcf;
+            ItemCodeColumn.AspectGetter = SelectTeamDci;
+            ItemDateColumn.AspectGetter = SelectTeamDcl;
+            ItemStatusColumn.AspectGetter = SelectTeamDdc;
+            ItemPriceColumn.AspectGetter = SelectTeamDdu;
+            ItemQuantityColumn.AspectGetter = SelectTeamDcx;
+            ItemNoteColumn.AspectGetter = SelectTeamDcr;
+            ItemOwnerColumn.AspectGetter = SelectTeamDct;
+            StatusCodeColumn.AspectGetter = SelectTeamDcy;
+        }
+        catch
+        {
+        }
+        FourthNameColumn.AspectGetter = SelectTeamDcfKey;
+        FourthCodeColumn.AspectGetter = SelectTeamDclKey;
+        FourthDateColumn.AspectGetter = SelectTeamDduKey;
+        FourthStatusColumn.AspectGetter = SelectTeamDdcKey;
+        ThirdNameColumn.AspectGetter = SelectMatchDfi;
+        ThirdCodeColumn.AspectGetter = SelectMatchDge;
+        ThirdDateColumn.AspectGetter = SelectMatchDgf;
+        ThirdStatusColumn.AspectGetter = SelectMatchDfr;
+        // This column uses an empty AspectName instead of an AspectGetter.
+        SecondNameColumn.AspectName = string.Empty;
+        SecondCodeColumn.AspectGetter = SelectVenueDgg;
+        SecondDateColumn.AspectGetter = SelectVenueDgh;
+    }
+
+    private void OnFirstDropDownClick(object sender, EventArgs e)
+    {
+        // The offset (0, button height) opens the menu directly below the button's left edge. The
+        // same placement is used in the two handlers that follow.
+        PrimaryContextMenu.Show(BrowseButton, new Point(0, BrowseButton.Height));
+        this.Focus();
+    }
+
+    private void OnSecondDropDownClick(object sender, EventArgs e)
+    {
+        SecondContextMenu.Show(RefreshButton, new Point(0, RefreshButton.Height));
+        this.Focus();
+    }
+
+    private void OnThirdDropDownClick(object sender, EventArgs e)
+    {
+        ImportContextMenu.Show(ExportButton, new Point(0, ExportButton.Height));
+        this.Focus();
+    }
+
+    private void OpenChildDialog(object sender, EventArgs e)
+    {
+        ConfigField = new SettingsForm(this.TopLevelControl);
+        ConfigField.TopLevel = true;
+        // ShowDialog blocks until the settings form closes, so BringToFront only runs after that.
+        ConfigField.ShowDialog();
+        ConfigField.BringToFront();
+    }
+
+    /// <summary>
+    /// Writes two sections to a text file in the working directory: players that share a picture
+    /// id, then clubs that share a team code. If Divisions is null, nothing is written and a
+    /// warning dialog is shown.
+    /// </summary>
+    private void ExportPictureList(object sender, EventArgs e)
+    {
+        if (Divisions != null)
+        {
+            // Groups players by picture id and keeps what SkipFirstPlayer returns from each group.
+            // Its count is the player figure shown in the final message, not the number of lines
+            // written.
+            List<Player> duplicatePlayers = ClubRecords.GroupBy(GetPictureId).SelectMany(SkipFirstPlayer).ToList();
+            // Joins every player back against that list by picture id. A player matches once for
+            // each kept entry with its id. For example, if SkipFirstPlayer drops only the first of
+            // three players with the same id, 2 entries are kept and all 3 players are written
+            // twice, giving 6 lines.
+            List<Player> sharedPlayers = ClubRecords
+                .Join(duplicatePlayers, GetPlayerPictureId, GetPlayerPictureIdKey, PairPlayers)
+                .OrderBy(GetPairedPlayerId)
+                .Select(GetPairedPlayer)
+                .ToList();
+
+            // The same grouping and join is applied to clubs, keyed by team code.
+            List<ClubRecord> duplicateClubs = ContactRecords.GroupBy(GetTeamCode).SelectMany(SkipFirstPlayer).ToList();
+            List<ClubRecord> sharedClubs = ContactRecords
+                .Join(duplicateClubs, GetTeamCodeValue, GetTeamCodeKey, PairTeams)
+                .OrderBy(GetPairedPlayerId)
+                .Select(GetPairedTeam)
+                .ToList();
+
+            int playerCount = duplicatePlayers.Count;
+            int clubCount = duplicateClubs.Count;
+            string directory = Directory.GetCurrentDirectory();
+            // File.CreateText overwrites an existing file at this path. The path is built by plain
+            // concatenation, so the looked-up string must supply its own separator.
+            using (StreamWriter writer = File.CreateText(directory + StringResources.LookupString(494012330)))
+            {
+                writer.WriteLine(StringResources.LookupString(494012288));
+                writer.WriteLine(StringResources.LookupString(494066731));
+                foreach (Player player in sharedPlayers)
+                {
+                    // Each line is the id, the looked-up separator string, then the name.
+                    writer.WriteLine(Convert.ToString(player.PictureID) + StringResources.LookupString(494066731) + Convert.ToString(player.FullName));
+                }
+                writer.WriteLine(StringResources.LookupString(494066731));
+                writer.WriteLine(StringResources.LookupString(494012401));
+                writer.WriteLine(StringResources.LookupString(494066731));
+                foreach (ClubRecord club in sharedClubs)
+                {
+                    writer.WriteLine(Convert.ToString(club.Code) + StringResources.LookupString(494066731) + Convert.ToString(club.Name));
+                }
+                writer.Flush();
+                writer.Close();
+            }
+
+            // These counts come from the grouped lists, so they can differ from the number of rows
+            // written above.
+            string message = string.Concat(new object[]
+            {
+                StringResources.LookupString(494012388),
+                playerCount,
+                StringResources.LookupString(494012374),
+                clubCount,
+                StringResources.LookupString(494012215)
+            });
+            MessageDialog.ShowAnimated(message, resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+            return;
+        }
+        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+    }
+
+    private void OnFirstFilterTextChanged(object sender, EventArgs e)
+    {
+        string text = ItemSearchBox.Text;
+        // The empty filter is assigned first and the typed text second. Only the second filter
+        // stays in effect. The same pattern is used in the other text-filter handlers below.
+        ItemObjectList.ModelFilter = new ModelFilters.TextModelFilter(string.Empty);
+        ItemObjectList.ModelFilter = new ModelFilters.TextModelFilter(text);
+        ItemObjectList.Refresh();
+    }
+
+    private void OnSecondFilterTextChanged(object sender, EventArgs e)
+    {
+        string text = FifthSearchBox.Text;
+        FifthObjectList.ModelFilter = new ModelFilters.FifthListTextFilter(string.Empty);
+        FifthObjectList.ModelFilter = new ModelFilters.FifthListTextFilter(text);
+        FifthObjectList.Refresh();
+    }
+
+    internal void ApplyFirstFilter()
+    {
+        if (Divisions != null)
+        {
+            // The options form must already be open under this name. If it is not, the lookup
+            // yields null and reading its fields throws.
+            OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
+            FifthObjectList.ModelFilter = new ModelFilters.FifthListOptionsFilter(options.GoldAmount, options.SilverAmount, options.SecondsLimit, options.MinutesLimit, options.NameFirst, options.NameSecond, options.NameThird, options.LevelFirst, options.LevelSecond, options.CountFirst, options.CountSecond, options.RateFirst, options.RateSecond, options.CapFirst, options.CapSecond, options.ExtraFirst, options.ExtraSecond, options.TotalFirst, options.TotalSecond, options.BonusFirst, options.BonusSecond, options.ItemValue01, options.ItemValue02, options.ItemValue03, options.ItemValue04, options.ItemValue05, options.ItemValue06, options.ItemValue07, options.ItemValue08, options.ItemValue09, options.ItemValue10, options.ItemValue11, options.ItemValue12, options.ItemValue13, options.LastItemValue, options.ModeValueFirst, options.ModeValueSecond);
+            FifthObjectList.Refresh();
+            // The count is taken after Refresh, so the label shows how many rows passed the
+            // filter.
+            int count = FifthObjectList.GetItemCount();
+            ImportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture) + Convert.ToString(count);
+            return;
+        }
+        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+    }
+
+    private void OnThirdFilterTextChanged(object sender, EventArgs e)
+    {
+        string text = FourthSearchBox.Text;
+        FourthObjectList.ModelFilter = new ModelFilters.FourthListTextFilter(string.Empty);
+        FourthObjectList.ModelFilter = new ModelFilters.FourthListTextFilter(text);
+        FourthObjectList.Refresh();
+    }
+
+    private void OnFourthFilterTextChanged(object sender, EventArgs e)
+    {
+        string text = ThirdSearchBox.Text;
+        ThirdObjectList.ModelFilter = new ModelFilters.ThirdListTextFilter(string.Empty);
+        ThirdObjectList.ModelFilter = new ModelFilters.ThirdListTextFilter(text);
+        ThirdObjectList.Refresh();
+    }
+
+    private void OnFifthFilterTextChanged(object sender, EventArgs e)
+    {
+        string text = HistorySearchBox.Text;
+        HistoryObjectList.ModelFilter = new ModelFilters.HistoryTextFilter(string.Empty);
+        HistoryObjectList.ModelFilter = new ModelFilters.HistoryTextFilter(text);
+        HistoryObjectList.Refresh();
+    }
+
+    internal void ApplySecondFilter()
+    {
+        if (Divisions != null)
+        {
+            OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
+            // This takes only the first nineteen option values, a smaller set than
+            // ApplyFirstFilter passes.
+            HistoryObjectList.ModelFilter = new ModelFilters.HistoryOptionsFilter(options.GoldAmount, options.SilverAmount, options.SecondsLimit, options.MinutesLimit, options.NameFirst, options.NameSecond, options.NameThird, options.LevelFirst, options.LevelSecond, options.CountFirst, options.CountSecond, options.RateFirst, options.RateSecond, options.CapFirst, options.CapSecond, options.ExtraFirst, options.ExtraSecond, options.TotalFirst, options.TotalSecond);
+            HistoryObjectList.Refresh();
+            int count = HistoryObjectList.GetItemCount();
+            ReportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture) + Convert.ToString(count);
+            return;
+        }
+        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+    }
+
+    private void ConfirmExit(object sender, EventArgs e)
+    {
+        DialogResult result = MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494012251), culture), resourceManager.GetString(StringResources.LookupString(494012086), culture), MessageDialog.ButtonSet.YesNo, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+        // The form is closed only on Yes. Any other answer keeps it open.
+        if (result == DialogResult.Yes)
+        {
+            Close();
+        }
+    }
+
+    private void OnPanelSelectionChanged(object sender, EventArgs e)
+    {
+        if (ArchiveListView.SelectedItems.Count != 1)
+        {
+            return;
+        }
+        // Row 0 shows the tree and row 1 shows the item list. Whichever is hidden is moved to (3,
+        // 256), so the visible one takes the top position.
+        switch (ArchiveListView.SelectedIndices[0])
+        {
+            case 0:
+                ItemListView.Visible = false;
+                navigationTree.Visible = true;
+                navigationTree.Location = new Point(3, 28);
+                navigationTree.ExpandAll();
+                // This requires the tree to have at least one root node with at least one child.
+                navigationTree.SelectedNode = navigationTree.Nodes[0].Nodes[0];
+                // Passing null args makes OnTreeNodeSelected treat the selection as index 0, which
+                // opens TabArchive.
+                OnTreeNodeSelected(null, null);
+                ItemListView.Location = new Point(3, 256);
+                break;
+            case 1:
+                ItemListView.Visible = true;
+                navigationTree.Visible = false;
+                ItemListView.Location = new Point(3, 28);
+                navigationTree.Location = new Point(3, 256);
+                ItemListView.SelectedItems.Clear();
+                // This requires ItemListView to contain at least one item.
+                ItemListView.Items[0].Selected = true;
+                // With null args, the tab is chosen from the row just selected.
+                ShowTabForSelection(null, null);
+                break;
+        }
+    }
+
+    private void ShowTabForSelection(object sender, EventArgs e)
+    {
+        if (ItemListView.SelectedItems.Count != 1)
+        {
+            return;
+        }
+        // Rows 0 to 5 map to tabs in this fixed order. Any other index leaves the current tab
+        // unchanged.
+        switch (ItemListView.SelectedIndices[0])
+        {
+            case 0:
+                mainTabs.SelectedTab = TabOverview;
+                break;
+            case 1:
+                mainTabs.SelectedTab = TabDetails;
+                break;
+            case 2:
+                mainTabs.SelectedTab = TabItems;
+                break;
+            case 3:
+                mainTabs.SelectedTab = TabReports;
+                break;
+            case 4:
+                mainTabs.SelectedTab = TabSettings;
+                break;
+            case 5:
+                mainTabs.SelectedTab = TabLog;
+                break;
+        }
+    }
+
+    private void OnMenuSelectionChanged(object sender, EventArgs e)
+    {
+        if (LogListView.SelectedItems.Count != 1)
+        {
+            return;
+        }
+        StaffEditorForm editor = (StaffEditorForm)Application.OpenForms[StringResources.LookupString(494060457)];
+        int index = LogListView.SelectedIndices[0];
+        // Only rows 0 to 2 forward to the staff editor tab control, using the row number as the
+        // tab index.
+        if (index >= 0 && index <= 2)
+        {
+            SelectTabOnForm(editor, StringResources.LookupString(494044155), index);
+        }
+    }
+
+    private void OnPlaceholderAClick(object sender, EventArgs e)
+    {
+    }
+
+    private void OnPlaceholderBClick(object sender, EventArgs e)
+    {
+    }
+
+    private void OnListSelectionChanged(object sender, EventArgs e)
+    {
+        if (InfoListView.SelectedItems.Count != 1)
+        {
+            return;
+        }
+        int tabIndex;
+        // List rows do not map to tabs in the same order. For example, row 1 opens tab 6 and row 3
+        // opens tab 5. Keep this table in step with the tab order on the text form.
+        switch (InfoListView.SelectedIndices[0])
+        {
+            case 0:
+                tabIndex = 0;
+                break;
+            case 1:
+                tabIndex = 6;
+                break;
+            case 2:
+                tabIndex = 1;
+                break;
+            case 3:
+                tabIndex = 5;
+                break;
+            case 4:
+                tabIndex = 2;
+                break;
+            case 5:
+                tabIndex = 3;
+                break;
+            case 6:
+                tabIndex = 4;
+                break;
+            case 7:
+                tabIndex = 7;
+                break;
+            default:
+                return;
+        }
+        LocalizedTextForm textForm = (LocalizedTextForm)Application.OpenForms[StringResources.LookupString(494065539)];
+        SelectTabOnForm(textForm, StringResources.LookupString(494048865), tabIndex);
+    }
+
+    private void OnSecondListSelectionChanged(object sender, EventArgs e)
+    {
+        if (DebugListView.SelectedItems.Count != 1)
+        {
+            return;
+        }
+        int index = DebugListView.SelectedIndices[0];
+        // Only rows 0 to 4 are forwarded, using the row number as the tab index.
+        if (index < 0 || index > 4)
+        {
+            return;
+        }
+        RegistrationForm registration = (RegistrationForm)Application.OpenForms[StringResources.LookupString(494065496)];
+        SelectTabOnForm(registration, StringResources.LookupString(494058753), index);
+    }
+
+    /// <summary>
+    /// Searches only the direct children of the form, since the second argument is false. If no
+    /// control has that name, nothing happens. A match must be a MainTabControl, otherwise the cast
+    /// throws. The form must not be null.
+    /// </summary>
+    private static void SelectTabOnForm(Form form, string tabControlName, int tabIndex)
+    {
+        Control[] found = form.Controls.Find(tabControlName, false);
+        if (found.Length > 0)
+        {
+            ((MainTabControl)found[0]).SelectedIndex = tabIndex;
+        }
+    }
+
+    private void OnTreeNodeSelected(object sender, TreeViewEventArgs e)
+    {
+        // Root nodes are ignored. Null args come from OnPanelSelectionChanged and mean the first
+        // child node.
+        if (e != null && e.Node.Level == 0)
+        {
+            return;
+        }
+        // Uses the node's position among its siblings, so child order in the tree decides the tab.
+        int index = e == null ? 0 : e.Node.Index;
+        switch (index)
+        {
+            case 0:
+                mainTabs.SelectedTab = TabArchive;
+                break;
+            case 1:
+                mainTabs.SelectedTab = TabHistory;
+                break;
+            case 2:
+                mainTabs.SelectedTab = TabStatus;
+                break;
+        }
+    }
+
+    private void OnCellDoubleClick(object sender, CellClickEventArgs e)
+    {
+        if (e.ClickCount == 2 && e.Column != null)
+        {
+            // ClickCount is checked as well, so only a double click on a real column opens the
+            // editor. e.Model must be a ClubRecord, otherwise the cast throws.
+            ItemClickState clickState = new ItemClickState();
+            clickState.Team = (ClubRecord)e.Model;
+            HeaderRecord header = VendorRecords.Find(clickState.MatchesPrimaryRecord);
+            short coachCount = (short)CoachRecords.Count;
+            short scoutCount = (short)ScoutRecords.Count;
+            short physioCount = (short)PhysioRecords.Count;
+            // The panel list is disabled while the embedded editor is open.
+            ArchiveListView.Enabled = false;
+            // header.Flag is cast to int and used as an index into PlayerRecords. If Find returns
+            // no header, or Flag is outside the list, this line throws. The staff counts are
+            // narrowed to short, so a count above 32767 wraps around.
+            searchIndex = new StaffEditorForm(clickState.Team, VendorRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, PlayerRecords[(int)header.Flag], coachCount, scoutCount, physioCount);
+            // TopLevel must be false before Parent is set, because WinForms does not let a
+            // top-level form be given a parent. This embeds the editor inside TabOverview.
+            searchIndex.TopLevel = false;
+            searchIndex.Parent = TabOverview;
+            searchIndex.Show();
+            searchIndex.BringToFront();
+            ItemsGroupBox.Caption = clickState.Team.Name;
+            // This swaps which list sits at the top slot (3, 28). The hidden list is parked at (3,
+            // 256), the same layout used in OnPanelSelectionChanged.
+            ItemListView.Visible = false;
+            ItemListView.Location = new Point(3, 256);
+            LogListView.Location = new Point(3, 28);
+            LogListView.Visible = true;
+        }
+    }
+}

@@ -1,0 +1,862 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+
+using System.Globalization;
+using System.Resources;
+using System.Reflection;
+using System.Threading;
+using RoundedGroupBoxesVB;
+
+public sealed partial class MainForm2 : Form
+{
+	private ToolStripMenuItem ImportExtraMenuItem;
+
+	/// <summary>
+	/// Enter is marked handled so the key goes no further, and the filter for the selected tab is
+	/// reapplied. Only tabs 2, 4, 5, 6 and 7 have a filter; on any other tab the key does nothing.
+	/// The handlers are called with null sender and args, so they must not read either one.
+	/// </summary>
+	private void HandleEnterKey(object sender, KeyEventArgs e)
+	{
+		if (e.KeyCode == Keys.Return)
+		{
+			e.Handled = true;
+			if (mainTabs.SelectedIndex == 2)
+			{
+				OnFirstFilterTextChanged(null, null);
+			}
+			if (mainTabs.SelectedIndex == 4)
+			{
+				OnFourthFilterTextChanged(null, null);
+			}
+			if (mainTabs.SelectedIndex == 5)
+			{
+				OnThirdFilterTextChanged(null, null);
+			}
+			if (mainTabs.SelectedIndex == 6)
+			{
+				OnSecondFilterTextChanged(null, null);
+			}
+			if (mainTabs.SelectedIndex == 7)
+			{
+				OnFifthFilterTextChanged(null, null);
+			}
+		}
+	}
+
+	private void ShowHandCursor(object sender, EventArgs e)
+	{
+		Cursor = Cursors.Hand;
+	}
+
+	private void ShowDefaultCursor(object sender, EventArgs e)
+	{
+		Cursor = Cursors.Default;
+	}
+
+	private void OpenHomepage(object sender, EventArgs e)
+	{
+		Process.Start(StringResources.LookupString(494011535));
+	}
+
+	/// <summary>
+	/// The link target is read from LinkData. If LinkData is not a string, target is null and
+	/// Process.Start throws.
+	/// </summary>
+	private void OpenLinkTarget(object sender, LinkLabelLinkClickedEventArgs e)
+	{
+		string target = e.Link.LinkData as string;
+		Process.Start(target);
+	}
+
+	/// <summary>
+	/// The dialog is created once and reused on later clicks. ShowDialog is modal, so BringToFront
+	/// runs only after the dialog has closed.
+	/// </summary>
+	private void ShowHelpDialog(object sender, EventArgs e)
+	{
+		if (helpDialog != null)
+		{
+			helpDialog.TopLevel = true;
+			helpDialog.ShowDialog();
+			helpDialog.BringToFront();
+			return;
+		}
+		helpDialog = new OptionsForm(StringResources.LookupString(494065337));
+		helpDialog.TopLevel = true;
+		helpDialog.ShowDialog();
+		helpDialog.BringToFront();
+	}
+
+	/// <summary>
+	/// The menu is dropped just below the button, at an offset equal to its height, and focus is
+	/// then returned to the form.
+	/// </summary>
+	private void ShowClubMenu(object sender, EventArgs e)
+	{
+		ExportContextMenu.Show(FifthSearchButton, new Point(0, FifthSearchButton.Height));
+		Focus();
+	}
+
+	/// <summary>
+	/// Follows the same create-once, reuse-later pattern as ShowHelpDialog.
+	/// </summary>
+	private void ShowAboutDialog(object sender, EventArgs e)
+	{
+		if (aboutDialog != null)
+		{
+			aboutDialog.TopLevel = true;
+			aboutDialog.ShowDialog();
+			aboutDialog.BringToFront();
+			return;
+		}
+		aboutDialog = new OptionsForm(StringResources.LookupString(494065333));
+		aboutDialog.TopLevel = true;
+		aboutDialog.ShowDialog();
+		aboutDialog.BringToFront();
+	}
+
+	private void ShowPlayerMenu(object sender, EventArgs e)
+	{
+		ReportContextMenu.Show(HistorySearchButton, new Point(0, HistorySearchButton.Height));
+		Focus();
+	}
+
+	/// <summary>
+	/// Sets the application, thread and UI culture before the folder dialog opens, so the data is
+	/// parsed and formatted under one fixed culture no matter what the machine is set to.
+	/// </summary>
+	private void ChooseFolderAndImport(object sender, EventArgs e)
+	{
+		CultureInfo cultureInfo = new CultureInfo(StringResources.LookupString(494051324));
+		Application.CurrentCulture = cultureInfo;
+		Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo(StringResources.LookupString(494051324));
+		// The culture set on the line before is overwritten here with a new instance of the same
+		// culture, so only this assignment remains in effect.
+		Thread.CurrentThread.CurrentCulture = new CultureInfo(StringResources.LookupString(494051324));
+		Thread.CurrentThread.CurrentUICulture = new CultureInfo(StringResources.LookupString(494051324));
+		DialogResult dialogResult = folderDialog.ShowDialog();
+		if (dialogResult == DialogResult.OK)
+		{
+			int top = Top;
+			int left = Left;
+			ProgressForm progressForm = new ProgressForm();
+			progressForm.Show();
+			// The progress window opens at a fixed offset from the main form's top-left corner,
+			// captured just before it is shown.
+			progressForm.Location = new Point(left + 20, top + 150);
+			// The window is stored in a field so the checker and the later handlers can update it
+			// and hide it.
+			primarySortState = progressForm;
+			SelectedFolder2 = folderDialog.SelectedPath;
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494010514), culture);
+			// The bar starts at 10 of its default 0 to 100 range before the checker takes over.
+			primarySortState.progressBar.Value = 10;
+			primarySortState.progressBar.Refresh();
+			primarySortState.messageLabel.Refresh();
+			PrerequisiteChecker checker = new PrerequisiteChecker();
+			bool flag = checker.TryTranslate(SelectedFolder2, resourceManager, culture, primarySortState);
+		}
+	}
+
+	/// <summary>
+	/// Builds the ResourceManager and culture from CultureName, then relabels every control. It
+	/// must run before any handler that calls resourceManager.GetString, because those calls use
+	/// the fields set here. Every indexed Items and Nodes entry must already exist, or the indexer
+	/// throws.
+	/// </summary>
+	public void ApplyCulture()
+	{
+		//Language Handler
+		string cul = CultureName;
+		resourceManager = new ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
+		culture = CultureInfo.CreateSpecificCulture(cul);
+		MainGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494011430), culture);
+		BrowseButton.Text = resourceManager.GetString(StringResources.LookupString(494011412), culture);
+		RefreshButton.Text = resourceManager.GetString(StringResources.LookupString(494011418), culture);
+		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
+		ItemSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		SecondSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		ThirdSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		FourthSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		FifthSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		HistorySearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		ExportButton.Text = resourceManager.GetString(StringResources.LookupString(494071874), culture);
+		ReportButton.Text = resourceManager.GetString(StringResources.LookupString(494011512), culture);
+		VersionLabel.Text = resourceManager.GetString(StringResources.LookupString(494047079), culture);
+		BuildLabel.Text = resourceManager.GetString(StringResources.LookupString(494011496), culture);
+		AuthorLabel.Text = resourceManager.GetString(StringResources.LookupString(494011460), culture);
+		LicenseLabel.Text = resourceManager.GetString(StringResources.LookupString(494017458), culture);
+		PathLabel.Text = resourceManager.GetString(StringResources.LookupString(494017453), culture);
+		CountLabel.Text = resourceManager.GetString(StringResources.LookupString(494017436), culture);
+		UpdatedLabel.Text = resourceManager.GetString(StringResources.LookupString(494017421), culture);
+		HeaderTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017522), culture);
+		DetailTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017492), culture);
+		SummaryLabel.Text = resourceManager.GetString(StringResources.LookupString(494017479), culture);
+		SummaryValueLabel.Text = resourceManager.GetString(StringResources.LookupString(494017333), culture);
+		FooterLabel.Text = resourceManager.GetString(StringResources.LookupString(494017319), culture);
+		FooterLinkLabel.Text = resourceManager.GetString(StringResources.LookupString(494017303), culture);
+		StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494017293), culture);
+		StatusTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017392), culture);
+		StatusValueLabel.Text = resourceManager.GetString(StringResources.LookupString(494017389), culture);
+		ExportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494017374), culture);
+		ReportLabel1.Text = resourceManager.GetString(StringResources.LookupString(494017354), culture);
+		ReportLabel2.Text = resourceManager.GetString(StringResources.LookupString(494017188), culture);
+		ImportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture);
+		ReportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture);
+		ReportTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017168), culture);
+		// List items are the shared prefix string followed by the localized text.
+		LogListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		LogListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017153), culture);
+		ErrorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		WarningListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		InfoListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		// This line sets InfoListView item 0 to the same text as the line before it.
+		InfoListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		InfoListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017264), culture);
+		InfoListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
+		InfoListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
+		InfoListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050399), culture);
+		InfoListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048186), culture);
+		InfoListView.Items[6].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047579), culture);
+		InfoListView.Items[7].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047953), culture);
+		DebugListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059472), culture);
+		DebugListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059320), culture);
+		DebugListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
+		DebugListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
+		DebugListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059057), culture);
+		ArchiveListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011412), culture);
+		ArchiveListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494012055), culture);
+		ItemListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017250), culture);
+		ItemListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011496), culture);
+		ItemListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011460), culture);
+		ItemListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017458), culture);
+		ItemListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017453), culture);
+		ItemListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017436), culture);
+		ItemNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		ItemCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		ItemDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
+		ItemStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		ItemPriceColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
+		SecondNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		SecondCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		SecondDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
+		ThirdNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		ThirdCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017060), culture);
+		ThirdDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
+		ThirdStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		FourthNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		FourthCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
+		FourthStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		FourthDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
+		HistoryNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		HistoryCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		HistoryDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
+		HistoryQuantityColumn.Text = resourceManager.GetString(StringResources.LookupString(494050839), culture);
+		HistoryStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
+		HistoryNoteColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
+		HistoryOwnerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
+		FifthNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		FifthCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		StatusNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017137), culture);
+		FifthDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
+		FifthStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
+		NotesNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
+		NotesDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
+		navigationTree.Nodes[0].Nodes[0].Text = resourceManager.GetString(StringResources.LookupString(494017421), culture);
+		navigationTree.Nodes[0].Nodes[1].Text = resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		navigationTree.Nodes[0].Nodes[2].Text = resourceManager.GetString(StringResources.LookupString(494017293), culture);
+		PasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017124), culture);
+		CopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017130), culture);
+		DeleteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494012086), culture);
+		SecondCopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017114), culture);
+		SecondPasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016948), culture);
+		NotesMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016942), culture);
+		ImportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016897), culture);
+		ImportExtraMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017021), culture);
+		ImportCopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017001), culture);
+		ImportPasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016964), culture);
+		ExportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
+		ReportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
+	}
+
+	/// <summary>
+	/// Starts the background release of all players and clubs. Divisions being null is taken to
+	/// mean no data folder has been loaded yet, and the user is warned instead.
+	/// </summary>
+	private void StartImport(object sender, EventArgs e)
+	{
+		if (Divisions != null)
+		{
+			// A BackgroundWorker throws if RunWorkerAsync is called while it is still busy, so a
+			// second request gets a message instead of starting another run.
+			if (ReportWorker.IsBusy)
+			{
+				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494016775), culture), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
+				return;
+			}
+			int top = Top;
+			int left = Left;
+			ProgressForm progressForm = new ProgressForm();
+			progressForm.Show();
+			progressForm.Location = new Point(left + 20, top + 150);
+			primarySortState = progressForm;
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494016815), culture);
+			// The bar Maximum is the total number of items the worker will visit, clubs plus
+			// players, so ReportProgress values are item counts rather than percentages. With an
+			// empty dataset Maximum is 0, and setting Value to 10 below would throw, because a
+			// ProgressBar rejects a Value above its Maximum.
+			int total = ContactRecordsSecondary.Count<ClubRecord>() + ClubSummaries.Count<Player>();
+			primarySortState.progressBar.Maximum = total;
+			// The starting value of 10 must not exceed Maximum; any dataset with 10 or more clubs
+			// and players together meets that.
+			primarySortState.progressBar.Value = 10;
+			primarySortState.progressBar.Refresh();
+			primarySortState.messageLabel.Refresh();
+			ReportWorker.RunWorkerAsync();
+		}
+		else
+		{
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.FadeIn);
+		}
+	}
+
+	/// <summary>
+	/// Background DoWork handler that releases every player from his club and empties every club
+	/// squad. It runs on a worker thread, so it must not touch form controls; progress text goes
+	/// out through ReportProgress and is applied on the UI thread by ReportImportProgress.
+	/// </summary>
+	private void RunImportWork(object sender, DoWorkEventArgs e)
+	{
+		// A single counter runs across both loops, so the reported value climbs from 0 to clubs
+		// plus players. That matches the progress bar Maximum set in StartImport; for example 40
+		// clubs and 900 players give values 0 to 939 against a Maximum of 940.
+		int num = 0;
+		foreach (ClubRecord item in ContactRecordsSecondary)
+		{
+			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016868) + num);
+			// The list is iterated through a ToList copy because the loop body removes from and
+			// adds to dde. Enumerating dde directly while changing it would throw.
+			foreach (short code in item.dde.ToList<short>())
+			{
+				// Each occupied slot is swapped for a -1 entry rather than just removed, so dde
+				// keeps its original count. For example {12, -1, 7} becomes {-1, -1, -1}. Entries
+				// already -1 are left alone.
+				if (code != -1)
+				{
+					// Remove takes out the first entry equal to code. Duplicate codes are still
+					// handled, because each copy is a separate item in the snapshot and each one
+					// triggers its own Remove and Add.
+					item.dde.Remove(code);
+					item.dde.Add((short)-1);
+				}
+			}
+			// The club's ddd count is reset to zero once its list holds only -1 entries.
+			item.ddd = Convert.ToByte(0);
+			num++;
+		}
+		// The second pass continues from the club count, so the progress value keeps rising
+		// instead of restarting at zero.
+		foreach (Player item2 in ClubSummaries)
+		{
+			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016858) + num);
+			// djr is the value that ClubCodeFilter compares with ClubRecord.dce. Setting it to -1
+			// detaches the player from any club with a positive dce, which is the only kind
+			// HasTeamDce accepts.
+			item2.djr = -1;
+			item2.ClubName = string.Empty;
+			// Both YearDay fields go back to day 1 of 1900, which is used here as the empty value
+			// rather than null.
+			item2.djt = new YearDay(1, 1900);
+			item2.djv = new YearDay(1, 1900);
+			item2.djw = 0;
+			item2.djx = 0;
+			num++;
+		}
+	}
+
+	/// <summary>
+	/// Runs on the UI thread. ProgressPercentage here holds an item count, which stays within range
+	/// because Maximum was set to the same total.
+	/// </summary>
+	private void ReportImportProgress(object sender, ProgressChangedEventArgs e)
+	{
+		primarySortState.progressBar.Value = e.ProgressPercentage;
+		primarySortState.messageLabel.Text = (e.UserState as string);
+	}
+
+	/// <summary>
+	/// Hides the progress window that StartImport created and stored in primarySortState, then
+	/// shows the completion message.
+	/// </summary>
+	private void FinishImport(object sender, RunWorkerCompletedEventArgs e)
+	{
+		primarySortState.Hide();
+		MessageDialog.ShowAnimated(StringResources.LookupString(494016701), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
+	}
+
+	private static object SelectPictureId(object item)
+	{
+		return ((Player)item).PictureID;
+	}
+
+	private static object SelectFullName(object item)
+	{
+		return ((Player)item).FullName;
+	}
+
+	private static object SelectLinkedDle(object item)
+	{
+		return ((Player)item).dle;
+	}
+
+	private static object SelectDjp(object item)
+	{
+		return ((Player)item).djp;
+	}
+
+	private static object SelectClubName(object item)
+	{
+		return ((Player)item).ClubName;
+	}
+
+	private static object SelectDlj(object item)
+	{
+		return ((Player)item).dlj;
+	}
+
+	private static object SelectDlk(object item)
+	{
+		return ((Player)item).dlk;
+	}
+
+	private static object SelectPictureIdKey(object item)
+	{
+		return ((Player)item).PictureID;
+	}
+
+	private static object SelectFullNameKey(object item)
+	{
+		return ((Player)item).FullName;
+	}
+
+	private static object SelectDlwValue(object item)
+	{
+		return ((Player)item).dlw();
+	}
+
+	private static object SelectDkxDin(object item)
+	{
+		return ((Player)item).dkx.din;
+	}
+
+	private static object SelectDjpKey(object item)
+	{
+		return ((Player)item).djp;
+	}
+
+	/// <summary>
+	/// A player with no dky gives a null cell value rather than throwing.
+	/// </summary>
+	private static object SelectCoachingType(object item)
+	{
+		Player player = (Player)item;
+		object result;
+		if (player.dky != null)
+		{
+			result = player.dky.CoachingTypeString;
+		}
+		else
+		{
+			result = null;
+		}
+		return result;
+	}
+
+	private static object SelectDkxDij(object item)
+	{
+		return ((Player)item).dkx.dij;
+	}
+
+	private static object SelectDkxDik(object item)
+	{
+		return ((Player)item).dkx.dik;
+	}
+
+	private static object SelectTeamDcf(object item)
+	{
+		return ((ClubRecord)item).dcf;
+	}
+
+	private static object SelectTeamDci(object item)
+	{
+		return ((ClubRecord)item).dci;
+	}
+
+	private static object SelectTeamDcl(object item)
+	{
+		return ((ClubRecord)item).dcl;
+	}
+
+	private static object SelectTeamDdc(object item)
+	{
+		return ((ClubRecord)item).ddc;
+	}
+
+	private static object SelectTeamDdu(object item)
+	{
+		return ((ClubRecord)item).ddu;
+	}
+
+	private static object SelectTeamDcx(object item)
+	{
+		return ((ClubRecord)item).dcx;
+	}
+
+	private static object SelectTeamDcr(object item)
+	{
+		return ((ClubRecord)item).dcr;
+	}
+
+	private static object SelectTeamDct(object item)
+	{
+		return ((ClubRecord)item).dct;
+	}
+
+	private static object SelectTeamDcy(object item)
+	{
+		return ((ClubRecord)item).dcy;
+	}
+
+	private static object SelectTeamDcfKey(object item)
+	{
+		return ((ClubRecord)item).dcf;
+	}
+
+	private static object SelectTeamDclKey(object item)
+	{
+		return ((ClubRecord)item).dcl;
+	}
+
+	private static object SelectTeamDduKey(object item)
+	{
+		return ((ClubRecord)item).ddu;
+	}
+
+	private static object SelectTeamDdcKey(object item)
+	{
+		return ((ClubRecord)item).ddc;
+	}
+
+	private static object SelectMatchDfi(object item)
+	{
+		return ((CharacterData)item).dfi;
+	}
+
+	private static object SelectMatchDge(object item)
+	{
+		return ((CharacterData)item).dge();
+	}
+
+	private static object SelectMatchDgf(object item)
+	{
+		return ((CharacterData)item).dgf();
+	}
+
+	private static object SelectMatchDfr(object item)
+	{
+		return ((CharacterData)item).dfr;
+	}
+
+	private static object SelectVenueDgg(object item)
+	{
+		return ((Ground)item).dgg;
+	}
+
+	private static object SelectVenueDgh(object item)
+	{
+		return ((Ground)item).dgh;
+	}
+
+	private static int GetPictureId(Player item)
+	{
+		return item.PictureID;
+	}
+
+	/// <summary>
+	/// Given a group of players that share a PictureID, this yields every member after the first.
+	/// Each one beyond the first is an extra copy of that id.
+	/// </summary>
+	private static IEnumerable<Player> SkipFirstPlayer(IGrouping<int, Player> group)
+	{
+		return group.Skip(1);
+	}
+
+	private static int GetPlayerPictureId(Player item)
+	{
+		return item.PictureID;
+	}
+
+	private static int GetPlayerPictureIdKey(Player item)
+	{
+		return item.PictureID;
+	}
+
+	private static FirstSecondPair<Player, Player> PairPlayers(Player first, Player second)
+	{
+		return new FirstSecondPair<Player, Player>(first, second);
+	}
+
+	private static int GetPairedPlayerId(FirstSecondPair<Player, Player> pair)
+	{
+		return pair.GetFirstItem().PictureID;
+	}
+
+	private static Player GetPairedPlayer(FirstSecondPair<Player, Player> pair)
+	{
+		return pair.GetFirstItem();
+	}
+
+	private static int GetTeamCode(ClubRecord item)
+	{
+		return item.dcf;
+	}
+
+	/// <summary>
+	/// Does the same for clubs grouped by dcf.
+	/// </summary>
+	private static IEnumerable<ClubRecord> SkipFirstPlayer(IGrouping<int, ClubRecord> group)
+	{
+		return group.Skip(1);
+	}
+
+	private static int GetTeamCodeValue(ClubRecord item)
+	{
+		return item.dcf;
+	}
+
+	private static int GetTeamCodeKey(ClubRecord item)
+	{
+		return item.dcf;
+	}
+
+	private static FirstSecondPair<ClubRecord, ClubRecord> PairTeams(ClubRecord first, ClubRecord second)
+	{
+		return new FirstSecondPair<ClubRecord, ClubRecord>(first, second);
+	}
+
+	private static int GetPairedPlayerId(FirstSecondPair<ClubRecord, ClubRecord> pair)
+	{
+		return pair.GetFirstItem().dcf;
+	}
+
+	private static ClubRecord GetPairedTeam(FirstSecondPair<ClubRecord, ClubRecord> pair)
+	{
+		return pair.GetFirstItem();
+	}
+
+	/// <summary>
+	/// The Has* predicates below accept only positive ids, so entries with a zero or negative id
+	/// are filtered out. Each matching Get* returns the same field.
+	/// </summary>
+	private static bool HasDivisionId(ActorData item)
+	{
+		return item.Identifier > 0;
+	}
+
+	private static short GetDivisionId(ActorData item)
+	{
+		return item.Identifier;
+	}
+
+	private static bool HasPictureId(Player item)
+	{
+		return item.PictureID > 0;
+	}
+
+	private static int GetPictureIdValue(Player item)
+	{
+		return item.PictureID;
+	}
+
+	private static bool HasRound(Badge item)
+	{
+		return item.dii > 0;
+	}
+
+	private static short GetRoundValue(Badge item)
+	{
+		return item.dii;
+	}
+
+	private static bool HasPictureIdFlag(Player item)
+	{
+		return item.PictureID > 0;
+	}
+
+	private static int GetPictureIdFlag(Player item)
+	{
+		return item.PictureID;
+	}
+
+	private static bool HasStage(CoachRecord item)
+	{
+		return item.dey > 0;
+	}
+
+	private static short GetStage(CoachRecord item)
+	{
+		return item.dey;
+	}
+
+	private static bool HasGrade(RankRecord item)
+	{
+		return item.dpi > 0;
+	}
+
+	private static short GetGrade(RankRecord item)
+	{
+		return item.dpi;
+	}
+
+	private static bool HasTier(TeamRecord item)
+	{
+		return item.Code > 0;
+	}
+
+	private static short GetTier(TeamRecord item)
+	{
+		return item.Code;
+	}
+
+	private static bool HasCityId(CityInfo item)
+	{
+		return item.cityID > 0;
+	}
+
+	private static short GetCityId(CityInfo item)
+	{
+		return item.cityID;
+	}
+
+	private static int GetCityDbv(CityInfo item)
+	{
+		return item.Population;
+	}
+
+	private static bool HasCompetition(HeaderRecord item)
+	{
+		return item.Ident > 0;
+	}
+
+	private static int GetCompetitionId(HeaderRecord item)
+	{
+		return item.Ident;
+	}
+
+	private static int GetCompetitionDpz(HeaderRecord item)
+	{
+		return item.Seed;
+	}
+
+	private static bool HasTeamCode(ClubRecord item)
+	{
+		return item.dcf > 0;
+	}
+
+	private static int GetTeamCodeIndex(ClubRecord item)
+	{
+		return item.dcf;
+	}
+
+	private static bool HasTeamDce(ClubRecord item)
+	{
+		return item.dce > 0;
+	}
+
+	private static short GetTeamDce(ClubRecord item)
+	{
+		return item.dce;
+	}
+
+	private sealed class StaffRowContext
+	{
+		public ClubRecord Team;
+	}
+
+	private sealed class StaffCategoryContext
+	{
+		public ClubRecord Team;
+	}
+
+	private sealed class ClubRowContext
+	{
+		public Player Player;
+	}
+
+	private sealed class ClubClickState
+	{
+		public Player Player;
+	}
+
+	private sealed class ItemClickState
+	{
+		public ClubRecord Team;
+	}
+
+	private sealed class PlayerClickState
+	{
+		public Player Player;
+	}
+
+	private sealed class FixtureCapture
+	{
+		public CharacterData Fixture;
+	}
+
+	private sealed class FixtureClickState
+	{
+		public ClubRecord Team;
+
+		/// <summary>
+		/// Matches the competition whose Ident equals the captured club's ddb. Team must be set
+		/// before this is used.
+		/// </summary>
+		public bool MatchesCompetition(HeaderRecord item)
+		{
+			return item.Ident == Team.ddb;
+		}
+	}
+
+	private sealed class ClubCodeFilter
+	{
+		public Player Player;
+
+		/// <summary>
+		/// Matches clubs whose dce equals the captured player's djr. After the release pass djr is
+		/// -1, so no club with a positive dce matches.
+		/// </summary>
+		public bool MatchesTeamDce(ClubRecord item)
+		{
+			return item.dce == Player.djr;
+		}
+	}
+
+	private sealed class MemberNameUpdateState
+	{
+		public Player Player;
+
+		public bool MatchesTeamDceAlt(ClubRecord item)
+		{
+			return item.dce == Player.djr;
+		}
+	}
+}

@@ -1,0 +1,432 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using RoundedGroupBoxesVB;
+
+public sealed partial class MainForm2 : Form
+{
+	private IContainer components;
+	private RoundedGroupBox MainGroupBox;
+	private FolderBrowserDialog folderDialog;
+	private BackgroundWorker LoadWorker;
+	private Button BrowseButton;
+	private ContextMenuStrip PrimaryContextMenu;
+	private ToolStripMenuItem CopyMenuItem;
+	private ToolStripMenuItem PasteMenuItem;
+	private ToolStripMenuItem DeleteMenuItem;
+	private Button RefreshButton;
+	private MainTabControl mainTabs;
+	private TabPage TabOverview;
+	private TabPage TabDetails;
+	private TabPage TabItems;
+	private TabPage TabReports;
+	private TabPage TabSettings;
+	private TabPage TabLog;
+	private RoundedGroupBox ItemsGroupBox;
+	private ListView ItemListView;
+	private FastObjectListView ItemObjectList;
+	private OLVColumn ItemNameColumn;
+	private OLVColumn ItemCodeColumn;
+	private OLVColumn ItemDateColumn;
+	private OLVColumn ItemStatusColumn;
+	private OLVColumn ItemQuantityColumn;
+	private OLVColumn ItemPriceColumn;
+	private OLVColumn ItemNoteColumn;
+	private OLVColumn ItemOwnerColumn;
+	private TextBox ItemSearchBox;
+	private Button ItemSearchButton;
+	private FastObjectListView SecondObjectList;
+	private OLVColumn SecondNameColumn;
+	private OLVColumn SecondCodeColumn;
+	private OLVColumn SecondDateColumn;
+	private TextBox SecondSearchBox;
+	private Button SecondSearchButton;
+	private FastObjectListView ThirdObjectList;
+	private OLVColumn ThirdNameColumn;
+	private OLVColumn ThirdCodeColumn;
+	private OLVColumn ThirdDateColumn;
+	private OLVColumn ThirdStatusColumn;
+	private TextBox ThirdSearchBox;
+	private Button ThirdSearchButton;
+	private FastObjectListView FourthObjectList;
+	private OLVColumn FourthNameColumn;
+	private OLVColumn FourthCodeColumn;
+	private OLVColumn FourthDateColumn;
+	private OLVColumn FourthStatusColumn;
+	private TextBox FourthSearchBox;
+	private Button FourthSearchButton;
+	private TextBox FifthSearchBox;
+	private Button FifthSearchButton;
+	private FastObjectListView FifthObjectList;
+	private OLVColumn FifthNameColumn;
+	private OLVColumn FifthCodeColumn;
+	private OLVColumn FifthDateColumn;
+	private OLVColumn FifthStatusColumn;
+	private TabPage TabArchive;
+	private ListView ArchiveListView;
+	private TreeView navigationTree;
+	private ColumnHeader ArchiveNameHeader;
+	private ColumnHeader ArchiveDateHeader;
+	private TabPage TabHistory;
+	private TabPage TabAbout;
+	private Label VersionLabel;
+	private Label BuildLabel;
+	private Label AuthorLabel;
+	private Label LicenseLabel;
+	private Label PathLabel;
+	private Label CountLabel;
+	private Label SizeLabel;
+	private Label UpdatedLabel;
+	private FastObjectListView HistoryObjectList;
+	private OLVColumn HistoryNameColumn;
+	private OLVColumn HistoryCodeColumn;
+	private OLVColumn HistoryDateColumn;
+	private OLVColumn HistoryStatusColumn;
+	private OLVColumn HistoryQuantityColumn;
+	private OLVColumn HistoryNoteColumn;
+	private OLVColumn HistoryOwnerColumn;
+	private TextBox HistorySearchBox;
+	private Button HistorySearchButton;
+	private ContextMenuStrip SecondContextMenu;
+	private ToolStripMenuItem SecondCopyMenuItem;
+	private ToolStripMenuItem SecondPasteMenuItem;
+	private TableLayoutPanel HeaderLayoutPanel;
+	private Label HeaderTitleLabel;
+	private TableLayoutPanel DetailLayoutPanel;
+	private Label DetailTitleLabel;
+	private TableLayoutPanel SummaryLayoutPanel;
+	private Label SummaryLabel;
+	private Label SummaryValueLabel;
+	private TableLayoutPanel FooterLayoutPanel;
+	private Panel FooterPanel;
+	private Label FooterLabel;
+	private LinkLabel FooterLinkLabel;
+	private TabPage TabStatus;
+	private Label StatusLabel;
+	private TableLayoutPanel StatusLayoutPanel;
+	private Label StatusTitleLabel;
+	private Label StatusValueLabel;
+	private OLVColumn StatusNameColumn;
+	private OLVColumn StatusCodeColumn;
+	private TableLayoutPanel NotesLayoutPanel;
+	private Label NotesTitleLabel;
+	private Label NotesValueLabel;
+	private BackgroundWorker ExportWorker;
+	private Label ExportStatusLabel;
+	private RichTextBox NotesTextBox;
+	private Label NotesLabel;
+	private OLVColumn NotesNameColumn;
+	private OLVColumn NotesDateColumn;
+	private ToolStripMenuItem NotesMenuItem;
+	private BackgroundWorker ImportWorker;
+	private ToolStripMenuItem ImportMenuItem;
+	private ContextMenuStrip ImportContextMenu;
+	private ToolStripMenuItem ImportCopyMenuItem;
+	private ToolStripMenuItem ImportPasteMenuItem;
+	private ContextMenuStrip ExportContextMenu;
+	private ToolStripMenuItem ExportMenuItem;
+	private ContextMenuStrip ReportContextMenu;
+	private ToolStripMenuItem ReportMenuItem;
+	private Button ExportButton;
+	private Label ImportStatusLabel;
+	private Label ReportStatusLabel;
+	private ImageList IconList;
+	private ToolStripMenuItem HelpMenuItem;
+	private ListView LogListView;
+	private ColumnHeader LogTimeHeader;
+	private ListView ErrorListView;
+	private ColumnHeader ErrorTimeHeader;
+	private ListView WarningListView;
+	private ColumnHeader WarningTimeHeader;
+	private ListView InfoListView;
+	private ColumnHeader InfoTimeHeader;
+	private ListView DebugListView;
+	private ColumnHeader DebugTimeHeader;
+	private ToolStripMenuItem ExtraMenuItem;
+	private BackgroundWorker ReportWorker;
+	private Button ReportButton;
+	private Label ReportTitleLabel;
+	private LinkLabel ReportLinkLabel;
+	private TableLayoutPanel ReportLayoutPanel;
+	private Label ReportLabel1;
+	private Label ReportLabel2;
+	private Label ReportLabel3;
+	private Label ReportLabel4;
+	private Label ReportLabel5;
+	private Label ReportLabel6;
+	private Label ReportLabel7;
+	private Label ReportLabel8;
+	private Label ReportLabel9;
+	private Label ReportLabel10;
+	private Label ReportLabel11;
+	private Label ReportLabel12;
+	private Label ReportLabel13;
+	private Label ReportLabel14;
+	private Label ReportLabel15;
+	private Label ReportLabel16;
+	private OLVColumn ReportNameColumn;
+	private OLVColumn ReportDateColumn;
+	private Label ReportValueLabel1;
+	private Label ReportValueLabel2;
+	private Label ReportValueLabel3;
+	private Label ReportValueLabel4;
+	private Label ReportValueLabel5;
+
+	/// <summary>
+	/// These lists are public and stay null until loading fills them. Callers must check for null
+	/// before use. Several lists share an element type, for example ClubRecord or Player, so the
+	/// type alone does not tell which data set a list holds.
+	/// </summary>
+	public System.Collections.Generic.List<CoachRecord> CoachRecords;
+	public System.Collections.Generic.List<ClubRecord> ContactRecords;
+	public System.Collections.Generic.List<ClubRecord> AssistantRecords;
+	public System.Collections.Generic.List<Player> ClubRecords;
+	public System.Collections.Generic.List<ActorData> Divisions;
+	public System.Collections.Generic.List<StatBlock> DocumentRecords;
+	public System.Collections.Generic.List<TeamRecord> PhysioRecords;
+	public System.Collections.Generic.List<Badge> InvoiceRecords;
+	public System.Collections.Generic.List<RankRecord> ScoutRecords;
+	public System.Collections.Generic.List<HeaderRecord> VendorRecords;
+	public System.Collections.Generic.List<CharacterData> CustomerRecords;
+	public System.Collections.Generic.List<CityInfo> PlayerRecords;
+	public System.Collections.Generic.List<ClubStaffRecord> ClubStaffRecords;
+	public System.Collections.Generic.List<Ground> GroundRecords;
+	public System.Collections.Generic.List<NameEntry> PaymentRecords;
+	public System.Collections.Generic.List<ContractRecord> ContractRecords;
+	public System.Collections.Generic.List<OptionalRecord> TransferRecords;
+	public System.Collections.Generic.List<AccountRecord> AccountRecords;
+	public System.Collections.Generic.List<ClubRecord> ContactRecordsSecondary;
+	public System.Collections.Generic.List<ClubRecord> ContactRecordsTertiary;
+	public System.Collections.Generic.List<Player> ClubSummaries;
+	public System.Collections.Generic.List<Player> ClubDetails;
+	public System.Collections.Generic.List<Player> OrderRecordsTertiary;
+	public System.Collections.Generic.List<Nationality> LedgerEntries;
+	public System.Collections.Generic.List<FirstName> BatchEntries;
+	public System.Collections.Generic.List<SecondName> AuditEntries;
+	public System.Collections.Generic.List<CommonName> CostEntries;
+	public System.Collections.Generic.List<FirstName> BatchEntriesSecondary;
+	public System.Collections.Generic.List<SecondName> AuditEntriesSecondary;
+	public System.Collections.Generic.List<CommonName> CostEntriesSecondary;
+	public System.Collections.Generic.List<PersonAlias> ClubViews;
+	public System.Collections.Generic.List<ClubRecord> ClubRecordList;
+	public System.Collections.Generic.List<PersonName> AdjustmentEntries;
+	public System.Collections.Generic.List<SlotEntry> NoteRecords;
+	public System.Collections.Generic.List<ClubEntry> ClubOverviews;
+	public System.Collections.Generic.List<CityInfo> PlayerSubset;
+	public System.Collections.Generic.List<FMM17PreEd.Models.FMMPEObjects.cityLocations> CityLocations;
+	public System.Collections.Generic.List<SlotEntry> NoteRecordsSecondary;
+	public System.Collections.Generic.List<HeaderRecord> VendorRecordsSecondary;
+	public System.Collections.Generic.List<CharacterData> CustomerRecordsSecondary;
+	public System.Collections.Generic.List<CityInfo> ProductRecordsTertiary;
+	public System.Collections.Generic.List<ClubStaffRecord> SupplierRecordsSecondary;
+	public System.Collections.Generic.List<ClubRecord> ContactRecordsQuinary;
+	public System.Collections.Generic.List<Player> OrderRecordsQuaternary;
+	public System.Collections.Generic.List<ActorData> StatusRecordsSecondary;
+	public System.Collections.Generic.List<Badge> InvoiceRecordsSecondary;
+	public System.Collections.Generic.List<NameEntry> PaymentRecordsSecondary;
+	public System.Collections.Generic.List<ContractRecord> DiscountRecordsSecondary;
+	public System.Collections.Generic.List<OptionalRecord> TransferRecordsSecondary;
+	public System.Collections.Generic.List<AccountRecord> AccountRecordsSecondary;
+	public System.Collections.Generic.List<SlotEntry> NoteRecordsTertiary;
+	/// <summary>
+	/// These four lists start empty rather than null, so they can be appended to before any load
+	/// has run.
+	/// </summary>
+	public System.Collections.Generic.List<CharacterData> customerRecordList = new System.Collections.Generic.List<CharacterData>();
+	public System.Collections.Generic.List<HeaderRecord> headerRecordList = new System.Collections.Generic.List<HeaderRecord>();
+	public System.Collections.Generic.List<ClubStaffRecord> supplierRecordList = new System.Collections.Generic.List<ClubStaffRecord>();
+	public System.Collections.Generic.List<CityInfo> productRecordList = new System.Collections.Generic.List<CityInfo>();
+
+	/// <summary>
+	/// These counters start at zero and are not tied to the list sizes by any code here. They have
+	/// to be updated together with the matching lists.
+	/// </summary>
+	public int CoachCount;
+	public int ContactCount;
+	public int OrderCount;
+	public int RatingCount;
+	public int DocumentCount;
+	public int ClubStaffCount;
+	public int InvoiceCount;
+	public int MedicalCount;
+	public int ClubCount;
+	public int CustomerCount;
+	public int LeagueCount;
+	public int GroundCount;
+	public int ScoutCount;
+	public int PaymentCount;
+	public int ContractCount;
+	public int TransferCount;
+	public int AccountCount;
+	/// <summary>
+	/// These dialog fields are not created in the constructor. Each stays null until the code that
+	/// opens it assigns an instance.
+	/// </summary>
+	SlotEditForm itemRepository;
+	LocalizedTextForm reportBuilder;
+	RegistrationForm exportService;
+	StaffEditorForm searchIndex;
+	EditorForm filterModel;
+	public AppResources SettingsProvider;
+	public MainForm ItemCollectionField;
+	public PlayerRegistrationForm RecordCollectionField;
+	public CityEditorForm ValidationField;
+	public SettingsForm ConfigField;
+	ProgressForm primarySortState;
+	ProgressForm secondarySortState;
+	OptionsForm helpDialog;
+	OptionsForm aboutDialog;
+	/// <summary>
+	/// SelectedFolder and SelectedFolder2 start null. Any code that builds paths from them has to
+	/// handle the case where no folder has been chosen yet.
+	/// </summary>
+	public string SelectedFolder;
+	public string SelectedFolder2;
+	public string SelectedCode;
+	public string FolderName;
+	/// <summary>
+	/// The empty string is only a field initializer. The constructor overwrites it with
+	/// MessageStrings.Label01 before anything else runs.
+	/// </summary>
+	public string DefaultPathValue = string.Empty;
+	public short ClubCode;
+	public int PageIndex;
+
+	/// <summary>
+	/// This default is the same lookup the constructor uses for the thread culture. It is replaced
+	/// by the configuration value when the key can be read.
+	/// </summary>
+	public string CultureName = StringResources.LookupString(494051324);
+
+	/// <summary>
+	/// dataLoaded starts false and is not set by the constructor, so any code guarded by it stays
+	/// off until loading sets it.
+	/// </summary>
+	bool dataLoaded;
+	public bool IncludePlayerDetails;
+	public bool ShowHidden;
+	public bool ShowDetails;
+	System.Resources.ResourceManager resourceManager;
+	System.Globalization.CultureInfo culture;
+
+	/// <summary>
+	/// These stores are assigned once in the constructor and are protected internal, so subclasses
+	/// and other code in the assembly may replace them before a load starts.
+	/// </summary>
+	protected internal IRecordFileStore<CoachRecord> CoachLoader;
+	protected internal IRecordFileStore<CityInfo> PlayerLoader;
+	protected internal IRecordFileStore<ClubRecord> ContactRecordStore;
+	protected internal IRecordFileStore<Ground> RatingLoader;
+	protected internal IRecordFileStore<CharacterData> CustomerRecordStore;
+	protected internal IRecordFileStore<ClubStaffRecord> ClubStaffLoader;
+	protected internal IRecordFileStore<Badge> InvoiceRecordStore;
+	protected internal IRecordFileStore<Player> ClubLoader;
+	protected internal IRecordFileStore<ActorData> NationLoader;
+	protected internal IRecordFileStore<StatBlock> DocumentRecordStore;
+	protected internal IRecordFileStore<HeaderRecord> VendorRecordStore;
+	protected internal IRecordFileStore<NameEntry> PaymentRecordStore;
+	protected internal IRecordFileStore<ContractRecord> ContractLoader;
+	protected internal IRecordFileStore<OptionalRecord> TransferLoader;
+	protected internal IRecordFileStore<AccountRecord> AccountRecordStore;
+	protected internal IRecordFileStore<RankRecord> NoteRecordStore;
+	protected internal IRecordFileStore<TeamRecord> ForecastRecordStore;
+	/// <summary>
+	/// The merger, indexer, converter, splitter and city lookup are created alongside the stores.
+	/// Later steps that combine or group records depend on these implementations.
+	/// </summary>
+	protected internal IRecordMerger ItemCatalogField;
+	protected internal ClubIndexer ClubIndexer;
+	protected internal IRecordConverter CategoryField;
+	protected internal IGroupedRecordSource<Player> ClubSplitter;
+	protected internal ICityDataSource<CityInfo> LookupField;
+
+	public MainForm2() {
+		DefaultPathValue = MessageStrings.Label01;
+		// The culture is fixed before InitializeComponent so that controls built by the designer
+		// code already format numbers and dates with it. All three assignments read the same
+		// lookup key, but each one creates its own CultureInfo instance.
+		System.Globalization.CultureInfo cultureInfo = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
+		// Application.CurrentCulture applies to the UI thread. The two thread assignments below
+		// also set the UI culture, which governs which resources are looked up.
+		Application.CurrentCulture = cultureInfo;
+		System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
+		System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
+		// Controls exist only after this call. Code that touches them, such as ApplyCulture and
+		// ConfigureListViews, has to stay below it.
+		InitializeComponent();
+
+		// Each interface field gets its concrete implementation here. Swapping one class changes
+		// how that kind of record is read, without touching the rest of the form.
+		CoachLoader = new ItemRecordAdapter();
+		PlayerLoader = new MemberFileStore();
+		ContactRecordStore = new ClubFileStore();
+		RatingLoader = new StatusAdapter();
+		CustomerRecordStore = new CustomerAdapter();
+		ClubStaffLoader = new SupplierAdapter();
+		InvoiceRecordStore = new InvoiceAdapter();
+		ClubLoader = new OrderAdapter();
+		NationLoader = new TrackRecordStore();
+		DocumentRecordStore = new ZoneRecordStore();
+		VendorRecordStore = new ItemFileStore();
+		PaymentRecordStore = new ProductAdapter();
+		ContractLoader = new DiscountAdapter();
+		TransferLoader = new EventRecordStore();
+		AccountRecordStore = new AccountAdapter();
+		NoteRecordStore = new RecordFileStore();
+		ForecastRecordStore = new PlaceRecordStore();
+		ItemCatalogField = new RecordJoiner();
+		ClubIndexer = new PersonSummaryBuilder();
+		CategoryField = new NationalityGrouper();
+		ClubSplitter = new PersonBatchProcessor();
+		LookupField = new NearestCityFinder();
+
+		// Any failure in this block is ignored and the form keeps loading. ApplyCulture must
+		// therefore cope with culture or resourceManager being null. CultureName keeps whatever
+		// was assigned before the failure.
+		try{
+			// The value from configuration replaces the built-in default name. If the key is
+			// missing, CultureName becomes null and CreateSpecificCulture throws.
+			CultureName = System.Configuration.ConfigurationManager.AppSettings[StringResources.LookupString(494072421)];
+			// The resource manager is created before the culture is parsed. A bad culture name
+			// therefore still leaves resourceManager set while culture stays null.
+			resourceManager = new System.Resources.ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
+			// CreateSpecificCulture turns a neutral name into a specific culture, so "fr" becomes
+			// "fr-FR". An unknown name throws and is swallowed below.
+			culture = System.Globalization.CultureInfo.CreateSpecificCulture(CultureName);
+		}catch(Exception){}
+
+		// Runs after the try block, so it sees the configured culture when parsing succeeded and
+		// the null or default state otherwise.
+		ApplyCulture();
+		ConfigureListViews();
+
+		// The worker is created and wired here rather than left to designer code, so the three
+		// handlers below are attached to this instance only.
+		LoadWorker = new System.ComponentModel.BackgroundWorker();
+		// LoadDataInBackground runs on a thread-pool thread. It must not touch controls directly.
+		// UI updates belong in the progress and completed handlers, which run on the thread that
+		// called RunWorkerAsync.
+		LoadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.LoadDataInBackground);
+		LoadWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.OnLoadProgressChanged);
+		LoadWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnLoadCompleted);
+		// Without this flag, ReportProgress throws InvalidOperationException, and
+		// OnLoadProgressChanged would never run. Cancellation is not enabled, so calling
+		// CancelAsync on this worker throws.
+		LoadWorker.WorkerReportsProgress = true;
+	}
+
+	/// <summary>
+	/// Only managed components owned by the designer container are released. Child controls are
+	/// disposed through base.Dispose.
+	/// </summary>
+	protected override void Dispose(bool disposing) {
+		if (disposing) {
+			// components stays null when the designer adds nothing that needs a container.
+			if (components != null) {
+				components.Dispose();
+			}
+		}
+		base.Dispose(disposing);
+	}
+}

@@ -1,0 +1,91 @@
+using System.IO;
+using System.Collections.Generic;
+
+namespace PreEditor2017
+{
+    /// <summary>
+    /// Loads, rewrites and appends records in one binary file whose layout is a 9-byte header, a
+    /// 16-bit record count, then the records back to back.
+    /// </summary>
+    public sealed class RecordFileStore : IRecordFileStore<RankRecord>
+    {
+        public RecordFileStore()
+        {
+        }
+        public RecordSet<RankRecord> Load(string fa)
+        {
+            FileStream fs = File.Open(fa + MessageStrings.Label13, FileMode.Open);
+            BinaryReader br = new BinaryReader(fs);
+            // Skips the 9-byte header so the next read is the 16-bit count; the records start
+            // right after it.
+            br.ReadBytes(9);
+            int totalEntries = br.ReadInt16();
+            int entryStart = (int)br.BaseStream.Position;
+
+            List<RankRecord> temp = new List<RankRecord>();
+
+            for (int i = 0; i < totalEntries; i++)
+            {
+                RankRecord entry = new RankRecord(br);
+                temp.Add(entry);
+            }
+
+            br.Close();
+
+            RecordSet<RankRecord> result = new RecordSet<RankRecord>();
+            // The start offset kept here is the position Save later seeks to, so records must be
+            // saved in the same order and at the same sizes as they were loaded.
+            result.SetStartOffset(entryStart);
+            result.SetItems(temp);
+
+
+            return result;
+        }
+
+        public void Save(string f, List<RankRecord> l, long chunkOffset)
+        {
+            FileStream fs = File.OpenWrite(f + MessageStrings.Label13);
+            BinaryWriter bw = new BinaryWriter(fs);
+            // Writes over the records in place from the stored offset; if the new list is shorter
+            // than the old one, the old trailing bytes stay in the file.
+            bw.BaseStream.Position = chunkOffset;
+
+            foreach (var i in l)
+            {
+                i.Save(bw);
+            }
+
+            bw.Close();
+        }
+
+        /// <summary>
+        /// Bumps the count, then writes the new record at the end of the file; always returns 0.
+        /// </summary>
+        public int AddRecord(string fa, RankRecord entryToAdd)
+        {
+            FileStream fs = File.Open(fa + MessageStrings.Label13, FileMode.Open);
+            BinaryReader nfa = new BinaryReader(fs);
+
+            nfa.ReadBytes(9);
+            // The count field starts at byte 9, so that is where it is written back.
+            int offset = (int)nfa.BaseStream.Position;
+            short total = nfa.ReadInt16();
+
+            nfa.Close();
+
+            FileStream fsw = File.OpenWrite(fa + MessageStrings.Label13);
+            BinaryWriter nfw = new BinaryWriter(fsw);
+
+            nfw.BaseStream.Position = offset;
+            // The count is a 16-bit value, so a count of 32767 wraps to a negative number when one
+            // is added.
+            nfw.Write((short)(total + 1));
+            // Appends after whatever bytes already end the file, so the records must be the last
+            // thing in it.
+            nfw.BaseStream.Position = nfw.BaseStream.Length;
+            entryToAdd.Save(nfw);
+            nfw.Close();
+            return 0;
+        }
+    }
+}

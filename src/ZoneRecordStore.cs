@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using FMM17PreEd.Models.FMMPEObjects;
+
+/*This class is used to Read and Write to an SSR file
+ * 
+ * */
+
+/// <summary>
+/// The SSR File Reader Class
+/// </summary>
+public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
+{
+    public RecordSet<StatBlock> Load(string entity_folder_path)
+    {
+        FileStream fileSSR = File.Open(entity_folder_path + MessageStrings.Label11, FileMode.Open);
+        BinaryReader fileSSRBinReadder = new BinaryReader(fileSSR);
+        fileSSRBinReadder.ReadBytes(9); //reading the initial header.
+        Int32 ssrCount = fileSSRBinReadder.ReadInt32();
+        List<StatBlock> Content = new List<StatBlock>();
+        int header = (Int32)(fileSSRBinReadder.BaseStream.Position);
+
+        StatBlock rowContent;
+        for (int i = 0; i < ssrCount; ++i)
+        {
+            rowContent = new StatBlock(fileSSRBinReadder);
+            Content.Add(rowContent);
+        }
+        fileSSRBinReadder.Close();
+        RecordSet<StatBlock> fileContent = new RecordSet<StatBlock>();
+        fileContent.FileLength = header;
+        fileContent.FileRows = Content;
+        return fileContent;
+    }
+
+    public void WriteAppendData(string entity_folder_path, List<StatBlock> content, List<StatBlock> contentAppendList, long header)
+    {
+        throw new NotImplementedException();
+    }
+
+    public void Save(string entity_folder_path, List<StatBlock> content_changed_row, long header)
+    {
+        throw new NotImplementedException();
+    }
+
+    public int IncrementRow(string entity_folder_path, StatBlock rowToAppend)
+    {
+        throw new NotImplementedException();
+    }
+
+    public void ReplaceRecord(string entity_folder_path, StatBlock rowToAppend, int rowPos)
+    {
+        throw new NotImplementedException();
+    }
+}
