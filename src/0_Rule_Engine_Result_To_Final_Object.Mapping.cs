@@ -246,30 +246,95 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
     private sealed partial class RoleLinkContext
     {
         public Player Person;
+
+        public bool Matches(CoachRecord item)
+        {
+            return item.Stage == Person.CoachId;
+        }
+
+        public bool Matches(RankRecord item)
+        {
+            return item.Id == Person.ScoutId;
+        }
+
+        public bool Matches(TeamRecord item)
+        {
+            return item.Code == Person.PhysioId;
+        }
+
+        public bool Matches(Badge item)
+        {
+            return item.Id == Person.InvoiceId;
+        }
     }
 
     private sealed partial class ClubNameContext
     {
         public Player Person;
+
+        public bool Matches(ClubRecord item)
+        {
+            return item.ClubId == Person.ClubContactId;
+        }
     }
 
     private sealed partial class LinkedNameContext
     {
         public Player Person;
+
+        public bool Matches(ClubRecord item)
+        {
+            return item.ClubId == Person.LinkedContactId;
+        }
     }
 
     private sealed partial class FormLinkContext
     {
         public Player Person;
+
+        public bool Matches(CoachRecord item)
+        {
+            return item.Stage == Person.CoachId;
+        }
+
+        public bool Matches(RankRecord item)
+        {
+            return item.Id == Person.ScoutId;
+        }
+
+        public bool Matches(TeamRecord item)
+        {
+            return item.Code == Person.PhysioId;
+        }
     }
 
     private sealed partial class ContactContext
     {
         public Player Person;
+
+        public bool MatchesFirstContact(ClubRecord item)
+        {
+            return item.ClubId == Person.FirstContactId;
+        }
+
+        public bool MatchesSecondContact(ClubRecord item)
+        {
+            return item.ClubId == Person.SecondContactId;
+        }
+
+        public bool MatchesThirdContact(ClubRecord item)
+        {
+            return item.ClubId == Person.ThirdContactId;
+        }
     }
 
     private sealed partial class ClubContext
     {
         public Player Person;
+
+        public bool Matches(ActorData item)
+        {
+            return item.Identifier == Person.DivisionId;
+        }
     }
 }

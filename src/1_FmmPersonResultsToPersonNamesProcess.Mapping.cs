@@ -13,7 +13,7 @@ public sealed class PersonSummaryBuilder : ClubIndexer
     /// </summary>
     /// <param name="players">List of players to get our Personnames from.</param>
     /// <returns>Distinct List of persons from passed in 'players'.</returns>
-    public List<PersonAlias> GetHouseAllocationListPersons(List<Player> players)
+    public override List<PersonAlias> BuildAliases(List<Player> players)
     {
         // Grouping on the pair of full name and name id means two people sharing a name but with
         // different ids stay separate; the sort by full name fixes the order of the groups and so
@@ -39,7 +39,7 @@ public sealed class PersonSummaryBuilder : ClubIndexer
     /// </summary>
     /// <param name="players">List of players to get our Personnames from.</param>
     /// <returns>Distinct List of persons from passed in 'players'.</returns>
-    public List<PersonName> GetToListPersons(List<Player> players)
+    public override List<PersonName> BuildNames(List<Player> players)
     {
         // Same grouping as for aliases, so both lists come out in the same order for the same
         // input.

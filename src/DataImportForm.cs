@@ -94,7 +94,7 @@ public sealed class DataImportForm : Form
 
 			Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
 
-			resourceManager = new ResourceManager("FMM17PreEd.Resources.ms_Form", Assembly.GetExecutingAssembly());
+			resourceManager = new ResourceManager(StringResources.LookupString(494047224), Assembly.GetExecutingAssembly());
 			CFormat = CultureInfo.CreateSpecificCulture(CultureName);
 
 			InitializeComponent();
@@ -170,7 +170,16 @@ public sealed class DataImportForm : Form
 				if (files_1 && files_2 && files_3 && files_4 && files_5 && files_6 && files_7 && files_8
 					&& files_9 && files_10 && files_11 && files_12 && files_13 && files_14 && files_15)
 				{
-					
+					MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068158), CFormat), resourceManager.GetString(StringResources.LookupString(494045300), CFormat), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+
+					if (backgroundWorker1.IsBusy != true)
+					{
+						// Start the asynchronous operation.
+						backgroundWorker1.RunWorkerAsync();
+						return;
+					}
+
+					MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068113), CFormat), resourceManager.GetString(StringResources.LookupString(494045485), CFormat), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 				}
 				else
 				{
@@ -178,19 +187,6 @@ public sealed class DataImportForm : Form
 					return;
 				}
 
-			}
-			else
-			{
-				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068158), CFormat), resourceManager.GetString(StringResources.LookupString(494045300), CFormat), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-
-				if (backgroundWorker1.IsBusy != true)
-				{
-					// Start the asynchronous operation.
-					backgroundWorker1.RunWorkerAsync();
-					return;
-				}
-
-				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068113), CFormat), resourceManager.GetString(StringResources.LookupString(494045485), CFormat), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 			}
 
                 }
@@ -664,9 +660,9 @@ public sealed class DataImportForm : Form
 
 			foreach (CoachRecord list in Coaches)
 			{
-				list.CoachingTypeString = Enum.GetName(typeof(a.CoachRoles), list.CoachRole);
-				list.SetCoachBadgeName(Enum.GetName(typeof(a.CoachBadge), list.CoachBadgeId));
-				list.SetCoachAptitudeName(Enum.GetName(typeof(a.CoachAptitude), list.CoachAptitudeId));
+				list.CoachingTypeString = Enum.GetName(typeof(StaffEnums.CoachRoles), list.CoachRole);
+				list.SetCoachBadgeName(Enum.GetName(typeof(StaffEnums.CoachBadge), list.CoachBadgeId));
+				list.SetCoachAptitudeName(Enum.GetName(typeof(StaffEnums.CoachAptitude), list.CoachAptitudeId));
 			}
 
 			((BackgroundWorker)sender).ReportProgress(85, resourceManager.GetString(StringResources.LookupString(494067784), CFormat));
@@ -841,7 +837,7 @@ public sealed class DataImportForm : Form
 
 			foreach (Player list in Persons)
 			{
-				list.ClubRoleName = Conversions.GetDescription((a.StaffRole)list.RoleId);
+				list.ClubRoleName = Conversions.GetDescription((StaffEnums.StaffRole)list.RoleId);
 
 				if (list.CoachId != -1)
 				{
@@ -853,7 +849,7 @@ public sealed class DataImportForm : Form
 				// holds only those with neither.
 				if (list.AttributeId != -1)
 				{
-					list.AttributeData = Attributes.Find(x => x.Id == list.AttributeId);
+					list.AttributeData = Attributes.Find(x => x.Identifier == list.AttributeId);
 					if (list.ClubName == String.Empty || list.ClubName == string.Empty || list.ClubName == null)
 						list.ClubName = string.Empty;
 					ContractedPersons.Add(list);

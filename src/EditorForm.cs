@@ -434,6 +434,10 @@ public sealed class EditorForm : Form
             OriginalY = originalClub.dda;
             OriginalZ = originalClub.dcz;
             OriginalFlags = originalClub.ddf;
+            SwapX = selectedClub.dcy;
+            SwapY = selectedClub.dda;
+            SwapZ = selectedClub.dcz;
+            SwapFlags = selectedClub.ddf;
 
             originalClub.dcy = System.Convert.ToInt16(SwapX);
             originalClub.dda = System.Convert.ToInt16(SwapY);
@@ -655,7 +659,7 @@ public sealed class EditorForm : Form
    private void EditorForm_FormClosed(object sender, FormClosedEventArgs e)
    {
       var mainForm = (MainForm2) Application.OpenForms[StringResources.LookupString(494045916)];
-      mainForm.cwf();
+      mainForm.CloseSlotPanel();
    }
 
    //Tracks which header text boxes have been changed
@@ -706,7 +710,7 @@ public sealed class EditorForm : Form
       }
 
       var mainForm = (MainForm2) Application.OpenForms[StringResources.LookupString(494045916)];
-      List<HeaderRecord> changes = mainForm.cos;
+      List<HeaderRecord> changes = mainForm.headerRecordList;
 
       var change = new HeaderRecord
       {

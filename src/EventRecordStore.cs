@@ -38,12 +38,12 @@ public sealed class EventRecordStore : IRecordFileStore<OptionalRecord>
         throw new NotImplementedException();
     }
 
-    public void WriteAppendData(string entity_folder_path, List<OptionalRecord> content, List<OptionalRecord> contentAppendList, long header)
+    public void SaveChanges(string entity_folder_path, List<OptionalRecord> content, List<OptionalRecord> contentAppendList, long header)
     {
         throw new NotImplementedException();
     }
 
-    public int IncrementRow(string entity_folder_path, OptionalRecord rowToAppend)
+    public int AppendRecord(string entity_folder_path, OptionalRecord rowToAppend)
     {
         throw new NotImplementedException();
     }

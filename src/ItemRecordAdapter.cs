@@ -52,7 +52,7 @@ public sealed class ItemRecordAdapter : IRecordFileStore<CoachRecord>
         bw.BaseStream.Position = playerStartPos;
         foreach (CoachRecord ob in objects)
         {
-            ob.dff(bw);
+            ob.Save(bw);
         }
 
         bw.Close();
@@ -87,7 +87,7 @@ public sealed class ItemRecordAdapter : IRecordFileStore<CoachRecord>
         bw.Write((short)(objectCount + 1));
 
         bw.BaseStream.Position = bw.BaseStream.Length;
-        ob.dff(bw);
+        ob.Save(bw);
 
         bw.Close();
         return 0;

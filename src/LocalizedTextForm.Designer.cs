@@ -124,11 +124,11 @@ public sealed partial class LocalizedTextForm : Form
 						currentClub.dde.Add(-1);
 					}
 					awl = awh.djr;
-					MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494066707), awg) + (num2 - 1) + StringResources.LookupString(494066804), awf.GetString(StringResources.LookupString(494066812), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num2 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
 				{
-					MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494066786), awg), awf.GetString(StringResources.LookupString(494066780), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066786), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 			}
 		}
@@ -150,11 +150,11 @@ public sealed partial class LocalizedTextForm : Form
 					club2.dde.Remove(-1);
 					club2.dde.Add(awh.dlu());
 					awl = awh.djr;
-					MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494066707), awg) + num3 + StringResources.LookupString(494066804), awf.GetString(StringResources.LookupString(494066812), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + num3 + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
 				{
-					MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494066786), awg), awf.GetString(StringResources.LookupString(494066780), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066786), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 			}
 		}
@@ -174,7 +174,7 @@ public sealed partial class LocalizedTextForm : Form
 					club4.dde.Add(-1);
 				}
 				awl = awh.djr;
-				MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494066764), awg), awf.GetString(StringResources.LookupString(494066812), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+				MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066764), culture), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 			}
 		}
 		if (bck.Checked)
@@ -199,11 +199,11 @@ public sealed partial class LocalizedTextForm : Form
 						club9.ddd--;
 						club6.dde.Remove(awh.dlu());
 						club6.dde.Add(-1);
-						MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494066707), awg) + (num4 - 1) + StringResources.LookupString(494066804), awf.GetString(StringResources.LookupString(494066812), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num4 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
 					{
-						MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494064545), awg), awf.GetString(StringResources.LookupString(494066780), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064545), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 				}
 			}
@@ -222,11 +222,11 @@ public sealed partial class LocalizedTextForm : Form
 						club11.ddd++;
 						club10.dde.Remove(-1);
 						club10.dde.Add(awh.dlu());
-						MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494066707), awg) + (num5 - 1) + StringResources.LookupString(494066804), awf.GetString(StringResources.LookupString(494066812), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num5 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
 					{
-						MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494064545), awg), awf.GetString(StringResources.LookupString(494066780), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064545), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 				}
 			}
@@ -306,7 +306,7 @@ public sealed partial class LocalizedTextForm : Form
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)
 	{
 		MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-		mainForm.cwd();
+		mainForm.ClosePlayerTextPanel();
 	}
 
 	private void ValidateBirthDate(object sender, EventArgs e)
@@ -442,7 +442,7 @@ public sealed partial class LocalizedTextForm : Form
 			bcl.Items.Insert(0, string.Empty);
 			return;
 		}
-		MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494064543), awg), awf.GetString(StringResources.LookupString(494045485), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+		MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064543), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 		bck.Checked = false;
 	}
 
@@ -456,7 +456,7 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		if (bed.Checked)
 		{
-			MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494059995), awg), awf.GetString(StringResources.LookupString(494045485), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Button2);
+			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494059995), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Button2);
 			bec.Enabled = true;
 		}
 		if (!bed.Checked)
@@ -491,7 +491,7 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		if (bef.Checked)
 		{
-			MessageDialog.ShowAnimated(awf.GetString(StringResources.LookupString(494064522), awg), awf.GetString(StringResources.LookupString(494045485), awg), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Button2);
+			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064522), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Button2);
 		}
 	}
 }

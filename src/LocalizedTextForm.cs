@@ -4,9 +4,9 @@ using System.Xml.Serialization;
 
 public sealed partial class LocalizedTextForm : Form
 {
-    private Player dataSource;
-    private int currentClubId; // The club ID number that is currently being looked at
-    private int clubId;
+    private Player awh;
+    private int awl; // The club ID number that is currently being looked at
+    private int awm;
 
     // The methods below are used by the ObjectListView controls in the form
     // and tell them the "default" way that items should be sorted in their list
@@ -42,7 +42,7 @@ public sealed partial class LocalizedTextForm : Form
     /// </summary>
     private bool MatchesFirstIndex(ClubRecord obj)
     {
-        return obj.FlagTeamID == currentClubId;
+        return obj.FlagTeamID == awl;
     }
     /// <summary>
     /// -1 marks a field with no value. IsUnset, IsAbsentValue and IsBlankValue apply the same test.
@@ -52,12 +52,12 @@ public sealed partial class LocalizedTextForm : Form
         return iMask == -1;
     }
     /// <summary>
-    /// This reads the club from dataSource on every call rather than using currentClubId.
-    /// dataSource must be assigned before the filter runs.
+    /// This reads the player's key from awh on every call, the key that the club's list holds.
+    /// awh must be assigned before the filter runs.
     /// </summary>
     private bool MatchesCurrentValue(short iMask)
     {
-        return iMask == dataSource.GetClubId();
+        return iMask == awh.dlu();
     }
     private static bool IsUnset(short iMask)
     {
@@ -65,19 +65,19 @@ public sealed partial class LocalizedTextForm : Form
     }
     private bool IsFirstIndexSlot(ClubRecord obj)
     {
-        return obj.FlagTeamID == currentClubId;
+        return obj.FlagTeamID == awl;
     }
     private bool MatchesDataValue(short iMask)
     {
-        return iMask == dataSource.GetClubId();
+        return iMask == awh.dlu();
     }
     /// <summary>
-    /// This compares against clubId, not currentClubId. The two fields are set separately, so these
+    /// This compares against awm, not awl. The two fields are set separately, so these
     /// filters and the FirstIndex ones can match different records.
     /// </summary>
     private bool MatchesSortIndex(ClubRecord obj)
     {
-        return obj.FlagTeamID == clubId;
+        return obj.FlagTeamID == awm;
     }
     private static bool IsAbsentValue(short iMask)
     {
@@ -89,11 +89,11 @@ public sealed partial class LocalizedTextForm : Form
     }
     private bool IsSortIndexSlot(ClubRecord obj)
     {
-        return obj.FlagTeamID == clubId;
+        return obj.FlagTeamID == awm;
     }
     private bool HasSortIndex(ClubRecord obj)
     {
-        return obj.FlagTeamID == clubId;
+        return obj.FlagTeamID == awm;
     }
 
     private sealed class RowIndexes

@@ -40,13 +40,34 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     
     private sealed class PlayerFilter {
         public TaggedCode Record;
+
+        /// <summary>
+        /// Matches the club whose Id is the code of the chosen birth-country entry.
+        /// </summary>
+        public bool Matches(ClubRecord item) {
+            return item.Id == Record.GetCode();
+        }
     }
     
     private sealed class LabelHolder {
         public string Label;
+
+        /// <summary>
+        /// Matches entries whose name holds the search text, ignoring case.
+        /// </summary>
+        public bool bom(ClubEntry item) {
+            return item.FNameClub.ToLower().Contains(Label.ToLower());
+        }
     }
     
     private sealed class IdFilter {
         public int Position;
+
+        /// <summary>
+        /// Matches the player whose PictureID is the id chosen in the search results.
+        /// </summary>
+        public bool boo(Player item) {
+            return item.PictureID == Position;
+        }
     }
 }

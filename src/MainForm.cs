@@ -289,8 +289,8 @@ public sealed partial class MainForm : Form {
         generalTextBox1.Text = Convert.ToString(DefaultLimit);
 
         //load nations into the boxes
-        MainForm2 winningForm = (MainForm2)Application.OpenForms["Editor"];
-        // The editor window is looked up by its form name "Editor" and cast directly. The creator
+        MainForm2 winningForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
+        // The editor window is looked up by its form name and cast directly. The creator
         // therefore has to be opened while that window is open.
         isSpecialMode = winningForm.ShowDetails;
 
@@ -299,8 +299,8 @@ public sealed partial class MainForm : Form {
         // List.Sort reorders the editor's own list in place, so the editor sees the new order too.
         nations.Sort(CompareByFirstName);
         clubCombo.DataSource = nations;
-        clubCombo.DisplayMember = "fullName";
-        clubCombo.ValueMember = "id";
+        clubCombo.DisplayMember = "Fname";
+        clubCombo.ValueMember = "FirstNameId";
 
         List<SecondName> leagues = winningForm.AuditEntriesSecondary;
         leagues.Sort(CompareBySurname);
@@ -513,7 +513,7 @@ public sealed partial class MainForm : Form {
         // swapped for teamId and LinkCount rises by one.
         if (filter.Record != null)
         {
-            MainForm2 winningForm = (MainForm2)Application.OpenForms["Editor"];
+            MainForm2 winningForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
             List<ClubRecord> countries = winningForm.ContactRecordsSecondary;
             var selectedVal = countries.Find(filter.Matches);
             var foo = selectedVal.Links.Count(IsUnset);
@@ -537,7 +537,7 @@ public sealed partial class MainForm : Form {
         Player player = new Player();
         player.SetTeamId(teamId);
         player.PictureID = Convert.ToInt32(generalTextBox1.Text);
-        player.ClubId = Convert.ToInt16(clubCombo.SelectedValue);
+        player.FirstNameId = Convert.ToInt16(clubCombo.SelectedValue);
         player.LeagueId = Convert.ToInt16(leagueCombo.SelectedValue);
         player.CommonNameId = Convert.ToInt16(commonNameCombo.SelectedValue);
         player.BirthDate = birthDate;
@@ -563,7 +563,7 @@ public sealed partial class MainForm : Form {
         player.Rating1 = Convert.ToByte(attributeBox12.Text);
         player.Rating2 = Convert.ToByte(attributeBox13.Text);
         player.Rating3 = Convert.ToByte(attributeBox8.Text);
-        player.Rating4 = Convert.ToByte(attributeBox8.Text);
+        player.Rating4 = Convert.ToByte(extraBox1.Text);
         player.Rating5 = Convert.ToByte(attributeBox14.Text);
         player.Rating6 = Convert.ToByte(attributeBox15.Text);
         player.Rating7 = Convert.ToByte(attributeBox16.Text);
@@ -578,14 +578,14 @@ public sealed partial class MainForm : Form {
         // BirthCountryId comes from the citizenship combo, which has no blank entry. It is -1 only
         // while nothing is selected.
         player.BirthCountryId = country == null ? Convert.ToInt16(-1) : country.GetCode();
-        player.FirstNameId = firstName == null ? Convert.ToInt16(-1) : Convert.ToInt16(firstName.PersonNameId);
+        player.FirstClubIndex = firstName == null ? Convert.ToInt16(-1) : Convert.ToInt16(firstName.PersonNameId);
         player.SurnameId = surName == null ? Convert.ToInt16(-1) : Convert.ToInt16(surName.PersonNameId);
         player.Gender = (byte)gender;
-        newrecord.Add(player);
+        newrecord.SetProfile(player);
 
         // Every field converts its text box directly. An empty value or one out of range for its
         // type throws, and nothing is added.
-        newrecord.Add(new ActorData
+        newrecord.SetRecord(new ActorData
         {
             Identifier = Convert.ToInt16(leagueId + 1),
             Counter = Convert.ToInt32(-1),
@@ -598,7 +598,7 @@ public sealed partial class MainForm : Form {
             Notch = Convert.ToByte(extraTextBox11.Text),
             Cadence = Convert.ToByte(extraTextBox5.Text),
             Lever = Convert.ToByte(attributeBox9.Text),
-            Spring = Convert.ToByte(attributeBox3.Text),
+            Stud = Convert.ToByte(attributeBox3.Text),
             Hook = Convert.ToByte(ratingBox8.Text),
             Pin = Convert.ToByte(ratingBox10.Text),
             Clasp = Convert.ToByte(ratingBox9.Text),
@@ -613,7 +613,7 @@ public sealed partial class MainForm : Form {
             Knob = Convert.ToByte(attributeBox10.Text),
             Toggle = Convert.ToByte(extraTextBox4.Text),
             Latch = Convert.ToByte(attributeBox4.Text),
-            Tack = Convert.ToByte(attributeBox2.Text),
+            Spike = Convert.ToByte(attributeBox2.Text),
             Peg = Convert.ToByte(attributeBox7.Text),
             Shade = Convert.ToByte(contractBox3.Text),
             Hue = Convert.ToByte(contractBox4.Text),
@@ -650,9 +650,9 @@ public sealed partial class MainForm : Form {
         newrecord.SetMode(Convert.ToByte(1));
 
         this.currentBatch = newrecord;
-        MainForm2 winningForm2 = (MainForm2)Application.OpenForms["Editor"];
+        MainForm2 winningForm2 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         // The batch is handed to the editor window found by name, like in the constructor.
-        winningForm2.AddRecord(currentBatch);
+        winningForm2.ApplySlot(currentBatch);
 
         // This is set only after the editor has accepted the batch. The click handler uses it to
         // decide whether to close.

@@ -1,5 +1,25 @@
 public sealed partial class MainForm2 : System.Windows.Forms.Form
 {
+	static System.Func<ActorData, bool> ProductActivePredicate;
+	static System.Func<ActorData, short> ProductShortSelector;
+	static System.Func<Player, bool> OrderActivePredicate, OrderFilterPredicate;
+	static System.Func<Player, int> OrderFilterSelector;
+	static System.Func<Badge, bool> InvoiceActivePredicate;
+	static System.Func<Badge, short> InvoiceShortSelector;
+	static System.Func<CoachRecord, bool> ItemActivePredicate;
+	static System.Func<CoachRecord, short> ItemShortSelector;
+	static System.Func<RankRecord, bool> ShipmentActivePredicate;
+	static System.Func<RankRecord, short> ShipmentShortSelector;
+	static System.Func<TeamRecord, bool> DocumentActivePredicate;
+	static System.Func<TeamRecord, short> DocumentShortSelector;
+	static System.Func<CityInfo, bool> ProductFilterPredicate;
+	static System.Func<CityInfo, short> ProductShortFilterSelector;
+	static System.Func<CityInfo, int> ProductCountSelector;
+	static System.Func<HeaderRecord, bool> VendorActivePredicate;
+	static System.Func<HeaderRecord, int> VendorCountSelector, VendorSortSelector;
+	static System.Func<ClubRecord, bool> ContactFilterPredicate, ContactActivePredicate;
+	static System.Func<ClubRecord, int> ContactCountSelector;
+
 	void OnPlayerCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
 	{
 		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
@@ -9,8 +29,8 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			System.Func<ClubRecord, bool> clubMatcher = null;
 			MainForm2.ClubClickState state = new MainForm2.ClubClickState();
 			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
-			NavigationControl.Enabled = false;
-			matchingClubs = new System.Collections.Generic.List<ClubRecord>();
+			ArchiveListView.Enabled = false;
+			System.Collections.Generic.List<ClubRecord> matchingClubs = new System.Collections.Generic.List<ClubRecord>();
 			foreach (ClubRecord club in ContactRecords)
 			{
 				isLinked = club.MemberKeys.Contains(state.Player.GetMemberKey());
@@ -56,7 +76,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			MainForm2.PlayerClickState state = new MainForm2.PlayerClickState();
 			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
-			NavigationControl.Enabled = false;
+			ArchiveListView.Enabled = false;
 			exportService = new RegistrationForm(state.Player, InvoiceRecords.Find(new System.Predicate<Badge>(state.Matches)), this.TopLevelControl);
 			exportService.TopLevel = false;
 			exportService.Parent = TabLog;
@@ -76,7 +96,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			MainForm2.FixtureCapture state = new MainForm2.FixtureCapture();
 			state.Fixture = (CharacterData)((BrightIdeasSoftware.CellEventArgs)e).Model;
-			NavigationControl.Enabled = false;
+			ArchiveListView.Enabled = false;
 			itemRepository = new SlotEditForm(state.Fixture, CustomerRecords.Find(new System.Predicate<CharacterData>(state.Matches)), this.TopLevelControl);
 			itemRepository.TopLevel = false;
 			itemRepository.Parent = TabItems;
@@ -97,9 +117,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			System.Predicate<HeaderRecord> competitionMatcher = null;
 			MainForm2.FixtureClickState state = new MainForm2.FixtureClickState();
 			state.Team = (ClubRecord)((BrightIdeasSoftware.CellEventArgs)e).Model;
-			if (!state.Team.Category.Contains(StringResources.LookupString(494045885)) & !state.Team.Category.Contains(StringResources.LookupString(494045858)) & !state.Team.Category.Contains(StringResources.LookupString(494045846)) & !state.Team.Category.Contains(StringResources.LookupString(494045825)) & !state.Team.Category.Contains(StringResources.LookupString(494012068)))
+			if (!state.Team.ParentName.Contains(StringResources.LookupString(494045885)) & !state.Team.ParentName.Contains(StringResources.LookupString(494045858)) & !state.Team.ParentName.Contains(StringResources.LookupString(494045846)) & !state.Team.ParentName.Contains(StringResources.LookupString(494045825)) & !state.Team.ParentName.Contains(StringResources.LookupString(494012068)))
 			{
-				NavigationControl.Enabled = false;
+				ArchiveListView.Enabled = false;
 				MainForm2 owner = this;
 				ClubRecord club = state.Team;
 				ClubStaffRecord staff = ClubStaffRecords[(int)state.Team.StaffIndex];
@@ -124,7 +144,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void ClosePlayerTextPanel()
 	{
-		NavigationControl.Enabled = true;
+		ArchiveListView.Enabled = true;
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
 		ItemListView.Location = new System.Drawing.Point(3, 28);
 		ItemListView.Visible = true;
@@ -134,7 +154,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void CloseClubNamePanel()
 	{
-		NavigationControl.Enabled = true;
+		ArchiveListView.Enabled = true;
 		System.Predicate<ClubRecord> teamMatcher;
 		MainForm2.ClubCodeFilter filter;
 		System.Predicate<ClubRecord> altMatcher;
@@ -186,7 +206,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void CloseSlotPanel()
 	{
-		NavigationControl.Enabled = true;
+		ArchiveListView.Enabled = true;
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
 		ItemListView.Location = new System.Drawing.Point(3, 28);
 		ItemListView.Visible = true;
@@ -198,7 +218,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void CloseRegistrationPanel()
 	{
-		NavigationControl.Enabled = true;
+		ArchiveListView.Enabled = true;
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
 		ItemListView.Location = new System.Drawing.Point(3, 28);
 		ItemListView.Visible = true;
@@ -421,10 +441,10 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void ApplyResult(ResultContainer result)
 	{
-		int position = PaymentRecordStore.Save(SelectedFolder, result.GetRoster());
+		int position = PaymentRecordStore.AppendRecord(SelectedFolder, result.GetRoster());
 		if (result.GetCaption() == StringResources.LookupString(494049802))
 		{
-			ContractLoader.SaveLinked(SelectedFolder, result.GetLedger(), position);
+			ContractLoader.ReplaceRecord(SelectedFolder, result.GetLedger(), position);
 			this.LoadSeasons();
 			this.LoadContracts();
 			this.BuildContractIndex();
@@ -432,7 +452,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 		if (result.GetCaption() == StringResources.LookupString(494049893))
 		{
-			TransferLoader.SaveLinked(SelectedFolder, result.GetOption(), position);
+			TransferLoader.ReplaceRecord(SelectedFolder, result.GetOption(), position);
 			this.LoadSeasons();
 			this.LoadTransfers();
 			this.BuildContractIndex();
@@ -440,7 +460,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 		if (result.GetCaption() == StringResources.LookupString(494049879))
 		{
-			AccountRecordStore.SaveLinked(SelectedFolder, result.GetCrest(), position);
+			AccountRecordStore.ReplaceRecord(SelectedFolder, result.GetCrest(), position);
 			this.LoadSeasons();
 			this.LoadInjuries();
 			this.BuildContractIndex();
@@ -451,9 +471,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	public void ApplySlot(SlotEntry slot)
 	{
 		ReloadData();
-		ClubLoader.Save(SelectedFolder, slot.GetProfile());
-		NationLoader.Save(SelectedFolder, slot.GetActor());
-		ContactRecordStore.LoadSplit(SelectedFolder, ContactRecordsSecondary, ContactRecordsTertiary, OrderCount);
+		ClubLoader.AppendRecord(SelectedFolder, slot.GetProfile());
+		NationLoader.AppendRecord(SelectedFolder, slot.GetActor());
+		ContactRecordStore.SaveChanges(SelectedFolder, ContactRecordsSecondary, ContactRecordsTertiary, OrderCount);
 		ItemSearchBox.Text = string.Empty;
 		SecondSearchBox.Text = string.Empty;
 		ThirdSearchBox.Text = string.Empty;
@@ -470,9 +490,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.LoadStaff();
 		this.LoadClubs();
 		this.LoadNations();
-		BatchEntries = ItemCatalogField.Combine(ClubRecords, ContractRecords, PaymentRecords);
-		AuditEntries = ItemCatalogField.Combine(ClubRecords, TransferRecords, PaymentRecords);
-		CostEntries = ItemCatalogField.Combine(ClubRecords, AccountRecords, PaymentRecords);
+		BatchEntries = ItemCatalogField.Merge(ClubRecords, ContractRecords, PaymentRecords);
+		AuditEntries = ItemCatalogField.Merge(ClubRecords, TransferRecords, PaymentRecords);
+		CostEntries = ItemCatalogField.Merge(ClubRecords, AccountRecords, PaymentRecords);
 		this.LinkClubNames();
 		this.BuildStaffRecords();
 		this.LinkStaffCategories();
@@ -493,28 +513,28 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		ReloadData();
 		PlayerRegistrationForm registrationForm = (PlayerRegistrationForm)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494061715)];
 		SaveState record = registrationForm.pendingRecords[0];
-		ClubLoader.Save(SelectedFolder, record.GetProfile());
-		InvoiceRecordStore.Save(SelectedFolder, record.GetBadge());
+		ClubLoader.AppendRecord(SelectedFolder, record.GetProfile());
+		InvoiceRecordStore.AppendRecord(SelectedFolder, record.GetBadge());
 		if (record.GetActive())
 		{
-			CoachLoader.Save(SelectedFolder, record.GetEmblem());
+			CoachLoader.AppendRecord(SelectedFolder, record.GetEmblem());
 		}
 		if (record.GetLocked())
 		{
-			NoteRecordStore.Save(SelectedFolder, record.GetRank());
+			NoteRecordStore.AppendRecord(SelectedFolder, record.GetRank());
 		}
 		if (record.GetHidden())
 		{
-			ForecastRecordStore.Save(SelectedFolder, record.GetRecord());
+			ForecastRecordStore.AppendRecord(SelectedFolder, record.GetRecord());
 		}
 		this.LoadCoaches();
 		this.LoadScouts();
 		this.LoadPhysio();
 		this.LoadMedical();
 		this.LoadClubs();
-		BatchEntries = ItemCatalogField.Combine(ClubRecords, ContractRecords, PaymentRecords);
-		AuditEntries = ItemCatalogField.Combine(ClubRecords, TransferRecords, PaymentRecords);
-		CostEntries = ItemCatalogField.Combine(ClubRecords, AccountRecords, PaymentRecords);
+		BatchEntries = ItemCatalogField.Merge(ClubRecords, ContractRecords, PaymentRecords);
+		AuditEntries = ItemCatalogField.Merge(ClubRecords, TransferRecords, PaymentRecords);
+		CostEntries = ItemCatalogField.Merge(ClubRecords, AccountRecords, PaymentRecords);
 		this.LinkClubNames();
 		ContactRecords = ContactRecordsSecondary;
 		AssistantRecords = ContactRecordsTertiary;
@@ -532,9 +552,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	public void ApplyPackage(PackageSet package)
 	{
 		ReloadData();
-		PlayerLoader.Save(SelectedFolder, package.GetTally());
-		VendorRecordStore.Save(SelectedFolder, package.GetHeader());
-		ContactRecordStore.Save(SelectedFolder, package.GetShield());
+		PlayerLoader.AppendRecord(SelectedFolder, package.GetTally());
+		VendorRecordStore.AppendRecord(SelectedFolder, package.GetHeader());
+		ContactRecordStore.AppendRecord(SelectedFolder, package.GetShield());
 		this.LoadPlayers();
 		this.LoadYouth();
 		this.LoadStaff();
@@ -660,70 +680,70 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			int top = this.Top;
 			int left = this.Left;
 			primarySortState.Show();
-			primarySortState.ProgressBar.Value = 0;
-			primarySortState.ProgressBar.Maximum = 100;
+			primarySortState.progressBar.Value = 0;
+			primarySortState.progressBar.Maximum = 100;
 			primarySortState.Location = new System.Drawing.Point(left + 20, top + 150);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011946), culture);
-			primarySortState.ProgressBar.Value = 11;
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011946), culture);
+			primarySortState.progressBar.Value = 11;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011916), culture);
-			primarySortState.ProgressBar.Value = 22;
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011916), culture);
+			primarySortState.progressBar.Value = 22;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			PlayerLoader.Load(SelectedFolder, PlayerRecords, ContactCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012006), culture);
-			primarySortState.ProgressBar.Value = 33;
+			PlayerLoader.Save(SelectedFolder, PlayerRecords, ContactCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494012006), culture);
+			primarySortState.progressBar.Value = 33;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			ContactRecordStore.LoadSplit(SelectedFolder, ContactRecordsSecondary, ContactRecordsTertiary, OrderCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011995), culture);
-			primarySortState.ProgressBar.Value = 44;
+			ContactRecordStore.SaveChanges(SelectedFolder, ContactRecordsSecondary, ContactRecordsTertiary, OrderCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011995), culture);
+			primarySortState.progressBar.Value = 44;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			CustomerRecordStore.Load(SelectedFolder, CustomerRecords, DocumentCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011834), culture);
-			primarySortState.ProgressBar.Value = 50;
+			CustomerRecordStore.Save(SelectedFolder, CustomerRecords, DocumentCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011834), culture);
+			primarySortState.progressBar.Value = 50;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			CoachLoader.Load(SelectedFolder, CoachRecords, CoachCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011807), culture);
-			primarySortState.ProgressBar.Value = 55;
+			CoachLoader.Save(SelectedFolder, CoachRecords, CoachCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011807), culture);
+			primarySortState.progressBar.Value = 55;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			ClubStaffLoader.Load(SelectedFolder, ClubStaffRecords, ClubStaffCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011891), culture);
-			primarySortState.ProgressBar.Value = 66;
+			ClubStaffLoader.Save(SelectedFolder, ClubStaffRecords, ClubStaffCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011891), culture);
+			primarySortState.progressBar.Value = 66;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			InvoiceRecordStore.Load(SelectedFolder, InvoiceRecords, MedicalCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011860), culture);
-			primarySortState.ProgressBar.Value = 77;
+			InvoiceRecordStore.Save(SelectedFolder, InvoiceRecords, MedicalCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011860), culture);
+			primarySortState.progressBar.Value = 77;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			ClubLoader.LoadSplit(SelectedFolder, ClubSummaries, ClubDetails, ClubCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011848), culture);
-			primarySortState.ProgressBar.Value = 79;
+			ClubLoader.SaveChanges(SelectedFolder, ClubSummaries, ClubDetails, ClubCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011848), culture);
+			primarySortState.progressBar.Value = 79;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			ForecastRecordStore.Load(SelectedFolder, PhysioRecords, PhysioCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011692), culture);
-			primarySortState.ProgressBar.Value = 88;
+			ForecastRecordStore.Save(SelectedFolder, PhysioRecords, PhysioCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011692), culture);
+			primarySortState.progressBar.Value = 88;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			NationLoader.Load(SelectedFolder, Divisions, CustomerCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011648), culture);
-			primarySortState.ProgressBar.Value = 89;
+			NationLoader.Save(SelectedFolder, Divisions, CustomerCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011648), culture);
+			primarySortState.progressBar.Value = 89;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			NoteRecordStore.Load(SelectedFolder, ScoutRecords, ScoutCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011749), culture);
-			primarySortState.ProgressBar.Value = 99;
+			NoteRecordStore.Save(SelectedFolder, ScoutRecords, ScoutCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011749), culture);
+			primarySortState.progressBar.Value = 99;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			VendorRecordStore.Load(SelectedFolder, VendorRecords, PaymentCount);
-			primarySortState.StatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494011736), culture);
-			primarySortState.ProgressBar.Value = 100;
+			VendorRecordStore.Save(SelectedFolder, VendorRecords, PaymentCount);
+			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011736), culture);
+			primarySortState.progressBar.Value = 100;
 			System.Threading.Thread.Sleep(1500);
 			primarySortState.Refresh();
 			primarySortState.Hide();
@@ -737,9 +757,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.LoadPhysio();
 		this.LoadMedical();
 		this.LoadClubs();
-		BatchEntries = ItemCatalogField.Combine(ClubRecords, ContractRecords, PaymentRecords);
-		AuditEntries = ItemCatalogField.Combine(ClubRecords, TransferRecords, PaymentRecords);
-		CostEntries = ItemCatalogField.Combine(ClubRecords, AccountRecords, PaymentRecords);
+		BatchEntries = ItemCatalogField.Merge(ClubRecords, ContractRecords, PaymentRecords);
+		AuditEntries = ItemCatalogField.Merge(ClubRecords, TransferRecords, PaymentRecords);
+		CostEntries = ItemCatalogField.Merge(ClubRecords, AccountRecords, PaymentRecords);
 		this.LinkClubNames();
 		ContactRecords = ContactRecordsSecondary;
 		AssistantRecords = ContactRecordsTertiary;

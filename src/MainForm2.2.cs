@@ -1,6 +1,6 @@
 using BrightIdeasSoftware;
-using WELSALOR17PreEd.Models.FMMPEObjects;
-using a;
+using FMM17PreEd.Models.FMMPEObjects;
+using static StaffEnums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -240,9 +240,9 @@ public sealed partial class MainForm2 : Form {
         ((BackgroundWorker)sender).ReportProgress(80, this.resourceManager.GetString(StringResources.LookupString(494067835), this.culture));
         // These merges read ClubRecords, ContractRecords, TransferRecords, AccountRecords and
         // PaymentRecords, so every load above must finish first.
-        this.BatchEntries = this.ItemCatalogField.MergeFirstNames(this.ClubRecords, this.ContractRecords, this.PaymentRecords);
-        this.AuditEntries = this.ItemCatalogField.MergeSecondNames(this.ClubRecords, this.TransferRecords, this.PaymentRecords);
-        this.CostEntries = this.ItemCatalogField.MergeCommonNames(this.ClubRecords, this.AccountRecords, this.PaymentRecords);
+        this.BatchEntries = this.ItemCatalogField.Merge(this.ClubRecords, this.ContractRecords, this.PaymentRecords);
+        this.AuditEntries = this.ItemCatalogField.Merge(this.ClubRecords, this.TransferRecords, this.PaymentRecords);
+        this.CostEntries = this.ItemCatalogField.Merge(this.ClubRecords, this.AccountRecords, this.PaymentRecords);
         this.LinkClubNames();
         ((BackgroundWorker)sender).ReportProgress(83, this.resourceManager.GetString(StringResources.LookupString(494010394), this.culture));
         this.ResolveCoachingNames();
@@ -413,13 +413,13 @@ public sealed partial class MainForm2 : Form {
     }
 
     private void BuildStaffGroups() {
-        this.LedgerEntries = this.CategoryField.BuildNationalities(this.ContactRecordsTertiary);
+        this.LedgerEntries = this.CategoryField.ExtractNationalities(this.ContactRecordsTertiary);
     }
 
     private void BuildContractIndex() {
-        this.BatchEntriesSecondary = this.ItemCatalogField.MergeFirstNames(this.ContractRecords, this.PaymentRecords);
-        this.AuditEntriesSecondary = this.ItemCatalogField.MergeSecondNames(this.TransferRecords, this.PaymentRecords);
-        this.CostEntriesSecondary = this.ItemCatalogField.MergeCommonNames(this.AccountRecords, this.PaymentRecords);
+        this.BatchEntriesSecondary = this.ItemCatalogField.Merge(this.ContractRecords, this.PaymentRecords);
+        this.AuditEntriesSecondary = this.ItemCatalogField.Merge(this.TransferRecords, this.PaymentRecords);
+        this.CostEntriesSecondary = this.ItemCatalogField.Merge(this.AccountRecords, this.PaymentRecords);
     }
 
     /// <summary>
@@ -657,7 +657,7 @@ public sealed partial class MainForm2 : Form {
                 }
                 else {
                     context.Team.ParentName = parent.ShortName;
-                    if (parent.LongName == StringResources.LookupString(494069751)) {
+                    if (parent.Name == StringResources.LookupString(494069751)) {
                         context.Team.ParentName = StringResources.LookupString(494069751);
                     }
                 }
@@ -681,7 +681,7 @@ public sealed partial class MainForm2 : Form {
         ClubSplitResult<Player> split = this.ClubSplitter.BuildGroups(this.ClubRecords);
         this.ClubSummaries = split.GetSummaries();
         this.ClubDetails = split.GetDetails();
-        this.ClubOverviews = this.ItemCatalogField.MergeClubEntries(this.ClubRecords);
+        this.ClubOverviews = this.ItemCatalogField.Merge(this.ClubRecords);
     }
 
     private void BindListViews() {

@@ -17,7 +17,7 @@ using RoundedGroupBoxesVB;
 
 public sealed partial class MainForm2 : Form
 {
-	private ToolStripMenuItem ImportExtraMenuItem;
+	private ToolStripMenuItem StartImportMenuItem;
 
 	/// <summary>
 	/// Enter is marked handled so the key goes no further, and the filter for the selected tab is
@@ -281,7 +281,7 @@ public sealed partial class MainForm2 : Form
 		SecondPasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016948), culture);
 		NotesMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016942), culture);
 		ImportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016897), culture);
-		ImportExtraMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017021), culture);
+		StartImportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017021), culture);
 		ImportCopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017001), culture);
 		ImportPasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016964), culture);
 		ExportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
@@ -790,36 +790,169 @@ public sealed partial class MainForm2 : Form
 	private sealed class StaffRowContext
 	{
 		public ClubRecord Team;
+
+		/// <summary>
+		/// Each matches the person whose Id is held in the captured club's member slot of that
+		/// number.
+		/// </summary>
+		public bool MatchesMember1(Player item)
+		{
+			return item.Id == Team.MemberId1;
+		}
+
+		public bool MatchesMember2(Player item)
+		{
+			return item.Id == Team.MemberId2;
+		}
+
+		public bool MatchesMember3(Player item)
+		{
+			return item.Id == Team.MemberId3;
+		}
+
+		public bool MatchesMember4(Player item)
+		{
+			return item.Id == Team.MemberId4;
+		}
+
+		public bool MatchesMember5(Player item)
+		{
+			return item.Id == Team.MemberId5;
+		}
+
+		public bool MatchesMember6(Player item)
+		{
+			return item.Id == Team.MemberId6;
+		}
+
+		public bool MatchesMember7(Player item)
+		{
+			return item.Id == Team.MemberId7;
+		}
+
+		public bool MatchesMember8(Player item)
+		{
+			return item.Id == Team.MemberId8;
+		}
+
+		public bool MatchesMember9(Player item)
+		{
+			return item.Id == Team.MemberId9;
+		}
+
+		public bool MatchesMember10(Player item)
+		{
+			return item.Id == Team.MemberId10;
+		}
+
+		public bool MatchesMember11(Player item)
+		{
+			return item.Id == Team.MemberId11;
+		}
 	}
 
 	private sealed class StaffCategoryContext
 	{
 		public ClubRecord Team;
+
+		/// <summary>
+		/// Matches the national side whose ClubId equals the captured club's ParentIndex.
+		/// </summary>
+		public bool MatchesParent(ClubRecord item)
+		{
+			return item.ClubId == Team.ParentIndex;
+		}
 	}
 
 	private sealed class ClubRowContext
 	{
 		public Player Player;
+
+		/// <summary>
+		/// The three overloads match the merged name whose id equals the captured player's first,
+		/// second or common name id.
+		/// </summary>
+		public bool Matches(FirstName item)
+		{
+			return item.FirstNameId == Player.FirstNameId;
+		}
+
+		public bool Matches(SecondName item)
+		{
+			return item.SecondNameId == Player.SecondNameId;
+		}
+
+		public bool Matches(CommonName item)
+		{
+			return item.CommonNameID == Player.CommonNameId;
+		}
 	}
 
 	private sealed class ClubClickState
 	{
 		public Player Player;
+
+		/// <summary>
+		/// Matches the player's own club, the one whose ClubId equals his ClubId.
+		/// </summary>
+		public bool Matches(ClubRecord item)
+		{
+			return item.ClubId == Player.ClubId;
+		}
+
+		/// <summary>
+		/// Matches the player's ActorData, whose Identifier equals his DivisionId.
+		/// </summary>
+		public bool Matches(ActorData item)
+		{
+			return item.Identifier == Player.DivisionId;
+		}
 	}
 
 	private sealed class ItemClickState
 	{
 		public ClubRecord Team;
+
+		/// <summary>
+		/// Both match the header whose Ident equals the clicked club's ddb: the first gives the
+		/// city index, the second is handed to the staff editor.
+		/// </summary>
+		public bool MatchesPrimaryRecord(HeaderRecord item)
+		{
+			return item.Ident == Team.ddb;
+		}
+
+		public bool MatchesSecondaryRecord(HeaderRecord item)
+		{
+			return item.Ident == Team.ddb;
+		}
 	}
 
 	private sealed class PlayerClickState
 	{
 		public Player Player;
+
+		/// <summary>
+		/// Matches the Badge whose Id equals the captured person's InvoiceId.
+		/// </summary>
+		public bool Matches(Badge item)
+		{
+			return item.Id == Player.InvoiceId;
+		}
 	}
 
 	private sealed class FixtureCapture
 	{
 		public CharacterData Fixture;
+
+		/// <summary>
+		/// Matches the record whose Name equals the clicked row's Name, so the first record of that
+		/// name in the loaded list.
+		/// </summary>
+		public bool Matches(CharacterData item)
+		{
+			return item.Name == Fixture.Name;
+		}
 	}
 
 	private sealed class FixtureClickState

@@ -365,7 +365,7 @@ public sealed partial class MainForm2 : Form
 			withBlock6.Name = StringResources.LookupString(494073559);
 			withBlock6.Size = new Size(160, 22);
 			withBlock6.Text = StringResources.LookupString(494073549);
-			withBlock6.Click +=OnCopyMenuItemClick;
+			withBlock6.Click +=OnReloadClick;
 		}
 		{
 			ref var withBlock7 = ref HelpMenuItem;
@@ -718,28 +718,28 @@ public sealed partial class MainForm2 : Form
 			withBlock33.Name = StringResources.LookupString(494072973);
 			withBlock33.Size = new Size(154, 22);
 			withBlock33.Text = StringResources.LookupString(494073069);
-			withBlock33.Click +=OnSecondCopyMenuItemClick;
+			withBlock33.Click +=OnAddPlayerClick;
 		}
 		{
 			ref var withBlock34 = ref SecondPasteMenuItem;
 			withBlock34.Name = StringResources.LookupString(494073054);
 			withBlock34.Size = new Size(154, 22);
 			withBlock34.Text = StringResources.LookupString(494072890);
-			withBlock34.Click +=OnSecondPasteMenuItemClick;
+			withBlock34.Click +=OnAddRegistrationClick;
 		}
 		{
 			ref var withBlock35 = ref NotesMenuItem;
 			withBlock35.Name = StringResources.LookupString(494072851);
 			withBlock35.Size = new Size(154, 22);
 			withBlock35.Text = StringResources.LookupString(494072956);
-			withBlock35.Click +=OnNotesMenuItemClick;
+			withBlock35.Click +=OnAddCityClick;
 		}
 		{
 			ref var withBlock36 = ref ImportMenuItem;
 			withBlock36.Name = StringResources.LookupString(494072938);
 			withBlock36.Size = new Size(154, 22);
 			withBlock36.Text = StringResources.LookupString(494013364);
-			withBlock36.Click +=OnImportMenuItemClick;
+			withBlock36.Click +=ShowResourcesDialog;
 		}
 		{
 			ref var withBlock37 = ref StartImportMenuItem;
@@ -1732,7 +1732,7 @@ public sealed partial class MainForm2 : Form
 			withBlock112.UseFiltering = true;
 			withBlock112.View = View.Details;
 			withBlock112.VirtualMode = true;
-			withBlock112.CellClick +=OnThirdListCellClick;
+			withBlock112.CellClick +=OnCharacterCellDoubleClick;
 		}
 		{
 			ref var withBlock113 = ref ThirdNameColumn;
@@ -1840,7 +1840,7 @@ public sealed partial class MainForm2 : Form
 			withBlock121.UseFiltering = true;
 			withBlock121.View = View.Details;
 			withBlock121.VirtualMode = true;
-			withBlock121.CellClick +=OnFourthListCellClick;
+			withBlock121.CellClick +=OnClubCellDoubleClick;
 		}
 		{
 			ref var withBlock122 = ref FourthNameColumn;
@@ -1964,7 +1964,7 @@ public sealed partial class MainForm2 : Form
 			withBlock131.UseFiltering = true;
 			withBlock131.View = View.Details;
 			withBlock131.VirtualMode = true;
-			withBlock131.CellClick +=OnFifthListCellClick;
+			withBlock131.CellClick +=OnPlayerCellDoubleClick;
 		}
 		{
 			ref var withBlock132 = ref FifthNameColumn;
@@ -2097,7 +2097,7 @@ public sealed partial class MainForm2 : Form
 			withBlock143.UseFiltering = true;
 			withBlock143.View = View.Details;
 			withBlock143.VirtualMode = true;
-			withBlock143.CellClick +=OnHistoryListCellClick;
+			withBlock143.CellClick +=OnRegistrationCellDoubleClick;
 		}
 		{
 			ref var withBlock144 = ref HistoryNameColumn;

@@ -191,7 +191,6 @@ public sealed partial class MainForm2 : Form
 	public System.Collections.Generic.List<CharacterData> CustomerRecords;
 	public System.Collections.Generic.List<CityInfo> PlayerRecords;
 	public System.Collections.Generic.List<ClubStaffRecord> ClubStaffRecords;
-	public System.Collections.Generic.List<Ground> GroundRecords;
 	public System.Collections.Generic.List<NameEntry> PaymentRecords;
 	public System.Collections.Generic.List<ContractRecord> ContractRecords;
 	public System.Collections.Generic.List<OptionalRecord> TransferRecords;

@@ -16,8 +16,8 @@ public sealed class NearestCityFinder : ICityDataSource<CityInfo>
         {
             foreach (cityLocations city in myCityLocations)
             {
-                double dist = line.PosY - city.longitude; //lontitude difference.
-                double val = Math.Sin(Conversions.ToRadians(line.PosX)) * Math.Sin(Conversions.ToRadians(city.latitude)) + Math.Cos(Conversions.ToRadians(line.PosX)) * Math.Cos(Conversions.ToRadians(city.latitude)) * Math.Cos(Conversions.ToRadians(dist));
+                double dist = line.PosY - (double)city.longitude; //lontitude difference.
+                double val = Math.Sin(Conversions.ToRadians(line.PosX)) * Math.Sin(Conversions.ToRadians((double)city.latitude)) + Math.Cos(Conversions.ToRadians(line.PosX)) * Math.Cos(Conversions.ToRadians((double)city.latitude)) * Math.Cos(Conversions.ToRadians(dist));
                 val = Math.Acos(val); //inverse cos
                 val = Conversions.ToDegrees(val);
                 val = val * 60 * 1.1515; // calculating the distance in miles
@@ -74,10 +74,10 @@ public sealed class NearestCityFinder : ICityDataSource<CityInfo>
         XmlSerializer xmlSorializer = new XmlSerializer(typeof(List<cityLocations>));
         TextReader reader = null;
         List<cityLocations> content = new List<cityLocations>();
-        String path = System.IO.Directory.GetCurrentDirectory();
-        path = path + @"\MetaData";
+        String path = AppDomain.CurrentDomain.BaseDirectory;
+        path = Path.Combine(path, "MetaData");
 
-        using (Stream stream = File.OpenRead( path + "\\CityLocations.xml"))
+        using (Stream stream = File.OpenRead(Path.Combine(path, "CityLocations.xml")))
         {
             stream.Position = 0;
             reader = new StreamReader(stream);

@@ -1383,7 +1383,7 @@ partial class OptionsForm {
 		this.Controls.Add(this.pnlPopUp);
 		this.Font = new System.Drawing.Font("Gadugi", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-		this.Name = "CoordinatePopUp";
+		this.Name = StringResources.LookupString(494071111);
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 		this.Text = "CoordinatePopUp";
 		this.pnlPopUp.ResumeLayout(false);

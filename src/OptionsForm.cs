@@ -58,9 +58,9 @@ public sealed partial class OptionsForm : Form {
 	#region Form Load/Init
 
 	/// <summary>
-	/// neededInfoTrig selects the menu and filter set: "stGen16" uses cmsInfo and ApplyFirstFilter,
-	/// "stGen17" uses cmsSubInfo and ApplySecondFilter. Any other value shows no menu and Apply
-	/// only closes the form.
+	/// neededInfoTrig selects the menu and filter set: LookupString(494065337) uses cmsInfo and
+	/// ApplyFirstFilter, LookupString(494065333) uses cmsSubInfo and ApplySecondFilter. Any other
+	/// value shows no menu and Apply only closes the form.
 	/// </summary>
 	public OptionsForm(string neededInfoTrig)
 	{
@@ -72,9 +72,9 @@ public sealed partial class OptionsForm : Form {
 		// Rows are laid out below the Settings button; Clear All resets these to the same start.
 		nextTop = btnShowAll.Bottom;
 		nextLeft = btnShowAll.Left;
-		// In "stGen17" mode the upper Boundary limit is raised from the designer's 60 to 100, and
+		// In the second mode the upper Boundary limit is raised from the designer's 60 to 100, and
 		// the value follows so the default range still spans to the top.
-		if(mode == "stGen17") {
+		if(mode == StringResources.LookupString(494065333)) {
 			nudBoundaryTo.Maximum = 100;
 			nudBoundaryTo.Value = nudBoundaryTo.Maximum;
 		}
@@ -82,14 +82,14 @@ public sealed partial class OptionsForm : Form {
 
 	/// <summary>
 	/// Sets the displayed texts from the Strings resources in the main window's culture. This runs
-	/// in the constructor, so the main form must already be open under the name "Form1", or the
+	/// in the constructor, so the main form must already be open under its form name, or the
 	/// cast result is null and reading CultureName throws.
 	/// </summary>
 	private void setCultureForm()
 	{
-		MainForm2 mainForm = (MainForm2)Application.OpenForms["Form1"];
+		MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
 		string cultureName = mainForm.CultureName;
-		resourceManager = new ResourceManager("FMM_2017_Pre_Editor.Properties.Strings", typeof(AppResources).Assembly);
+		resourceManager = new ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
 		cultureInfo = CultureInfo.CreateSpecificCulture(cultureName);
 		lblPopUpMenuTitle.Text = resourceManager.GetString("stOptTitle", cultureInfo);
 		btnShowAll.Text = resourceManager.GetString("stOptSettings", cultureInfo);
@@ -154,12 +154,12 @@ public sealed partial class OptionsForm : Form {
 
 		switch(mode) {
 
-			case "stGen16":
+			case var first when first == StringResources.LookupString(494065337):
 			// The menu opens just below the button's bottom edge.
 			cmsInfo.Show(btnShowAll, new Point(0, btnShowAll.Height));
 			this.Focus();
 			break;
-			case "stGen17":
+			case var second when second == StringResources.LookupString(494065333):
 			cmsSubInfo.Show(btnShowAll, new Point(0, btnShowAll.Height));
 			this.Focus();
 			break;
@@ -508,7 +508,7 @@ public sealed partial class OptionsForm : Form {
 		// Values are cast from decimal to int. Some designer maxima, such as nudHeightTo at
 		// 2147483647, sit at the int limit, so raising a Maximum past it would make the cast
 		// throw.
-		if (mode == "stGen16") {
+		if (mode == StringResources.LookupString(494065337)) {
 			GoldAmount = (int)nudHeightFrom.Value;
 			SilverAmount = (int)nudHeightTo.Value;
 			SecondsLimit = (int)nudBoundaryFrom.Value;
@@ -584,14 +584,14 @@ public sealed partial class OptionsForm : Form {
 				break;
 			}
 
-			// The main window is looked up by the form name "Form1" and reads this form's fields
+			// The main window is looked up by its form name and reads this form's fields
 			// when ApplyFirstFilter runs, so all fields must be set before the call.
-			form1 = (MainForm2)Application.OpenForms["Form1"];
+			form1 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
 			form1.ApplyFirstFilter();
 		}
 		// This mode reads no Bonus, speed or time window values, matching the controls its menu
 		// can show.
-		if (mode == "stGen17") {
+		if (mode == StringResources.LookupString(494065333)) {
 			GoldAmount = (int)nudHeightFrom.Value;
 			SilverAmount = (int)nudHeightTo.Value;
 			SecondsLimit = (int)nudBoundaryFrom.Value;
@@ -612,7 +612,7 @@ public sealed partial class OptionsForm : Form {
 			TotalFirst = (int)nudInRangeFrom.Value;
 			TotalSecond = (int)nudInRangeTo.Value;
 
-			form2 = (MainForm2)Application.OpenForms["Form1"];
+			form2 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
 			form2.ApplySecondFilter();
 		}
 		Close();

@@ -51,12 +51,12 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
         binFileWriterFTDP.Close();
     }
 
-    public void WriteAppendData(string entity_folder_path, List<TeamRecord> content, List<TeamRecord> contentAppendList, long header)
+    public void SaveChanges(string entity_folder_path, List<TeamRecord> content, List<TeamRecord> contentAppendList, long header)
     {
         throw new NotImplementedException();
     }
 
-    public int IncrementRow(string entity_folder_path, TeamRecord rowToAppend)
+    public int AppendRecord(string entity_folder_path, TeamRecord rowToAppend)
     {
         FileStream content_fast_ftdp = File.Open(entity_folder_path + (MessageStrings.Label12), FileMode.Open); //this is for fast data.
         BinaryReader binFileReaderFastFTDP = new BinaryReader(content_fast_ftdp);

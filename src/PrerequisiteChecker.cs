@@ -29,9 +29,8 @@ public sealed class PrerequisiteChecker : ILocalizedTextMatcher
                 // is present.
                 MessageDialog.ShowAnimated(testResourceManager.GetString(StringResources.LookupString(494070966), culture), testResourceManager.GetString(StringResources.LookupString(494070933), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
 
-                // The path is formed by plain concatenation, so startingFilesPath must already end
-                // with a directory separator; without it the file name is glued onto the folder
-                // name and every check reports missing.
+                // The path is formed by plain concatenation, so each looked-up file name starts
+                // with its own directory separator.
                 bool booCheckBlue = this.FileExists(startingFilesPath + StringResources.LookupString(494070914));
                 if (!booCheckBlue)
                 {

@@ -4,7 +4,7 @@ using System.Linq;
 
 public sealed class NationalityGrouper : IRecordConverter
 {
-    public List<Nationality> GetNationality(IEnumerable<ClubRecord> records)
+    public List<Nationality> ExtractNationalities(IEnumerable<ClubRecord> records)
     {
         // The ordering by name carries into the groups. Names containing '[', '{', '}' or an
         // apostrophe are left out.
@@ -29,7 +29,7 @@ public sealed class NationalityGrouper : IRecordConverter
 
 public sealed class RecordJoiner : IRecordMerger
 {
-    public List<FirstName> GetFirstNames(List<Player> lstListPlayer,
+    public List<FirstName> Merge(List<Player> lstListPlayer,
                                          List<ContractRecord> lstFirstName,
                                          List<NameEntry> lstNames)
     {
@@ -53,7 +53,7 @@ public sealed class RecordJoiner : IRecordMerger
     /// <summary>
     /// This overload resolves every first-name record, whether or not a player uses it.
     /// </summary>
-    public List<FirstName> GetFirstNames(List<ContractRecord> lstFirstName,
+    public List<FirstName> Merge(List<ContractRecord> lstFirstName,
                                          List<NameEntry> lstNames)
     {
         return (from firstname in lstFirstName
@@ -65,7 +65,7 @@ public sealed class RecordJoiner : IRecordMerger
                 }).ToList();
     }
 
-    public List<SecondName> GetLastName(List<Player> lstListPlayer,
+    public List<SecondName> Merge(List<Player> lstListPlayer,
                                         List<OptionalRecord> lstLastName,
                                         List<NameEntry> lstNames)
     {
@@ -84,7 +84,7 @@ public sealed class RecordJoiner : IRecordMerger
                 }).ToList();
     }
 
-    public List<SecondName> GetLastName(List<OptionalRecord> lstLastName,
+    public List<SecondName> Merge(List<OptionalRecord> lstLastName,
                                         List<NameEntry> lstNames)
     {
         return (from lname in lstLastName
@@ -96,7 +96,7 @@ public sealed class RecordJoiner : IRecordMerger
                 }).ToList();
     }
 
-    public List<CommonName> GetCommonName(List<Player> lstListPlayer,
+    public List<CommonName> Merge(List<Player> lstListPlayer,
                                           List<AccountRecord> lstCommonName,
                                           List<NameEntry> lstNames)
     {
@@ -115,7 +115,7 @@ public sealed class RecordJoiner : IRecordMerger
                 }).ToList();
     }
 
-    public List<CommonName> GetCommonName(List<AccountRecord> lstCommonName,
+    public List<CommonName> Merge(List<AccountRecord> lstCommonName,
                                           List<NameEntry> lstNames)
     {
         return (from cname in lstCommonName
@@ -127,7 +127,7 @@ public sealed class RecordJoiner : IRecordMerger
                 }).ToList();
     }
 
-    public List<ClubEntry> GetFilteredPlayer(List<Player> lstTblPlayer)
+    public List<ClubEntry> Merge(List<Player> lstTblPlayer)
     {
         try
         {

@@ -30,7 +30,7 @@ public sealed class SettingsForm : Form
     public bool CheckTwoChecked;
 
     /// <summary>
-    /// Needs the main window to be open under the name "FMM_Treasure_frm", because ApplyLanguage
+    /// Needs the main window to be open under its form name, because ApplyLanguage
     /// casts it and reads its culture before anything else runs.
     /// </summary>
     public SettingsForm(Control owner)
@@ -51,9 +51,9 @@ public sealed class SettingsForm : Form
         languageCombo.DataSource = languages;
         languageCombo.DisplayMember = "Key";
         languageCombo.ValueMember = "Value";
-        // The Language key must exist in the app settings; its stored string is matched against
+        // The language key must exist in the app settings; its stored string is matched against
         // the Value side of each pair when selecting the combo item.
-        string language = ConfigurationManager.AppSettings["Language"].ToString();
+        string language = ConfigurationManager.AppSettings[StringResources.LookupString(494072421)].ToString();
         languageCombo.SelectedValue = language;
     }
 
@@ -245,7 +245,7 @@ public sealed class SettingsForm : Form
     private void SaveButton_Click(object sender, EventArgs e)
     {
         // Flags go to the main window only on Save; Cancel leaves them there unchanged.
-        MainForm2 mainForm = (MainForm2)Application.OpenForms["FMM_Treasure_frm"];
+        MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         mainForm.IncludePlayerDetails = CheckOneChecked;
         mainForm.ShowHidden = CheckThreeChecked;
         mainForm.ShowDetails = CheckTwoChecked;
@@ -255,7 +255,7 @@ public sealed class SettingsForm : Form
         mainForm.ApplyCulture();
         // The main window is updated before the setting is written, so a failed write still
         // changes the language for this session.
-        SaveSetting("Language", languageCombo.SelectedValue.ToString()!);
+        SaveSetting(StringResources.LookupString(494072421), languageCombo.SelectedValue.ToString()!);
         Close();
     }
 
@@ -328,9 +328,9 @@ public sealed class SettingsForm : Form
     {
         // The main window's CultureName is the source of the language shown here, so it must hold
         // a name CreateSpecificCulture accepts.
-        var mainForm = (MainForm2)Application.OpenForms["FMM_Treasure_frm"]!;
+        var mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)]!;
         string cultureName = mainForm.CultureName;
-        resourceManager = new("j", typeof(AppResources).Assembly);
+        resourceManager = new(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
         culture = System.Globalization.CultureInfo.CreateSpecificCulture(cultureName);
         Text = resourceManager.GetString("Settings", culture);
         settingsLabel.Text = resourceManager.GetString("Settings", culture);

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Resources;
 using System.Text;
 using System.Windows.Forms;
+using static StaffEnums;
 
 public sealed class StaffEditorForm : Form
 {
@@ -1904,26 +1905,27 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// This is wired to both limit boxes, but it always reads and writes txtMaxTransAcc. Values
-    /// above 20 or below 1 are replaced, and non-numbers revert to dcr.
+    /// This is wired to both limit boxes and checks the box that was left. Values above 20 or
+    /// below 1 are replaced, and non-numbers revert to the stored dcr or dcs.
     /// </summary>
     private void txtLimit_Leave(object sender, EventArgs e)
     {
+        var tb = sender as TextBox;
         int value;
-        if (int.TryParse(txtMaxTransAcc.Text, out value))
+        if (int.TryParse(tb.Text, out value))
         {
             if (value > 20)
             {
-                txtMaxTransAcc.Text = StringResources.LookupString(494045530);
+                tb.Text = StringResources.LookupString(494045530);
             }
             if (value < 1)
             {
-                txtMaxTransAcc.Text = StringResources.LookupString(494045257);
+                tb.Text = StringResources.LookupString(494045257);
             }
         }
         else
         {
-            txtMaxTransAcc.Text = initClubRecord.dcr.ToString();
+            tb.Text = (tb == txtMaxTransAcc ? initClubRecord.dcr : initClubRecord.dcs).ToString();
         }
     }
 
@@ -2443,7 +2445,7 @@ public sealed class StaffEditorForm : Form
                           StaffRole.AssistantManager.ToString(),
                           (club, id) => club.ddg = id, (club, name) => club.dei(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.cus(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
     public void AssignAssistant(CodedLabel selection)
@@ -2452,7 +2454,7 @@ public sealed class StaffEditorForm : Form
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddh = id, (club, name) => club.dej(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.cus(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
     public void AssignCoach(CodedLabel selection)
@@ -2461,7 +2463,7 @@ public sealed class StaffEditorForm : Form
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddi = id, (club, name) => club.dek(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.cus(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
     public void AssignFitness(CodedLabel selection)
@@ -2470,7 +2472,7 @@ public sealed class StaffEditorForm : Form
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddj = id, (club, name) => club.del(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.cus(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
     public void AssignMedical(CodedLabel selection)
@@ -2479,7 +2481,7 @@ public sealed class StaffEditorForm : Form
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddk = id, (club, name) => club.dem(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.cus(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
     /// <summary>
@@ -2491,7 +2493,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddl = id, (club, name) => club.den(name),
                           person => person.dkq, (person, value) => person.dkq = value,
-                          (form, id) => form.cut(id, (byte)14));
+                          (form, id) => form.AddRankRecord(id, (byte)14));
     }
 
     public void AssignScoutTwo(CodedLabel selection)
@@ -2500,7 +2502,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddm = id, (club, name) => club.deo(name),
                           person => person.dkq, (person, value) => person.dkq = value,
-                          (form, id) => form.cut(id, (byte)14));
+                          (form, id) => form.AddRankRecord(id, (byte)14));
     }
 
     public void AssignScoutThree(CodedLabel selection)
@@ -2509,7 +2511,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddn = id, (club, name) => club.dep(name),
                           person => person.dkq, (person, value) => person.dkq = value,
-                          (form, id) => form.cut(id, (byte)14));
+                          (form, id) => form.AddRankRecord(id, (byte)14));
     }
 
     /// <summary>
@@ -2521,7 +2523,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddo = id, (club, name) => club.deq(name),
                           person => person.dkr, (person, value) => person.dkr = value,
-                          (form, id) => form.cuu(id, (byte)12));
+                          (form, id) => form.AddTeamRecord(id, (byte)12));
     }
 
     private void AssignPhysioTwo(CodedLabel selection)
@@ -2530,7 +2532,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddp = id, (club, name) => club.der(name),
                           person => person.dkr, (person, value) => person.dkr = value,
-                          (form, id) => form.cuu(id, (byte)12));
+                          (form, id) => form.AddTeamRecord(id, (byte)12));
     }
 
     private void AssignPhysioThree(CodedLabel selection)
@@ -2539,7 +2541,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddq = id, (club, name) => club.des(name),
                           person => person.dkr, (person, value) => person.dkr = value,
-                          (form, id) => form.cuu(id, (byte)12));
+                          (form, id) => form.AddTeamRecord(id, (byte)12));
     }
 
     /// <summary>
@@ -2549,7 +2551,7 @@ public sealed class StaffEditorForm : Form
     private void StaffEditorForm_FormClosed(object sender, FormClosedEventArgs e)
     {
         var mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-        mainForm.cwe();
+        mainForm.CloseClubNamePanel();
     }
 
     private void chkRival_CheckedChanged(object sender, EventArgs e)

@@ -47,12 +47,12 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
         binFileWriter.Close();
     }
 
-    public void WriteAppendData(string entity_folder_path, List<ActorData> content, List<ActorData> contentAppendList, long header)
+    public void SaveChanges(string entity_folder_path, List<ActorData> content, List<ActorData> contentAppendList, long header)
     {
         throw new NotImplementedException();
     }
 
-    public int IncrementRow(string entity_folder_path, ActorData rowToAppend)
+    public int AppendRecord(string entity_folder_path, ActorData rowToAppend)
     {
         /*Reading the rgo */
         FileStream rgo_new_read_file = File.Open(entity_folder_path + (MessageStrings.Label10), FileMode.Open);

@@ -34,7 +34,7 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
         return fileContent;
     }
 
-    public void WriteAppendData(string entity_folder_path, List<StatBlock> content, List<StatBlock> contentAppendList, long header)
+    public void SaveChanges(string entity_folder_path, List<StatBlock> content, List<StatBlock> contentAppendList, long header)
     {
         throw new NotImplementedException();
     }
@@ -44,7 +44,7 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
         throw new NotImplementedException();
     }
 
-    public int IncrementRow(string entity_folder_path, StatBlock rowToAppend)
+    public int AppendRecord(string entity_folder_path, StatBlock rowToAppend)
     {
         throw new NotImplementedException();
     }

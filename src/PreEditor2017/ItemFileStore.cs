@@ -57,7 +57,7 @@ namespace PreEditor2017
         }
 
         
-        public int AddRecord(string fa, HeaderRecord entryToAdd)
+        public int AppendRecord(string fa, HeaderRecord entryToAdd)
         {
             FileStream fs = File.Open(fa + MessageStrings.Label14, FileMode.Open);
             BinaryReader nfa = new BinaryReader(fs);
@@ -80,6 +80,16 @@ namespace PreEditor2017
             entryToAdd.Save(nfw);
             nfw.Close();
             return 0;
+        }
+
+        public void SaveChanges(string root, List<HeaderRecord> objects, List<HeaderRecord> savedObjects, long startPosition)
+        {
+            throw new System.NotSupportedException();
+        }
+
+        public void ReplaceRecord(string root, HeaderRecord ob, int accessOffset)
+        {
+            throw new System.NotSupportedException();
         }
     }
 }

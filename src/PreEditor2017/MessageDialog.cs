@@ -24,8 +24,12 @@ namespace PreEditor2017
         static DialogResult result = DialogResult.None;
         static Timer timer1;
 
-        [System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-        private static extern bool MessageBeep(UInt32 sound);
+        // The framework's own beep: on Windows it is user32's MessageBeep(0), and it also runs where
+        // there is no user32 (Mono), where the P/Invoke threw after every dialog.
+        private static void MessageBeep(UInt32 sound)
+        {
+            System.Media.SystemSounds.Beep.Play();
+        }
         Panel TopControlContainer = new Panel();
         Panel BottomControlContainer = new Panel();
         Panel LeftControlContainer = new Panel();
@@ -257,10 +261,10 @@ namespace PreEditor2017
                     dialog.AddNo();
                     break;
 
-                case ButtonSet.noYes:
+                case ButtonSet.ok:
                     dialog.AddOk();
                     break;
-                case ButtonSet.ok:
+                case ButtonSet.noYes:
                     dialog.AddRetry();
                     break;
                 case ButtonSet.allAbortiryesCancel:

@@ -61,7 +61,7 @@ namespace PreEditor2017
         /// <summary>
         /// Bumps the count, then writes the new record at the end of the file; always returns 0.
         /// </summary>
-        public int AddRecord(string fa, RankRecord entryToAdd)
+        public int AppendRecord(string fa, RankRecord entryToAdd)
         {
             FileStream fs = File.Open(fa + MessageStrings.Label13, FileMode.Open);
             BinaryReader nfa = new BinaryReader(fs);
@@ -86,6 +86,16 @@ namespace PreEditor2017
             entryToAdd.Save(nfw);
             nfw.Close();
             return 0;
+        }
+
+        public void SaveChanges(string root, List<RankRecord> objects, List<RankRecord> savedObjects, long startPosition)
+        {
+            throw new System.NotSupportedException();
+        }
+
+        public void ReplaceRecord(string root, RankRecord ob, int accessOffset)
+        {
+            throw new System.NotSupportedException();
         }
     }
 }

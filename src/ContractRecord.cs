@@ -1,0 +1,36 @@
+using System.IO;
+
+/// <summary>
+/// First-name record, 10 bytes like OptionalRecord: Int32 NameId (the offset of the name in the
+/// name table), Int16 Id, byte NameKind, Int16 NameSpan, byte Mark.
+/// </summary>
+public sealed class ContractRecord
+{
+    public int NameId;
+
+    public short Id;
+
+    public byte NameKind;
+
+    public short NameSpan;
+
+    public byte Mark;
+
+    public int NameOffset { get { return this.NameId; } set { this.NameId = value; } }
+
+    /// <summary>Konstruktor</summary>
+    public ContractRecord()
+    {
+    }
+
+    /// <summary>Konstruktor u cilju citanja strukture</summary>
+    /// <param name="reader">Binary stream</param>
+    public ContractRecord(BinaryReader reader)
+    {
+        this.NameId = reader.ReadInt32();
+        this.Id = reader.ReadInt16();
+        this.NameKind = reader.ReadByte();
+        this.NameSpan = reader.ReadInt16();
+        this.Mark = reader.ReadByte();
+    }
+}

@@ -1,0 +1,3 @@
+public sealed class MainTabControl : System.Windows.Forms.TabControl
+{
+}

@@ -1,0 +1,408 @@
+using System.IO;
+
+/// <summary>
+/// A person of the people file; players and staff share this record. The 97 stored bytes are the
+/// fields from Id to dks, in declaration order (each YearDay is two Int16s, day then year). The
+/// names, display texts and linked records after them are built by the load and are not stored.
+/// Links start at -1 (none), since the add-player form sets only some of them.
+/// </summary>
+public sealed class Player
+{
+    public short Id;
+
+    public int PictureID;
+
+    public short ClubId = -1;
+
+    public short CommonNameId = -1;
+
+    public YearDay BirthDate = new YearDay(0, 1900);
+
+    public short NationId;
+
+    public short SecondNationId = -1;
+
+    public short CallupNationId = -1;
+
+    public byte InternationalStatus;
+
+    public YearDay FirstCapDate = new YearDay(0, 1900);
+
+    public YearDay FirstGoalDate = new YearDay(0, 1900);
+
+    public byte LeftFoot;
+
+    public byte RightFoot;
+
+    public byte ContractType;
+
+    public YearDay ContractStart = new YearDay(0, 1900);
+
+    public int Wage;
+
+    public YearDay JoinDate = new YearDay(0, 1900);
+
+    /// <summary>Stored in tens: djw gives the full amount (the editors cap it at 300000).</summary>
+    public short CurrentAbility;
+
+    /// <summary>Stored in thousands: djx gives the full amount (capped at 31000000).</summary>
+    public ushort PotentialAbility;
+
+    public byte Rating1;
+
+    public byte Rating2;
+
+    public byte Rating3;
+
+    public byte Rating4;
+
+    public byte Rating5;
+
+    public byte Rating6;
+
+    public byte Rating7;
+
+    public byte Rating8;
+
+    /// <summary>Identifier of the player's ActorData record; -1 for people who are not players.</summary>
+    public short DivisionId = -1;
+
+    public short LoanClubId = -1;
+
+    public short FutureClubId = -1;
+
+    public short PreviousClubId = -1;
+
+    public short ParentClubId = -1;
+
+    public short BirthCountryId = -1;
+
+    public short FirstNameId = -1;
+
+    public short SecondNameId = -1;
+
+    public byte Gender;
+
+    public short ThirdNationId = -1;
+
+    public byte RoleId;
+
+    public short CoachId = -1;
+
+    public short ScoutId = -1;
+
+    public short PhysioId = -1;
+
+    public short InvoiceId = -1;
+
+    public short LinkedContactId = -1;
+
+    public short FirstClubIndex = -1;
+
+    public short SecondClubIndex = -1;
+
+    public YearDay djt = new YearDay(0, 1900);
+
+    public byte dju;
+
+    public short dks = -1;
+
+    // Not stored: filled in by the load and the editors.
+    public string FirstName;
+
+    public string SecondName;
+
+    public string FullName;
+
+    public string LongName;
+
+    public string ClubName;
+
+    public string ClubRoleName;
+
+    public string NationName;
+
+    public string SecondNationName;
+
+    public string ThirdNationName;
+
+    public string LinkedContactName;
+
+    public string FirstClubName;
+
+    public string SecondClubName;
+
+    public string Positions;
+
+    public string Strengths;
+
+    public string djz;
+
+    public string dlb;
+
+    public string dlj;
+
+    public string dlk;
+
+    public int Age;
+
+    public byte Stamina;
+
+    public byte Vigor;
+
+    public short Extent;
+
+    public short Stride;
+
+    public ActorData ActorData;
+
+    public CoachRecord Coach;
+
+    public RankRecord Scout;
+
+    public TeamRecord Physio;
+
+    public Badge Invoice;
+
+    private string displayName;
+
+    // Other names the callers use for the same values.
+    public short djh { get => FirstNameId; set => FirstNameId = value; }
+
+    public short dji { get => SecondNameId; set => SecondNameId = value; }
+
+    public short LeagueId { get => SecondNameId; set => SecondNameId = value; }
+
+    public short dkt { get => FirstClubIndex; set => FirstClubIndex = value; }
+
+    public string dlc { get => FirstClubName; set => FirstClubName = value; }
+
+    public short dku { get => SecondClubIndex; set => SecondClubIndex = value; }
+
+    public short SurnameId { get => SecondClubIndex; set => SecondClubIndex = value; }
+
+    public string dld { get => SecondClubName; set => SecondClubName = value; }
+
+    public short djj { get => CommonNameId; set => CommonNameId = value; }
+
+    public YearDay djm { get => BirthDate; set => BirthDate = value; }
+
+    public short djn { get => NationId; set => NationId = value; }
+
+    public short FirstContactId { get => NationId; set => NationId = value; }
+
+    public string djp { get => NationName; set => NationName = value; }
+
+    public string FirstContactName { get => NationName; set => NationName = value; }
+
+    public short djo { get => SecondNationId; set => SecondNationId = value; }
+
+    public short SecondContactId { get => SecondNationId; set => SecondNationId = value; }
+
+    public string SecondContactName { get => SecondNationName; set => SecondNationName = value; }
+
+    public short ThirdContactId { get => ThirdNationId; set => ThirdNationId = value; }
+
+    public string ThirdContactName { get => ThirdNationName; set => ThirdNationName = value; }
+
+    public short SecondClubId { get => LinkedContactId; set => LinkedContactId = value; }
+
+    public short djy { get => CallupNationId; set => CallupNationId = value; }
+
+    public short djr { get => ClubId; set => ClubId = value; }
+
+    public short ClubContactId { get => ClubId; set => ClubId = value; }
+
+    public short LanguageId { get => ClubId; set => ClubId = value; }
+
+    public byte djs { get => RoleId; set => RoleId = value; }
+
+    public byte dkd { get => LeftFoot; set => LeftFoot = value; }
+
+    public byte dke { get => RightFoot; set => RightFoot = value; }
+
+    public byte dkf { get => Rating1; set => Rating1 = value; }
+
+    public byte dkg { get => Rating2; set => Rating2 = value; }
+
+    public byte dkh { get => Rating3; set => Rating3 = value; }
+
+    public byte dki { get => Rating4; set => Rating4 = value; }
+
+    public byte dkj { get => Rating5; set => Rating5 = value; }
+
+    public byte dkk { get => Rating6; set => Rating6 = value; }
+
+    public byte dkl { get => Rating7; set => Rating7 = value; }
+
+    public byte dkm { get => Rating8; set => Rating8 = value; }
+
+    public short dkp { get => CoachId; set => CoachId = value; }
+
+    public short dkq { get => ScoutId; set => ScoutId = value; }
+
+    public short dkr { get => PhysioId; set => PhysioId = value; }
+
+    public byte dkv { get => Gender; set => Gender = value; }
+
+    public short SquadId { get => DivisionId; set => DivisionId = value; }
+
+    public short AttributeId { get => DivisionId; set => DivisionId = value; }
+
+    public ActorData AttributeData { get => ActorData; set => ActorData = value; }
+
+    public ActorData dkw { get => ActorData; set => ActorData = value; }
+
+    public short ContractId { get => InvoiceId; set => InvoiceId = value; }
+
+    public Badge Contract { get => Invoice; set => Invoice = value; }
+
+    public Badge dkx { get => Invoice; set => Invoice = value; }
+
+    public CoachRecord dky { get => Coach; set => Coach = value; }
+
+    public string Surname { get => SecondName; set => SecondName = value; }
+
+    public string DisplayName { get => LongName; set => LongName = value; }
+
+    public int dle { get => Age; set => Age = value; }
+
+    public YearDay djv { get => JoinDate; set => JoinDate = value; }
+
+    public int djw { get => CurrentAbility * 10; set => CurrentAbility = (short)(value / 10); }
+
+    public int djx { get => PotentialAbility * 1000; set => PotentialAbility = (ushort)(value / 1000); }
+
+    public short dlu() => Id;
+
+    public short GetMemberKey() => Id;
+
+    public short GetPersonNameId() => Id;
+
+    public void SetTeamId(short id) => Id = id;
+
+    public short GetClubId() => ClubId;
+
+    public string dlw() => ClubRoleName;
+
+    /// <summary>The name shown in the staff lists: full name, then the club in brackets.</summary>
+    public void SetDisplayName(string text) => displayName = text;
+
+    public void dlu(string text) => displayName = text;
+
+    public string dxw() => displayName;
+
+    /// <summary>Prazan konstruktor</summary>
+    public Player()
+    {
+    }
+
+    /// <summary>Konstruktor za citanje zapisa</summary>
+    /// <param name="reader">Binary stream</param>
+    public Player(BinaryReader reader)
+    {
+        // This order must match Save field for field. A YearDay is two Int16s, day then year.
+        this.Id = reader.ReadInt16();
+        this.PictureID = reader.ReadInt32();
+        this.ClubId = reader.ReadInt16();
+        this.CommonNameId = reader.ReadInt16();
+        this.BirthDate = new YearDay(reader);
+        this.NationId = reader.ReadInt16();
+        this.SecondNationId = reader.ReadInt16();
+        this.CallupNationId = reader.ReadInt16();
+        this.InternationalStatus = reader.ReadByte();
+        this.FirstCapDate = new YearDay(reader);
+        this.FirstGoalDate = new YearDay(reader);
+        this.LeftFoot = reader.ReadByte();
+        this.RightFoot = reader.ReadByte();
+        this.ContractType = reader.ReadByte();
+        this.ContractStart = new YearDay(reader);
+        this.Wage = reader.ReadInt32();
+        this.JoinDate = new YearDay(reader);
+        this.CurrentAbility = reader.ReadInt16();
+        this.PotentialAbility = reader.ReadUInt16();
+        this.Rating1 = reader.ReadByte();
+        this.Rating2 = reader.ReadByte();
+        this.Rating3 = reader.ReadByte();
+        this.Rating4 = reader.ReadByte();
+        this.Rating5 = reader.ReadByte();
+        this.Rating6 = reader.ReadByte();
+        this.Rating7 = reader.ReadByte();
+        this.Rating8 = reader.ReadByte();
+        this.DivisionId = reader.ReadInt16();
+        this.LoanClubId = reader.ReadInt16();
+        this.FutureClubId = reader.ReadInt16();
+        this.PreviousClubId = reader.ReadInt16();
+        this.ParentClubId = reader.ReadInt16();
+        this.BirthCountryId = reader.ReadInt16();
+        this.FirstNameId = reader.ReadInt16();
+        this.SecondNameId = reader.ReadInt16();
+        this.Gender = reader.ReadByte();
+        this.ThirdNationId = reader.ReadInt16();
+        this.RoleId = reader.ReadByte();
+        this.CoachId = reader.ReadInt16();
+        this.ScoutId = reader.ReadInt16();
+        this.PhysioId = reader.ReadInt16();
+        this.InvoiceId = reader.ReadInt16();
+        this.LinkedContactId = reader.ReadInt16();
+        this.FirstClubIndex = reader.ReadInt16();
+        this.SecondClubIndex = reader.ReadInt16();
+        this.djt = new YearDay(reader);
+        this.dju = reader.ReadByte();
+        this.dks = reader.ReadInt16();
+    }
+
+    /// <summary>Zapisuje zapis u stream</summary>
+    /// <param name="writer">Binary stream</param>
+    public void Save(BinaryWriter writer)
+    {
+        writer.Write(this.Id);
+        writer.Write(this.PictureID);
+        writer.Write(this.ClubId);
+        writer.Write(this.CommonNameId);
+        this.BirthDate.Save(writer);
+        writer.Write(this.NationId);
+        writer.Write(this.SecondNationId);
+        writer.Write(this.CallupNationId);
+        writer.Write(this.InternationalStatus);
+        this.FirstCapDate.Save(writer);
+        this.FirstGoalDate.Save(writer);
+        writer.Write(this.LeftFoot);
+        writer.Write(this.RightFoot);
+        writer.Write(this.ContractType);
+        this.ContractStart.Save(writer);
+        writer.Write(this.Wage);
+        this.JoinDate.Save(writer);
+        writer.Write(this.CurrentAbility);
+        writer.Write(this.PotentialAbility);
+        writer.Write(this.Rating1);
+        writer.Write(this.Rating2);
+        writer.Write(this.Rating3);
+        writer.Write(this.Rating4);
+        writer.Write(this.Rating5);
+        writer.Write(this.Rating6);
+        writer.Write(this.Rating7);
+        writer.Write(this.Rating8);
+        writer.Write(this.DivisionId);
+        writer.Write(this.LoanClubId);
+        writer.Write(this.FutureClubId);
+        writer.Write(this.PreviousClubId);
+        writer.Write(this.ParentClubId);
+        writer.Write(this.BirthCountryId);
+        writer.Write(this.FirstNameId);
+        writer.Write(this.SecondNameId);
+        writer.Write(this.Gender);
+        writer.Write(this.ThirdNationId);
+        writer.Write(this.RoleId);
+        writer.Write(this.CoachId);
+        writer.Write(this.ScoutId);
+        writer.Write(this.PhysioId);
+        writer.Write(this.InvoiceId);
+        writer.Write(this.LinkedContactId);
+        writer.Write(this.FirstClubIndex);
+        writer.Write(this.SecondClubIndex);
+        this.djt.Save(writer);
+        writer.Write(this.dju);
+        writer.Write(this.dks);
+    }
+}

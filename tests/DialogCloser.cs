@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+/// <summary>
+/// While it lives, closes every modal window that opens on the creating thread (the modal loop
+/// ticks its timer): a MessageDialog is closed after its title and text are kept; any other modal
+/// window (the folder dialog) is accepted with its accept button.
+/// </summary>
+public sealed class DialogCloser : IDisposable
+{
+    /// <summary>Title and text of each MessageDialog, in the order they opened.</summary>
+    public readonly List<string[]> Messages = new List<string[]>();
+
+    readonly Timer timer = new Timer { Interval = 20 };
+    readonly HashSet<Form> seen = new HashSet<Form>();
+
+    public DialogCloser()
+    {
+        timer.Tick += delegate {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList()) {
+                if (form.GetType().FullName == "PreEditor2017.MessageDialog") {
+                    Messages.Add(new[] { Label(form, "label1"), Label(form, "label2") });
+                    form.Close();
+                } else {
+                    ((Button)form.AcceptButton).PerformClick();
+                }
+            }
+        };
+        timer.Start();
+    }
+
+    static string Label(Form form, string name)
+    {
+        return ((Label)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text;
+    }
+
+    public void Dispose()
+    {
+        timer.Dispose();
+    }
+}

@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using Xunit;
+
+// The windows of these tests share the UI machinery: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class LoadTests
+{
+    const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+    static string NewFolder()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N"));
+        SampleData.Write(folder);
+        return folder;
+    }
+
+    static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, Members).GetValue(owner);
+    }
+
+    static string S(int id)
+    {
+        return StringResources.LookupString(id);
+    }
+
+    [Fact]
+    public void MainWindowLoadsAndLinksTheFolder()
+    {
+        using (MainForm2 form = new MainForm2()) {
+            form.Show();
+            form.SelectedFolder = NewFolder();
+            form.IncludePlayerDetails = true;
+            BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true };
+            typeof(MainForm2).GetMethod("LoadDataInBackground", Members).Invoke(form, new object[] { worker, new DoWorkEventArgs(null) });
+
+            Assert.True(Field<bool>(form, "dataLoaded"));
+            List<Player> people = form.ClubRecords;
+            Assert.Equal("Adam" + S(494066731) + "Ashford", people[0].FullName);
+            Assert.Equal("Brunao", people[1].FullName);
+            Assert.Equal("Bruno" + S(494067806) + "Brunao" + S(494067777) + "Barros", people[1].DisplayName);
+            Assert.Equal(new[] { "Northtown Team", "Northland", "Southport", "36" },
+                new[] { people[0].ClubName, people[0].NationName, people[0].LinkedContactName, people[0].Age.ToString() });
+            Assert.Equal(people[0].FullName, people[1].FirstClubName);
+            Assert.Equal(15, people[0].Stamina);
+            Assert.Equal(new[] { "Coach", "General", "First Team", "Rehab" },
+                new[] { people[2].ClubRoleName, people[2].Coach.CoachingTypeString, people[3].Scout.GetLabel(), people[4].Physio.GetTitle() });
+            Assert.Equal(people[5].FullName + S(494045753), people[5].dxw());
+            Assert.Equal(3, people[5].Invoice.din);
+
+            Assert.Equal(new[] { people[0].FullName, S(494069666), "Northland" },
+                new[] { form.ContactRecords[0].LinkedPlayerName, form.ContactRecords[0].StatusText, form.ContactRecords[0].ParentName });
+            Assert.Equal(new[] { "Northland", "Southland" }, form.LedgerEntries.Select(n => n.NationalityName));
+            Assert.Equal("South Arena", form.ClubStaffRecords[0].AssignedGround.dgg);
+            Assert.Null(form.ClubStaffRecords[1].AssignedGround);
+            Assert.Contains(people[0].FullName + " (Northtown )", form.ClubOverviews.Select(c => c.FNameClub));
+            Assert.Equal(new[] { "London", "Manchester" }, form.PlayerSubset.Select(c => c.cityName));
+
+            // The six lists: players, staff, clubs, nations, officials, grounds.
+            Assert.Equal(new[] { 2, 4, 2, 2, 2, 2 }, new[] { "FifthObjectList", "HistoryObjectList", "ItemObjectList", "FourthObjectList", "ThirdObjectList", "SecondObjectList" }
+                .Select(name => Field<FastObjectListView>(form, name).GetItemCount()));
+            Assert.Equal(people[0].FullName, Field<OLVColumn>(form, "FifthCodeColumn").AspectGetter(form.ClubSummaries[0]));
+        }
+    }
+
+    [Fact]
+    public void FolderCheckListsEveryMissingFileAndStops()
+    {
+        string folder = NewFolder();
+        File.Delete(folder + MessageStrings.Label02);
+        File.Delete(folder + MessageStrings.Label15);
+        using (MainForm2 form = new MainForm2())
+        using (DialogCloser closer = new DialogCloser()) {
+            form.Show();
+            Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
+            // File > select folder: the menu item runs the folder dialog, then the check.
+            Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
+
+            System.Resources.ResourceManager resources = Field<System.Resources.ResourceManager>(form, "resourceManager");
+            Func<int, string> text = id => resources.GetString(S(id), Field<System.Globalization.CultureInfo>(form, "culture"));
+            Assert.Contains(string.Join(Environment.NewLine, text(494068314), text(494071039), text(494068333)), closer.Messages.Select(m => m[1]));
+            Assert.False(Directory.Exists(folder + S(494010604)));
+            Assert.Null(form.ClubRecords);
+        }
+    }
+
+    static readonly Dictionary<Type, int> Counts = new Dictionary<Type, int> {
+        { typeof(CoachRecord), 2 }, { typeof(CityInfo), 2 }, { typeof(ClubRecord), 4 }, { typeof(Ground), 2 },
+        { typeof(CharacterData), 2 }, { typeof(ClubStaffRecord), 2 }, { typeof(Badge), 2 }, { typeof(Player), 6 },
+        { typeof(ActorData), 2 }, { typeof(StatBlock), 2 }, { typeof(HeaderRecord), 2 }, { typeof(NameEntry), 13 },
+        { typeof(ContractRecord), 6 }, { typeof(OptionalRecord), 6 }, { typeof(AccountRecord), 1 },
+        { typeof(RankRecord), 2 }, { typeof(TeamRecord), 2 },
+    };
+
+    [Fact]
+    public void EveryStoreOfTheMainWindowWritesWhatItLoads()
+    {
+        string folder = NewFolder();
+        using (MainForm2 form = new MainForm2()) {
+            FieldInfo[] stores = typeof(MainForm2).GetFields(Members)
+                .Where(f => f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(IRecordFileStore<>)).ToArray();
+            Assert.Equal(Counts.Keys.OrderBy(t => t.Name), stores.Select(f => f.FieldType.GetGenericArguments()[0]).OrderBy(t => t.Name));
+            foreach (FieldInfo store in stores) {
+                typeof(LoadTests).GetMethod("RoundTrip", BindingFlags.Static | BindingFlags.NonPublic)
+                    .MakeGenericMethod(store.FieldType.GetGenericArguments()).Invoke(null, new[] { store.GetValue(form), folder });
+            }
+            // A file whose count is zero loads empty and takes an appended record.
+            SampleData.RecordFile(folder + MessageStrings.Label02, 0, false, w => { });
+            IRecordFileStore<CoachRecord> coaches = Field<IRecordFileStore<CoachRecord>>(form, "CoachLoader");
+            Assert.Empty(coaches.Load(folder).GetRecords());
+            coaches.AppendRecord(folder, new CoachRecord(7, 1, 2, 3));
+            Assert.Equal(7, coaches.Load(folder).GetRecords().Single().Stage);
+        }
+    }
+
+    /// <summary>
+    /// Loads the store's file, writes it back reversed through Save or SaveChanges and appends its
+    /// first record through AppendRecord, each where the store supports it, reloading after each.
+    /// </summary>
+    static void RoundTrip<T>(IRecordFileStore<T> store, string folder)
+    {
+        RecordSet<T> set = store.Load(folder);
+        List<T> records = set.GetRecords();
+        Assert.Equal(Counts[typeof(T)], records.Count);
+        List<T> expected = Enumerable.Reverse(records).ToList();
+        if (Supported(() => store.Save(folder, expected, set.GetCount()))
+            | Supported(() => store.SaveChanges(folder, expected.Take(1).ToList(), expected.Skip(1).ToList(), set.GetCount()))) {
+            Assert.Equal(Print(expected), Print(store.Load(folder).GetRecords()));
+        } else {
+            expected = records;
+        }
+        if (typeof(T) != typeof(NameEntry) && Supported(() => store.AppendRecord(folder, records[0]))) {
+            Assert.Equal(Print(expected.Concat(new[] { records[0] })), Print(store.Load(folder).GetRecords()));
+        }
+    }
+
+    static bool Supported(Action write)
+    {
+        try {
+            write();
+            return true;
+        } catch (NotSupportedException) {
+            return false;
+        } catch (NotImplementedException) {
+            return false;
+        }
+    }
+
+    /// <summary>The bytes each record's own Save or Write gives.</summary>
+    static string[] Print<T>(IEnumerable<T> records)
+    {
+        MethodInfo save = typeof(T).GetMethod("Save", new[] { typeof(BinaryWriter) }) ?? typeof(T).GetMethod("Write", new[] { typeof(BinaryWriter) });
+        return records.Select(record => {
+            MemoryStream bytes = new MemoryStream();
+            save.Invoke(record, new object[] { new BinaryWriter(bytes) });
+            return Convert.ToBase64String(bytes.ToArray());
+        }).ToArray();
+    }
+
+    [Fact]
+    public void AddedNameJoinsAsFirstSecondAndCommonName()
+    {
+        string folder = NewFolder();
+        NameEntry name = new NameEntry();
+        name.SetName("Gustav");
+        // The add-name route: the name goes into the table, each name file gets a record at its offset.
+        int offset = new ProductAdapter().AppendRecord(folder, name);
+        new DiscountAdapter().ReplaceRecord(folder, new ContractRecord(), offset);
+        new EventRecordStore().ReplaceRecord(folder, new OptionalRecord(), offset);
+        new AccountAdapter().ReplaceRecord(folder, new AccountRecord(), offset);
+
+        List<NameEntry> names = new ProductAdapter().Load(folder).GetRecords();
+        List<ContractRecord> firsts = new DiscountAdapter().Load(folder).GetRecords();
+        List<OptionalRecord> seconds = new EventRecordStore().Load(folder).GetRecords();
+        List<AccountRecord> commons = new AccountAdapter().Load(folder).GetRecords();
+        List<Player> people = new OrderAdapter().Load(folder).GetRecords();
+        RecordJoiner joiner = new RecordJoiner();
+        Assert.Equal("Gustav", joiner.Merge(firsts, names).Single(n => n.FirstNameId == 6).Fname);
+        Assert.Equal("Gustav", joiner.Merge(seconds, names).Single(n => n.SecondNameId == 6).Sname);
+        Assert.Equal("Gustav", joiner.Merge(commons, names).Single(n => n.CommonNameID == 1).Cname);
+        // Joined through the people: one name per person, common names only where one is set.
+        Assert.Equal(SampleData.FirstNames, joiner.Merge(people, firsts, names).Select(n => n.Fname));
+        Assert.Equal(SampleData.SecondNames, joiner.Merge(people, seconds, names).Select(n => n.Sname));
+        Assert.Equal(new[] { SampleData.CommonName }, joiner.Merge(people, commons, names).Select(n => n.Cname));
+    }
+}
