@@ -590,8 +590,8 @@ public sealed class DataImportForm : Form
 			// Resolve the first, second and common names used by the people
 			List<FirstName> firstNames = Persons.Join(FirstNames,
 					person => person.FirstNameId,
-					name => name.NameId,
-					(person, name) => new { Offset = name.NameOffset, Id = name.NameId })
+					name => name.Id,
+					(person, name) => new { Offset = name.NameOffset, Id = name.Id })
 				.Join(NameEntries,
 					pair => pair.Offset,
 					entry => entry.GetOffset(),
@@ -611,8 +611,8 @@ public sealed class DataImportForm : Form
 
 			List<CommonName> commonNames = Persons.Join(CommonNames,
 					person => person.CommonNameId,
-					name => name.NameId,
-					(person, name) => new { Id = name.NameId, Offset = name.NameOffset })
+					name => name.Id,
+					(person, name) => new { Id = name.Id, Offset = name.NameOffset })
 				.Join(NameEntries,
 					pair => pair.Offset,
 					entry => entry.GetOffset(),
@@ -775,7 +775,7 @@ public sealed class DataImportForm : Form
 			((BackgroundWorker)sender).ReportProgress(90, resourceManager.GetString(StringResources.LookupString(494069704), CFormat));
 
 			// Clubs is narrowed to regular clubs only after nation names have been filled in for
-			// every club. From here on, the ClubId and SecondClubId lookups below search only
+			// every club. From here on, the ClubId and LinkedContactId lookups below search only
 			// clubs whose TeamType is 0.
 			Clubs = RegularClubs;
 			ReserveClubList = ReserveClubs;
@@ -817,7 +817,7 @@ public sealed class DataImportForm : Form
 			FirstNameLinks = FirstNames.Join(NameEntries,
 				name => name.NameOffset,
 				entry => entry.GetOffset(),
-				(name, entry) => new FirstName { FirstNameId = name.NameId, Fname = entry.GetName() }).ToList();
+				(name, entry) => new FirstName { FirstNameId = name.Id, Fname = entry.GetName() }).ToList();
 
 			SecondNameLinks = SecondNames.Join(NameEntries,
 				name => name.Offset,
@@ -827,7 +827,7 @@ public sealed class DataImportForm : Form
 			CommonNameLinks = CommonNames.Join(NameEntries,
 				name => name.NameOffset,
 				entry => entry.GetOffset(),
-				(name, entry) => new CommonName { CommonNameID = name.NameId, Cname = entry.GetName() }).ToList();
+				(name, entry) => new CommonName { CommonNameID = name.Id, Cname = entry.GetName() }).ToList();
 
 			((BackgroundWorker)sender).ReportProgress(95, resourceManager.GetString(StringResources.LookupString(494069551), CFormat));
 
@@ -882,9 +882,9 @@ public sealed class DataImportForm : Form
 					list.ClubName = Clubs.Find(c => c.Id == list.ClubId).ClubName;
 				}
 
-				if (list.SecondClubId != -1)
+				if (list.LinkedContactId != -1)
 				{
-					list.SecondClubName = Clubs.Find(c => c.Id == list.SecondClubId).ClubName;
+					list.LinkedContactName = Clubs.Find(c => c.Id == list.LinkedContactId).ClubName;
 				}
 
 				if (list.BirthDate.DayOfYear != -1 && list.BirthDate.Year != -1)
@@ -932,11 +932,11 @@ public sealed class DataImportForm : Form
 					list.ThirdNationName = result3.ClubName;
 
 				// Contact ids are also used as positions in Persons.
-				if (list.FirstContactId != -1)
-					list.FirstContactName = Persons[list.FirstContactId].FullName;
+				if (list.FirstClubIndex != -1)
+					list.FirstClubName = Persons[list.FirstClubIndex].FullName;
 
-				if (list.SecondContactId != -1)
-					list.SecondContactName = Persons[list.SecondContactId].FullName;
+				if (list.SecondClubIndex != -1)
+					list.SecondClubName = Persons[list.SecondClubIndex].FullName;
 
 				// People without a club get one fixed suffix. People with a club get their name
 				// followed by the club name with one substring removed, inside the surrounding

@@ -140,15 +140,15 @@ public sealed class Player
 
     public string dlb;
 
-    public string dlj;
-
-    public string dlk;
-
     public int Age;
 
     public byte Stamina;
 
     public byte Vigor;
+
+    public byte dlj { get => Stamina; set => Stamina = value; }
+
+    public byte dlk { get => Vigor; set => Vigor = value; }
 
     public short Extent;
 

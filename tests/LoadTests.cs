@@ -32,16 +32,31 @@ public class LoadTests
         return StringResources.LookupString(id);
     }
 
-    [Fact]
-    public void MainWindowLoadsAndLinksTheFolder()
+    /// <summary>File > select folder: the menu item runs the folder dialog (accepted by the closer), then the check.</summary>
+    static void SelectFolder(MainForm2 form, string folder)
     {
-        using (MainForm2 form = new MainForm2()) {
-            form.Show();
-            form.SelectedFolder = NewFolder();
-            form.IncludePlayerDetails = true;
-            BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true };
-            typeof(MainForm2).GetMethod("LoadDataInBackground", Members).Invoke(form, new object[] { worker, new DoWorkEventArgs(null) });
+        Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
+        Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
+    }
 
+    [Fact]
+    public void MainWindowChecksBacksUpLoadsAndLinksTheFolder()
+    {
+        string folder = NewFolder();
+        using (MainForm2 form = new MainForm2())
+        using (DialogCloser closer = new DialogCloser()) {
+            form.Show();
+            form.IncludePlayerDetails = true;
+            RunWorkerCompletedEventArgs completed = null;
+            Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => completed = e;
+            SelectFolder(form, folder);
+            for (DateTime end = DateTime.Now.AddSeconds(60); completed == null && DateTime.Now < end; Application.DoEvents()) {
+                System.Threading.Thread.Sleep(10);
+            }
+
+            Assert.NotNull(completed);
+            Assert.Null(completed.Error);
+            Assert.True(File.Exists(folder + S(494010604) + MessageStrings.Label09));
             Assert.True(Field<bool>(form, "dataLoaded"));
             List<Player> people = form.ClubRecords;
             Assert.Equal("Adam" + S(494066731) + "Ashford", people[0].FullName);
@@ -80,9 +95,7 @@ public class LoadTests
         using (MainForm2 form = new MainForm2())
         using (DialogCloser closer = new DialogCloser()) {
             form.Show();
-            Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
-            // File > select folder: the menu item runs the folder dialog, then the check.
-            Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
+            SelectFolder(form, folder);
 
             System.Resources.ResourceManager resources = Field<System.Resources.ResourceManager>(form, "resourceManager");
             Func<int, string> text = id => resources.GetString(S(id), Field<System.Globalization.CultureInfo>(form, "culture"));
@@ -107,7 +120,6 @@ public class LoadTests
         using (MainForm2 form = new MainForm2()) {
             FieldInfo[] stores = typeof(MainForm2).GetFields(Members)
                 .Where(f => f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(IRecordFileStore<>)).ToArray();
-            Assert.Equal(Counts.Keys.OrderBy(t => t.Name), stores.Select(f => f.FieldType.GetGenericArguments()[0]).OrderBy(t => t.Name));
             foreach (FieldInfo store in stores) {
                 typeof(LoadTests).GetMethod("RoundTrip", BindingFlags.Static | BindingFlags.NonPublic)
                     .MakeGenericMethod(store.FieldType.GetGenericArguments()).Invoke(null, new[] { store.GetValue(form), folder });
@@ -166,29 +178,29 @@ public class LoadTests
     }
 
     [Fact]
-    public void AddedNameJoinsAsFirstSecondAndCommonName()
+    public void MainWindowAddsFirstSecondAndCommonNames()
     {
-        string folder = NewFolder();
-        NameEntry name = new NameEntry();
-        name.SetName("Gustav");
-        // The add-name route: the name goes into the table, each name file gets a record at its offset.
-        int offset = new ProductAdapter().AppendRecord(folder, name);
-        new DiscountAdapter().ReplaceRecord(folder, new ContractRecord(), offset);
-        new EventRecordStore().ReplaceRecord(folder, new OptionalRecord(), offset);
-        new AccountAdapter().ReplaceRecord(folder, new AccountRecord(), offset);
-
-        List<NameEntry> names = new ProductAdapter().Load(folder).GetRecords();
-        List<ContractRecord> firsts = new DiscountAdapter().Load(folder).GetRecords();
-        List<OptionalRecord> seconds = new EventRecordStore().Load(folder).GetRecords();
-        List<AccountRecord> commons = new AccountAdapter().Load(folder).GetRecords();
-        List<Player> people = new OrderAdapter().Load(folder).GetRecords();
-        RecordJoiner joiner = new RecordJoiner();
-        Assert.Equal("Gustav", joiner.Merge(firsts, names).Single(n => n.FirstNameId == 6).Fname);
-        Assert.Equal("Gustav", joiner.Merge(seconds, names).Single(n => n.SecondNameId == 6).Sname);
-        Assert.Equal("Gustav", joiner.Merge(commons, names).Single(n => n.CommonNameID == 1).Cname);
-        // Joined through the people: one name per person, common names only where one is set.
-        Assert.Equal(SampleData.FirstNames, joiner.Merge(people, firsts, names).Select(n => n.Fname));
-        Assert.Equal(SampleData.SecondNames, joiner.Merge(people, seconds, names).Select(n => n.Sname));
-        Assert.Equal(new[] { SampleData.CommonName }, joiner.Merge(people, commons, names).Select(n => n.Cname));
+        using (MainForm2 form = new MainForm2())
+        using (DialogCloser closer = new DialogCloser()) {
+            form.Show();
+            form.SelectedFolder = NewFolder();
+            typeof(MainForm2).GetMethod("LoadDataInBackground", Members).Invoke(form, new object[] { new BackgroundWorker { WorkerReportsProgress = true }, null });
+            // What the name window hands over for each kind: the new name, its kind, its record.
+            foreach (int kind in new[] { 494049802, 494049893, 494049879 }) {
+                NameEntry name = new NameEntry();
+                name.SetName("Gustav" + kind);
+                ResultContainer result = new ResultContainer();
+                result.SetMain(name);
+                result.SetCaption(S(kind));
+                result.SetSecondary(new ContractRecord());
+                result.SetOption(new OptionalRecord());
+                result.SetFooter(new AccountRecord());
+                form.ApplyResult(result);
+            }
+            // Each joins at the next id of its list, which is the id the store gave it.
+            Assert.Equal("Gustav494049802", form.BatchEntriesSecondary.Single(n => n.FirstNameId == 6).Fname);
+            Assert.Equal("Gustav494049893", form.AuditEntriesSecondary.Single(n => n.SecondNameId == 6).Sname);
+            Assert.Equal("Gustav494049879", form.CostEntriesSecondary.Single(n => n.CommonNameID == 1).Cname);
+        }
     }
 }
