@@ -10,7 +10,7 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		awh.PictureID = Convert.ToInt32(bec.Text);
 		DateTime dateTime = DateTime.ParseExact(axk.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		awh.djm = new YearDay((short)dateTime.DayOfYear, (short)dateTime.Year);
+		awh.djm = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
 		DateTime dateTime2 = new DateTime(awh.djm.pv, 1, 1).AddDays(awh.djm.pu - 1);
 		string text = dateTime2.ToString(StringResources.LookupString(494045670));
 		DateTime dateTime3 = DateTime.ParseExact(text, StringResources.LookupString(494045670), CultureInfo.CurrentCulture);
@@ -116,7 +116,7 @@ public sealed partial class LocalizedTextForm : Form
 					awh.ClubName = leftHolder.LeftDetail.GetLabel();
 					targetClub.ddd++;
 					targetClub.dde.Remove(-1);
-					targetClub.dde.Add(awh.dlu());
+
 					if (currentClub.dde.Any(MatchesCurrentValue))
 					{
 						currentClub.ddd--;

@@ -7,7 +7,8 @@ using System.Windows.Forms;
 /// <summary>
 /// While it lives, closes every modal window that opens on the creating thread (the modal loop
 /// ticks its timer): a MessageDialog is closed after its title and text are kept; any other modal
-/// window (the folder dialog) is accepted with its accept button.
+/// window is accepted with its accept button (the folder dialog: OK with its preset path), or
+/// closed when it has none.
 /// </summary>
 public sealed class DialogCloser : IDisposable
 {
@@ -24,8 +25,10 @@ public sealed class DialogCloser : IDisposable
                 if (form.GetType().FullName == "PreEditor2017.MessageDialog") {
                     Messages.Add(new[] { Label(form, "label1"), Label(form, "label2") });
                     form.Close();
+                } else if (form.AcceptButton != null) {
+                    form.AcceptButton.PerformClick();
                 } else {
-                    ((Button)form.AcceptButton).PerformClick();
+                    form.Close();
                 }
             }
         };

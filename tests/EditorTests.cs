@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using Xunit;
+
+/// <summary>
+/// The editors that a double click on a main window list opens: each is filled and saved as a
+/// user would, the main window's save item writes the lists, and a fresh load reads them back.
+/// </summary>
+public class EditorTests
+{
+    const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+    static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, Members).GetValue(owner);
+    }
+
+    static string NewFolder()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N"));
+        SampleData.Write(folder);
+        return folder;
+    }
+
+    /// <summary>File > select folder (the closer accepts the folder dialog), until the load completes.</summary>
+    static MainForm2 LoadedMainWindow(string folder)
+    {
+        MainForm2 form = new MainForm2();
+        form.Show();
+        bool completed = false;
+        Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => completed = true;
+        Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
+        Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
+        for (DateTime end = DateTime.Now.AddSeconds(60); !completed && DateTime.Now < end; Application.DoEvents()) {
+            System.Threading.Thread.Sleep(10);
+        }
+        Assert.True(completed);
+        return form;
+    }
+
+    /// <summary>Shows the list's tab and double clicks the row of the model, as the mouse does.</summary>
+    static void DoubleClick(FastObjectListView list, object model)
+    {
+        TabPage page = (TabPage)list.Parent;
+        for (; !(page is TabPage); page = (TabPage)(Control)page.Parent) { }
+        ((TabControl)page.Parent).SelectedTab = page;
+        Rectangle row = list.GetItemRect(Field<List<object>>(list, "shown").IndexOf(model));
+        typeof(Control).GetMethod("OnMouseDoubleClick", Members).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 2, row.X + 5, row.Y + row.Height / 2, 0) });
+    }
+
+    /// <summary>The main window's File > save item, which writes every list through its store.</summary>
+    static void SaveAll(MainForm2 form)
+    {
+        Field<ToolStripMenuItem>(form, "CopyMenuItem").PerformClick();
+    }
+
+    [Fact]
+    public void PlayerEditorSavesThePlayerHisRatingsAndAClubMove()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                DoubleClick(Field<FastObjectListView>(form, "FifthObjectList"), form.ClubSummaries[0]);
+                LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
+                Func<string, Control> box = name => Field<Control>(editor, name);
+                Assert.Equal(new[] { "Adam", "Ashford", "10/02/1980", "Male", "Northland", "Northtown", "20" },
+                    new[] { "axy", "axx", "axk", "bff", "axw", "bca", "ays" }.Select(name => box(name).Text));
+                box("axk").Text = "15/06/1985";
+                box("bbp").Text = "7";
+                box("ays").Text = "9";
+                ComboBox club = (ComboBox)box("bca");
+                club.SelectedItem = club.Items.OfType<TaggedCode>().Single(c => c.GetCode() == 2);
+                Field<Button>(editor, "generalBrowseButton").PerformClick();
+                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                SaveAll(form);
+            }
+            using (MainForm2 reloaded = LoadedMainWindow(folder)) {
+                Player adam = reloaded.ClubSummaries.Single(p => p.Id == 0);
+                Assert.Equal(new[] { new DateTime(1985, 6, 15).DayOfYear - 1, 7, 9, 2 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId });
+                // Adam's slot moved from club 1 to a free slot of club 2.
+                ClubRecord[] clubs = { reloaded.ContactRecords[0], reloaded.ContactRecords[1] };
+                Assert.Equal(new[] { "2,4/2", "1,3,0/3" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1)) + "/" + c.LinkCount));
+                Assert.All(clubs, c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
+            }
+        }
+    }
+
+    [Fact]
+    public void PlayerEditorRevertsAnImpossibleBirthDateAndExitKeepsThePlayer()
+    {
+        using (DialogCloser closer = new DialogCloser())
+        using (MainForm2 form = LoadedMainWindow(NewFolder())) {
+            Player adam = form.ClubSummaries[0];
+            DoubleClick(Field<FastObjectListView>(form, "FifthObjectList"), adam);
+            LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
+            TextBox birthDate = Field<TextBox>(editor, "axk");
+            birthDate.Focus();
+            birthDate.Text = "31/02/1985";
+            Field<TextBox>(editor, "axl").Focus();
+            Assert.Equal("10/02/1980", birthDate.Text);
+
+            Field<TextBox>(editor, "bbp").Text = "7";
+            Field<Button>(editor, "localizedButton02").PerformClick();
+            Assert.Equal(0, adam.Rating1);
+            Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+        }
+    }
+
+    [Fact]
+    public void StaffEditorSavesThePersonAndHisBadge()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                DoubleClick(Field<FastObjectListView>(form, "HistoryObjectList"), form.ClubDetails.Single(p => p.Id == 5));
+                RegistrationForm editor = Field<RegistrationForm>(form, "exportService");
+                // The main window's section list selects the editor's tabs.
+                Field<ListView>(form, "DebugListView").Items[1].Selected = true;
+                Assert.Equal(1, Field<TabControl>(editor, "settingsTabs").SelectedIndex);
+                TextBox ability = Field<TextBox>(editor, "currentAbilityBox");
+                Assert.Equal("1", ability.Text);
+                ability.Text = "150";
+                Field<TextBox[]>(editor, "ratingBoxes")[0].Text = "12";
+                ComboBox nation = Field<ComboBox>(editor, "nationCombo");
+                Assert.Equal("Southland", nation.Text);
+                nation.SelectedItem = nation.Items.OfType<TaggedCode>().Single(c => c.GetCode() == 10);
+                Field<Button>(editor, "saveButton").PerformClick();
+                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                SaveAll(form);
+            }
+            using (MainForm2 reloaded = LoadedMainWindow(folder)) {
+                Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
+                Assert.Equal(new[] { 12, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.InvoiceId).dij });
+            }
+        }
+    }
+
+    [Fact]
+    public void SlotEditorSavesTheRow()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                DoubleClick(Field<FastObjectListView>(form, "ThirdObjectList"), form.CustomerRecords[0]);
+                SlotEditForm editor = Field<SlotEditForm>(form, "itemRepository");
+                TextBox name = Field<TextBox>(editor, "nameBox"), value = Field<TextBox>(editor, "valueBox");
+                Assert.Equal(new[] { "Ian Referee", "1" }, new[] { name.Text, value.Text });
+                name.Text = "Ian Umpire";
+                value.Text = "44";
+                Field<Button>(editor, "saveButton").PerformClick();
+                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                SaveAll(form);
+            }
+            using (MainForm2 reloaded = LoadedMainWindow(folder)) {
+                CharacterData row = reloaded.CustomerRecords[0];
+                Assert.Equal(new object[] { "Ian Umpire", (short)44, (short)4 }, new object[] { row.Name, row.dfr, row.dge() });
+            }
+        }
+    }
+}
