@@ -764,10 +764,8 @@ public sealed class DataImportForm : Form
 
 			foreach (ClubStaffRecord list in Squads)
 			{
-				if (list.SquadInfoKey != -1)
+				if (list.SquadInfoIndex != -1)
 				{
-					// SquadInfoKey decides whether a link exists, but SquadInfoIndex picks which
-					// SquadInfos entry is used.
 					list.SquadInfo = SquadInfos[list.SquadInfoIndex];
 				}
 			}

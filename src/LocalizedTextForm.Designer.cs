@@ -116,7 +116,7 @@ public sealed partial class LocalizedTextForm : Form
 					awh.ClubName = leftHolder.LeftDetail.GetLabel();
 					targetClub.ddd++;
 					targetClub.dde.Remove(-1);
-
+					targetClub.dde.Add(awh.dlu());
 					if (currentClub.dde.Any(MatchesCurrentValue))
 					{
 						currentClub.ddd--;
