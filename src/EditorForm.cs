@@ -149,6 +149,7 @@ public sealed class EditorForm : Form
                this.sourceRecord.dcm = dlgColor.Color;
                this.sourceRecord.ddw[0] = ColorCodec.pw(converter, dlgColor.Color);
                this.staffRecord.dhl = dlgColor.Color;
+               this.staffRecord.dhp[0] = ColorCodec.pw(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066341))
             {
@@ -773,6 +774,7 @@ public sealed class EditorForm : Form
       this.lblStaffCode.Text = this.resourceManager.GetString(StringResources.LookupString(494065769), this.cultureInfo);
       this.lblStaffName.Text = this.resourceManager.GetString(StringResources.LookupString(494049534), this.cultureInfo);
       this.btnCancel.Text = this.resourceManager.GetString(StringResources.LookupString(494046642), this.cultureInfo);
+      this.btnMembers.Text = this.resourceManager.GetString(StringResources.LookupString(494017453), this.cultureInfo);
    }
 
    protected override void Dispose(bool disposing)
@@ -836,6 +838,7 @@ public sealed class EditorForm : Form
       this.flpButtons = new System.Windows.Forms.FlowLayoutPanel();
       this.btnSave = new System.Windows.Forms.Button();
       this.btnCancel = new System.Windows.Forms.Button();
+      this.btnMembers = new System.Windows.Forms.Button();
       this.tlpMain.SuspendLayout();
       this.tlpPreview.SuspendLayout();
       this.flpButtons.SuspendLayout();
@@ -888,6 +891,7 @@ public sealed class EditorForm : Form
       this.tlpMain.Controls.Add(this.lblStaffName, 0, 5);
       this.tlpMain.Controls.Add(this.tlbxStaffName, 1, 5);
       this.tlpMain.Controls.Add(this.flpButtons, 1, 21);
+      this.tlpMain.Controls.Add(this.btnMembers, 0, 21);
       this.tlpMain.Location = new System.Drawing.Point(22, 30);
       this.tlpMain.Name = StringResources.LookupString(494044806);
       this.tlpMain.RowCount = 22;
@@ -1468,6 +1472,20 @@ public sealed class EditorForm : Form
       this.btnCancel.UseVisualStyleBackColor = false;
       this.btnCancel.Click += new System.EventHandler(this.CancelButton_Click);
       // 
+      // btnMembers: beside the buttons row (flpButtons holds only two), styled like btnSave
+      // 
+      this.btnMembers.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+      this.btnMembers.BackColor = System.Drawing.Color.White;
+      this.btnMembers.FlatAppearance.BorderColor = System.Drawing.Color.LightGray;
+      this.btnMembers.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+      this.btnMembers.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.btnMembers.ForeColor = System.Drawing.Color.Black;
+      this.btnMembers.Margin = new System.Windows.Forms.Padding(2, 2, 1, 2);
+      this.btnMembers.Size = new System.Drawing.Size(136, 25);
+      this.btnMembers.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.btnMembers.UseVisualStyleBackColor = false;
+      this.btnMembers.Click += new System.EventHandler(this.MembersButton_Click);
+      // 
       // EditorForm
       // 
       this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -1536,7 +1554,7 @@ public sealed class EditorForm : Form
       cbxSwapClub,
       cbxPlayer;
 
-   private System.Windows.Forms.Button btnSave, btnCancel;
+   private System.Windows.Forms.Button btnSave, btnCancel, btnMembers;
    private System.Windows.Forms.Label lblColorBox1, lblColorBox2, lblColorBox3, lblColorBox4;
    private System.Windows.Forms.TableLayoutPanel tlpPreview;
    private System.Windows.Forms.Label lblPreview2, lblPreview1;

@@ -174,7 +174,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					{
 						teamMatcher = new System.Predicate<ClubRecord>(filter.MatchesTeamDce);
 					}
-					player.ClubName = clubs.Find(teamMatcher).ShortName;
+					player.ClubName = clubs.Find(teamMatcher).Name;
 				}
 			}
 		}
@@ -193,7 +193,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					{
 						altMatcher = new System.Predicate<ClubRecord>(updateState.MatchesTeamDceAlt);
 					}
-					detailPlayer.ClubName = detailClubs.Find(altMatcher).ShortName;
+					detailPlayer.ClubName = detailClubs.Find(altMatcher).Name;
 				}
 			}
 		}
@@ -583,7 +583,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		System.IO.FileStream writeStream = System.IO.File.OpenWrite(SelectedFolder + StringResources.LookupString(494070914));
 		System.IO.BinaryWriter writer = new System.IO.BinaryWriter(writeStream);
 		writer.BaseStream.Position = (long)countPosition;
-		writer.Write(count + 1);
+		writer.Write((short)(count + 1));
 		writer.BaseStream.Position = writer.BaseStream.Length;
 		writer.Write(record.Stage);
 		writer.Write(record.Kind);
@@ -606,7 +606,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		System.IO.FileStream writeStream = System.IO.File.OpenWrite(SelectedFolder + MessageStrings.Label13);
 		System.IO.BinaryWriter writer = new System.IO.BinaryWriter(writeStream);
 		writer.BaseStream.Position = (long)countPosition;
-		writer.Write(count + 1);
+		writer.Write((short)(count + 1));
 		writer.BaseStream.Position = writer.BaseStream.Length;
 		writer.Write(record.Grade);
 		writer.Write(record.Level);
@@ -628,7 +628,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		System.IO.FileStream writeStream = System.IO.File.OpenWrite(SelectedFolder + MessageStrings.Label12);
 		System.IO.BinaryWriter writer = new System.IO.BinaryWriter(writeStream);
 		writer.BaseStream.Position = (long)countPosition;
-		writer.Write(count + 1);
+		writer.Write((short)(count + 1));
 		writer.BaseStream.Position = writer.BaseStream.Length;
 		writer.Write(record.Code);
 		writer.Write(record.Rank);
@@ -721,7 +721,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			primarySortState.progressBar.Value = 77;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			ClubLoader.SaveChanges(SelectedFolder, ClubSummaries, ClubDetails, ClubCount);
+			// Every person once, in the order loaded: the split lists hold a player who is also staff twice,
+			// a person who is neither not at all, and a player added after the staff ahead of them.
+			ClubLoader.SaveChanges(SelectedFolder, ClubRecords, new System.Collections.Generic.List<Player>(), ClubCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011848), culture);
 			primarySortState.progressBar.Value = 79;
 			primarySortState.Refresh();

@@ -656,8 +656,8 @@ public sealed partial class MainForm2 : Form {
                     context.Team.ParentName = string.Empty;
                 }
                 else {
-                    context.Team.ParentName = parent.ShortName;
-                    if (parent.Name == StringResources.LookupString(494069751)) {
+                    context.Team.ParentName = parent.Name;
+                    if (parent.ShortName == StringResources.LookupString(494069751)) {
                         context.Team.ParentName = StringResources.LookupString(494069751);
                     }
                 }

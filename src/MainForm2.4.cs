@@ -164,6 +164,8 @@ public sealed partial class MainForm2 : Form
 			primarySortState.messageLabel.Refresh();
 			PrerequisiteChecker checker = new PrerequisiteChecker();
 			bool flag = checker.TryTranslate(SelectedFolder2, resourceManager, culture, primarySortState);
+			// The checker hides its progress window only on failure; closing it is the caller's part.
+			primarySortState.Hide();
 		}
 	}
 

@@ -167,7 +167,7 @@ public sealed class RegistrationForm : Form
 			person.NationId = nation.GetCode();
 			person.NationName = nation.GetLabel();
 		}
-
+		person.Rating1 = Convert.ToByte(ratingBoxes[0].Text);
 		person.Rating2 = Convert.ToByte(ratingBoxes[1].Text);
 		person.Rating3 = Convert.ToByte(ratingBoxes[2].Text);
 		person.Rating4 = Convert.ToByte(ratingBoxes[3].Text);

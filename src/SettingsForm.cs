@@ -40,20 +40,20 @@ public sealed class SettingsForm : Form
         // Chinese texts rather than being overwritten by them.
         ApplyLanguage();
         var languages = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, string>>();
-        languages.Add(new("CN", "简体中文"));
-        languages.Add(new("ES", "Español"));
-        languages.Add(new("TW", "繁體中文(TW)"));
-        languages.Add(new("HK", "繁體中文(HK)"));
-        languages.Add(new("MO", "繁體中文(MO)"));
-        languages.Add(new("JA", "日本語"));
-        languages.Add(new("KO", "한국어"));
+        languages.Add(new("CN", "zh-CN"));
+        languages.Add(new("ES", "es-ES"));
+        languages.Add(new("TW", "zh-TW"));
+        languages.Add(new("HK", "zh-HK"));
+        languages.Add(new("MO", "zh-MO"));
+        languages.Add(new("JA", "ja-JP"));
+        languages.Add(new("KO", "ko-KR"));
         // Setting DataSource replaces the single designer item added in InitializeComponent.
         languageCombo.DataSource = languages;
         languageCombo.DisplayMember = "Key";
         languageCombo.ValueMember = "Value";
-        // The language key must exist in the app settings; its stored string is matched against
-        // the Value side of each pair when selecting the combo item.
-        string language = ConfigurationManager.AppSettings[StringResources.LookupString(494072421)].ToString();
+        // The main window's language (read from the app settings at start, then each Save's) is
+        // matched against the Value side of each pair when selecting the combo item.
+        string language = ((MainForm2)Application.OpenForms[StringResources.LookupString(494045916)]).CultureName;
         languageCombo.SelectedValue = language;
     }
 
@@ -332,6 +332,10 @@ public sealed class SettingsForm : Form
         string cultureName = mainForm.CultureName;
         resourceManager = new(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
         culture = System.Globalization.CultureInfo.CreateSpecificCulture(cultureName);
+        // The boxes start as the main window has the flags, so Save hands back what was not changed.
+        buildCheck.Checked = mainForm.IncludePlayerDetails;
+        optimiseCheck.Checked = mainForm.ShowDetails;
+        loadCheck.Checked = mainForm.ShowHidden;
         Text = resourceManager.GetString("Settings", culture);
         settingsLabel.Text = resourceManager.GetString("Settings", culture);
         buildLabel.Text = resourceManager.GetString("OPTION_Build", culture);

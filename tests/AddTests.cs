@@ -8,8 +8,8 @@ using BrightIdeasSoftware;
 using Xunit;
 
 /// <summary>
-/// The main window's add menu items: each opens its window, which the test fills and saves as a
-/// user would while the window is shown; the new records are then read back by a fresh load.
+/// The main window's add menu items: each opens its window, which the test fills and saves while
+/// it is shown, as a user would; the new records are then read back from the files by a fresh load.
 /// </summary>
 public class AddTests
 {
@@ -18,6 +18,11 @@ public class AddTests
     static T Field<T>(object owner, string name)
     {
         return (T)owner.GetType().GetField(name, Members).GetValue(owner);
+    }
+
+    static string S(int id)
+    {
+        return StringResources.LookupString(id);
     }
 
     static string NewFolder()
@@ -44,37 +49,197 @@ public class AddTests
         return form;
     }
 
-    static string[] Shown(MainForm2 form, string list, string column)
+    /// <summary>
+    /// Clicks the menu item; while its window is shown, fill fills it and presses its buttons (after
+    /// the closer's tick, so that the closer goes on closing the messages), then it is closed if open.
+    /// </summary>
+    static void AddThrough<T>(MainForm2 form, DialogCloser closer, string menuItem, Action<T> fill) where T : Form
     {
-        OLVColumn getter = Field<OLVColumn>(form, column);
-        return Field<System.Collections.Generic.List<object>>(Field<FastObjectListView>(form, list), "shown").Select(m => Convert.ToString(getter.AspectGetter(m))).ToArray();
+        Exception error = null;
+        closer.Drive = window => window.BeginInvoke((Action)delegate {
+            try {
+                fill((T)window);
+            } catch (Exception e) {
+                error = e;
+            }
+            if (!window.IsDisposed) window.Close();
+        });
+        Field<ToolStripMenuItem>(form, menuItem).PerformClick();
+        closer.Drive = null;
+        Assert.Null(error);
+    }
+
+    static void Pick(object window, string combo, string text)
+    {
+        ComboBox box = Field<ComboBox>(window, combo);
+        box.SelectedIndex = box.FindStringExact(text);
+        Assert.NotEqual(-1, box.SelectedIndex);
+    }
+
+    /// <summary>The first column's texts, as the list shows them.</summary>
+    static string[] Rows(MainForm2 form, string list)
+    {
+        FastObjectListView view = Field<FastObjectListView>(form, list);
+        return Enumerable.Range(0, view.GetItemCount()).Select(i => view.Items[i].Text).ToArray();
+    }
+
+    static string Text(MainForm2 form, string key)
+    {
+        return Field<System.Resources.ResourceManager>(form, "resourceManager").GetString(key, Field<System.Globalization.CultureInfo>(form, "culture"));
     }
 
     [Fact]
-    public void AddPlayerCopiesASearchedPlayerAndAppendsHim()
+    public void AddPlayerCopiesASearchedPlayerIntoAClub()
     {
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                closer.Drive = window => {
-                    MainForm add = (MainForm)window;
+                AddThrough<MainForm>(form, closer, "SecondCopyMenuItem", add => {
+                    // The search fills every box from the chosen player; the user picks the rest.
                     Field<TextBox>(add, "searchBox").Text = "adam";
                     Field<Button>(add, "clearButton").PerformClick();
-                    ComboBox nation = Field<ComboBox>(add, "teamCombo");
-                    nation.SelectedIndex = nation.FindStringExact("Southland");
+                    Pick(add, "teamCombo", "Southland");
+                    Pick(add, "birthCountryCombo", "Southport");
                     Field<TextBox>(add, "generalTextBox11").Text = "01/07/2016";
                     Field<Button>(add, "extraButton1").PerformClick();
-                };
-                Field<ToolStripMenuItem>(form, "SecondCopyMenuItem").PerformClick();
-                Console.WriteLine(string.Join(" | ", closer.Messages.Select(m => m[0] + "/" + m[1])));
-                Console.WriteLine(string.Join(" | ", Shown(form, "FifthObjectList", "FifthCodeColumn")));
+                });
+                Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
             }
-            closer.Drive = null;
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                Console.WriteLine(string.Join(" | ", Shown(form, "FifthObjectList", "FifthCodeColumn")));
                 Player added = form.ClubRecords.Last();
-                Console.WriteLine(added.PictureID + " " + added.FullName + " " + added.NationId + " " + added.ClubId + " " + added.Id);
+                Assert.Equal(new object[] { (short)6, 1100000000, "Southport", (short)11, 15 },
+                    new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.SquadId).Stamina });
+                Assert.Contains((short)6, form.ContactRecords.Single(c => c.Name == "Southport").Links);
+                Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
             }
+        }
+    }
+
+    [Fact]
+    public void AddPlayerWithoutNationalityWarnsAndAddsNothing()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser())
+        using (MainForm2 form = LoadedMainWindow(folder)) {
+            AddThrough<MainForm>(form, closer, "SecondCopyMenuItem", add => {
+                Field<TextBox>(add, "searchBox").Text = "adam";
+                Field<Button>(add, "clearButton").PerformClick();
+                Field<Button>(add, "extraButton1").PerformClick();
+                Assert.False(add.playerAdded);
+            });
+            Assert.Equal(Text(form, "Warning_PC7"), closer.Messages.Last()[1]);
+            Assert.Equal(6, new OrderAdapter().Load(folder).GetRecords().Count);
+        }
+    }
+
+    [Fact]
+    public void AddStaffAppendsACoachWithHisBadge()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                AddThrough<PlayerRegistrationForm>(form, closer, "SecondPasteMenuItem", add => {
+                    Pick(add, "firstNameCombo", "Emil");
+                    Pick(add, "secondNameCombo", "Clarke");
+                    Pick(add, "nationCombo", "Northland");
+                    Field<TextBox>(add, "birthDateBox").Text = "15/03/1970";
+                    foreach (TextBox box in Field<TextBox[]>(add, "ratingBoxes").Concat(new[] { "currentAbilityBox", "potentialAbilityBox", "badgeValueBox" }.Select(n => Field<TextBox>(add, n)))) {
+                        box.Text = "12";
+                    }
+                    Field<Button>(add, "saveButton").PerformClick();
+                });
+                Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
+            }
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                // The new person takes the next person, coach and badge ids: 6, 2 and 2.
+                Player added = form.ClubRecords.Last();
+                Assert.Equal(new object[] { (short)6, "Emil" + S(494066731) + "Clarke", (byte)RoleKind.StaffPosition.Coach, (short)10, (short)2, (short)2 },
+                    new object[] { added.Id, added.FullName, added.RoleId, added.NationId, added.CoachId, added.InvoiceId });
+                Assert.Equal(2, form.CoachRecords.Last().Stage);
+                Assert.Equal(new object[] { (short)2, (byte)12 }, new object[] { form.InvoiceRecords.Last().Id, form.InvoiceRecords.Last().dij });
+                Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
+            }
+        }
+    }
+
+    [Fact]
+    public void AddClubAppendsItsCityAndHeader()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder, true)) {
+                AddThrough<CityEditorForm>(form, closer, "NotesMenuItem", add => {
+                    Field<TextBox>(add, "nameBox").Text = "Eastfield United";
+                    Field<TextBox>(add, "shortNameBox").Text = "Eastfield";
+                    Field<TextBox>(add, "groundNameBox").Text = "East Park";
+                    foreach (string box in new[] { "ratingBox", "tierBox", "flagsBox", "totalBox", "sumBox" }) {
+                        Field<TextBox>(add, box).Text = "9";
+                    }
+                    Pick(add, "nationCombo", "Southland");
+                    Pick(add, "locationCombo", "Glasgow");
+                    Field<Button>(add, "saveButton").PerformClick();
+                });
+                Assert.Contains("503", Rows(form, "ItemObjectList"));
+            }
+            using (MainForm2 form = LoadedMainWindow(folder, true)) {
+                // The club points at its nation and its header, the header at the new city, which
+                // lies at Glasgow.
+                ClubRecord club = form.ContactRecords.Last();
+                HeaderRecord header = form.VendorRecords.Last();
+                Assert.Equal(new object[] { "Eastfield United", (short)3, 503, (short)11, club.ddb, "East Park", (short)2, (short)11 },
+                    new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Ident, header.Name, form.PlayerRecords[header.Flag].cityID, form.PlayerRecords[header.Flag].Region });
+                Assert.Equal("Glasgow", form.PlayerSubset[header.Flag].cityName);
+                Assert.Contains("503", Rows(form, "ItemObjectList"));
+            }
+        }
+    }
+
+    [Fact]
+    public void AddClubWarnsWithoutCityLocations()
+    {
+        using (DialogCloser closer = new DialogCloser())
+        using (MainForm2 form = LoadedMainWindow(NewFolder())) {
+            // Player details switched on after a load without them: no city locations yet.
+            form.IncludePlayerDetails = true;
+            Field<ToolStripMenuItem>(form, "NotesMenuItem").PerformClick();
+            Assert.Equal(Text(form, S(494012033)), closer.Messages.Last()[1]);
+            Assert.Null(Application.OpenForms.OfType<CityEditorForm>().FirstOrDefault());
+        }
+    }
+
+    [Fact]
+    public void AddNamesOfEachKind()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                for (int kind = 0; kind < 3; kind++) {
+                    AddThrough<AppResources>(form, closer, "ImportMenuItem", add => {
+                        Field<ComboBox>(add, "kindCombo").SelectedIndex = kind;
+                        Field<TextBox>(add, "nameBox").Text = "Gustav" + kind;
+                        Field<Button>(add, "saveButton").PerformClick();
+                    });
+                }
+            }
+            // Each joins its list (the one the add-player window offers) at the list's next id.
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                Assert.Equal("Gustav0", form.BatchEntriesSecondary.Single(n => n.FirstNameId == 6).Fname);
+                Assert.Equal("Gustav1", form.AuditEntriesSecondary.Single(n => n.SecondNameId == 6).Sname);
+                Assert.Equal("Gustav2", form.CostEntriesSecondary.Single(n => n.CommonNameID == 1).Cname);
+            }
+        }
+    }
+
+    [Fact]
+    public void AddNameRefusesAnEmptyName()
+    {
+        string folder = NewFolder();
+        byte[] names = File.ReadAllBytes(folder + MessageStrings.Label15);
+        using (DialogCloser closer = new DialogCloser())
+        using (MainForm2 form = LoadedMainWindow(folder)) {
+            AddThrough<AppResources>(form, closer, "ImportMenuItem", add => Field<Button>(add, "saveButton").PerformClick());
+            Assert.Equal(Text(form, S(494047127)), closer.Messages.Last()[1]);
+            Assert.Equal(names, File.ReadAllBytes(folder + MessageStrings.Label15));
         }
     }
 }

@@ -15,6 +15,9 @@ public sealed class DialogCloser : IDisposable
     /// <summary>Title and text of each MessageDialog, in the order they opened.</summary>
     public readonly List<string[]> Messages = new List<string[]>();
 
+    /// <summary>When set, fills and closes each other modal window instead of accepting it.</summary>
+    public Action<Form> Drive;
+
     readonly Timer timer = new Timer { Interval = 20 };
     readonly HashSet<Form> seen = new HashSet<Form>();
 
@@ -25,6 +28,8 @@ public sealed class DialogCloser : IDisposable
                 if (form.GetType().FullName == "PreEditor2017.MessageDialog") {
                     Messages.Add(new[] { Label(form, "label1"), Label(form, "label2") });
                     form.Close();
+                } else if (Drive != null) {
+                    Drive(form);
                 } else if (form.AcceptButton != null) {
                     form.AcceptButton.PerformClick();
                 } else {

@@ -49,7 +49,6 @@ public class EditorTests
     static void DoubleClick(FastObjectListView list, object model)
     {
         TabPage page = (TabPage)list.Parent;
-        for (; !(page is TabPage); page = (TabPage)(Control)page.Parent) { }
         ((TabControl)page.Parent).SelectedTab = page;
         Rectangle row = list.GetItemRect(Field<List<object>>(list, "shown").IndexOf(model));
         typeof(Control).GetMethod("OnMouseDoubleClick", Members).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 2, row.X + 5, row.Y + row.Height / 2, 0) });

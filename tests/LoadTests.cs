@@ -176,31 +176,4 @@ public class LoadTests
             return Convert.ToBase64String(bytes.ToArray());
         }).ToArray();
     }
-
-    [Fact]
-    public void MainWindowAddsFirstSecondAndCommonNames()
-    {
-        using (MainForm2 form = new MainForm2())
-        using (DialogCloser closer = new DialogCloser()) {
-            form.Show();
-            form.SelectedFolder = NewFolder();
-            typeof(MainForm2).GetMethod("LoadDataInBackground", Members).Invoke(form, new object[] { new BackgroundWorker { WorkerReportsProgress = true }, null });
-            // What the name window hands over for each kind: the new name, its kind, its record.
-            foreach (int kind in new[] { 494049802, 494049893, 494049879 }) {
-                NameEntry name = new NameEntry();
-                name.SetName("Gustav" + kind);
-                ResultContainer result = new ResultContainer();
-                result.SetMain(name);
-                result.SetCaption(S(kind));
-                result.SetSecondary(new ContractRecord());
-                result.SetOption(new OptionalRecord());
-                result.SetFooter(new AccountRecord());
-                form.ApplyResult(result);
-            }
-            // Each joins at the next id of its list, which is the id the store gave it.
-            Assert.Equal("Gustav494049802", form.BatchEntriesSecondary.Single(n => n.FirstNameId == 6).Fname);
-            Assert.Equal("Gustav494049893", form.AuditEntriesSecondary.Single(n => n.SecondNameId == 6).Sname);
-            Assert.Equal("Gustav494049879", form.CostEntriesSecondary.Single(n => n.CommonNameID == 1).Cname);
-        }
-    }
 }

@@ -59,23 +59,17 @@ public class MainWindowTests
         Assert.True(done());
     }
 
-    /// <summary>Runs the action on the first visible T while the next modal loop is running.</summary>
-    static void WhileShown<T>(Action<T> drive) where T : Form
+    /// <summary>Clicks the item whose window the action fills and closes; a closer for each opening, as the window is shown again.</summary>
+    static void Open<T>(MainForm2 form, string item, Action<T> drive) where T : Form
     {
-        Timer timer = new Timer { Interval = 50 };
-        timer.Tick += delegate {
-            T window = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-            if (window != null) {
-                timer.Dispose();
-                drive(window);
-            }
-        };
-        timer.Start();
+        using (new DialogCloser { Drive = window => drive((T)window) }) {
+            Click(form, item);
+        }
     }
 
-    static int Count(MainForm2 form, string list)
+    static List<object> Shown(MainForm2 form, string list)
     {
-        return Field<FastObjectListView>(form, list).GetItemCount();
+        return Field<List<object>>(Field<FastObjectListView>(form, list), "shown");
     }
 
     [Fact]
@@ -88,20 +82,178 @@ public class MainWindowTests
             tabs.SelectedIndex = 2;
             Field<TextBox>(form, "ItemSearchBox").Text = "SOUTH";
             Field<Button>(form, "ItemSearchButton").PerformClick();
-            Assert.Equal(1, Count(form, "ItemObjectList"));
+            Assert.Equal(new[] { form.ContactRecords[1] }, Shown(form, "ItemObjectList"));
             Field<TextBox>(form, "ItemSearchBox").Text = string.Empty;
             Field<Button>(form, "ItemSearchButton").PerformClick();
-            Assert.Equal(2, Count(form, "ItemObjectList"));
+            Assert.Equal(2, Shown(form, "ItemObjectList").Count);
 
             MethodInfo enter = typeof(MainForm2).GetMethod("HandleEnterKey", Members);
             tabs.SelectedIndex = 6;
             Field<TextBox>(form, "FifthSearchBox").Text = "brun";
             enter.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Return) });
-            Assert.Equal(new[] { form.ClubRecords[1] }, Field<List<object>>(Field<FastObjectListView>(form, "FifthObjectList"), "shown"));
+            Assert.Equal(new[] { form.ClubRecords[1] }, Shown(form, "FifthObjectList"));
             tabs.SelectedIndex = 7;
             Field<TextBox>(form, "HistorySearchBox").Text = "zzz";
             enter.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Return) });
-            Assert.Equal(0, Count(form, "HistoryObjectList"));
+            Assert.Empty(Shown(form, "HistoryObjectList"));
+        }
+    }
+
+    [Fact]
+    public void OptionsWindowsKeepThePlayersAndStaffWithinTheirBounds()
+    {
+        MainForm2 form;
+        using (new DialogCloser()) {
+            form = Loaded(NewFolder());
+        }
+        using (form) {
+            // Players (the help item): born 1980 and 1981, so 36 and 35 at the reference date.
+            Action<string, int, int> apply = (item, from, to) => Open<OptionsForm>(form, item, options => {
+                Field<NumericUpDown>(options, "nudBoundaryFrom").Value = from;
+                Field<NumericUpDown>(options, "nudBoundaryTo").Value = to;
+                Field<Button>(options, "btnApply").PerformClick();
+            });
+            apply("ExportMenuItem", 36, 60);
+            Assert.Equal(new[] { form.ClubRecords[0] }, Shown(form, "FifthObjectList"));
+            apply("ExportMenuItem", 0, 34);
+            Assert.Equal(S(494012171) + "0", Field<Label>(form, "ImportStatusLabel").Text);
+            Open<OptionsForm>(form, "ExportMenuItem", options => Field<Button>(options, "btnClearAll").PerformClick());
+            Assert.Equal(S(494012171) + "2", Field<Label>(form, "ImportStatusLabel").Text);
+
+            // Staff (the about item): 34, 33, 32 and 31.
+            apply("ReportMenuItem", 33, 34);
+            Assert.Equal(new[] { form.ClubRecords[2], form.ClubRecords[3] }, Shown(form, "HistoryObjectList"));
+            Assert.Equal(S(494012258) + "2", Field<Label>(form, "ReportStatusLabel").Text);
+        }
+    }
+
+    [Fact]
+    public void ReleaseAllThenSaveWritesTheFreedPlayersAndEmptySquadsBack()
+    {
+        string folder = NewFolder();
+        // Six more players, appended as the add-player window appends them, give the release the
+        // ten clubs and players its progress bar starts at.
+        OrderAdapter people = new OrderAdapter();
+        Player copy = people.Load(folder).GetRecords()[1];
+        copy.djt = copy.JoinDate = new YearDay(100, 2010);
+        copy.djw = 500;
+        copy.djx = 2000;
+        for (short id = 6; id < 12; id++) {
+            copy.Id = id;
+            people.AppendRecord(folder, copy);
+        }
+        using (DialogCloser closer = new DialogCloser())
+        using (MainForm2 form = Loaded(folder)) {
+            Click(form, "StartImportMenuItem");
+            Until(() => closer.Messages.Any(m => m[1] == S(494016701)));
+            Dictionary<string, byte[]> before = Directory.GetFiles(folder).ToDictionary(file => file, File.ReadAllBytes);
+            Click(form, "CopyMenuItem");
+            foreach (KeyValuePair<string, byte[]> file in before.Where(f => f.Key != folder + MessageStrings.Label09 && f.Key != folder + MessageStrings.Label04)) {
+                Assert.True(file.Value.SequenceEqual(File.ReadAllBytes(file.Key)), file.Key);
+            }
+        }
+        List<Player> saved = new OrderAdapter().Load(folder).GetRecords();
+        Assert.Equal(Enumerable.Range(0, 12), saved.Select(p => (int)p.Id));
+        Assert.Equal(new[] { -1, -1, 1, 2, 1, -1, -1 }, saved.Take(7).Select(p => (int)p.ClubId));
+        Assert.Equal(new[] { 1, 1900, 1, 1900, 0, 0 }, new[] { saved[6].djt.DayOfYear, saved[6].djt.Year, saved[6].JoinDate.DayOfYear, saved[6].JoinDate.Year, saved[6].djw, saved[6].djx });
+        List<ClubRecord> clubs = new ClubFileStore().Load(folder).GetRecords();
+        Assert.Equal(new[] { 0, 0, 0, 0 }, clubs.Select(c => (int)c.LinkCount));
+        Assert.All(clubs, c => Assert.All(c.Links, link => Assert.Equal(-1, link)));
+    }
+
+    [Fact]
+    public void ExportListsThePlayersSharingAPictureIdAndTheClubsSharingACode()
+    {
+        string folder = NewFolder();
+        OrderAdapter people = new OrderAdapter();
+        Player copy = people.Load(folder).GetRecords()[1];
+        copy.Id = 6;
+        copy.PictureID = 1000;
+        people.AppendRecord(folder, copy);
+        ClubFileStore clubs = new ClubFileStore();
+        ClubRecord club = clubs.Load(folder).GetRecords()[1];
+        club.ClubId = 3;
+        clubs.AppendRecord(folder, club);
+        string working = Environment.CurrentDirectory;
+        Environment.CurrentDirectory = folder;
+        try {
+            using (DialogCloser closer = new DialogCloser())
+            using (MainForm2 form = Loaded(folder)) {
+                Click(form, "ImportPasteMenuItem");
+                Assert.Equal(S(494012388) + 1 + S(494012374) + 1 + S(494012215), closer.Messages.Last()[1]);
+            }
+        } finally {
+            Environment.CurrentDirectory = working;
+        }
+        string gap = S(494066731);
+        Assert.Equal(new[] { S(494012288), gap, "1000" + gap + "Adam" + gap + "Ashford", "1000" + gap + "Brunao", gap, S(494012401), gap, "502" + gap + "Southport", "502" + gap + "Southport" },
+            File.ReadAllLines(folder + S(494012330)));
+    }
+
+    [Fact]
+    public void CheckingAnotherFolderListsItsMissingFilesOrNoneAndPutsAwayTheProgress()
+    {
+        string folder = NewFolder();
+        using (MainForm2 form = new MainForm2()) {
+            form.Show();
+            foreach (string missing in new[] { null, MessageStrings.Label02 }) {
+                if (missing != null) {
+                    File.Delete(folder + missing);
+                }
+                using (DialogCloser closer = new DialogCloser()) {
+                    Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
+                    Click(form, "HelpMenuItem");
+                    Assert.Equal(missing == null ? S(494070966) : S(494068314) + Environment.NewLine + S(494071039), closer.Messages.Last()[1]);
+                }
+                Assert.False(Field<Form>(form, "primarySortState").Visible);
+            }
+        }
+    }
+
+    [Fact]
+    public void WholeDataActionsWarnWhenNoFolderIsLoaded()
+    {
+        using (DialogCloser closer = new DialogCloser())
+        using (MainForm2 form = new MainForm2()) {
+            form.Show();
+            foreach (string item in new[] { "StartImportMenuItem", "CopyMenuItem", "ImportPasteMenuItem" }) {
+                Click(form, item);
+            }
+            typeof(MainForm2).GetMethod("ApplyFirstFilter", Members).Invoke(form, null);
+            typeof(MainForm2).GetMethod("ApplySecondFilter", Members).Invoke(form, null);
+            Assert.Equal(Enumerable.Repeat(S(494050035), 5), closer.Messages.Select(m => m[1]));
+        }
+    }
+
+    [Fact]
+    public void SettingsSaveHandsTheLanguageAndFlagsToTheMainWindowAndCancelChangesNothing()
+    {
+        using (MainForm2 form = new MainForm2()) {
+            form.Show();
+            Open<SettingsForm>(form, "ImportCopyMenuItem", settings => {
+                ComboBox languages = Field<ComboBox>(settings, "languageCombo");
+                languages.SelectedIndex = languages.FindStringExact("JA");
+                Field<CheckBox>(settings, "buildCheck").Checked = true;
+                Field<CheckBox>(settings, "loadCheck").Checked = true;
+                // The test host has no settings file of the program: a closer for the failed write's message.
+                using (new DialogCloser()) {
+                    Field<Button>(settings, "saveButton").PerformClick();
+                }
+            });
+            Assert.Equal(new object[] { "ja-JP", "ja-JP", true, true, false },
+                new object[] { form.CultureName, Field<System.Globalization.CultureInfo>(form, "culture").Name, form.IncludePlayerDetails, form.ShowHidden, form.ShowDetails });
+
+            bool shown = false;
+            Open<SettingsForm>(form, "ImportCopyMenuItem", settings => {
+                // Opened again, it shows the language and flags as the main window has them.
+                shown = Field<ComboBox>(settings, "languageCombo").Text == "JA" && Field<CheckBox>(settings, "buildCheck").Checked
+                    && Field<CheckBox>(settings, "loadCheck").Checked && !Field<CheckBox>(settings, "optimiseCheck").Checked;
+                Field<CheckBox>(settings, "buildCheck").Checked = false;
+                Field<CheckBox>(settings, "optimiseCheck").Checked = true;
+                Field<Button>(settings, "cancelButton").PerformClick();
+            });
+            Assert.True(shown);
+            Assert.Equal(new[] { true, true, false }, new[] { form.IncludePlayerDetails, form.ShowHidden, form.ShowDetails });
         }
     }
 }

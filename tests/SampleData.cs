@@ -10,7 +10,8 @@ using System.Text;
 /// the people file has one more byte after it), then the records, written with the record class's
 /// own Save/Write where it has one. Six people: two players (index 0, 1; the second has a common
 /// name), a coach (2), a scout (3), a physio (4) and a staff member with no club (5). Clubs 1 and 2
-/// (category 0) hold them; nations 10 and 11 (category 1) are their parents.
+/// (category 0) hold them, the players in their squad links and the staff in their staff slots;
+/// nations 10 and 11 (category 1) are their parents.
 /// </summary>
 public static class SampleData
 {
@@ -41,11 +42,14 @@ public static class SampleData
         RecordFile(folder + MessageStrings.Label09, people.Length, false, w => { foreach (Player p in people) p.Save(w); }, 1);
 
         ClubRecord[] clubs = {
-            Club(1, "Northtown Team", 0, 1, 0, 10, new short[] { 0, 2, 4 }, 2, 4),
-            Club(2, "Southport", 0, -1, 1, 11, new short[] { 1, 3 }, 3),
+            Club(1, "Northtown Team", 0, 1, 0, 10, new short[] { 0 }, 2, 4),
+            Club(2, "Southport", 0, -1, 1, 11, new short[] { 1 }, 3),
             Club(10, "Northland", 1, 0, -1, -1, new short[0]),
             Club(11, "Southland", 1, 2, -1, -1, new short[0]),
         };
+        // The boards (header Idents) of the clubs and of Northland; a club's kit style is a nation's short name.
+        clubs[0].ddb = 1; clubs[1].ddb = 2; clubs[2].ddb = 2;
+        clubs[0].dcl = "Northland"; clubs[1].dcl = "Southland";
         RecordFile(folder + MessageStrings.Label04, clubs.Length, false, w => { foreach (ClubRecord c in clubs) c.Save(w); });
 
         RecordFile(folder + MessageStrings.Label10, 2, false, w => { Actor(0).Save(w); Actor(1).Save(w); });
@@ -133,7 +137,7 @@ public static class SampleData
     static ClubRecord Club(short id, string name, byte category, sbyte status, short linkedPlayer, short parent, short[] links, params short[] members)
     {
         ClubRecord club = new ClubRecord {
-            ClubId = id, Code = 500 + id, Name = name, ShortName = name.Split(' ')[0], dcl = "Kit", Category = category,
+            ClubId = id, FlagTeamID = id, Code = 500 + id, Name = name, ShortName = name.Split(' ')[0], dcl = "Kit", Category = category,
             Status = status, LinkedPlayerIndex = linkedPlayer, ParentIndex = parent, LinkCount = (byte)links.Length,
             Links = Enumerable.Range(0, ClubRecord.SquadSize).Select(i => i < links.Length ? links[i] : (short)-1).ToList(),
         };

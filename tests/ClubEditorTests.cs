@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using Xunit;
+
+/// <summary>
+/// The two club editors that a double click on the clubs and nations lists opens inside the main
+/// window, and the members window of the second: each is filled and saved as a user would, the
+/// main window's save item writes the lists, and a fresh load reads them back from the files.
+/// </summary>
+public class ClubEditorTests
+{
+    const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+    static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, Members).GetValue(owner);
+    }
+
+    static string NewFolder()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N"));
+        SampleData.Write(folder);
+        return folder;
+    }
+
+    /// <summary>File > select folder (a DialogCloser accepts the folder dialog), until the load completes.</summary>
+    static MainForm2 LoadedMainWindow(string folder)
+    {
+        MainForm2 form = new MainForm2();
+        form.Show();
+        bool completed = false;
+        Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => completed = true;
+        Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
+        Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
+        for (DateTime end = DateTime.Now.AddSeconds(60); !completed && DateTime.Now < end; Application.DoEvents()) {
+            System.Threading.Thread.Sleep(10);
+        }
+        Assert.True(completed);
+        return form;
+    }
+
+    /// <summary>Shows the list's tab and double clicks the row of the model, as the mouse does.</summary>
+    static void DoubleClick(MainForm2 form, string list, object model)
+    {
+        FastObjectListView view = Field<FastObjectListView>(form, list);
+        Control page = view.Parent;
+        for (; !(page is TabPage); page = page.Parent) { }
+        ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+        Rectangle row = view.GetItemRect(Field<List<object>>(view, "shown").IndexOf(model));
+        typeof(Control).GetMethod("OnMouseDoubleClick", Members).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 2, row.X + 5, row.Y + row.Height / 2, 0) });
+    }
+
+    /// <summary>The main window's File > save item, which writes every list through its store.</summary>
+    static void SaveAll(MainForm2 form)
+    {
+        Field<ToolStripMenuItem>(form, "CopyMenuItem").PerformClick();
+    }
+
+    static void Click(Control control)
+    {
+        typeof(Control).GetMethod("OnClick", Members).Invoke(control, new object[] { EventArgs.Empty });
+    }
+
+    [Fact]
+    public void ClubEditorSavesTheClubItsBoardAndItsCity()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                DoubleClick(form, "ItemObjectList", form.ContactRecordsSecondary[0]);
+                StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
+                Func<string, Control> box = name => Field<Control>(editor, name);
+                Assert.Equal(new[] { "501", "Northtown Team", "Northtown", "North League", "20", "Northland" },
+                    new[] { "txtClubID", "txtName", "txtAbbrev", "txtBriefing", "txtDislPlayer", "cmbKitStyle" }.Select(name => box(name).Text));
+                box("txtName").Text = "Northtown City";
+                box("txtTown").Text = "300";
+                box("txtMaxTransAcc").Text = "5";
+                box("txtBriefing").Text = "North Board";
+                box("txtDislPlayer").Text = "33";
+                box("txtCityTier").Text = "4";
+                Field<CheckBox>(editor, "chkRival").Checked = true;
+                ComboBox rival = Field<ComboBox>(editor, "cmbRival");
+                rival.SelectedIndex = rival.FindStringExact("Southport");
+                Field<Button>(editor, "btnSave").PerformClick();
+                // Closing gives the list back and its people the club's new name.
+                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                Assert.StartsWith("Northtown City", form.ClubSummaries[0].ClubName);
+                SaveAll(form);
+            }
+            using (MainForm2 reloaded = LoadedMainWindow(folder)) {
+                ClubRecord club = reloaded.ContactRecordsSecondary[0];
+                Assert.Equal(new object[] { "Northtown City", (short)300, (byte)5, (short)2 }, new object[] { club.Name, club.ddc, club.dcr, club.ddr });
+                Assert.Equal(new object[] { "North Board", 33 }, new object[] { reloaded.VendorRecords[0].Name, reloaded.VendorRecords[0].Total });
+                Assert.Equal(4, reloaded.PlayerRecords[0].Tier);
+            }
+        }
+    }
+
+    [Fact]
+    public void ClubEditorGivesAScoutSlotToAPersonWithoutAClub()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                DoubleClick(form, "ItemObjectList", form.ContactRecordsSecondary[1]);
+                StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
+                ComboBox scout = Field<ComboBox>(editor, "cmbScoutOne");
+                scout.SelectedIndex = scout.FindString("Felix");
+                Field<Button>(editor, "btnSave").PerformClick();
+                SaveAll(form);
+            }
+            using (MainForm2 reloaded = LoadedMainWindow(folder)) {
+                Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
+                Assert.Equal(new[] { 5, 2, 14, 3 }, new int[] { reloaded.ContactRecordsSecondary[1].ddl, felix.ClubId, felix.RoleId, felix.ScoutId });
+                // His new scout id is registered in the scouts' file.
+                Assert.Equal(14, reloaded.ScoutRecords.Single(r => r.Grade == 3).Level);
+            }
+        }
+    }
+
+    [Fact]
+    public void ClubEditorLimitBoxRevertsTextThatIsNotANumber()
+    {
+        using (DialogCloser closer = new DialogCloser())
+        using (MainForm2 form = LoadedMainWindow(NewFolder())) {
+            DoubleClick(form, "ItemObjectList", form.ContactRecordsSecondary[0]);
+            StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
+            TextBox foreign = Field<TextBox>(editor, "txtMaxNumEngegForeign");
+            foreign.Focus();
+            foreign.Text = "many";
+            Field<TextBox>(editor, "txtName").Focus();
+            Assert.Equal("0", foreign.Text);
+        }
+    }
+
+    [Fact]
+    public void NationEditorSavesTheNationItsKitAndItsHeader()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                DoubleClick(form, "FourthObjectList", form.AssistantRecords[0]);
+                EditorForm editor = Field<EditorForm>(form, "filterModel");
+                Func<string, Control> box = name => Field<Control>(editor, name);
+                Assert.Equal(new[] { "Northland", "H", "Home", "16" }, new[] { "tlbxName", "tlbxStaffCode", "tlbxStaffName", "tlbxHeaderTotal" }.Select(name => box(name).Text));
+                box("tlbxName").Text = "North Republic";
+                box("tlbxShortName").Text = "Northrep";
+                box("tlbxStaffName").Text = "Away";
+                box("tlbxStaffCode").Text = "NR";
+                box("tlbxRating").Text = "77";
+                box("tlbxHeaderTotal").Text = "41";
+                // The first kit colour: a colour is chosen in the colour dialog and OK pressed.
+                closer.Drive = dialog => {
+                    ColorDialog colours = (ColorDialog)dialog.GetType().GetField("owner", Members).GetValue(dialog);
+                    colours.Color = Color.FromArgb(0x12, 0x34, 0x56);
+                    Field<Button>(colours, "okButton").PerformClick();
+                };
+                Click(box("lblColorBox1"));
+                closer.Drive = null;
+                Field<Button>(editor, "btnSave").PerformClick();
+                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                SaveAll(form);
+            }
+            using (MainForm2 reloaded = LoadedMainWindow(folder)) {
+                ClubRecord nation = reloaded.AssistantRecords[0];
+                ClubStaffRecord kit = reloaded.ClubStaffRecords[0];
+                Assert.Equal(new object[] { "North Republic", "Northrep", (short)77, 0x123456 }, new object[] { nation.Name, nation.ShortName, nation.ddc, nation.ddw[0] });
+                Assert.Equal(new object[] { "North Republic", "Away", "NR", 0x123456 }, new object[] { kit.dhb, kit.dhc, kit.dhd, kit.dhp[0] });
+                Assert.Equal(41, reloaded.VendorRecords[1].Total);
+            }
+        }
+    }
+
+    [Fact]
+    public void MembersWindowPutsAPlayerInAFreeSlotOfTheNation()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser()) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                DoubleClick(form, "FourthObjectList", form.AssistantRecords[0]);
+                EditorForm editor = Field<EditorForm>(form, "filterModel");
+                ListBox slots = null;
+                closer.Drive = members => {
+                    slots = Field<ListBox>(members, "slotList");
+                    slots.SelectedIndex = 3;
+                    ComboBox player = Field<ComboBox>(members, "playerCombo");
+                    player.SelectedIndex = player.FindStringExact("Brunao");
+                    Field<Button>(members, "setButton").PerformClick();
+                    Field<Button>(members, "saveButton").PerformClick();
+                };
+                Field<Button>(editor, "btnMembers").PerformClick();
+                closer.Drive = null;
+                // The window showed the nation's 50 slots and the name put in the fourth.
+                Assert.Equal(new object[] { ClubRecord.SquadSize, "Brunao" }, new object[] { slots.Items.Count, slots.Items[3] });
+                Field<Button>(editor, "btnCancel").PerformClick();
+                SaveAll(form);
+            }
+            using (MainForm2 reloaded = LoadedMainWindow(folder)) {
+                ClubRecord nation = reloaded.AssistantRecords[0];
+                Assert.Equal(new[] { 1, 1 }, new int[] { nation.Links[3], nation.LinkCount });
+            }
+        }
+    }
+}
