@@ -63,6 +63,7 @@ public class ClubEditorTests
         Field<ToolStripMenuItem>(form, "CopyMenuItem").PerformClick();
     }
 
+    /// <summary>A click on a control that has no PerformClick, such as a colour box label.</summary>
     static void Click(Control control)
     {
         typeof(Control).GetMethod("OnClick", Members).Invoke(control, new object[] { EventArgs.Empty });

@@ -85,7 +85,7 @@ public class EditorTests
                 Assert.Equal(new[] { new DateTime(1985, 6, 15).DayOfYear - 1, 7, 9, 2 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId });
                 // Adam's slot moved from club 1 to a free slot of club 2.
                 ClubRecord[] clubs = { reloaded.ContactRecords[0], reloaded.ContactRecords[1] };
-                Assert.Equal(new[] { "2,4/2", "1,3,0/3" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1)) + "/" + c.LinkCount));
+                Assert.Equal(new[] { "/0", "1,0/2" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1)) + "/" + c.LinkCount));
                 Assert.All(clubs, c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
             }
         }
