@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using Xunit;
+using static TestWindow;
 
 /// <summary>
 /// The main window's add menu items: each opens its window, which the test fills and saves while
@@ -14,40 +15,6 @@ using Xunit;
 public class AddTests
 {
     const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, Members).GetValue(owner);
-    }
-
-    static string S(int id)
-    {
-        return StringResources.LookupString(id);
-    }
-
-    static string NewFolder()
-    {
-        string folder = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N"));
-        SampleData.Write(folder);
-        return folder;
-    }
-
-    /// <summary>File > select folder (the closer accepts the folder dialog), until the load completes.</summary>
-    static MainForm2 LoadedMainWindow(string folder, bool details = false)
-    {
-        MainForm2 form = new MainForm2();
-        form.Show();
-        form.IncludePlayerDetails = details;
-        bool completed = false;
-        Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => completed = true;
-        Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
-        Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
-        for (DateTime end = DateTime.Now.AddSeconds(60); !completed && DateTime.Now < end; Application.DoEvents()) {
-            System.Threading.Thread.Sleep(10);
-        }
-        Assert.True(completed);
-        return form;
-    }
 
     /// <summary>
     /// Clicks the menu item; while its window is shown, fill fills it and presses its buttons (after

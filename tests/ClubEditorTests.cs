@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using Xunit;
+using static TestWindow;
 
 /// <summary>
 /// The two club editors that a double click on the clubs and nations lists opens inside the main
@@ -17,34 +18,6 @@ using Xunit;
 public class ClubEditorTests
 {
     const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, Members).GetValue(owner);
-    }
-
-    static string NewFolder()
-    {
-        string folder = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N"));
-        SampleData.Write(folder);
-        return folder;
-    }
-
-    /// <summary>File > select folder (a DialogCloser accepts the folder dialog), until the load completes.</summary>
-    static MainForm2 LoadedMainWindow(string folder)
-    {
-        MainForm2 form = new MainForm2();
-        form.Show();
-        bool completed = false;
-        Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => completed = true;
-        Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
-        Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
-        for (DateTime end = DateTime.Now.AddSeconds(60); !completed && DateTime.Now < end; Application.DoEvents()) {
-            System.Threading.Thread.Sleep(10);
-        }
-        Assert.True(completed);
-        return form;
-    }
 
     /// <summary>Shows the list's tab and double clicks the row of the model, as the mouse does.</summary>
     static void DoubleClick(MainForm2 form, string list, object model)

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using Xunit;
+using static TestWindow;
 
 /// <summary>
 /// The editors that a double click on a main window list opens: each is filled and saved as a
@@ -16,34 +17,6 @@ using Xunit;
 public class EditorTests
 {
     const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, Members).GetValue(owner);
-    }
-
-    static string NewFolder()
-    {
-        string folder = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N"));
-        SampleData.Write(folder);
-        return folder;
-    }
-
-    /// <summary>File > select folder (the closer accepts the folder dialog), until the load completes.</summary>
-    static MainForm2 LoadedMainWindow(string folder)
-    {
-        MainForm2 form = new MainForm2();
-        form.Show();
-        bool completed = false;
-        Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => completed = true;
-        Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
-        Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
-        for (DateTime end = DateTime.Now.AddSeconds(60); !completed && DateTime.Now < end; Application.DoEvents()) {
-            System.Threading.Thread.Sleep(10);
-        }
-        Assert.True(completed);
-        return form;
-    }
 
     /// <summary>Shows the list's tab and double clicks the row of the model, as the mouse does.</summary>
     static void DoubleClick(FastObjectListView list, object model)

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using Xunit;
+using static TestWindow;
 
 // The windows of these tests share the UI machinery: one test at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -14,23 +15,6 @@ using Xunit;
 public class LoadTests
 {
     const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-    static string NewFolder()
-    {
-        string folder = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N"));
-        SampleData.Write(folder);
-        return folder;
-    }
-
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, Members).GetValue(owner);
-    }
-
-    static string S(int id)
-    {
-        return StringResources.LookupString(id);
-    }
 
     /// <summary>File > select folder: the menu item runs the folder dialog (accepted by the closer), then the check.</summary>
     static void SelectFolder(MainForm2 form, string folder)

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using Xunit;
+using static TestWindow;
 
 /// <summary>
 /// The main window's own jobs: the text and options filters of its lists, release all, save and
@@ -16,39 +17,9 @@ public class MainWindowTests
 {
     const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, Members).GetValue(owner);
-    }
-
-    static string S(int id)
-    {
-        return StringResources.LookupString(id);
-    }
-
     static void Click(MainForm2 form, string item)
     {
         Field<ToolStripMenuItem>(form, item).PerformClick();
-    }
-
-    static string NewFolder()
-    {
-        string folder = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N"));
-        SampleData.Write(folder);
-        return folder;
-    }
-
-    /// <summary>File > select folder (a DialogCloser accepts the folder dialog), until the load completes.</summary>
-    static MainForm2 Loaded(string folder)
-    {
-        MainForm2 form = new MainForm2();
-        form.Show();
-        bool completed = false;
-        Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => completed = true;
-        Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
-        Click(form, "PasteMenuItem");
-        Until(() => completed);
-        return form;
     }
 
     static void Until(Func<bool> done)
@@ -76,7 +47,7 @@ public class MainWindowTests
     public void TextFiltersKeepTheRowsWhoseShownTextHoldsTheTypedText()
     {
         using (DialogCloser closer = new DialogCloser())
-        using (MainForm2 form = Loaded(NewFolder())) {
+        using (MainForm2 form = LoadedMainWindow(NewFolder())) {
             // The clubs page's search button; the players and staff pages by Enter.
             MainTabControl tabs = Field<MainTabControl>(form, "mainTabs");
             tabs.SelectedIndex = 2;
@@ -104,7 +75,7 @@ public class MainWindowTests
     {
         MainForm2 form;
         using (new DialogCloser()) {
-            form = Loaded(NewFolder());
+            form = LoadedMainWindow(NewFolder());
         }
         using (form) {
             // Players (the help item): born 1980 and 1981, so 36 and 35 at the reference date.
@@ -143,7 +114,7 @@ public class MainWindowTests
             people.AppendRecord(folder, copy);
         }
         using (DialogCloser closer = new DialogCloser())
-        using (MainForm2 form = Loaded(folder)) {
+        using (MainForm2 form = LoadedMainWindow(folder)) {
             Click(form, "StartImportMenuItem");
             Until(() => closer.Messages.Any(m => m[1] == S(494016701)));
             Dictionary<string, byte[]> before = Directory.GetFiles(folder).ToDictionary(file => file, File.ReadAllBytes);
@@ -178,7 +149,7 @@ public class MainWindowTests
         Environment.CurrentDirectory = folder;
         try {
             using (DialogCloser closer = new DialogCloser())
-            using (MainForm2 form = Loaded(folder)) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
                 Click(form, "ImportPasteMenuItem");
                 Assert.Equal(S(494012388) + 1 + S(494012374) + 1 + S(494012215), closer.Messages.Last()[1]);
             }
