@@ -24,11 +24,18 @@ namespace PreEditor2017
         static DialogResult result = DialogResult.None;
         static Timer timer1;
 
-        // The framework's own beep: on Windows it is user32's MessageBeep(0), and it also runs where
-        // there is no user32 (Mono), where the P/Invoke threw after every dialog.
+        [System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto, EntryPoint = "MessageBeep")]
+        private static extern bool UserMessageBeep(UInt32 sound);
+
+        // user32's beep on Windows; where there is no user32 (Mono) the P/Invoke threw after every
+        // dialog, so the console's beep stands in (Mono's SystemSounds spins a pool thread forever
+        // when there is no sound device).
         private static void MessageBeep(UInt32 sound)
         {
-            System.Media.SystemSounds.Beep.Play();
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                UserMessageBeep(sound);
+            else
+                Console.Beep();
         }
         Panel TopControlContainer = new Panel();
         Panel BottomControlContainer = new Panel();
