@@ -32,8 +32,8 @@ public sealed class AccountAdapter : IRecordFileStore<AccountRecord>
         br.Close();
 
         RecordSet<AccountRecord> viewObject = new RecordSet<AccountRecord>();
-        viewObject.avx(objStartPos);
-        viewObject.avy(objects);
+        viewObject.SetStartOffset(objStartPos);
+        viewObject.SetItems(objects);
 
         return viewObject;
     }

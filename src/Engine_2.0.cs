@@ -139,66 +139,6 @@ public sealed class ActorData
     /// </summary>
     public byte[] Pair = new byte[2];
 
-    // Short names the player editor uses for the fields above.
-    public short dly { get { return this.OffsetX; } set { this.OffsetX = value; } }
-    public short dlz { get { return this.OffsetY; } set { this.OffsetY = value; } }
-    public short dma { get { return this.Span; } set { this.Span = value; } }
-    public short dmb { get { return this.Extent; } set { this.Extent = value; } }
-    public short dmc { get { return this.Stride; } set { this.Stride = value; } }
-    public byte dmd { get { return this.Tier; } set { this.Tier = value; } }
-    public byte dme { get { return this.Grade; } set { this.Grade = value; } }
-    public byte dmf { get { return this.Slot; } set { this.Slot = value; } }
-    public byte dmg { get { return this.Bonus; } set { this.Bonus = value; } }
-    public byte dmh { get { return this.Guard; } set { this.Guard = value; } }
-    public byte dmi { get { return this.Minor; } set { this.Minor = value; } }
-    public byte dmj { get { return this.Major; } set { this.Major = value; } }
-    public byte dmk { get { return this.Focus; } set { this.Focus = value; } }
-    public byte dml { get { return this.Haste; } set { this.Haste = value; } }
-    public byte dmm { get { return this.Luck; } set { this.Luck = value; } }
-    public byte dmn { get { return this.Reach; } set { this.Reach = value; } }
-    public byte dmo { get { return this.Ward; } set { this.Ward = value; } }
-    public byte dmp { get { return this.Aura; } set { this.Aura = value; } }
-    public byte dmq { get { return this.Morale; } set { this.Morale = value; } }
-    public byte dmr { get { return this.Ferocity; } set { this.Ferocity = value; } }
-    public byte dms { get { return this.Stamina; } set { this.Stamina = value; } }
-    public byte dmt { get { return this.Vigor; } set { this.Vigor = value; } }
-    public bool dmv { get { return this.Enabled; } set { this.Enabled = value; } }
-    public int dmw { get { return this.Counter; } set { this.Counter = value; } }
-    public byte dmy { get { return this.Mode; } set { this.Mode = value; } }
-    public byte dmz { get { return this.Phase; } set { this.Phase = value; } }
-    public byte dna { get { return this.Tempo; } set { this.Tempo = value; } }
-    public byte dnb { get { return this.Cadence; } set { this.Cadence = value; } }
-    public byte dnd { get { return this.Kind; } set { this.Kind = value; } }
-    public byte dne { get { return this.Sign; } set { this.Sign = value; } }
-    public byte dnf { get { return this.Shade; } set { this.Shade = value; } }
-    public byte dng { get { return this.Hue; } set { this.Hue = value; } }
-    public byte dnh { get { return this.Tint; } set { this.Tint = value; } }
-    public byte dni { get { return this.Glow; } set { this.Glow = value; } }
-    public byte dnj { get { return this.Shine; } set { this.Shine = value; } }
-    public byte dnk { get { return this.Gloss; } set { this.Gloss = value; } }
-    public byte dnl { get { return this.Sheen; } set { this.Sheen = value; } }
-    public byte dnm { get { return this.Dial; } set { this.Dial = value; } }
-    public byte dnn { get { return this.Knob; } set { this.Knob = value; } }
-    public byte dno { get { return this.Lever; } set { this.Lever = value; } }
-    public byte dnp { get { return this.Switch; } set { this.Switch = value; } }
-    public byte dnq { get { return this.Toggle; } set { this.Toggle = value; } }
-    public byte dnr { get { return this.Latch; } set { this.Latch = value; } }
-    public byte dns { get { return this.Stud; } set { this.Stud = value; } }
-    public byte dnt { get { return this.Hook; } set { this.Hook = value; } }
-    public byte dnu { get { return this.Clasp; } set { this.Clasp = value; } }
-    public byte dnv { get { return this.Pin; } set { this.Pin = value; } }
-    public byte dnw { get { return this.Bolt; } set { this.Bolt = value; } }
-    public byte dnx { get { return this.Rivet; } set { this.Rivet = value; } }
-    public byte dny { get { return this.Nail; } set { this.Nail = value; } }
-    public byte dnz { get { return this.Screw; } set { this.Screw = value; } }
-    public byte doa { get { return this.Dowel; } set { this.Dowel = value; } }
-    public byte dob { get { return this.Peg; } set { this.Peg = value; } }
-    public byte doc { get { return this.Spike; } set { this.Spike = value; } }
-    public byte dod { get { return this.Wedge; } set { this.Wedge = value; } }
-    public byte doe { get { return this.Ridge; } set { this.Ridge = value; } }
-    public byte dof { get { return this.Notch; } set { this.Notch = value; } }
-    public byte dog { get { return this.Groove; } set { this.Groove = value; } }
-
     /// <summary>Prazan konstruktor</summary>
     public ActorData()
     {
@@ -512,9 +452,6 @@ public sealed class RankRecord
     public byte Level;
 
     public byte Stage;
-
-    public short Grade { get { return this.Id; } set { this.Id = value; } }
-    public short dpi { get { return this.Id; } set { this.Id = value; } }
 
     private string _Name;
 

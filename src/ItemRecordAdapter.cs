@@ -36,8 +36,8 @@ public sealed class ItemRecordAdapter : IRecordFileStore<CoachRecord>
 
         RecordSet<CoachRecord> viewObject = new RecordSet<CoachRecord>();
 
-        viewObject.avx(objStartPos);
-        viewObject.avy(objects);
+        viewObject.SetStartOffset(objStartPos);
+        viewObject.SetItems(objects);
 
         return viewObject;
     }

@@ -80,7 +80,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		if (bef.Checked)
 		{
-			awh.dkw.dmw = -1;
+			awh.dkw.Counter = -1;
 		}
 		if (awh.djj == -1)
 		{
@@ -93,13 +93,13 @@ public sealed partial class LocalizedTextForm : Form
 		awh.djh = Convert.ToInt16(axy.SelectedValue);
 		awh.dji = Convert.ToInt16(axx.SelectedValue);
 		awh.djj = Convert.ToInt16(bdf.SelectedValue);
-		awh.dkw.dmb = Convert.ToInt16(axp.Text);
-		awh.dkw.dmc = Convert.ToInt16(axq.Text);
+		awh.dkw.Extent = Convert.ToInt16(axp.Text);
+		awh.dkw.Stride = Convert.ToInt16(axq.Text);
 		awh.djw = Convert.ToInt32(bcg.Text);
 		awh.djx = Convert.ToInt32(bce.Text);
-		awh.dkw.dlz = Convert.ToInt16(axo.Text);
-		awh.dkw.dly = Convert.ToInt16(axm.Text);
-		awh.dkw.dma = Convert.ToInt16(axn.Text);
+		awh.dkw.OffsetY = Convert.ToInt16(axo.Text);
+		awh.dkw.OffsetX = Convert.ToInt16(axm.Text);
+		awh.dkw.Span = Convert.ToInt16(axn.Text);
 		if (bca.SelectedIndex != 0 && awl != -1)
 		{
 			ClubFilterHolderA leftHolder = new ClubFilterHolderA();
@@ -240,54 +240,54 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		if (beh.Checked)
 		{
-			awh.dkw.dmv = true;
+			awh.dkw.Enabled = true;
 		}
-		awh.dkw.dmd = Convert.ToByte(ays.Text);
-		awh.dkw.dme = Convert.ToByte(ayr.Text);
-		awh.dkw.dmf = Convert.ToByte(bez.Text);
-		awh.dkw.dmg = Convert.ToByte(ayq.Text);
-		awh.dkw.dmh = Convert.ToByte(bex.Text);
-		awh.dkw.dmj = Convert.ToByte(bfb.Text);
-		awh.dkw.dmk = Convert.ToByte(bfd.Text);
-		awh.dkw.dmi = Convert.ToByte(ayp.Text);
-		awh.dkw.dml = Convert.ToByte(bev.Text);
-		awh.dkw.dmm = Convert.ToByte(ayo.Text);
-		awh.dkw.dmn = Convert.ToByte(bet.Text);
-		awh.dkw.dmo = Convert.ToByte(ber.Text);
-		awh.dkw.dmp = Convert.ToByte(ayn.Text);
-		awh.dkw.dmq = Convert.ToByte(bep.Text);
-		awh.dkw.dmr = Convert.ToByte(aym.Text);
-		awh.dkw.dms = Convert.ToByte(ayk.Text);
-		awh.dkw.dmt = Convert.ToByte(ayl.Text);
-		awh.dkw.dnm = Convert.ToByte(azn.Text);
-		awh.dkw.dnz = Convert.ToByte(azx.Text);
-		awh.dkw.dnn = Convert.ToByte(azw.Text);
-		awh.dkw.dno = Convert.ToByte(azv.Text);
+		awh.dkw.Tier = Convert.ToByte(ays.Text);
+		awh.dkw.Grade = Convert.ToByte(ayr.Text);
+		awh.dkw.Slot = Convert.ToByte(bez.Text);
+		awh.dkw.Bonus = Convert.ToByte(ayq.Text);
+		awh.dkw.Guard = Convert.ToByte(bex.Text);
+		awh.dkw.Major = Convert.ToByte(bfb.Text);
+		awh.dkw.Focus = Convert.ToByte(bfd.Text);
+		awh.dkw.Minor = Convert.ToByte(ayp.Text);
+		awh.dkw.Haste = Convert.ToByte(bev.Text);
+		awh.dkw.Luck = Convert.ToByte(ayo.Text);
+		awh.dkw.Reach = Convert.ToByte(bet.Text);
+		awh.dkw.Ward = Convert.ToByte(ber.Text);
+		awh.dkw.Aura = Convert.ToByte(ayn.Text);
+		awh.dkw.Morale = Convert.ToByte(bep.Text);
+		awh.dkw.Ferocity = Convert.ToByte(aym.Text);
+		awh.dkw.Stamina = Convert.ToByte(ayk.Text);
+		awh.dkw.Vigor = Convert.ToByte(ayl.Text);
+		awh.dkw.Dial = Convert.ToByte(azn.Text);
+		awh.dkw.Screw = Convert.ToByte(azx.Text);
+		awh.dkw.Knob = Convert.ToByte(azw.Text);
+		awh.dkw.Lever = Convert.ToByte(azv.Text);
 		awh.dkh = Convert.ToByte(azu.Text);
-		awh.dkw.dob = Convert.ToByte(azt.Text);
-		awh.dkw.dnw = Convert.ToByte(azs.Text);
-		awh.dkw.dnp = Convert.ToByte(azr.Text);
-		awh.dkw.dnr = Convert.ToByte(azq.Text);
-		awh.dkw.dns = Convert.ToByte(azp.Text);
-		awh.dkw.doc = Convert.ToByte(azo.Text);
-		awh.dkw.dnh = Convert.ToByte(baf.Text);
-		awh.dkw.dnu = Convert.ToByte(bai.Text);
-		awh.dkw.dnv = Convert.ToByte(baj.Text);
-		awh.dkw.dnt = Convert.ToByte(bah.Text);
-		awh.dkw.dnx = Convert.ToByte(bag.Text);
-		awh.dkw.dmy = Convert.ToByte(baw.Text);
-		awh.dkw.dmz = Convert.ToByte(bax.Text);
-		awh.dkw.doa = Convert.ToByte(bay.Text);
-		awh.dkw.dog = Convert.ToByte(bfj.Text);
-		awh.dkw.dna = Convert.ToByte(bba.Text);
-		awh.dkw.dof = Convert.ToByte(bej.Text);
-		awh.dkw.dnq = Convert.ToByte(baz.Text);
-		awh.dkw.dnb = Convert.ToByte(bbb.Text);
-		awh.dkw.doe = Convert.ToByte(bbc.Text);
-		awh.dkw.dod = Convert.ToByte(bel.Text);
-		awh.dkw.dnd = Convert.ToByte(bbd.Text);
-		awh.dkw.dne = Convert.ToByte(bbe.Text);
-		awh.dkw.dny = Convert.ToByte(bbf.Text);
+		awh.dkw.Peg = Convert.ToByte(azt.Text);
+		awh.dkw.Bolt = Convert.ToByte(azs.Text);
+		awh.dkw.Switch = Convert.ToByte(azr.Text);
+		awh.dkw.Latch = Convert.ToByte(azq.Text);
+		awh.dkw.Stud = Convert.ToByte(azp.Text);
+		awh.dkw.Spike = Convert.ToByte(azo.Text);
+		awh.dkw.Tint = Convert.ToByte(baf.Text);
+		awh.dkw.Clasp = Convert.ToByte(bai.Text);
+		awh.dkw.Pin = Convert.ToByte(baj.Text);
+		awh.dkw.Hook = Convert.ToByte(bah.Text);
+		awh.dkw.Rivet = Convert.ToByte(bag.Text);
+		awh.dkw.Mode = Convert.ToByte(baw.Text);
+		awh.dkw.Phase = Convert.ToByte(bax.Text);
+		awh.dkw.Dowel = Convert.ToByte(bay.Text);
+		awh.dkw.Groove = Convert.ToByte(bfj.Text);
+		awh.dkw.Tempo = Convert.ToByte(bba.Text);
+		awh.dkw.Notch = Convert.ToByte(bej.Text);
+		awh.dkw.Toggle = Convert.ToByte(baz.Text);
+		awh.dkw.Cadence = Convert.ToByte(bbb.Text);
+		awh.dkw.Ridge = Convert.ToByte(bbc.Text);
+		awh.dkw.Wedge = Convert.ToByte(bel.Text);
+		awh.dkw.Kind = Convert.ToByte(bbd.Text);
+		awh.dkw.Sign = Convert.ToByte(bbe.Text);
+		awh.dkw.Nail = Convert.ToByte(bbf.Text);
 		awh.dkf = Convert.ToByte(bbp.Text);
 		awh.dkg = Convert.ToByte(bbq.Text);
 		awh.dki = Convert.ToByte(bbr.Text);
@@ -295,12 +295,12 @@ public sealed partial class LocalizedTextForm : Form
 		awh.dkk = Convert.ToByte(bbt.Text);
 		awh.dkl = Convert.ToByte(bbu.Text);
 		awh.dkm = Convert.ToByte(bbv.Text);
-		awh.dkw.dni = Convert.ToByte(bcy.Text);
-		awh.dkw.dnk = Convert.ToByte(bcz.Text);
-		awh.dkw.dnf = Convert.ToByte(bda.Text);
-		awh.dkw.dng = Convert.ToByte(bdb.Text);
-		awh.dkw.dnj = Convert.ToByte(bdc.Text);
-		awh.dkw.dnl = Convert.ToByte(bdd.Text);
+		awh.dkw.Glow = Convert.ToByte(bcy.Text);
+		awh.dkw.Gloss = Convert.ToByte(bcz.Text);
+		awh.dkw.Shade = Convert.ToByte(bda.Text);
+		awh.dkw.Hue = Convert.ToByte(bdb.Text);
+		awh.dkw.Shine = Convert.ToByte(bdc.Text);
+		awh.dkw.Sheen = Convert.ToByte(bdd.Text);
 	}
 
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)

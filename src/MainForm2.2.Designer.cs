@@ -608,7 +608,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		writer.BaseStream.Position = (long)countPosition;
 		writer.Write((short)(count + 1));
 		writer.BaseStream.Position = writer.BaseStream.Length;
-		writer.Write(record.Grade);
+		writer.Write(record.Id);
 		writer.Write(record.Level);
 		writer.Write(record.Stage);
 		writer.Close();

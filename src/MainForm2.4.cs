@@ -721,12 +721,12 @@ public sealed partial class MainForm2 : Form
 
 	private static bool HasGrade(RankRecord item)
 	{
-		return item.dpi > 0;
+		return item.Id > 0;
 	}
 
 	private static short GetGrade(RankRecord item)
 	{
-		return item.dpi;
+		return item.Id;
 	}
 
 	private static bool HasTier(TeamRecord item)

@@ -25,16 +25,6 @@ public sealed class RecordSet<T>
         FileRows = items;
     }
 
-    public void avx(int startOffset)
-    {
-        SetStartOffset(startOffset);
-    }
-
-    public void avy(List<T> items)
-    {
-        SetItems(items);
-    }
-
     public void SetCode(short count)
     {
         code = count;
