@@ -1,8 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 using Xunit;
@@ -14,8 +12,6 @@ using static TestWindow;
 /// </summary>
 public class AddTests
 {
-    const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
     /// <summary>
     /// Clicks the menu item; while its window is shown, fill fills it and presses its buttons (after
     /// the closer's tick, so that the closer goes on closing the messages), then it is closed if open.
@@ -36,23 +32,11 @@ public class AddTests
         Assert.Null(error);
     }
 
-    static void Pick(object window, string combo, string text)
-    {
-        ComboBox box = Field<ComboBox>(window, combo);
-        box.SelectedIndex = box.FindStringExact(text);
-        Assert.NotEqual(-1, box.SelectedIndex);
-    }
-
     /// <summary>The first column's texts, as the list shows them.</summary>
     static string[] Rows(MainForm2 form, string list)
     {
         FastObjectListView view = Field<FastObjectListView>(form, list);
         return Enumerable.Range(0, view.GetItemCount()).Select(i => view.Items[i].Text).ToArray();
-    }
-
-    static string Text(MainForm2 form, string key)
-    {
-        return Field<System.Resources.ResourceManager>(form, "resourceManager").GetString(key, Field<System.Globalization.CultureInfo>(form, "culture"));
     }
 
     [Fact]
@@ -170,7 +154,7 @@ public class AddTests
             form.IncludePlayerDetails = true;
             Field<ToolStripMenuItem>(form, "NotesMenuItem").PerformClick();
             Assert.Equal(Text(form, S(494012033)), closer.Messages.Last()[1]);
-            Assert.Null(Application.OpenForms.OfType<CityEditorForm>().FirstOrDefault());
+            Assert.Null(form.ValidationField);
         }
     }
 

@@ -1,12 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using BrightIdeasSoftware;
 using Xunit;
 using static TestWindow;
 
@@ -17,25 +12,6 @@ using static TestWindow;
 /// </summary>
 public class ClubEditorTests
 {
-    const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-    /// <summary>Shows the list's tab and double clicks the row of the model, as the mouse does.</summary>
-    static void DoubleClick(MainForm2 form, string list, object model)
-    {
-        FastObjectListView view = Field<FastObjectListView>(form, list);
-        Control page = view.Parent;
-        for (; !(page is TabPage); page = page.Parent) { }
-        ((TabControl)page.Parent).SelectedTab = (TabPage)page;
-        Rectangle row = view.GetItemRect(Field<List<object>>(view, "shown").IndexOf(model));
-        typeof(Control).GetMethod("OnMouseDoubleClick", Members).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 2, row.X + 5, row.Y + row.Height / 2, 0) });
-    }
-
-    /// <summary>The main window's File > save item, which writes every list through its store.</summary>
-    static void SaveAll(MainForm2 form)
-    {
-        Field<ToolStripMenuItem>(form, "CopyMenuItem").PerformClick();
-    }
-
     /// <summary>A click on a control that has no PerformClick, such as a colour box label.</summary>
     static void Click(Control control)
     {
@@ -60,8 +36,7 @@ public class ClubEditorTests
                 box("txtDislPlayer").Text = "33";
                 box("txtCityTier").Text = "4";
                 Field<CheckBox>(editor, "chkRival").Checked = true;
-                ComboBox rival = Field<ComboBox>(editor, "cmbRival");
-                rival.SelectedIndex = rival.FindStringExact("Southport");
+                Pick(editor, "cmbRival", "Southport");
                 Field<Button>(editor, "btnSave").PerformClick();
                 // Closing gives the list back and its people the club's new name.
                 Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
@@ -94,7 +69,7 @@ public class ClubEditorTests
                 Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
                 Assert.Equal(new[] { 5, 2, 14, 3 }, new int[] { reloaded.ContactRecordsSecondary[1].ddl, felix.ClubId, felix.RoleId, felix.ScoutId });
                 // His new scout id is registered in the scouts' file.
-                Assert.Equal(14, reloaded.ScoutRecords.Single(r => r.Grade == 3).Level);
+                Assert.Equal(14, reloaded.ScoutRecords.Single(r => r.Id == 3).Level);
             }
         }
     }
@@ -164,8 +139,7 @@ public class ClubEditorTests
                 closer.Drive = members => {
                     slots = Field<ListBox>(members, "slotList");
                     slots.SelectedIndex = 3;
-                    ComboBox player = Field<ComboBox>(members, "playerCombo");
-                    player.SelectedIndex = player.FindStringExact("Brunao");
+                    Pick(members, "playerCombo", "Brunao");
                     Field<Button>(members, "setButton").PerformClick();
                     Field<Button>(members, "saveButton").PerformClick();
                 };

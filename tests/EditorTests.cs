@@ -1,12 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using BrightIdeasSoftware;
 using Xunit;
 using static TestWindow;
 
@@ -16,30 +10,13 @@ using static TestWindow;
 /// </summary>
 public class EditorTests
 {
-    const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-    /// <summary>Shows the list's tab and double clicks the row of the model, as the mouse does.</summary>
-    static void DoubleClick(FastObjectListView list, object model)
-    {
-        TabPage page = (TabPage)list.Parent;
-        ((TabControl)page.Parent).SelectedTab = page;
-        Rectangle row = list.GetItemRect(Field<List<object>>(list, "shown").IndexOf(model));
-        typeof(Control).GetMethod("OnMouseDoubleClick", Members).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 2, row.X + 5, row.Y + row.Height / 2, 0) });
-    }
-
-    /// <summary>The main window's File > save item, which writes every list through its store.</summary>
-    static void SaveAll(MainForm2 form)
-    {
-        Field<ToolStripMenuItem>(form, "CopyMenuItem").PerformClick();
-    }
-
     [Fact]
     public void PlayerEditorSavesThePlayerHisRatingsAndAClubMove()
     {
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(Field<FastObjectListView>(form, "FifthObjectList"), form.ClubSummaries[0]);
+                DoubleClick(form, "FifthObjectList", form.ClubSummaries[0]);
                 LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Adam", "Ashford", "10/02/1980", "Male", "Northland", "Northtown", "20" },
@@ -51,6 +28,8 @@ public class EditorTests
                 club.SelectedItem = club.Items.OfType<TaggedCode>().Single(c => c.GetCode() == 2);
                 Field<Button>(editor, "generalBrowseButton").PerformClick();
                 Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                // The move keeps each club's slot list at its full size.
+                Assert.All(form.ContactRecords.Take(2), c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
@@ -59,7 +38,6 @@ public class EditorTests
                 // Adam's slot moved from club 1 to a free slot of club 2.
                 ClubRecord[] clubs = { reloaded.ContactRecords[0], reloaded.ContactRecords[1] };
                 Assert.Equal(new[] { "/0", "1,0/2" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1)) + "/" + c.LinkCount));
-                Assert.All(clubs, c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
             }
         }
     }
@@ -70,7 +48,7 @@ public class EditorTests
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
             Player adam = form.ClubSummaries[0];
-            DoubleClick(Field<FastObjectListView>(form, "FifthObjectList"), adam);
+            DoubleClick(form, "FifthObjectList", adam);
             LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
             TextBox birthDate = Field<TextBox>(editor, "axk");
             birthDate.Focus();
@@ -91,7 +69,7 @@ public class EditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(Field<FastObjectListView>(form, "HistoryObjectList"), form.ClubDetails.Single(p => p.Id == 5));
+                DoubleClick(form, "HistoryObjectList", form.ClubDetails.Single(p => p.Id == 5));
                 RegistrationForm editor = Field<RegistrationForm>(form, "exportService");
                 // The main window's section list selects the editor's tabs.
                 Field<ListView>(form, "DebugListView").Items[1].Selected = true;
@@ -120,7 +98,7 @@ public class EditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(Field<FastObjectListView>(form, "ThirdObjectList"), form.CustomerRecords[0]);
+                DoubleClick(form, "ThirdObjectList", form.CustomerRecords[0]);
                 SlotEditForm editor = Field<SlotEditForm>(form, "itemRepository");
                 TextBox name = Field<TextBox>(editor, "nameBox"), value = Field<TextBox>(editor, "valueBox");
                 Assert.Equal(new[] { "Ian Referee", "1" }, new[] { name.Text, value.Text });

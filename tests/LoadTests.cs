@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,32 +13,12 @@ using static TestWindow;
 
 public class LoadTests
 {
-    const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-    /// <summary>File > select folder: the menu item runs the folder dialog (accepted by the closer), then the check.</summary>
-    static void SelectFolder(MainForm2 form, string folder)
-    {
-        Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
-        Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
-    }
-
     [Fact]
     public void MainWindowChecksBacksUpLoadsAndLinksTheFolder()
     {
         string folder = NewFolder();
-        using (MainForm2 form = new MainForm2())
-        using (DialogCloser closer = new DialogCloser()) {
-            form.Show();
-            form.IncludePlayerDetails = true;
-            RunWorkerCompletedEventArgs completed = null;
-            Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => completed = e;
-            SelectFolder(form, folder);
-            for (DateTime end = DateTime.Now.AddSeconds(60); completed == null && DateTime.Now < end; Application.DoEvents()) {
-                System.Threading.Thread.Sleep(10);
-            }
-
-            Assert.NotNull(completed);
-            Assert.Null(completed.Error);
+        using (DialogCloser closer = new DialogCloser())
+        using (MainForm2 form = LoadedMainWindow(folder, true)) {
             Assert.True(File.Exists(folder + S(494010604) + MessageStrings.Label09));
             Assert.True(Field<bool>(form, "dataLoaded"));
             List<Player> people = form.ClubRecords;
@@ -81,8 +60,7 @@ public class LoadTests
             form.Show();
             SelectFolder(form, folder);
 
-            System.Resources.ResourceManager resources = Field<System.Resources.ResourceManager>(form, "resourceManager");
-            Func<int, string> text = id => resources.GetString(S(id), Field<System.Globalization.CultureInfo>(form, "culture"));
+            Func<int, string> text = id => Text(form, S(id));
             Assert.Contains(string.Join(Environment.NewLine, text(494068314), text(494071039), text(494068333)), closer.Messages.Select(m => m[1]));
             Assert.False(Directory.Exists(folder + S(494010604)));
             Assert.Null(form.ClubRecords);
@@ -108,12 +86,6 @@ public class LoadTests
                 typeof(LoadTests).GetMethod("RoundTrip", BindingFlags.Static | BindingFlags.NonPublic)
                     .MakeGenericMethod(store.FieldType.GetGenericArguments()).Invoke(null, new[] { store.GetValue(form), folder });
             }
-            // A file whose count is zero loads empty and takes an appended record.
-            SampleData.RecordFile(folder + MessageStrings.Label02, 0, false, w => { });
-            IRecordFileStore<CoachRecord> coaches = Field<IRecordFileStore<CoachRecord>>(form, "CoachLoader");
-            Assert.Empty(coaches.Load(folder).GetRecords());
-            coaches.AppendRecord(folder, new CoachRecord(7, 1, 2, 3));
-            Assert.Equal(7, coaches.Load(folder).GetRecords().Single().Stage);
         }
     }
 

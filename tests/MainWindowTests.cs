@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -15,19 +14,9 @@ using static TestWindow;
 /// </summary>
 public class MainWindowTests
 {
-    const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
     static void Click(MainForm2 form, string item)
     {
         Field<ToolStripMenuItem>(form, item).PerformClick();
-    }
-
-    static void Until(Func<bool> done)
-    {
-        for (DateTime end = DateTime.Now.AddSeconds(60); !done() && DateTime.Now < end; Application.DoEvents()) {
-            System.Threading.Thread.Sleep(10);
-        }
-        Assert.True(done());
     }
 
     /// <summary>Clicks the item whose window the action fills and closes; a closer for each opening, as the window is shown again.</summary>
@@ -202,8 +191,7 @@ public class MainWindowTests
         using (MainForm2 form = new MainForm2()) {
             form.Show();
             Open<SettingsForm>(form, "ImportCopyMenuItem", settings => {
-                ComboBox languages = Field<ComboBox>(settings, "languageCombo");
-                languages.SelectedIndex = languages.FindStringExact("JA");
+                Pick(settings, "languageCombo", "JA");
                 Field<CheckBox>(settings, "buildCheck").Checked = true;
                 Field<CheckBox>(settings, "loadCheck").Checked = true;
                 // The test host has no settings file of the program: a closer for the failed write's message.

@@ -88,7 +88,7 @@ public static class SampleData
     }
 
     /// <summary>Nine header bytes, the count (Int32 when wide), extra bytes, then the records.</summary>
-    public static void RecordFile(string path, int count, bool wide, Action<BinaryWriter> records, int extra = 0)
+    static void RecordFile(string path, int count, bool wide, Action<BinaryWriter> records, int extra = 0)
     {
         using (BinaryWriter w = new BinaryWriter(File.Create(path))) {
             w.Write(new byte[9]);
