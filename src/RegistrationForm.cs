@@ -150,7 +150,7 @@ public sealed class RegistrationForm : Form
 		person.PictureID = Convert.ToInt32(pictureIdBox.Text);
 		// The birth date and the age are worked out as the player editor does.
 		DateTime birthDate = DateTime.ParseExact(birthDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		person.BirthDate = new YearDay((short)birthDate.DayOfYear, (short)birthDate.Year);
+		person.BirthDate = new YearDay((short)(birthDate.DayOfYear - 1), (short)birthDate.Year);
 		DateTime referenceDate = Convert.ToDateTime(MessageStrings.Label01);
 		int age = referenceDate.Year - birthDate.Year;
 		if (birthDate > referenceDate.AddYears(-age))

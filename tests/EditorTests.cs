@@ -67,8 +67,10 @@ public class EditorTests
     public void StaffEditorSavesThePersonAndHisBadge()
     {
         string folder = NewFolder();
+        int birthDay = 0;
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
+                birthDay = form.ClubDetails.Single(p => p.Id == 5).BirthDate.DayOfYear;
                 DoubleClick(form, "HistoryObjectList", form.ClubDetails.Single(p => p.Id == 5));
                 RegistrationForm editor = Field<RegistrationForm>(form, "exportService");
                 // The main window's section list selects the editor's tabs.
@@ -87,7 +89,8 @@ public class EditorTests
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
-                Assert.Equal(new[] { 12, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.InvoiceId).dij });
+                // The birth date, saved as shown, keeps its day.
+                Assert.Equal(new[] { 12, 10, 150, birthDay }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.InvoiceId).dij, felix.BirthDate.DayOfYear });
             }
         }
     }
