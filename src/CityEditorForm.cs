@@ -45,11 +45,7 @@ public sealed class CityEditorForm : Form
 		culture = CultureInfo.CreateSpecificCulture(mainForm.CultureName);
 		InitializeComponent();
 
-		foreach (ClubRecord nation in mainForm.AssistantRecords)
-		{
-			nationCombo.Items.Add(new TaggedCode(nation.dcg, nation.dce));
-		}
-		nationCombo.Sorted = true;
+		RegistrationForm.FillNations(nationCombo, mainForm);
 		nationCombo.SelectedIndex = 0;
 		locationCombo.DisplayMember = "cityName";
 		locationCombo.DataSource = mainForm.CityLocations;

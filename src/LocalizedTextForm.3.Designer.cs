@@ -198,7 +198,7 @@ public sealed partial class LocalizedTextForm : Form
 	/// Selects the first item whose code equals the given one, and leaves the selection as it is
 	/// when there is none.
 	/// </summary>
-	private static void SelectByCode(ComboBox box, short code)
+	internal static void SelectByCode(ComboBox box, short code)
 	{
 		foreach (object item in box.Items)
 		{
@@ -216,14 +216,13 @@ public sealed partial class LocalizedTextForm : Form
 		Close();
 	}
 
-	private FlowLayoutPanel AddPage(params Control[] controls)
+	private void AddPage(params Control[] controls)
 	{
 		FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown };
 		panel.Controls.AddRange(controls);
 		TabPage page = new TabPage(Convert.ToString(settingsTabs.TabPages.Count + 1));
 		page.Controls.Add(panel);
 		settingsTabs.TabPages.Add(page);
-		return panel;
 	}
 
 	private void InitializeComponent()

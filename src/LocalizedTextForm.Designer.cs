@@ -381,7 +381,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 	}
 
-	private void LimitTo200(object sender, EventArgs e)
+	internal static void LimitTo200(object sender, EventArgs e)
 	{
 		if (Convert.ToInt16(((TextBox)sender).Text) > 200)
 		{
@@ -389,7 +389,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 	}
 
-	private void LimitTo20(object sender, EventArgs e)
+	internal static void LimitTo20(object sender, EventArgs e)
 	{
 		if (Convert.ToInt16(((TextBox)sender).Text) > 20)
 		{
@@ -397,7 +397,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 	}
 
-	private void LimitTo255(object sender, EventArgs e)
+	internal static void LimitTo255(object sender, EventArgs e)
 	{
 		if (Convert.ToInt16(((TextBox)sender).Text) > 255)
 		{

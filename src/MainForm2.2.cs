@@ -470,7 +470,7 @@ public sealed partial class MainForm2 : Form {
         }
     }
 
-    private void ResolveCoachingNames() {
+    internal void ResolveCoachingNames() {
         foreach (CoachRecord coach in this.CoachRecords) {
             // Values outside the enum give a null name from GetName, so a fixed fallback string is
             // used instead.

@@ -205,8 +205,6 @@ public sealed class Player
 
     public string ThirdContactName { get => ThirdNationName; set => ThirdNationName = value; }
 
-    public short SecondClubId { get => LinkedContactId; set => LinkedContactId = value; }
-
     public short djy { get => CallupNationId; set => CallupNationId = value; }
 
     public short djr { get => ClubId; set => ClubId = value; }
@@ -280,8 +278,6 @@ public sealed class Player
     public short GetPersonNameId() => Id;
 
     public void SetTeamId(short id) => Id = id;
-
-    public short GetClubId() => ClubId;
 
     public string dlw() => ClubRoleName;
 

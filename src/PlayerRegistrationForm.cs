@@ -67,11 +67,7 @@ public sealed class PlayerRegistrationForm : Form
 		commonNames.Sort((left, right) => left.Cname.CompareTo(right.Cname));
 		commonNameCombo.DisplayMember = "Cname";
 		commonNameCombo.DataSource = commonNames;
-		foreach (ClubRecord nation in mainForm.AssistantRecords)
-		{
-			nationCombo.Items.Add(new TaggedCode(nation.dcg, nation.dce));
-		}
-		nationCombo.Sorted = true;
+		RegistrationForm.FillNations(nationCombo, mainForm);
 		RegistrationForm.Fill(genderCombo, typeof(RoleKind.Gender), null);
 		RegistrationForm.Fill(roleCombo, typeof(RoleKind.StaffPosition), RoleKind.StaffPosition.Coach);
 		RegistrationForm.Fill(coachTypeCombo, typeof(CoachRoles), null);
@@ -117,14 +113,7 @@ public sealed class PlayerRegistrationForm : Form
 		person.Gender = RegistrationForm.Pick(genderCombo, 0);
 		person.NationId = nation.GetCode();
 		person.RoleId = RegistrationForm.Pick(roleCombo, (byte)RoleKind.StaffPosition.Coach);
-		person.Rating1 = Convert.ToByte(ratingBoxes[0].Text);
-		person.Rating2 = Convert.ToByte(ratingBoxes[1].Text);
-		person.Rating3 = Convert.ToByte(ratingBoxes[2].Text);
-		person.Rating4 = Convert.ToByte(ratingBoxes[3].Text);
-		person.Rating5 = Convert.ToByte(ratingBoxes[4].Text);
-		person.Rating6 = Convert.ToByte(ratingBoxes[5].Text);
-		person.Rating7 = Convert.ToByte(ratingBoxes[6].Text);
-		person.Rating8 = Convert.ToByte(ratingBoxes[7].Text);
+		RegistrationForm.ReadRatings(person, ratingBoxes);
 		person.InvoiceId = badgeId;
 		Badge badge = new Badge { Id = badgeId, dij = Convert.ToByte(currentAbilityBox.Text), dik = Convert.ToByte(potentialAbilityBox.Text), din = Convert.ToByte(badgeValueBox.Text) };
 
@@ -183,7 +172,7 @@ public sealed class PlayerRegistrationForm : Form
 		for (int i = 0; i < ratingBoxes.Length; i++)
 		{
 			ratingBoxes[i] = new TextBox { Text = defaults.py() };
-			ratingBoxes[i].Leave += RegistrationForm.LimitTo20;
+			ratingBoxes[i].Leave += LocalizedTextForm.LimitTo20;
 		}
 		FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown };
 		panel.Controls.AddRange(new Control[] {
@@ -203,9 +192,9 @@ public sealed class PlayerRegistrationForm : Form
 		{
 			box.DropDownStyle = ComboBoxStyle.DropDownList;
 		}
-		currentAbilityBox.Leave += RegistrationForm.LimitTo200;
-		potentialAbilityBox.Leave += RegistrationForm.LimitTo200;
-		badgeValueBox.Leave += RegistrationForm.LimitTo255;
+		currentAbilityBox.Leave += LocalizedTextForm.LimitTo200;
+		potentialAbilityBox.Leave += LocalizedTextForm.LimitTo200;
+		badgeValueBox.Leave += LocalizedTextForm.LimitTo255;
 		pictureIdCheck.CheckedChanged += TogglePictureIdEditing;
 		saveButton.Click += HandleSaveClick;
 		cancelButton.Click += HandleExitClick;

@@ -45,12 +45,8 @@ public sealed class RegistrationForm : Form
 		birthDateBox.Text = Conversions.DayOfYearToDate(person.BirthDate.DayOfYear, person.BirthDate.Year).ToString(StringResources.LookupString(494066744));
 		Fill(genderCombo, typeof(RoleKind.Gender), (RoleKind.Gender)person.Gender);
 		Fill(roleCombo, typeof(RoleKind.StaffPosition), (RoleKind.StaffPosition)person.RoleId);
-		foreach (ClubRecord nation in mainForm.AssistantRecords)
-		{
-			nationCombo.Items.Add(new TaggedCode(nation.dcg, nation.dce));
-		}
-		nationCombo.Sorted = true;
-		SelectByCode(nationCombo, person.NationId);
+		FillNations(nationCombo, mainForm);
+		LocalizedTextForm.SelectByCode(nationCombo, person.NationId);
 		byte[] ratings = { person.Rating1, person.Rating2, person.Rating3, person.Rating4, person.Rating5, person.Rating6, person.Rating7, person.Rating8 };
 		for (int i = 0; i < ratings.Length; i++)
 		{
@@ -105,44 +101,27 @@ public sealed class RegistrationForm : Form
 		return box.SelectedItem == null ? current : Convert.ToByte(box.SelectedItem);
 	}
 
-	/// <summary>
-	/// Selects the first item whose code equals the given one, and leaves the selection as it is
-	/// when there is none.
-	/// </summary>
-	internal static void SelectByCode(ComboBox box, short code)
+	/// <summary>The national sides of the main window, by name, as the editors list them.</summary>
+	internal static void FillNations(ComboBox box, MainForm2 mainForm)
 	{
-		foreach (object item in box.Items)
+		foreach (ClubRecord nation in mainForm.AssistantRecords)
 		{
-			if (item is TaggedCode && ((TaggedCode)item).GetCode() == code)
-			{
-				box.SelectedItem = item;
-				return;
-			}
+			box.Items.Add(new TaggedCode(nation.dcg, nation.dce));
 		}
+		box.Sorted = true;
 	}
 
-	internal static void LimitTo20(object sender, EventArgs e)
+	/// <summary>The eight rating boxes, in order, into the person's eight ratings.</summary>
+	internal static void ReadRatings(Player person, TextBox[] boxes)
 	{
-		if (Convert.ToInt16(((TextBox)sender).Text) > 20)
-		{
-			((TextBox)sender).Text = StringResources.LookupString(494045530);
-		}
-	}
-
-	internal static void LimitTo200(object sender, EventArgs e)
-	{
-		if (Convert.ToInt16(((TextBox)sender).Text) > 200)
-		{
-			((TextBox)sender).Text = StringResources.LookupString(494051192);
-		}
-	}
-
-	internal static void LimitTo255(object sender, EventArgs e)
-	{
-		if (Convert.ToInt16(((TextBox)sender).Text) > 255)
-		{
-			((TextBox)sender).Text = StringResources.LookupString(494051170);
-		}
+		person.Rating1 = Convert.ToByte(boxes[0].Text);
+		person.Rating2 = Convert.ToByte(boxes[1].Text);
+		person.Rating3 = Convert.ToByte(boxes[2].Text);
+		person.Rating4 = Convert.ToByte(boxes[3].Text);
+		person.Rating5 = Convert.ToByte(boxes[4].Text);
+		person.Rating6 = Convert.ToByte(boxes[5].Text);
+		person.Rating7 = Convert.ToByte(boxes[6].Text);
+		person.Rating8 = Convert.ToByte(boxes[7].Text);
 	}
 
 	private void HandleSaveClick(object sender, EventArgs e)
@@ -167,14 +146,7 @@ public sealed class RegistrationForm : Form
 			person.NationId = nation.GetCode();
 			person.NationName = nation.GetLabel();
 		}
-		person.Rating1 = Convert.ToByte(ratingBoxes[0].Text);
-		person.Rating2 = Convert.ToByte(ratingBoxes[1].Text);
-		person.Rating3 = Convert.ToByte(ratingBoxes[2].Text);
-		person.Rating4 = Convert.ToByte(ratingBoxes[3].Text);
-		person.Rating5 = Convert.ToByte(ratingBoxes[4].Text);
-		person.Rating6 = Convert.ToByte(ratingBoxes[5].Text);
-		person.Rating7 = Convert.ToByte(ratingBoxes[6].Text);
-		person.Rating8 = Convert.ToByte(ratingBoxes[7].Text);
+		ReadRatings(person, ratingBoxes);
 		if (badge != null)
 		{
 			badge.dij = Convert.ToByte(currentAbilityBox.Text);
@@ -187,9 +159,7 @@ public sealed class RegistrationForm : Form
 			person.Coach.ValueA = Pick(coachBadgeCombo, person.Coach.ValueA);
 			person.Coach.ValueB = Pick(coachAptitudeCombo, person.Coach.ValueB);
 			// The names the staff list shows, as the main window's load gives them.
-			person.Coach.CoachingTypeString = Enum.GetName(typeof(CoachRoles), person.Coach.CoachingType) ?? StringResources.LookupString(494059425);
-			person.Coach.SetBadgeString(Enum.GetName(typeof(CoachBadge), person.Coach.BadgeLevel) ?? StringResources.LookupString(494059425));
-			person.Coach.SetAptitudeString(Enum.GetName(typeof(CoachAptitude), person.Coach.AptitudeLevel) ?? StringResources.LookupString(494059425));
+			((MainForm2)owner).ResolveCoachingNames();
 		}
 		if (person.Scout != null)
 		{
@@ -265,7 +235,7 @@ public sealed class RegistrationForm : Form
 		for (int i = 0; i < ratingBoxes.Length; i++)
 		{
 			ratingBoxes[i] = new TextBox();
-			ratingBoxes[i].Leave += LimitTo20;
+			ratingBoxes[i].Leave += LocalizedTextForm.LimitTo20;
 		}
 		settingsTabs = new MainTabControl { Name = StringResources.LookupString(494058753), Dock = DockStyle.Fill };
 		// Five pages, one for each entry of the main window's section list, which selects them by
@@ -284,9 +254,9 @@ public sealed class RegistrationForm : Form
 		buttons.Controls.Add(cancelButton = new Button { Text = resources.GetString(StringResources.LookupString(494046642), culture) });
 
 		birthDateBox.Leave += ValidateBirthDate;
-		currentAbilityBox.Leave += LimitTo200;
-		potentialAbilityBox.Leave += LimitTo200;
-		badgeValueBox.Leave += LimitTo255;
+		currentAbilityBox.Leave += LocalizedTextForm.LimitTo200;
+		potentialAbilityBox.Leave += LocalizedTextForm.LimitTo200;
+		badgeValueBox.Leave += LocalizedTextForm.LimitTo255;
 		pictureIdCheck.CheckedChanged += TogglePictureIdEditing;
 		nationCombo.DropDownStyle = ComboBoxStyle.DropDownList;
 		saveButton.Click += HandleSaveClick;
