@@ -207,8 +207,8 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         // Year and day of year must both be set; -1 in either leaves the age unchanged.
         if (person.BirthDate.DayOfYear != -1 && person.BirthDate.Year != -1)
         {
-            // Day 1 maps to 1 January, so day 60 in a non-leap year gives 1 March.
-            DateTime birthDate = new DateTime(person.BirthDate.Year, 1, 1).AddDays(person.BirthDate.DayOfYear - 1);
+            // Day 0 maps to 1 January, so day 59 in a non-leap year gives 1 March.
+            DateTime birthDate = new DateTime(person.BirthDate.Year, 1, 1).AddDays(person.BirthDate.DayOfYear);
             string birthDateText = birthDate.ToString(StringResources.LookupString(494045670));
             // Formatting and parsing back with the same pattern drops whatever the pattern omits,
             // such as the time of day.

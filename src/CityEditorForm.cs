@@ -27,7 +27,7 @@ public sealed class CityEditorForm : Form
 	private Button saveButton, cancelButton;
 
 	/// <summary>
-	/// competitionId is the second-to-last header id in use; nextCityDbv and nextCompetitionDpz are
+	/// competitionId is the largest header id in use; nextCityDbv and nextCompetitionDpz are
 	/// already the next free values. The owner must be the main window, with its city locations
 	/// loaded.
 	/// </summary>

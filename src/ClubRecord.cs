@@ -242,6 +242,22 @@ public sealed class ClubRecord
     public void SetStaffName4(string name) { this.SetMemberName4(name); }
     public void SetStaffName5(string name) { this.SetMemberName5(name); }
 
+    /// <summary>Empties each staff slot (MemberId1 to MemberId11) that holds the person.</summary>
+    public void ReleaseMember(short personId)
+    {
+        if (this.MemberId1 == personId) this.MemberId1 = -1;
+        if (this.MemberId2 == personId) this.MemberId2 = -1;
+        if (this.MemberId3 == personId) this.MemberId3 = -1;
+        if (this.MemberId4 == personId) this.MemberId4 = -1;
+        if (this.MemberId5 == personId) this.MemberId5 = -1;
+        if (this.MemberId6 == personId) this.MemberId6 = -1;
+        if (this.MemberId7 == personId) this.MemberId7 = -1;
+        if (this.MemberId8 == personId) this.MemberId8 = -1;
+        if (this.MemberId9 == personId) this.MemberId9 = -1;
+        if (this.MemberId10 == personId) this.MemberId10 = -1;
+        if (this.MemberId11 == personId) this.MemberId11 = -1;
+    }
+
     /// <summary>Metoda za zapisivanje u stream</summary>
     /// <param name="writer">Binarni Writer</param>
     public void Save(BinaryWriter writer)

@@ -887,10 +887,10 @@ public sealed class DataImportForm : Form
 
 				if (list.BirthDate.DayOfYear != -1 && list.BirthDate.Year != -1)
 				{
-					// The birth date is stored as a year plus a 1-based day of the year, so day 1
-					// is 1 January. For example, year 2000 with day 60 gives 29 February 2000,
+					// The birth date is stored as a year plus a 0-based day of the year, so day 0
+					// is 1 January. For example, year 2000 with day 59 gives 29 February 2000,
 					// because the year is a leap year.
-					DateTime dt1 = new DateTime((int)list.BirthDate.Year, 1, 1).AddDays((double)(list.BirthDate.DayOfYear - 1));
+					DateTime dt1 = new DateTime((int)list.BirthDate.Year, 1, 1).AddDays((double)list.BirthDate.DayOfYear);
 					string outputStringToDateTimeData = dt1.ToString("MM/dd/yyyy");
 
 					// The date is formatted to text and parsed back with the same pattern and

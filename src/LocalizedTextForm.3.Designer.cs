@@ -76,14 +76,14 @@ public sealed partial class LocalizedTextForm : Form
 		axu.DataSource = nationalities;
 		axu.SelectedValue = (int)awh.djy;
 		List<PersonAlias> aliases = new List<PersonAlias>(mainForm.ClubViews);
-		aliases.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = 0 });
+		aliases.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = -1 });
 		aliases.Sort(CompareByProfileName);
 		axt.DisplayMember = "Pname";
 		axt.ValueMember = "PersonNameId";
 		axt.DataSource = aliases;
 		axt.SelectedValue = (int)awh.dkt;
 		List<PersonName> names = new List<PersonName>(mainForm.AdjustmentEntries);
-		names.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = 0 });
+		names.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = -1 });
 		names.Sort(CompareByProductName);
 		axs.DisplayMember = "Pname";
 		axs.ValueMember = "PersonNameId";

@@ -11,7 +11,7 @@ public sealed partial class LocalizedTextForm : Form
 		awh.PictureID = Convert.ToInt32(bec.Text);
 		DateTime dateTime = DateTime.ParseExact(axk.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
 		awh.djm = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
-		DateTime dateTime2 = new DateTime(awh.djm.pv, 1, 1).AddDays(awh.djm.pu - 1);
+		DateTime dateTime2 = new DateTime(awh.djm.pv, 1, 1).AddDays(awh.djm.pu);
 		string text = dateTime2.ToString(StringResources.LookupString(494045670));
 		DateTime dateTime3 = DateTime.ParseExact(text, StringResources.LookupString(494045670), CultureInfo.CurrentCulture);
 		DateTime dateTime4 = Convert.ToDateTime(MessageStrings.Label01);
@@ -56,7 +56,7 @@ public sealed partial class LocalizedTextForm : Form
 			awh.dks = taggedCode2.GetCode();
 			awh.dlb = taggedCode2.GetLabel();
 		}
-		if (Convert.ToInt16(axt.SelectedValue) != 0)
+		if (Convert.ToInt16(axt.SelectedValue) != -1)
 		{
 			PersonAlias personAlias = (PersonAlias)axt.SelectedItem;
 			awh.dlc = personAlias.Pname;
@@ -67,7 +67,7 @@ public sealed partial class LocalizedTextForm : Form
 			awh.dlc = null;
 			awh.dkt = -1;
 		}
-		if (Convert.ToInt16(axs.SelectedValue) != 0)
+		if (Convert.ToInt16(axs.SelectedValue) != -1)
 		{
 			PersonName personName = (PersonName)axs.SelectedItem;
 			awh.dld = personName.Pname;

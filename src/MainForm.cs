@@ -345,9 +345,8 @@ public sealed partial class MainForm : Form {
         {
             if (!winningForm.AssistantRecords[i].Codes.Contains("19531") || !winningForm.AssistantRecords[i].Codes.Contains("19461") || !winningForm.AssistantRecords[i].Codes.Contains("19451") || !winningForm.AssistantRecords[i].Codes.Contains("19421"))
             {
-                // This tag holds the record's position in AssistantRecords, not its CallupId. That
-                // index becomes SecondNationId.
-                playerCombo.Items.Add(new TagCode(winningForm.AssistantRecords[i].Name, (Int16)i));
+                // The tag holds CallupId, as the first nationality's does; it becomes SecondNationId.
+                playerCombo.Items.Add(new TagCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
             }
         }
         playerCombo.Sorted = true;
@@ -400,23 +399,14 @@ public sealed partial class MainForm : Form {
             MessageDialog.ShowAnimated(resourceManager.GetString("Warning_PC7", culture), resourceManager.GetString("Error_PC1", culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
             return;
         }
-        //Checks that date is valid, then takes 1 or 2 off the day of the year
+        //Checks that date is valid, then stores the zero-based day of the year
         bool isvaliddate = DateTime.TryParseExact(birthDateBox.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out _);
 
         if (isvaliddate == true)
         {
             DateTime datevalue = DateTime.ParseExact(birthDateBox.Text, "dd/MM/yyyy", new CultureInfo("en-GB"));
-            // The stored day is zero-based, with one more day removed in leap years from February
-            // onward. 1 Jan 2001 gives 0, and 1 Mar 2001 (day 60) gives 59. 1 Mar 2000 (day 61)
-            // also gives 59, and 1 Feb 2000 (day 32) gives 30.
-            if (DateTime.IsLeapYear(datevalue.Year) && datevalue.Month >= 2)
-            {
-                birthDate = new YearDay((Int16)(datevalue.DayOfYear - 2), (Int16)datevalue.Year);
-            }
-            else
-            {
-                birthDate = new YearDay((Int16)(datevalue.DayOfYear - 1), (Int16)datevalue.Year);
-            }
+            // The stored day is zero-based: 1 Jan gives 0, and 1 Mar 2000 (day 61) gives 60.
+            birthDate = new YearDay((Int16)(datevalue.DayOfYear - 1), (Int16)datevalue.Year);
         }
         else
         {
@@ -466,12 +456,11 @@ public sealed partial class MainForm : Form {
             return;
         }
 
-        // With year 1900 and no birth country, the day of year is stored unadjusted, for example 1
-        // Jan 1900 gives 1.
+        // Year 1900 goes with no birth country; the day of year is stored zero-based, as the birth date.
         if (isvalidFTdate == true && filter.Record == null && firstteam.Year == 1900)
         {
             DateTime valuedate = DateTime.ParseExact(generalTextBox11.Text, "dd/MM/yyyy", new CultureInfo("en-GB"));
-            joinDate = new YearDay((Int16)valuedate.DayOfYear, (Int16)valuedate.Year);
+            joinDate = new YearDay((Int16)(valuedate.DayOfYear - 1), (Int16)valuedate.Year);
         }
         else if (isvalidFTdate == true && firstteam.Year > 2013)
         {

@@ -313,14 +313,12 @@ public sealed partial class MainForm2 : Form
 			primarySortState = progressForm;
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494016815), culture);
 			// The bar Maximum is the total number of items the worker will visit, clubs plus
-			// players, so ReportProgress values are item counts rather than percentages. With an
-			// empty dataset Maximum is 0, and setting Value to 10 below would throw, because a
-			// ProgressBar rejects a Value above its Maximum.
+			// players, so ReportProgress values are item counts rather than percentages.
 			int total = ContactRecordsSecondary.Count<ClubRecord>() + ClubSummaries.Count<Player>();
 			primarySortState.progressBar.Maximum = total;
-			// The starting value of 10 must not exceed Maximum; any dataset with 10 or more clubs
-			// and players together meets that.
-			primarySortState.progressBar.Value = 10;
+			// The bar starts at 10, or at Maximum when fewer items come: a ProgressBar rejects a
+			// Value above its Maximum.
+			primarySortState.progressBar.Value = Math.Min(10, total);
 			primarySortState.progressBar.Refresh();
 			primarySortState.messageLabel.Refresh();
 			ReportWorker.RunWorkerAsync();

@@ -106,10 +106,8 @@ public sealed class PlayerRegistrationForm : Form
 		person.FirstNameId = Convert.ToInt16(((FirstName)firstNameCombo.SelectedItem).FirstNameId);
 		person.SecondNameId = Convert.ToInt16(((SecondName)secondNameCombo.SelectedItem).SecondNameId);
 		person.CommonNameId = Convert.ToInt16(((CommonName)commonNameCombo.SelectedItem).CommonNameID);
-		// Stored as the add-player window stores it: zero-based, with one more day off in leap
-		// years from February on.
-		int dayOffset = DateTime.IsLeapYear(birthDate.Year) && birthDate.Month >= 2 ? 2 : 1;
-		person.BirthDate = new YearDay((short)(birthDate.DayOfYear - dayOffset), (short)birthDate.Year);
+		// Stored as the add-player window stores it: the zero-based day of the year.
+		person.BirthDate = new YearDay((short)(birthDate.DayOfYear - 1), (short)birthDate.Year);
 		person.Gender = RegistrationForm.Pick(genderCombo, 0);
 		person.NationId = nation.GetCode();
 		person.RoleId = RegistrationForm.Pick(roleCombo, (byte)RoleKind.StaffPosition.Coach);

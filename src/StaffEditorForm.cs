@@ -1776,7 +1776,8 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// Clears the squad first through btnCleanSquad_Click, which shows its own message. It then
-    /// empties every slot of this club and detaches every player whose djr points at it.
+    /// empties every slot of this club, sets its count ddd to 0 and detaches every player whose
+    /// djr points at it.
     /// </summary>
     private void btnReleaseSquad_Click(object sender, EventArgs e)
     {
@@ -1789,6 +1790,7 @@ public sealed class StaffEditorForm : Form
                 initClubRecord.dde[index] = -1;
             }
         }
+        initClubRecord.ddd = 0;
         var mainForm = (MainForm2)main;
         List<Player> clubPlayers = mainForm.ClubSummaries.Where(p => p.djr == initClubRecord.dce).ToList();
         foreach (Player player in clubPlayers)
@@ -2391,16 +2393,18 @@ public sealed class StaffEditorForm : Form
         }
         var mainForm = (MainForm2)main;
         Player previous = mainForm.ClubDetails.Find(p => p.dlu() == savedId);
-        // Code -1 is the empty entry, so the slot's previous holder is released. The club slot
-        // itself is left as it was.
+        ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+        // Code -1 is the empty entry, so the slot's previous holder is released and the slot
+        // emptied.
         if (selection.GetCode() == -1)
         {
             ReleaseStaffMember(previous);
+            setSlot(club, -1);
+            setSlotName(club, string.Empty);
             return;
         }
         short personId = selection.GetCode();
         string label = selection.GetLabel();
-        ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
         Player person = mainForm.ClubDetails.Find(p => p.dlu() == personId);
         // The previous holder is released before the new one is attached. An id of -1 means the
         // slot was empty.
@@ -2408,13 +2412,11 @@ public sealed class StaffEditorForm : Form
         {
             ReleaseStaffMember(previous);
         }
-        // The new person's former club has the same slot cleared, not whichever slot the person
-        // actually held there.
+        // The new person's former club has whichever slot he held there cleared.
         ClubRecord formerClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
         if (formerClub != null)
         {
-            setSlot(formerClub, -1);
-            setSlotName(formerClub, string.Empty);
+            formerClub.ReleaseMember(personId);
         }
         short counter = getCounter(person);
         // A counter of -1 means the person has no id in this role yet. They get idBase + 1, which

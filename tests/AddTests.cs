@@ -51,6 +51,8 @@ public class AddTests
                     Field<Button>(add, "clearButton").PerformClick();
                     Pick(add, "teamCombo", "Southland");
                     Pick(add, "birthCountryCombo", "Southport");
+                    Pick(add, "playerCombo", "Northland");
+                    Field<TextBox>(add, "birthDateBox").Text = "14/09/1988";
                     Field<TextBox>(add, "generalTextBox11").Text = "01/07/2016";
                     Field<Button>(add, "extraButton1").PerformClick();
                 });
@@ -61,6 +63,9 @@ public class AddTests
                 Assert.Equal(new object[] { (short)6, 1100000000, "Southport", (short)11, 15 },
                     new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.SquadId).Stamina });
                 Assert.Contains((short)6, form.ContactRecords.Single(c => c.Name == "Southport").Links);
+                // The second nation, and the leap-year dates read back as typed.
+                Assert.Equal(new object[] { (short)10, "Northland", new DateTime(1988, 9, 14), new DateTime(2016, 7, 1) }, new object[] { added.SecondNationId, added.SecondContactName,
+                    Conversions.DayOfYearToDate(added.BirthDate.DayOfYear, added.BirthDate.Year), Conversions.DayOfYearToDate(added.JoinDate.DayOfYear, added.JoinDate.Year) });
                 Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
             }
         }
@@ -93,10 +98,8 @@ public class AddTests
                     Pick(add, "firstNameCombo", "Emil");
                     Pick(add, "secondNameCombo", "Clarke");
                     Pick(add, "nationCombo", "Northland");
-                    Field<TextBox>(add, "birthDateBox").Text = "15/03/1970";
-                    foreach (TextBox box in Field<TextBox[]>(add, "ratingBoxes").Concat(new[] { "currentAbilityBox", "potentialAbilityBox", "badgeValueBox" }.Select(n => Field<TextBox>(add, n)))) {
-                        box.Text = "12";
-                    }
+                    Field<TextBox>(add, "birthDateBox").Text = "15/03/1988";
+                    // The rating and ability boxes keep the values they start with.
                     Field<Button>(add, "saveButton").PerformClick();
                 });
                 Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
@@ -104,10 +107,10 @@ public class AddTests
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 // The new person takes the next person, coach and badge ids: 6, 2 and 2.
                 Player added = form.ClubRecords.Last();
-                Assert.Equal(new object[] { (short)6, "Emil" + S(494066731) + "Clarke", (byte)RoleKind.StaffPosition.Coach, (short)10, (short)2, (short)2 },
-                    new object[] { added.Id, added.FullName, added.RoleId, added.NationId, added.CoachId, added.InvoiceId });
+                Assert.Equal(new object[] { (short)6, "Emil" + S(494066731) + "Clarke", (byte)RoleKind.StaffPosition.Coach, (short)10, (short)2, (short)2, (short)(new DateTime(1988, 3, 15).DayOfYear - 1) },
+                    new object[] { added.Id, added.FullName, added.RoleId, added.NationId, added.CoachId, added.InvoiceId, added.BirthDate.DayOfYear });
                 Assert.Equal(2, form.CoachRecords.Last().Stage);
-                Assert.Equal(new object[] { (short)2, (byte)12 }, new object[] { form.InvoiceRecords.Last().Id, form.InvoiceRecords.Last().dij });
+                Assert.Equal(new object[] { (short)2, (byte)1 }, new object[] { form.InvoiceRecords.Last().Id, form.InvoiceRecords.Last().dij });
                 Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
             }
         }
@@ -117,30 +120,35 @@ public class AddTests
     public void AddClubAppendsItsCityAndHeader()
     {
         string folder = NewFolder();
+        string[] names = { "Eastfield", "Westfield" };
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder, true)) {
-                AddThrough<CityEditorForm>(form, closer, "NotesMenuItem", add => {
-                    Field<TextBox>(add, "nameBox").Text = "Eastfield United";
-                    Field<TextBox>(add, "shortNameBox").Text = "Eastfield";
-                    Field<TextBox>(add, "groundNameBox").Text = "East Park";
-                    foreach (string box in new[] { "ratingBox", "tierBox", "flagsBox", "totalBox", "sumBox" }) {
-                        Field<TextBox>(add, box).Text = "9";
-                    }
-                    Pick(add, "nationCombo", "Southland");
-                    Pick(add, "locationCombo", "Glasgow");
-                    Field<Button>(add, "saveButton").PerformClick();
-                });
-                Assert.Contains("503", Rows(form, "ItemObjectList"));
+                foreach (string name in names) {
+                    AddThrough<CityEditorForm>(form, closer, "NotesMenuItem", add => {
+                        Field<TextBox>(add, "nameBox").Text = name + " United";
+                        Field<TextBox>(add, "shortNameBox").Text = name;
+                        Field<TextBox>(add, "groundNameBox").Text = name + " Park";
+                        foreach (string box in new[] { "ratingBox", "tierBox", "flagsBox", "totalBox", "sumBox" }) {
+                            Field<TextBox>(add, box).Text = "9";
+                        }
+                        Pick(add, "nationCombo", "Southland");
+                        Pick(add, "locationCombo", "Glasgow");
+                        Field<Button>(add, "saveButton").PerformClick();
+                    });
+                }
+                Assert.Contains("504", Rows(form, "ItemObjectList"));
             }
             using (MainForm2 form = LoadedMainWindow(folder, true)) {
-                // The club points at its nation and its header, the header at the new city, which
-                // lies at Glasgow.
-                ClubRecord club = form.ContactRecords.Last();
-                HeaderRecord header = form.VendorRecords.Last();
-                Assert.Equal(new object[] { "Eastfield United", (short)3, 503, (short)11, club.ddb, "East Park", (short)2, (short)11 },
-                    new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Ident, header.Name, form.PlayerRecords[header.Flag].cityID, form.PlayerRecords[header.Flag].Region });
-                Assert.Equal("Glasgow", form.PlayerSubset[header.Flag].cityName);
-                Assert.Contains("503", Rows(form, "ItemObjectList"));
+                // Each club points at its nation and at a header of its own, the header at the
+                // club's new city, which lies at Glasgow.
+                for (int i = 0; i < names.Length; i++) {
+                    ClubRecord club = form.ContactRecords[2 + i];
+                    HeaderRecord header = form.VendorRecords.Single(h => h.Ident == club.ddb);
+                    Assert.Equal(new object[] { names[i] + " United", (short)(3 + i), 503 + i, (short)11, names[i] + " Park", (short)(2 + i), (short)11 },
+                        new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Name, form.PlayerRecords[header.Flag].cityID, form.PlayerRecords[header.Flag].Region });
+                    Assert.Equal("Glasgow", form.PlayerSubset[header.Flag].cityName);
+                }
+                Assert.Contains("504", Rows(form, "ItemObjectList"));
             }
         }
     }

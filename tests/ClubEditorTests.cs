@@ -53,7 +53,7 @@ public class ClubEditorTests
     }
 
     [Fact]
-    public void ClubEditorGivesAScoutSlotToAPersonWithoutAClub()
+    public void ClubEditorGivesSlotsToAPersonWithoutAClubAndToOneFromAnotherClub()
     {
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
@@ -62,14 +62,45 @@ public class ClubEditorTests
                 StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
                 ComboBox scout = Field<ComboBox>(editor, "cmbScoutOne");
                 scout.SelectedIndex = scout.FindString("Felix");
+                // Carl holds club 1's first slot.
+                ComboBox assistant = Field<ComboBox>(editor, "cmbAssistant");
+                assistant.SelectedIndex = assistant.FindString("Carl");
                 Field<Button>(editor, "btnSave").PerformClick();
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
                 Assert.Equal(new[] { 5, 2, 14, 3 }, new int[] { reloaded.ContactRecordsSecondary[1].ddl, felix.ClubId, felix.RoleId, felix.ScoutId });
+                // Carl moved: club 1 no longer holds him in the slot he had.
+                Assert.Equal(new[] { 2, 2, -1 }, new int[] { reloaded.ContactRecordsSecondary[1].ddh, reloaded.ClubRecords.Single(p => p.Id == 2).ClubId, reloaded.ContactRecordsSecondary[0].ddg });
                 // His new scout id is registered in the scouts' file.
                 Assert.Equal(14, reloaded.ScoutRecords.Single(r => r.Id == 3).Level);
+            }
+        }
+    }
+
+    [Fact]
+    public void ClubEditorEmptiesASlotReleasesTheSquadAndSwapsTheManager()
+    {
+        string folder = NewFolder();
+        using (DialogCloser closer = new DialogCloser { Answer = "&Yes" }) {
+            using (MainForm2 form = LoadedMainWindow(folder)) {
+                DoubleClick(form, "ItemObjectList", form.ContactRecordsSecondary[0]);
+                StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
+                // Carl's slot gets the empty entry.
+                Field<ComboBox>(editor, "cmbManager").SelectedIndex = 0;
+                Field<Button>(editor, "btnReleaseSquad").PerformClick();
+                // The manager Emil makes way for Felix, who has no club.
+                ComboBox person = Field<ComboBox>(editor, "cmbPerson");
+                person.SelectedIndex = person.FindString("Felix");
+                Field<Button>(editor, "btnSave").PerformClick();
+                SaveAll(form);
+            }
+            using (MainForm2 reloaded = LoadedMainWindow(folder)) {
+                ClubRecord club = reloaded.ContactRecordsSecondary[0];
+                Func<int, int> clubOf = id => reloaded.ClubRecords.Single(p => p.Id == id).ClubId;
+                Assert.Equal(new[] { -1, -1, 0, -1, 5, 1, -1 }, new int[] { club.ddg, clubOf(2), club.LinkCount, clubOf(0), club.LinkedPlayerIndex, clubOf(5), clubOf(4) });
+                Assert.All(club.Links, link => Assert.Equal(-1, link));
             }
         }
     }

@@ -21,23 +21,34 @@ public class EditorTests
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Adam", "Ashford", "10/02/1980", "Male", "Northland", "Northtown", "20" },
                     new[] { "axy", "axx", "axk", "bff", "axw", "bca", "ays" }.Select(name => box(name).Text));
-                box("axk").Text = "15/06/1985";
-                box("bbp").Text = "7";
+                // Leap-year dates after February, and a rating over its cap of 20.
+                box("axk").Text = "15/06/1988";
+                box("bci").Text = "31/12/2020";
+                Type((TextBox)box("bbp"), "25");
                 box("ays").Text = "9";
                 ComboBox club = (ComboBox)box("bca");
                 club.SelectedItem = club.Items.OfType<TaggedCode>().Single(c => c.GetCode() == 2);
-                Field<Button>(editor, "generalBrowseButton").PerformClick();
+                Button save = Field<Button>(editor, "generalBrowseButton");
+                ShowPages(save);
+                save.PerformClick();
                 Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
                 // The move keeps each club's slot list at its full size.
                 Assert.All(form.ContactRecords.Take(2), c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
+                // Bruno, linked to person 0, saved as he is.
+                DoubleClick(form, "FifthObjectList", form.ClubSummaries[1]);
+                Field<Button>(Field<LocalizedTextForm>(form, "reportBuilder"), "generalBrowseButton").PerformClick();
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 Player adam = reloaded.ClubSummaries.Single(p => p.Id == 0);
-                Assert.Equal(new[] { new DateTime(1985, 6, 15).DayOfYear - 1, 7, 9, 2 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId });
+                Assert.Equal(new[] { new DateTime(1988, 6, 15).DayOfYear - 1, 20, 9, 2, 0 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId, reloaded.ClubSummaries[1].FirstClubIndex });
                 // Adam's slot moved from club 1 to a free slot of club 2.
                 ClubRecord[] clubs = { reloaded.ContactRecords[0], reloaded.ContactRecords[1] };
                 Assert.Equal(new[] { "/0", "1,0/2" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1)) + "/" + c.LinkCount));
+                // Opened again, the editor shows the dates as they were typed.
+                DoubleClick(reloaded, "FifthObjectList", adam);
+                LocalizedTextForm editor = Field<LocalizedTextForm>(reloaded, "reportBuilder");
+                Assert.Equal(new[] { "15/06/1988", "31/12/2020" }, new[] { "axk", "bci" }.Select(name => Field<TextBox>(editor, name).Text));
             }
         }
     }
@@ -67,10 +78,8 @@ public class EditorTests
     public void StaffEditorSavesThePersonAndHisBadge()
     {
         string folder = NewFolder();
-        int birthDay = 0;
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                birthDay = form.ClubDetails.Single(p => p.Id == 5).BirthDate.DayOfYear;
                 DoubleClick(form, "HistoryObjectList", form.ClubDetails.Single(p => p.Id == 5));
                 RegistrationForm editor = Field<RegistrationForm>(form, "exportService");
                 // The main window's section list selects the editor's tabs.
@@ -79,7 +88,8 @@ public class EditorTests
                 TextBox ability = Field<TextBox>(editor, "currentAbilityBox");
                 Assert.Equal("1", ability.Text);
                 ability.Text = "150";
-                Field<TextBox[]>(editor, "ratingBoxes")[0].Text = "12";
+                Type(Field<TextBox[]>(editor, "ratingBoxes")[0], "21");
+                Field<TextBox>(editor, "birthDateBox").Text = "14/07/1992";
                 ComboBox nation = Field<ComboBox>(editor, "nationCombo");
                 Assert.Equal("Southland", nation.Text);
                 nation.SelectedItem = nation.Items.OfType<TaggedCode>().Single(c => c.GetCode() == 10);
@@ -89,8 +99,11 @@ public class EditorTests
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
-                // The birth date, saved as shown, keeps its day.
-                Assert.Equal(new[] { 12, 10, 150, birthDay }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.InvoiceId).dij, felix.BirthDate.DayOfYear });
+                // The rating over its cap is saved as the cap.
+                Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.InvoiceId).dij });
+                // Opened again, the editor shows the birth date as it was typed.
+                DoubleClick(reloaded, "HistoryObjectList", felix);
+                Assert.Equal("14/07/1992", Field<TextBox>(Field<RegistrationForm>(reloaded, "exportService"), "birthDateBox").Text);
             }
         }
     }

@@ -34,7 +34,7 @@ public class LoadTests
             Assert.Equal(people[5].FullName + S(494045753), people[5].dxw());
             Assert.Equal(3, people[5].Invoice.din);
 
-            Assert.Equal(new[] { people[0].FullName, S(494069666), "Northland" },
+            Assert.Equal(new[] { people[4].FullName, S(494069666), "Northland" },
                 new[] { form.ContactRecords[0].LinkedPlayerName, form.ContactRecords[0].StatusText, form.ContactRecords[0].ParentName });
             Assert.Equal(new[] { "Northland", "Southland" }, form.LedgerEntries.Select(n => n.NationalityName));
             Assert.Equal("South Arena", form.ClubStaffRecords[0].AssignedGround.dgg);

@@ -90,18 +90,8 @@ public class MainWindowTests
     [Fact]
     public void ReleaseAllThenSaveWritesTheFreedPlayersAndEmptySquadsBack()
     {
+        // The sample folder as shipped: two clubs and two players, fewer than the bar's start of 10.
         string folder = NewFolder();
-        // Six more players, appended as the add-player window appends them, give the release the
-        // ten clubs and players its progress bar starts at.
-        OrderAdapter people = new OrderAdapter();
-        Player copy = people.Load(folder).GetRecords()[1];
-        copy.djt = copy.JoinDate = new YearDay(100, 2010);
-        copy.djw = 500;
-        copy.djx = 2000;
-        for (short id = 6; id < 12; id++) {
-            copy.Id = id;
-            people.AppendRecord(folder, copy);
-        }
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder)) {
             Click(form, "StartImportMenuItem");
@@ -113,12 +103,27 @@ public class MainWindowTests
             }
         }
         List<Player> saved = new OrderAdapter().Load(folder).GetRecords();
-        Assert.Equal(Enumerable.Range(0, 12), saved.Select(p => (int)p.Id));
-        Assert.Equal(new[] { -1, -1, 1, 2, 1, -1, -1 }, saved.Take(7).Select(p => (int)p.ClubId));
-        Assert.Equal(new[] { 1, 1900, 1, 1900, 0, 0 }, new[] { saved[6].djt.DayOfYear, saved[6].djt.Year, saved[6].JoinDate.DayOfYear, saved[6].JoinDate.Year, saved[6].djw, saved[6].djx });
+        Assert.Equal(Enumerable.Range(0, 6), saved.Select(p => (int)p.Id));
+        Assert.Equal(new[] { -1, -1, 1, 2, 1, -1 }, saved.Select(p => (int)p.ClubId));
+        Assert.Equal(new[] { 1, 1900, 1, 1900 }, new int[] { saved[1].djt.DayOfYear, saved[1].djt.Year, saved[1].JoinDate.DayOfYear, saved[1].JoinDate.Year });
         List<ClubRecord> clubs = new ClubFileStore().Load(folder).GetRecords();
         Assert.Equal(new[] { 0, 0, 0, 0 }, clubs.Select(c => (int)c.LinkCount));
         Assert.All(clubs, c => Assert.All(c.Links, link => Assert.Equal(-1, link)));
+    }
+
+    [Fact]
+    public void ExitAsksFirstAndClosesTheWindowOnlyOnYes()
+    {
+        using (DialogCloser closer = new DialogCloser { Answer = "&No" })
+        using (MainForm2 form = new MainForm2()) {
+            form.Show();
+            Click(form, "DeleteMenuItem");
+            Assert.False(form.IsDisposed);
+            closer.Answer = "&Yes";
+            Click(form, "DeleteMenuItem");
+            Assert.Equal(2, closer.Messages.Count);
+            Assert.True(form.IsDisposed);
+        }
     }
 
     [Fact]

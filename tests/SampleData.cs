@@ -10,8 +10,9 @@ using System.Text;
 /// the people file has one more byte after it), then the records, written with the record class's
 /// own Save/Write where it has one. Six people: two players (index 0, 1; the second has a common
 /// name), a coach (2), a scout (3), a physio (4) and a staff member with no club (5). Clubs 1 and 2
-/// (category 0) hold them, the players in their squad links and the staff in their staff slots;
-/// nations 10 and 11 (category 1) are their parents.
+/// (category 0) hold them, the players in their squad links, the coach in club 1's first staff
+/// slot, the physio and the scout as the managers of clubs 1 and 2; nations 10 and 11 (category 1)
+/// are their parents.
 /// </summary>
 public static class SampleData
 {
@@ -42,8 +43,8 @@ public static class SampleData
         RecordFile(folder + MessageStrings.Label09, people.Length, false, w => { foreach (Player p in people) p.Save(w); }, 1);
 
         ClubRecord[] clubs = {
-            Club(1, "Northtown Team", 0, 1, 0, 10, new short[] { 0 }, 2, 4),
-            Club(2, "Southport", 0, -1, 1, 11, new short[] { 1 }, 3),
+            Club(1, "Northtown Team", 0, 1, 4, 10, new short[] { 0 }, 2),
+            Club(2, "Southport", 0, -1, 3, 11, new short[] { 1 }),
             Club(10, "Northland", 1, 0, -1, -1, new short[0]),
             Club(11, "Southland", 1, 2, -1, -1, new short[0]),
         };

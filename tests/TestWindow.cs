@@ -77,11 +77,26 @@ public static class TestWindow
     public static void DoubleClick(MainForm2 form, string list, object model)
     {
         FastObjectListView view = Field<FastObjectListView>(form, list);
-        Control page = view.Parent;
-        for (; !(page is TabPage); page = page.Parent) { }
-        ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+        ShowPages(view);
         Rectangle row = view.GetItemRect(Field<List<object>>(view, "shown").IndexOf(model));
         typeof(Control).GetMethod("OnMouseDoubleClick", Members).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 2, row.X + 5, row.Y + row.Height / 2, 0) });
+    }
+
+    /// <summary>Selects each tab page that holds the control, so that it is shown.</summary>
+    public static void ShowPages(Control control)
+    {
+        for (Control page = control.Parent; page != null; page = page.Parent) {
+            if (page is TabPage) ((TabControl)page.Parent).SelectedTab = (TabPage)page;
+        }
+    }
+
+    /// <summary>Types the text into the box on its shown tab page, then moves the focus on, as the Tab key does.</summary>
+    public static void Type(TextBox box, string text)
+    {
+        ShowPages(box);
+        box.Focus();
+        box.Text = text;
+        box.Parent.SelectNextControl(box, true, true, true, true);
     }
 
     /// <summary>The main window's File > save item, which writes every list through its store.</summary>
