@@ -456,13 +456,9 @@ public sealed partial class MainForm : Form {
             return;
         }
 
-        // Year 1900 goes with no birth country; the day of year is stored zero-based, as the birth date.
-        if (isvalidFTdate == true && filter.Record == null && firstteam.Year == 1900)
-        {
-            DateTime valuedate = DateTime.ParseExact(generalTextBox11.Text, "dd/MM/yyyy", new CultureInfo("en-GB"));
-            joinDate = new YearDay((Int16)(valuedate.DayOfYear - 1), (Int16)valuedate.Year);
-        }
-        else if (isvalidFTdate == true && firstteam.Year > 2013)
+        // A debut in 1900 goes with no birth country, or one comes after 2013; the day of year is
+        // stored zero-based, as the birth date.
+        if (isvalidFTdate == true && ((filter.Record == null && firstteam.Year == 1900) || firstteam.Year > 2013))
         {
             DateTime valuedate = DateTime.ParseExact(generalTextBox11.Text, "dd/MM/yyyy", new CultureInfo("en-GB"));
             joinDate = new YearDay((Int16)(valuedate.DayOfYear - 1), (Int16)valuedate.Year);

@@ -390,8 +390,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					}
 					System.Collections.Generic.IEnumerable<int> ids = System.Linq.Enumerable.Select<HeaderRecord, int>(activeCompetitions, VendorCountSelector);
 					competitionIds.AddRange(ids);
-					int previousCompetitionId = System.Linq.Enumerable.Max<int>(competitionIds);
-					int competitionId = previousCompetitionId;
+					int competitionId = System.Linq.Enumerable.Max<int>(competitionIds);
 					System.Collections.Generic.List<HeaderRecord> allCompetitions = VendorRecords;
 					if (VendorSortSelector == null)
 					{
