@@ -366,7 +366,7 @@ public sealed partial class MainForm : Form {
 
         citizenshipCombo.Sorted = true;
 
-        List<PersonAlias> person = winningForm.ClubViews;
+        List<PersonAlias> person = new List<PersonAlias>(winningForm.ClubViews);
         // The blank entry sits at index 0 after sorting, which AddPlayer relies on to mean "no
         // first name". This assumes the comparer keeps the empty name first.
         person.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = 0 });
@@ -375,7 +375,7 @@ public sealed partial class MainForm : Form {
         firstNameCombo.DisplayMember = "Pname";
         firstNameCombo.ValueMember = "PersonNameId";
 
-        List<PersonName> surname = winningForm.AdjustmentEntries;
+        List<PersonName> surname = new List<PersonName>(winningForm.AdjustmentEntries);
         // Same rule as the first names: index 0 must be the blank entry.
         surname.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = 0 });
         surname.Sort(CompareByTeamName);

@@ -72,7 +72,7 @@ public class AddTests
     }
 
     [Fact]
-    public void AddPlayerWithoutNationalityWarnsAndAddsNothing()
+    public void AddPlayerWithoutNationalityWarnsAndAddsNothingAndKeepsTheNameLists()
     {
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser())
@@ -82,9 +82,13 @@ public class AddTests
                 Field<Button>(add, "clearButton").PerformClick();
                 Field<Button>(add, "extraButton1").PerformClick();
                 Assert.False(add.playerAdded);
+                Field<Button>(add, "cancelButton").PerformClick();
             });
             Assert.Equal(Text(form, "Warning_PC7"), closer.Messages.Last()[1]);
             Assert.Equal(6, new OrderAdapter().Load(folder).GetRecords().Count);
+            // The window's blank names stay its own: the player editor still shows Bruno's link to Adam.
+            DoubleClick(form, "FifthObjectList", form.ClubSummaries[1]);
+            Assert.StartsWith("Adam", Field<ComboBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "axt").Text);
         }
     }
 
