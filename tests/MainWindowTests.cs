@@ -123,6 +123,14 @@ public class MainWindowTests
             Click(form, "DeleteMenuItem");
             Assert.Equal(2, closer.Messages.Count);
             Assert.True(form.IsDisposed);
+            // A question closed without a button answers None, not the last dialog's Yes.
+            closer.Answer = null;
+            using (MainForm2 second = new MainForm2()) {
+                second.Show();
+                Click(second, "DeleteMenuItem");
+                Assert.Equal(3, closer.Messages.Count);
+                Assert.False(second.IsDisposed);
+            }
         }
     }
 

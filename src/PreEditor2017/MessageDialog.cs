@@ -18,8 +18,7 @@ namespace PreEditor2017
         Label label1;
         Label label2;
         /// <summary>
-        /// Never reset between calls, so closing a dialog without a button returns the last button
-        /// result.
+        /// Reset by each new dialog, so closing a dialog without a button returns None.
         /// </summary>
         static DialogResult result = DialogResult.None;
         static Timer timer1;
@@ -52,6 +51,7 @@ namespace PreEditor2017
         /// </summary>
         private MessageDialog()
         {
+            result = DialogResult.None;
             this.FormBorderStyle = FormBorderStyle.None;
             this.BackColor = Color.FromArgb(64, 64, 64);
             this.StartPosition = FormStartPosition.CenterScreen;
@@ -108,7 +108,9 @@ namespace PreEditor2017
             // not resize to fit the text.
             dialog = new MessageDialog();
             dialog.label2.Text = text;
+            AddButtons(ButtonSet.ok);
             dialog.ShowDialog();
+            dialog.Dispose();
             // The beep comes only after ShowDialog returns, that is when the dialog closes, not
             // when it opens.
             MessageBeep(0);
@@ -120,8 +122,10 @@ namespace PreEditor2017
             dialog = new MessageDialog();
             dialog.label2.Text = text;
             dialog.label1.Text = title;
+            AddButtons(ButtonSet.ok);
             dialog.Size = text_frame(text);
             dialog.ShowDialog();
+            dialog.Dispose();
             MessageBeep(0);
         }
         // Same as before but uses an enum to select the buttons you want.
@@ -135,6 +139,7 @@ namespace PreEditor2017
             AddButtons(buttons);
             dialog.Size = text_frame(text);
             dialog.ShowDialog();
+            dialog.Dispose();
 
             MessageBeep(0);
             return result;
@@ -149,6 +154,7 @@ namespace PreEditor2017
             SetIcon(icon);
             dialog.Size = text_frame(text);
             dialog.ShowDialog();
+            dialog.Dispose();
 
             MessageBeep(0);
             return result;
@@ -195,6 +201,8 @@ namespace PreEditor2017
             // closes.
             timer1.Start();
             dialog.ShowDialog();
+            timer1.Dispose();
+            dialog.Dispose();
 
             MessageBeep(0);
             return result;
@@ -234,8 +242,8 @@ namespace PreEditor2017
                     break;
 
                 case AnimationKind.animate_shrink:
-                    // This branch never stops or disposes the timer, and steps of 17 can leave the
-                    // size up to 16 pixels below the target.
+                    // Steps of 17 can leave the size up to 16 pixels below the target; the timer
+                    // stops once both are reached.
                     if (dialog.Width > Tag.Size.Width)
                     {
                         dialog.Width -= 17;
@@ -245,6 +253,11 @@ namespace PreEditor2017
                     {
                         dialog.Height -= 17;
                         dialog.Invalidate();
+                    }
+                    if (dialog.Width <= Tag.Size.Width && dialog.Height <= Tag.Size.Height)
+                    {
+                        timer1.Stop();
+                        timer1.Dispose();
                     }
                     break;
             }
@@ -472,6 +485,7 @@ namespace PreEditor2017
                 height += 15 * lineCount;
                 
             }
+            g.Dispose();
             return new Size(width, height);
         }
 
@@ -496,6 +510,7 @@ namespace PreEditor2017
             Rectangle Win8Border = new Rectangle(new Point(0, 0), new Size(Width - 1, Height - 1));
             Pen Win8borderPen = new Pen(Color.FromArgb(0, 151, 251));
             graphics.DrawRectangle(Win8borderPen, Win8Border);
+            Win8borderPen.Dispose();
         }
     }
 }
