@@ -11,7 +11,7 @@ public sealed class AccountAdapter : IRecordFileStore<AccountRecord>
     
     public RecordSet<AccountRecord> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label18, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label18, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // Same header layout as the coach file: 9 skipped bytes, then a 16-bit record count.
@@ -57,7 +57,7 @@ public sealed class AccountAdapter : IRecordFileStore<AccountRecord>
     {
         // First pass only reads the current count and its offset; the reader is closed before the
         // file is reopened for writing.
-        FileStream fileStream1 = File.Open(root + MessageStrings.Label18, FileMode.Open);
+        using FileStream fileStream1 = File.Open(root + MessageStrings.Label18, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream1);
         br.ReadBytes(9);
         int position = (int)br.BaseStream.Position;
@@ -65,7 +65,7 @@ public sealed class AccountAdapter : IRecordFileStore<AccountRecord>
         br.Close();
 
 
-        FileStream fileStream = File.OpenWrite(root + MessageStrings.Label18);
+        using FileStream fileStream = File.OpenWrite(root + MessageStrings.Label18);
         BinaryWriter bw = new BinaryWriter(fileStream);
         bw.BaseStream.Position = position;
         // The count grows by one because a new entry is appended rather than an existing one

@@ -11,7 +11,7 @@ public sealed class ClubFileStore : IRecordFileStore<ClubRecord>
     
     public RecordSet<ClubRecord> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label04, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label04, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // The first 9 bytes are skipped unread; the record count is a 16-bit value right after
@@ -44,7 +44,7 @@ public sealed class ClubFileStore : IRecordFileStore<ClubRecord>
 
     public void SaveChanges(string root, List<ClubRecord> objects, List<ClubRecord> savedObjects, long startPosition)
     {
-        FileStream fileStream = File.OpenWrite(root + MessageStrings.Label04);
+        using FileStream fileStream = File.OpenWrite(root + MessageStrings.Label04);
         BinaryWriter bw = new BinaryWriter(fileStream);
 
         // Both lists are rewritten in place from the loaded offset, the first list and then the
@@ -67,7 +67,7 @@ public sealed class ClubFileStore : IRecordFileStore<ClubRecord>
     /// </summary>
     public int AppendRecord(string root, ClubRecord ob)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label04, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label04, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         br.ReadBytes(9);
@@ -75,7 +75,7 @@ public sealed class ClubFileStore : IRecordFileStore<ClubRecord>
         short objectCount = br.ReadInt16();
         br.Close();
 
-        FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label04);
+        using FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label04);
         BinaryWriter bw = new BinaryWriter(fileStream1);
 
         bw.BaseStream.Position = position;

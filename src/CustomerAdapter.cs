@@ -11,7 +11,7 @@ public sealed class CustomerAdapter : IRecordFileStore<CharacterData>
     
     public RecordSet<CharacterData> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label06, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label06, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // The first 9 bytes are skipped unread; the record count is a 32-bit value right after
@@ -39,7 +39,7 @@ public sealed class CustomerAdapter : IRecordFileStore<CharacterData>
 
     public void Save(string root, List<CharacterData> objects, long startPosition)
     {
-        FileStream fileStream = File.OpenWrite(root + MessageStrings.Label06);
+        using FileStream fileStream = File.OpenWrite(root + MessageStrings.Label06);
         BinaryWriter bw = new BinaryWriter(fileStream);
 
         // Records are rewritten in place from the loaded offset; the file is not truncated.

@@ -11,7 +11,7 @@ public sealed class DiscountAdapter : IRecordFileStore<ContractRecord>
     
     public RecordSet<ContractRecord> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label16, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label16, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // Same header layout as the coach file: 9 skipped bytes, then a 16-bit record count.
@@ -57,14 +57,14 @@ public sealed class DiscountAdapter : IRecordFileStore<ContractRecord>
     /// </summary>
     public void ReplaceRecord(string root, ContractRecord ob, int accessOffset)
     {
-        FileStream fileStream1 = File.Open(root + MessageStrings.Label16, FileMode.Open);
+        using FileStream fileStream1 = File.Open(root + MessageStrings.Label16, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream1);
         br.ReadBytes(9);
         int position = (int)br.BaseStream.Position;
         short objectCount = br.ReadInt16();
         br.Close();
 
-        FileStream fileStream = File.OpenWrite(root + MessageStrings.Label16);
+        using FileStream fileStream = File.OpenWrite(root + MessageStrings.Label16);
         BinaryWriter bw = new BinaryWriter(fileStream);
         bw.BaseStream.Position = position;
         bw.Write((short)(objectCount + 1));

@@ -624,11 +624,11 @@ public sealed class HeaderRecord
         writer.Write(this.Total);
         writer.Write(this.Sum);
         // Code page 1252 encodes one byte per character, so the byte count equals the character
-        // count. For example, a 10-character name gives 10 bytes plus 41 zero bytes, filling 51. A
-        // null Name makes GetBytes throw before any name bytes are written, after the 18 numeric
-        // bytes have already gone out.
+        // count. For example, a 10-character name gives 10 bytes plus 41 zero bytes, filling 51; a
+        // longer name is cut at 51. A null Name makes GetBytes throw before any name bytes are
+        // written, after the 18 numeric bytes have already gone out.
         byte[] data = Encoding.GetEncoding(1252).GetBytes(this.Name);
-        writer.Write(data);
+        writer.Write(data, 0, Math.Min(data.Length, 51));
         // Zero bytes pad the name up to the fixed 51-byte width, so the next structure starts at
         // the same offset it was read from.
         if (data.Length < 51) {

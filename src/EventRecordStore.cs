@@ -14,7 +14,7 @@ public sealed class EventRecordStore : IRecordFileStore<OptionalRecord>
 {
     public RecordSet<OptionalRecord> Load(string entity_folder_path)
     {
-        FileStream content_rtf = File.Open(entity_folder_path + (Constants.Header.RTFFILENAME), FileMode.Open);
+        using FileStream content_rtf = File.Open(entity_folder_path + (Constants.Header.RTFFILENAME), FileMode.Open);
         BinaryReader binFileReaderRTF = new BinaryReader(content_rtf);
         binFileReaderRTF.ReadBytes(9);
         Int16 recordCount = binFileReaderRTF.ReadInt16();
@@ -50,13 +50,13 @@ public sealed class EventRecordStore : IRecordFileStore<OptionalRecord>
 
     public void ReplaceRecord(string entity_folder_path, OptionalRecord rowToAppend, int rowPos)
     {
-        FileStream fileRead = File.Open(entity_folder_path + (MessageStrings.Label17), FileMode.Open);
+        using FileStream fileRead = File.Open(entity_folder_path + (MessageStrings.Label17), FileMode.Open);
         BinaryReader reader = new BinaryReader(fileRead);
         reader.ReadBytes(9);
         Int32 header = (int)reader.BaseStream.Position;
         Int16 recordCount = reader.ReadInt16();
         reader.Close();
-        FileStream fileWrite = File.OpenWrite(entity_folder_path + (MessageStrings.Label17));
+        using FileStream fileWrite = File.OpenWrite(entity_folder_path + (MessageStrings.Label17));
         BinaryWriter writer = new BinaryWriter(fileWrite);
         // Writing to a position at the header.
         writer.BaseStream.Position = header;

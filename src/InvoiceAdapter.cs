@@ -11,7 +11,7 @@ public sealed class InvoiceAdapter : IRecordFileStore<Badge>
     
     public RecordSet<Badge> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label08, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label08, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // The first 9 bytes are skipped unread; the record count is a 16-bit value right after
@@ -39,7 +39,7 @@ public sealed class InvoiceAdapter : IRecordFileStore<Badge>
 
     public void Save(string root, List<Badge> objects, long startPosition)
     {
-        FileStream fileStream = File.OpenWrite(root + MessageStrings.Label08);
+        using FileStream fileStream = File.OpenWrite(root + MessageStrings.Label08);
         BinaryWriter bw = new BinaryWriter(fileStream);
 
         // Records are rewritten in place from the loaded offset; the file is not truncated.
@@ -62,7 +62,7 @@ public sealed class InvoiceAdapter : IRecordFileStore<Badge>
     /// </summary>
     public int AppendRecord(string root, Badge ob)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label08, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label08, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         br.ReadBytes(9);
@@ -70,7 +70,7 @@ public sealed class InvoiceAdapter : IRecordFileStore<Badge>
         short objectCount = br.ReadInt16();
         br.Close();
 
-        FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label08);
+        using FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label08);
         BinaryWriter bw = new BinaryWriter(fileStream1);
 
         bw.BaseStream.Position = position;

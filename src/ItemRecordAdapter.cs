@@ -11,7 +11,7 @@ public sealed class ItemRecordAdapter : IRecordFileStore<CoachRecord>
     
     public RecordSet<CoachRecord> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label02, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label02, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // The first 9 bytes are skipped unread; the record count is a 16-bit value right after
@@ -44,7 +44,7 @@ public sealed class ItemRecordAdapter : IRecordFileStore<CoachRecord>
 
     public void Save(string root, List<CoachRecord> objects, long playerStartPos)
     {
-        FileStream fileStream = File.OpenWrite(root + MessageStrings.Label02);
+        using FileStream fileStream = File.OpenWrite(root + MessageStrings.Label02);
         BinaryWriter bw = new BinaryWriter(fileStream);
 
         // Records are rewritten from the given offset; OpenWrite does not truncate, so bytes
@@ -69,7 +69,7 @@ public sealed class ItemRecordAdapter : IRecordFileStore<CoachRecord>
     /// </summary>
     public int AppendRecord(string root, CoachRecord ob)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label02, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label02, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         br.ReadBytes(9);
@@ -78,7 +78,7 @@ public sealed class ItemRecordAdapter : IRecordFileStore<CoachRecord>
         br.Close();
 
 
-        FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label02);
+        using FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label02);
         BinaryWriter bw = new BinaryWriter(fileStream1);
 
         // Count sits at offset 9, e.g. a count of 40 is rewritten as 41 before the record is

@@ -11,7 +11,7 @@ public sealed class MemberFileStore : IRecordFileStore<CityInfo>
     
     public RecordSet<CityInfo> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label03, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label03, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // The first 9 bytes are skipped unread; the record count is a 32-bit value right after
@@ -39,7 +39,7 @@ public sealed class MemberFileStore : IRecordFileStore<CityInfo>
 
     public void Save(string root, List<CityInfo> objects, long startPosition)
     {
-        FileStream fileStream = File.OpenWrite(root + MessageStrings.Label03);
+        using FileStream fileStream = File.OpenWrite(root + MessageStrings.Label03);
         BinaryWriter bw = new BinaryWriter(fileStream);
 
         // Records are rewritten in place from the loaded offset; the file is not truncated.
@@ -62,7 +62,7 @@ public sealed class MemberFileStore : IRecordFileStore<CityInfo>
     /// </summary>
     public int AppendRecord(string root, CityInfo ob)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label03, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label03, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         br.ReadBytes(9);
@@ -70,7 +70,7 @@ public sealed class MemberFileStore : IRecordFileStore<CityInfo>
         int objectCount = br.ReadInt32();
         br.Close();
 
-        FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label03);
+        using FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label03);
         BinaryWriter bw = new BinaryWriter(fileStream1);
 
         bw.BaseStream.Position = position;

@@ -11,7 +11,7 @@ public sealed class OrderAdapter : IRecordFileStore<Player>
     
     public RecordSet<Player> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label09, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label09, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // The first 9 bytes are skipped unread; the record count is a 16-bit value right after
@@ -47,7 +47,7 @@ public sealed class OrderAdapter : IRecordFileStore<Player>
 
     public void SaveChanges(string root, List<Player> objects, List<Player> savedObjects, long startPosition)
     {
-        FileStream fileStream = File.OpenWrite(root + MessageStrings.Label09);
+        using FileStream fileStream = File.OpenWrite(root + MessageStrings.Label09);
         BinaryWriter bw = new BinaryWriter(fileStream);
 
         // Both lists are rewritten in place from the loaded offset, the first list and then the
@@ -70,7 +70,7 @@ public sealed class OrderAdapter : IRecordFileStore<Player>
     /// </summary>
     public int AppendRecord(string root, Player ob)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label09, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label09, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         br.ReadBytes(9);
@@ -78,7 +78,7 @@ public sealed class OrderAdapter : IRecordFileStore<Player>
         short objectCount = br.ReadInt16();
         br.Close();
 
-        FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label09);
+        using FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label09);
         BinaryWriter bw = new BinaryWriter(fileStream1);
 
         bw.BaseStream.Position = position;

@@ -14,7 +14,7 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
 {
     public RecordSet<TeamRecord> Load(string entity_folder_path) // Type is added to know where the put the data into the filecontent
     {
-        FileStream content_ftdp = File.Open(entity_folder_path + (MessageStrings.Label12), FileMode.Open); 
+        using FileStream content_ftdp = File.Open(entity_folder_path + (MessageStrings.Label12), FileMode.Open); 
         BinaryReader binFileReaderFTDP = new BinaryReader(content_ftdp);
         binFileReaderFTDP.ReadBytes(9); //8 byte header + 1 byte for 
         Int32 richGovID = binFileReaderFTDP.ReadInt16();
@@ -41,7 +41,7 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
         /*
          * Writing to a position at the header.
          * */
-        FileStream content_ftdp = File.OpenWrite(entity_folder_path + (MessageStrings.Label12));
+        using FileStream content_ftdp = File.OpenWrite(entity_folder_path + (MessageStrings.Label12));
         BinaryWriter binFileWriterFTDP = new BinaryWriter(content_ftdp);
         binFileWriterFTDP.BaseStream.Position = header;
         foreach (var rowContent in content_changed_row)
@@ -58,14 +58,14 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
 
     public int AppendRecord(string entity_folder_path, TeamRecord rowToAppend)
     {
-        FileStream content_fast_ftdp = File.Open(entity_folder_path + (MessageStrings.Label12), FileMode.Open); //this is for fast data.
+        using FileStream content_fast_ftdp = File.Open(entity_folder_path + (MessageStrings.Label12), FileMode.Open); //this is for fast data.
         BinaryReader binFileReaderFastFTDP = new BinaryReader(content_fast_ftdp);
         binFileReaderFastFTDP.ReadBytes(9);
         Int32 header = (int)binFileReaderFastFTDP.BaseStream.Position;
         Int16 fastRichGovID = binFileReaderFastFTDP.ReadInt16();
         binFileReaderFastFTDP.Close();
  
-        FileStream content_fast_ftdp_write = File.OpenWrite(entity_folder_path + (MessageStrings.Label12));
+        using FileStream content_fast_ftdp_write = File.OpenWrite(entity_folder_path + (MessageStrings.Label12));
         BinaryWriter binFileWriterFastFTDP = new BinaryWriter(content_fast_ftdp_write);
 
         // Writing to a position at the header.

@@ -12,7 +12,7 @@ public sealed class ProductAdapter : IRecordFileStore<NameEntry>
     
     public RecordSet<NameEntry> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label15, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label15, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // No 9-byte header here: the file starts with the 32-bit length of the name data after it.
@@ -62,7 +62,7 @@ public sealed class ProductAdapter : IRecordFileStore<NameEntry>
     /// </summary>
     public int AppendRecord(string root, NameEntry ob)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label15, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label15, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         int dataSize = br.ReadInt32();
@@ -71,7 +71,7 @@ public sealed class ProductAdapter : IRecordFileStore<NameEntry>
 
         byte[] name = Encoding.GetEncoding(1252).GetBytes(ob.GetName());
 
-        FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label15);
+        using FileStream fileStream1 = File.OpenWrite(root + MessageStrings.Label15);
         BinaryWriter bw = new BinaryWriter(fileStream1);
 
         bw.BaseStream.Position = 0;

@@ -10,7 +10,7 @@ public sealed class StatusAdapter : IRecordFileStore<Ground>
     
     public RecordSet<Ground> Load(string root)
     {
-        FileStream fileStream = File.Open(root + MessageStrings.Label05, FileMode.Open);
+        using FileStream fileStream = File.Open(root + MessageStrings.Label05, FileMode.Open);
         BinaryReader br = new BinaryReader(fileStream);
 
         // The first 9 bytes are skipped unread; the record count is a 32-bit value right after

@@ -14,7 +14,7 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
 {
     public RecordSet<ActorData> Load(string entity_folder_path)
     {
-        FileStream content = File.Open(entity_folder_path + MessageStrings.Label10, FileMode.Open);
+        using FileStream content = File.Open(entity_folder_path + MessageStrings.Label10, FileMode.Open);
         BinaryReader binFileReader = new BinaryReader(content);
         binFileReader.ReadBytes(9); //Header is 8 Bytes. and the next byte tells
         Int16 rgoCount = binFileReader.ReadInt16();
@@ -37,7 +37,7 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
 
     public void Save(string entity_folder_path, List<ActorData> content_changed_row, long header)
     {
-        FileStream content = File.OpenWrite(entity_folder_path + (MessageStrings.Label10));
+        using FileStream content = File.OpenWrite(entity_folder_path + (MessageStrings.Label10));
         BinaryWriter binFileWriter = new BinaryWriter(content);
         binFileWriter.BaseStream.Position = header;
         foreach (var rowContent in content_changed_row)
@@ -55,13 +55,13 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
     public int AppendRecord(string entity_folder_path, ActorData rowToAppend)
     {
         /*Reading the rgo */
-        FileStream rgo_new_read_file = File.Open(entity_folder_path + (MessageStrings.Label10), FileMode.Open);
+        using FileStream rgo_new_read_file = File.Open(entity_folder_path + (MessageStrings.Label10), FileMode.Open);
         BinaryReader reader = new BinaryReader(rgo_new_read_file);
         reader.ReadBytes(9);
         Int32 header = (int)reader.BaseStream.Position;
         Int16 rgoid = reader.ReadInt16();
         reader.Close();
-        FileStream rgo_new_write_file = File.OpenWrite(entity_folder_path + (MessageStrings.Label10));
+        using FileStream rgo_new_write_file = File.OpenWrite(entity_folder_path + (MessageStrings.Label10));
         BinaryWriter writer = new BinaryWriter(rgo_new_write_file);
         // Writing to a position at the header.
         writer.BaseStream.Position = header;

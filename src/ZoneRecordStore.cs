@@ -14,7 +14,7 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
 {
     public RecordSet<StatBlock> Load(string entity_folder_path)
     {
-        FileStream fileSSR = File.Open(entity_folder_path + MessageStrings.Label11, FileMode.Open);
+        using FileStream fileSSR = File.Open(entity_folder_path + MessageStrings.Label11, FileMode.Open);
         BinaryReader fileSSRBinReadder = new BinaryReader(fileSSR);
         fileSSRBinReadder.ReadBytes(9); //reading the initial header.
         Int32 ssrCount = fileSSRBinReadder.ReadInt32();

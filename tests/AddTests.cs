@@ -125,13 +125,15 @@ public class AddTests
     {
         string folder = NewFolder();
         string[] names = { "Eastfield", "Westfield" };
+        // Longer than the header's 51-byte name slot, which keeps its first 51 bytes.
+        string park = " Park, a ground whose name runs past the end of its slot";
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder, true)) {
                 foreach (string name in names) {
                     AddThrough<CityEditorForm>(form, closer, "NotesMenuItem", add => {
                         Field<TextBox>(add, "nameBox").Text = name + " United";
                         Field<TextBox>(add, "shortNameBox").Text = name;
-                        Field<TextBox>(add, "groundNameBox").Text = name + " Park";
+                        Field<TextBox>(add, "groundNameBox").Text = name + park;
                         foreach (string box in new[] { "ratingBox", "tierBox", "flagsBox", "totalBox", "sumBox" }) {
                             Field<TextBox>(add, box).Text = "9";
                         }
@@ -148,7 +150,7 @@ public class AddTests
                 for (int i = 0; i < names.Length; i++) {
                     ClubRecord club = form.ContactRecords[2 + i];
                     HeaderRecord header = form.VendorRecords.Single(h => h.Ident == club.ddb);
-                    Assert.Equal(new object[] { names[i] + " United", (short)(3 + i), 503 + i, (short)11, names[i] + " Park", (short)(2 + i), (short)11 },
+                    Assert.Equal(new object[] { names[i] + " United", (short)(3 + i), 503 + i, (short)11, (names[i] + park).Substring(0, 51), (short)(2 + i), (short)11 },
                         new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Name, form.PlayerRecords[header.Flag].cityID, form.PlayerRecords[header.Flag].Region });
                     Assert.Equal("Glasgow", form.PlayerSubset[header.Flag].cityName);
                 }

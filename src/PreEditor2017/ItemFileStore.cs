@@ -13,7 +13,7 @@ namespace PreEditor2017
 
         public RecordSet<HeaderRecord> Load(string fa)
         {
-            FileStream fs = File.Open(fa + MessageStrings.Label14, FileMode.Open);
+            using FileStream fs = File.Open(fa + MessageStrings.Label14, FileMode.Open);
             BinaryReader br = new BinaryReader(fs);
             // The header is skipped unread; only the count after it is used.
             br.ReadBytes(9);
@@ -42,7 +42,7 @@ namespace PreEditor2017
 
         public void Save(string f, List<HeaderRecord> l, long chunkOffset)
         {
-            FileStream fs = File.OpenWrite(f + MessageStrings.Label14);
+            using FileStream fs = File.OpenWrite(f + MessageStrings.Label14);
             BinaryWriter bw = new BinaryWriter(fs);
             // Overwrites in place from the loaded offset and never truncates, so a shorter list
             // leaves old bytes after it.
@@ -59,7 +59,7 @@ namespace PreEditor2017
         
         public int AppendRecord(string fa, HeaderRecord entryToAdd)
         {
-            FileStream fs = File.Open(fa + MessageStrings.Label14, FileMode.Open);
+            using FileStream fs = File.Open(fa + MessageStrings.Label14, FileMode.Open);
             BinaryReader nfa = new BinaryReader(fs);
 
             nfa.ReadBytes(9);
@@ -70,7 +70,7 @@ namespace PreEditor2017
             nfa.Close();
 
             // The reader is closed before the file is opened again for writing.
-            FileStream fsw = File.OpenWrite(fa + MessageStrings.Label14);
+            using FileStream fsw = File.OpenWrite(fa + MessageStrings.Label14);
             BinaryWriter nfw = new BinaryWriter(fsw);
 
             nfw.BaseStream.Position = offset;

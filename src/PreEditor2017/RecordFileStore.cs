@@ -14,7 +14,7 @@ namespace PreEditor2017
         }
         public RecordSet<RankRecord> Load(string fa)
         {
-            FileStream fs = File.Open(fa + MessageStrings.Label13, FileMode.Open);
+            using FileStream fs = File.Open(fa + MessageStrings.Label13, FileMode.Open);
             BinaryReader br = new BinaryReader(fs);
             // Skips the 9-byte header so the next read is the 16-bit count; the records start
             // right after it.
@@ -44,7 +44,7 @@ namespace PreEditor2017
 
         public void Save(string f, List<RankRecord> l, long chunkOffset)
         {
-            FileStream fs = File.OpenWrite(f + MessageStrings.Label13);
+            using FileStream fs = File.OpenWrite(f + MessageStrings.Label13);
             BinaryWriter bw = new BinaryWriter(fs);
             // Writes over the records in place from the stored offset; if the new list is shorter
             // than the old one, the old trailing bytes stay in the file.
@@ -63,7 +63,7 @@ namespace PreEditor2017
         /// </summary>
         public int AppendRecord(string fa, RankRecord entryToAdd)
         {
-            FileStream fs = File.Open(fa + MessageStrings.Label13, FileMode.Open);
+            using FileStream fs = File.Open(fa + MessageStrings.Label13, FileMode.Open);
             BinaryReader nfa = new BinaryReader(fs);
 
             nfa.ReadBytes(9);
@@ -73,7 +73,7 @@ namespace PreEditor2017
 
             nfa.Close();
 
-            FileStream fsw = File.OpenWrite(fa + MessageStrings.Label13);
+            using FileStream fsw = File.OpenWrite(fa + MessageStrings.Label13);
             BinaryWriter nfw = new BinaryWriter(fsw);
 
             nfw.BaseStream.Position = offset;
