@@ -737,6 +737,7 @@ public sealed class EditorForm : Form
       MembersForm membersForm = new MembersForm(this.sourceRecord, this.TopLevelControl);
       membersForm.ShowDialog();
       membersForm.BringToFront();
+      membersForm.Dispose();
       this.Refresh();
    }
 

@@ -110,7 +110,7 @@ public sealed partial class LocalizedTextForm : Form
 				ClubRecord currentClub = mainForm.ContactRecords.Find(MatchesFirstIndex);
 				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == leftHolder.LeftDetail.GetCode());
 				int num2 = targetClub.dde.Count(IsMissing);
-				if (targetClub.dde.Contains(-1) && num2 > 2)
+				if (targetClub.dde.Contains(-1) && num2 > 1)
 				{
 					awh.djr = leftHolder.LeftDetail.GetCode();
 					awh.ClubName = leftHolder.LeftDetail.GetLabel();
@@ -150,7 +150,7 @@ public sealed partial class LocalizedTextForm : Form
 					club2.dde.Remove(-1);
 					club2.dde.Add(awh.dlu());
 					awl = awh.djr;
-					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + num3 + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num3 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
 				{
@@ -235,8 +235,12 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			MainForm2 mainForm6 = (MainForm2)awk;
 			ClubRecord club12 = mainForm6.ContactRecords.Find(IsSortIndexSlot);
-			club12.dde.Remove(awh.dlu());
-			club12.dde.Add(-1);
+			if (club12.dde.Any(MatchesDataValue))
+			{
+				club12.ddd--;
+				club12.dde.Remove(awh.dlu());
+				club12.dde.Add(-1);
+			}
 		}
 		if (beh.Checked)
 		{
@@ -375,7 +379,7 @@ public sealed partial class LocalizedTextForm : Form
 
 	private void LimitTo10000(object sender, EventArgs e)
 	{
-		if (Convert.ToInt16(((TextBox)sender).Text) > 10000)
+		if (int.TryParse(((TextBox)sender).Text, out var value) && value > 10000)
 		{
 			((TextBox)sender).Text = StringResources.LookupString(494045253);
 		}
@@ -383,7 +387,7 @@ public sealed partial class LocalizedTextForm : Form
 
 	internal static void LimitTo200(object sender, EventArgs e)
 	{
-		if (Convert.ToInt16(((TextBox)sender).Text) > 200)
+		if (int.TryParse(((TextBox)sender).Text, out var value) && value > 200)
 		{
 			((TextBox)sender).Text = StringResources.LookupString(494051192);
 		}
@@ -391,7 +395,7 @@ public sealed partial class LocalizedTextForm : Form
 
 	internal static void LimitTo20(object sender, EventArgs e)
 	{
-		if (Convert.ToInt16(((TextBox)sender).Text) > 20)
+		if (int.TryParse(((TextBox)sender).Text, out var value) && value > 20)
 		{
 			((TextBox)sender).Text = StringResources.LookupString(494045530);
 		}
@@ -399,7 +403,7 @@ public sealed partial class LocalizedTextForm : Form
 
 	internal static void LimitTo255(object sender, EventArgs e)
 	{
-		if (Convert.ToInt16(((TextBox)sender).Text) > 255)
+		if (int.TryParse(((TextBox)sender).Text, out var value) && value > 255)
 		{
 			((TextBox)sender).Text = StringResources.LookupString(494051170);
 		}
@@ -407,7 +411,7 @@ public sealed partial class LocalizedTextForm : Form
 
 	private void LimitTo300000(object sender, EventArgs e)
 	{
-		if (Convert.ToInt64(((TextBox)sender).Text) > 300000)
+		if (long.TryParse(((TextBox)sender).Text, out var value) && value > 300000)
 		{
 			((TextBox)sender).Text = StringResources.LookupString(494051156);
 		}
@@ -415,7 +419,7 @@ public sealed partial class LocalizedTextForm : Form
 
 	private void LimitTo31000000(object sender, EventArgs e)
 	{
-		if (Convert.ToInt64(((TextBox)sender).Text) > 31000000)
+		if (long.TryParse(((TextBox)sender).Text, out var value) && value > 31000000)
 		{
 			((TextBox)sender).Text = StringResources.LookupString(494051163);
 		}

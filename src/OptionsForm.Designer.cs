@@ -1281,7 +1281,7 @@ partial class OptionsForm {
             this.tsmiSubChannel,
             this.tsmiSubInRange,
             this.tsmiSubInBox});
-		this.cmsSubInfo.Name = "cmsInfo";
+		this.cmsSubInfo.Name = "cmsSubInfo";
 		this.cmsSubInfo.ShowImageMargin = false;
 		this.cmsSubInfo.Size = new System.Drawing.Size(151, 246);
 		// 

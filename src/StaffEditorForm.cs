@@ -1823,14 +1823,14 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// Drops from this club's slot list every selected person whose djr no longer points at this
-    /// club. Each dropped slot is replaced with -1, so the list length is unchanged.
+    /// Drops from this club's slot list every selected person still in it whose djr no longer
+    /// points at this club. Each dropped slot is replaced with -1, so the list length is unchanged.
     /// </summary>
     private void btnCleanSquad_Click(object sender, EventArgs e)
     {
         foreach (Player person in selectedPeople)
         {
-            if (person.djr != initClubRecord.dce)
+            if (person.djr != initClubRecord.dce && initClubRecord.dde.Contains(person.dlu()))
             {
                 initClubRecord.ddd--;
                 initClubRecord.dde.Remove(person.dlu());
@@ -2073,14 +2073,18 @@ public sealed class StaffEditorForm : Form
             initClubRecord.dct = Convert.ToInt32(txtBuyBoard.Text);
             initClubRecord.dcu = Convert.ToInt32(txtSellBoard.Text);
             initClubRecord.dcv = Convert.ToInt32(txtLoanBoard.Text);
-            board.Total = Convert.ToInt32(txtDislPlayer.Text);
-            board.Sum = Convert.ToInt32(txtDislBoard.Text);
-            // The briefing is padded to the same 51-char NUL-filled width as the club name.
-            int txtStr = board.Name.Length;
-            int noChar2 = 51 - txtStr;
-            int noChar = txtStr + noChar2;
-            var fileArr = Encoding.GetEncoding(1252).GetBytes(txtBriefing.Text.PadRight(noChar, '\0'));
-            board.Name = Encoding.GetEncoding(1252).GetString(fileArr);
+            // With no header record there is no board to write the dissatisfaction and briefing to.
+            if (board != null)
+            {
+                board.Total = Convert.ToInt32(txtDislPlayer.Text);
+                board.Sum = Convert.ToInt32(txtDislBoard.Text);
+                // The briefing is padded to the same 51-char NUL-filled width as the club name.
+                int txtStr = board.Name.Length;
+                int noChar2 = 51 - txtStr;
+                int noChar = txtStr + noChar2;
+                var fileArr = Encoding.GetEncoding(1252).GetBytes(txtBriefing.Text.PadRight(noChar, '\0'));
+                board.Name = Encoding.GetEncoding(1252).GetString(fileArr);
+            }
             // A disabled city box means cityInfo was null when the form opened, so the box is not
             // written back.
             if (txtCityTier.Enabled)
@@ -2154,8 +2158,8 @@ public sealed class StaffEditorForm : Form
     {
         try
         {
-            // An unchecked box or an empty combo leaves ddr as it is. Unchecking already set it to
-            // -1 in chkRival_CheckedChanged.
+            // A checked box with an empty combo leaves ddr as it is. Unchecking the box of a club
+            // that had a rival (ddr above 0, as rivalInit reads it) clears it to -1.
             if (chkRival.Checked && cmbRival.SelectedIndex != -1)
             {
                 var rival = (TaggedCode)cmbRival.SelectedItem;
@@ -2163,6 +2167,10 @@ public sealed class StaffEditorForm : Form
                 initClubRecord.ddr = rivalCode;
                 // ddt is reset to 0 whenever a rival is saved.
                 initClubRecord.ddt = 0;
+            }
+            else if (!chkRival.Checked && initClubRecord.ddr > 0)
+            {
+                initClubRecord.ddr = -1;
             }
         }
         catch (Exception ex)
@@ -2380,7 +2388,7 @@ public sealed class StaffEditorForm : Form
     /// Shared body for all eleven staff slots. The delegates choose which club slot, which name
     /// setter, which per-person counter and which registration call are used.
     /// </summary>
-    private void AssignStaffMember(CodedLabel selection, bool changed, short savedId, short idBase, byte roleId,
+    private void AssignStaffMember(CodedLabel selection, bool changed, short savedId, ref short idBase, byte roleId,
                                    string roleName, Action<ClubRecord, short> setSlot,
                                    Action<ClubRecord, string> setSlotName, Func<Player, short> getCounter,
                                    Action<Player, short> setCounter, Action<MainForm2, short> registerId)
@@ -2420,7 +2428,8 @@ public sealed class StaffEditorForm : Form
         }
         short counter = getCounter(person);
         // A counter of -1 means the person has no id in this role yet. They get idBase + 1, which
-        // is registered below. For example, idBase 40 gives 41.
+        // is registered below and becomes the base, so the next new id in this save is one more.
+        // For example, idBase 40 gives 41, then 42.
         setCounter(person, counter != -1 ? counter : (short)(idBase + 1));
         person.djr = initClubRecord.dce;
         person.ClubName = initClubRecord.dcg;
@@ -2433,7 +2442,7 @@ public sealed class StaffEditorForm : Form
         setSlotName(club, label);
         if (counter == -1)
         {
-            registerId(mainForm, (short)(idBase + 1));
+            registerId(mainForm, ++idBase);
         }
     }
 
@@ -2443,7 +2452,7 @@ public sealed class StaffEditorForm : Form
     /// </summary>
     public void AssignManager(CodedLabel selection)
     {
-        AssignStaffMember(selection, managerChanged, savedManagerId, managerIdBase, 20,
+        AssignStaffMember(selection, managerChanged, savedManagerId, ref managerIdBase, 20,
                           StaffRole.AssistantManager.ToString(),
                           (club, id) => club.ddg = id, (club, name) => club.dei(name),
                           person => person.dkp, (person, value) => person.dkp = value,
@@ -2452,7 +2461,7 @@ public sealed class StaffEditorForm : Form
 
     public void AssignAssistant(CodedLabel selection)
     {
-        AssignStaffMember(selection, assistantChanged, savedAssistantId, managerIdBase, 2,
+        AssignStaffMember(selection, assistantChanged, savedAssistantId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddh = id, (club, name) => club.dej(name),
                           person => person.dkp, (person, value) => person.dkp = value,
@@ -2461,7 +2470,7 @@ public sealed class StaffEditorForm : Form
 
     public void AssignCoach(CodedLabel selection)
     {
-        AssignStaffMember(selection, coachChanged, savedCoachId, managerIdBase, 2,
+        AssignStaffMember(selection, coachChanged, savedCoachId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddi = id, (club, name) => club.dek(name),
                           person => person.dkp, (person, value) => person.dkp = value,
@@ -2470,7 +2479,7 @@ public sealed class StaffEditorForm : Form
 
     public void AssignFitness(CodedLabel selection)
     {
-        AssignStaffMember(selection, fitnessChanged, savedFitnessId, managerIdBase, 2,
+        AssignStaffMember(selection, fitnessChanged, savedFitnessId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddj = id, (club, name) => club.del(name),
                           person => person.dkp, (person, value) => person.dkp = value,
@@ -2479,7 +2488,7 @@ public sealed class StaffEditorForm : Form
 
     public void AssignMedical(CodedLabel selection)
     {
-        AssignStaffMember(selection, medicalChanged, savedMedicalId, managerIdBase, 2,
+        AssignStaffMember(selection, medicalChanged, savedMedicalId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddk = id, (club, name) => club.dem(name),
                           person => person.dkp, (person, value) => person.dkp = value,
@@ -2491,7 +2500,7 @@ public sealed class StaffEditorForm : Form
     /// </summary>
     public void AssignScoutOne(CodedLabel selection)
     {
-        AssignStaffMember(selection, scoutOneChanged, savedScoutOneId, scoutIdBase, 14,
+        AssignStaffMember(selection, scoutOneChanged, savedScoutOneId, ref scoutIdBase, 14,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddl = id, (club, name) => club.den(name),
                           person => person.dkq, (person, value) => person.dkq = value,
@@ -2500,7 +2509,7 @@ public sealed class StaffEditorForm : Form
 
     public void AssignScoutTwo(CodedLabel selection)
     {
-        AssignStaffMember(selection, scoutTwoChanged, savedScoutTwoId, scoutIdBase, 14,
+        AssignStaffMember(selection, scoutTwoChanged, savedScoutTwoId, ref scoutIdBase, 14,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddm = id, (club, name) => club.deo(name),
                           person => person.dkq, (person, value) => person.dkq = value,
@@ -2509,7 +2518,7 @@ public sealed class StaffEditorForm : Form
 
     public void AssignScoutThree(CodedLabel selection)
     {
-        AssignStaffMember(selection, scoutThreeChanged, savedScoutThreeId, scoutIdBase, 14,
+        AssignStaffMember(selection, scoutThreeChanged, savedScoutThreeId, ref scoutIdBase, 14,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddn = id, (club, name) => club.dep(name),
                           person => person.dkq, (person, value) => person.dkq = value,
@@ -2521,7 +2530,7 @@ public sealed class StaffEditorForm : Form
     /// </summary>
     private void AssignPhysioOne(CodedLabel selection)
     {
-        AssignStaffMember(selection, physioOneChanged, savedPhysioOneId, physioIdBase, 12,
+        AssignStaffMember(selection, physioOneChanged, savedPhysioOneId, ref physioIdBase, 12,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddo = id, (club, name) => club.deq(name),
                           person => person.dkr, (person, value) => person.dkr = value,
@@ -2530,7 +2539,7 @@ public sealed class StaffEditorForm : Form
 
     private void AssignPhysioTwo(CodedLabel selection)
     {
-        AssignStaffMember(selection, physioTwoChanged, savedPhysioTwoId, physioIdBase, 12,
+        AssignStaffMember(selection, physioTwoChanged, savedPhysioTwoId, ref physioIdBase, 12,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddp = id, (club, name) => club.der(name),
                           person => person.dkr, (person, value) => person.dkr = value,
@@ -2539,7 +2548,7 @@ public sealed class StaffEditorForm : Form
 
     private void AssignPhysioThree(CodedLabel selection)
     {
-        AssignStaffMember(selection, physioThreeChanged, savedPhysioThreeId, physioIdBase, 12,
+        AssignStaffMember(selection, physioThreeChanged, savedPhysioThreeId, ref physioIdBase, 12,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddq = id, (club, name) => club.des(name),
                           person => person.dkr, (person, value) => person.dkr = value,
@@ -2558,8 +2567,7 @@ public sealed class StaffEditorForm : Form
 
     private void chkRival_CheckedChanged(object sender, EventArgs e)
     {
-        // Unchecking clears ddr in the record immediately, before any Save. Cancel does not undo
-        // this.
+        // Unchecking only clears the combo; SaveRival clears ddr, so Cancel keeps the rival.
         if (chkRival.Checked)
         {
             cmbRival.Enabled = true;
@@ -2568,7 +2576,6 @@ public sealed class StaffEditorForm : Form
 
         if (!chkRival.Checked)
         {
-            initClubRecord.ddr = -1;
             cmbRival.Enabled = false;
             cmbRival.SelectedIndex = -1;
         }

@@ -62,6 +62,9 @@ public class ClubEditorTests
                 StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
                 ComboBox scout = Field<ComboBox>(editor, "cmbScoutOne");
                 scout.SelectedIndex = scout.FindString("Felix");
+                // Emil, a second new scout in the same save.
+                ComboBox scoutTwo = Field<ComboBox>(editor, "cmbScoutTwo");
+                scoutTwo.SelectedIndex = scoutTwo.FindString("Emil");
                 // Carl holds club 1's first slot.
                 ComboBox assistant = Field<ComboBox>(editor, "cmbAssistant");
                 assistant.SelectedIndex = assistant.FindString("Carl");
@@ -71,10 +74,12 @@ public class ClubEditorTests
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
                 Assert.Equal(new[] { 5, 2, 14, 3 }, new int[] { reloaded.ContactRecordsSecondary[1].ddl, felix.ClubId, felix.RoleId, felix.ScoutId });
+                // Emil gets the next scout id, not Felix's.
+                Assert.Equal(new[] { 4, 4 }, new int[] { reloaded.ContactRecordsSecondary[1].ddm, reloaded.ClubRecords.Single(p => p.Id == 4).ScoutId });
                 // Carl moved: club 1 no longer holds him in the slot he had.
                 Assert.Equal(new[] { 2, 2, -1 }, new int[] { reloaded.ContactRecordsSecondary[1].ddh, reloaded.ClubRecords.Single(p => p.Id == 2).ClubId, reloaded.ContactRecordsSecondary[0].ddg });
-                // His new scout id is registered in the scouts' file.
-                Assert.Equal(14, reloaded.ScoutRecords.Single(r => r.Id == 3).Level);
+                // Their new scout ids are registered in the scouts' file, once each.
+                Assert.Equal(new[] { 14, 14 }, new[] { 3, 4 }.Select(id => (int)reloaded.ScoutRecords.Single(r => r.Id == id).Level));
             }
         }
     }
@@ -85,11 +90,18 @@ public class ClubEditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser { Answer = "&Yes" }) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "ItemObjectList", form.ContactRecordsSecondary[0]);
+                // Bruno, of club 2, is still listed in the squad.
+                ClubRecord squad = form.ContactRecordsSecondary[0];
+                squad.Links[1] = 1;
+                squad.LinkCount = 2;
+                DoubleClick(form, "ItemObjectList", squad);
                 StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
                 // Carl's slot gets the empty entry.
                 Field<ComboBox>(editor, "cmbManager").SelectedIndex = 0;
+                // Clean squad drops Bruno; release squad after it keeps the slot list at its size.
+                Field<Button>(editor, "btnCleanSquad").PerformClick();
                 Field<Button>(editor, "btnReleaseSquad").PerformClick();
+                Assert.Equal(ClubRecord.SquadSize, squad.Links.Count);
                 // The manager Emil makes way for Felix, who has no club.
                 ComboBox person = Field<ComboBox>(editor, "cmbPerson");
                 person.SelectedIndex = person.FindString("Felix");
@@ -154,6 +166,14 @@ public class ClubEditorTests
                 Assert.Equal(new object[] { "North Republic", "Northrep", (short)77, 0x123456 }, new object[] { nation.Name, nation.ShortName, nation.ddc, nation.ddw[0] });
                 Assert.Equal(new object[] { "North Republic", "Away", "NR", 0x123456 }, new object[] { kit.dhb, kit.dhc, kit.dhd, kit.dhp[0] });
                 Assert.Equal(41, reloaded.VendorRecords[1].Total);
+                // Swapped with Southland, the nation takes Southland's settings and gives it its own.
+                reloaded.AssistantRecords[1].dcy = 7;
+                DoubleClick(reloaded, "FourthObjectList", nation);
+                EditorForm swap = Field<EditorForm>(reloaded, "filterModel");
+                Pick(swap, "cbxSwapClub", "Southland");
+                closer.Answer = "&Yes";
+                Field<Button>(swap, "btnSave").PerformClick();
+                Assert.Equal(new[] { 7, 0 }, new int[] { nation.dcy, reloaded.AssistantRecords[1].dcy });
             }
         }
     }

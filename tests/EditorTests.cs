@@ -16,6 +16,9 @@ public class EditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
+                // Club 2 has exactly two free slots left.
+                for (int i = 1; i < ClubRecord.SquadSize - 2; i++) form.ContactRecords[1].Links[i] = 1;
+                form.ContactRecords[1].LinkCount = ClubRecord.SquadSize - 2;
                 DoubleClick(form, "FifthObjectList", form.ClubSummaries[0]);
                 LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
                 Func<string, Control> box = name => Field<Control>(editor, name);
@@ -34,8 +37,12 @@ public class EditorTests
                 Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
                 // The move keeps each club's slot list at its full size.
                 Assert.All(form.ContactRecords.Take(2), c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
-                // Bruno, linked to person 0, saved as he is.
+                // Bruno, linked to person 0, also listed by club 1: saved with the second club box
+                // unchecked, he leaves club 1's list and count.
+                form.ContactRecords[0].Links[0] = 1;
+                form.ContactRecords[0].LinkCount = 1;
                 DoubleClick(form, "FifthObjectList", form.ClubSummaries[1]);
+                Field<CheckBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "bck").Checked = false;
                 Field<Button>(Field<LocalizedTextForm>(form, "reportBuilder"), "generalBrowseButton").PerformClick();
                 SaveAll(form);
             }
@@ -44,7 +51,7 @@ public class EditorTests
                 Assert.Equal(new[] { new DateTime(1988, 6, 15).DayOfYear - 1, 20, 9, 2, 0 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId, reloaded.ClubSummaries[1].FirstClubIndex });
                 // Adam's slot moved from club 1 to a free slot of club 2.
                 ClubRecord[] clubs = { reloaded.ContactRecords[0], reloaded.ContactRecords[1] };
-                Assert.Equal(new[] { "/0", "1,0/2" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1)) + "/" + c.LinkCount));
+                Assert.Equal(new[] { "/0", "1,0/49" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1).Distinct()) + "/" + c.LinkCount));
                 // Opened again, the editor shows the dates as they were typed.
                 DoubleClick(reloaded, "FifthObjectList", adam);
                 LocalizedTextForm editor = Field<LocalizedTextForm>(reloaded, "reportBuilder");
@@ -66,6 +73,9 @@ public class EditorTests
             birthDate.Text = "31/02/1985";
             Field<TextBox>(editor, "axl").Focus();
             Assert.Equal("10/02/1980", birthDate.Text);
+            // A number box left empty raises no error.
+            Type(Field<TextBox>(editor, "axm"), "");
+            Assert.Equal("", Field<TextBox>(editor, "axm").Text);
 
             Field<TextBox>(editor, "bbp").Text = "7";
             Field<Button>(editor, "localizedButton02").PerformClick();
