@@ -628,8 +628,8 @@ public sealed class DataImportForm : Form
 				SecondName second = secondNames.Find(p => p.SecondNameId == person.SecondNameId);
 				CommonName common = commonNames.Find(p => p.CommonNameID == person.CommonNameId);
 
-				// A FirstNameId of -1 leaves the first name empty. The FullName built below still
-				// reads first.Fname directly.
+				// A FirstNameId of -1 leaves the first name empty, and the FullName built below
+				// reads that empty first name.
 				if (person.FirstNameId != -1)
 					person.FirstName = first.Fname;
 				else
@@ -642,7 +642,7 @@ public sealed class DataImportForm : Form
 				// names together.
 				if (common == null)
 				{
-					person.FullName = first.Fname + StringResources.LookupString(494066731) + second.Sname;
+					person.FullName = person.FirstName + StringResources.LookupString(494066731) + second.Sname;
 				}
 				else
 				{

@@ -343,7 +343,7 @@ public sealed partial class MainForm : Form {
 
         for (int i = 0; i < winningForm.AssistantRecords.Count; i++)
         {
-            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") || !winningForm.AssistantRecords[i].Codes.Contains("19461") || !winningForm.AssistantRecords[i].Codes.Contains("19451") || !winningForm.AssistantRecords[i].Codes.Contains("19421"))
+            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") && !winningForm.AssistantRecords[i].Codes.Contains("19461") && !winningForm.AssistantRecords[i].Codes.Contains("19451") && !winningForm.AssistantRecords[i].Codes.Contains("19421"))
             {
                 // The tag holds CallupId, as the first nationality's does; it becomes SecondNationId.
                 playerCombo.Items.Add(new TagCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
@@ -385,8 +385,8 @@ public sealed partial class MainForm : Form {
     }
 
     /// <summary>
-    /// Validates the form, may claim a call-up slot, builds a Player and an ActorData into one
-    /// SlotEntry, and hands it to the editor. Any early return leaves playerAdded false, so the
+    /// Validates the form, builds a Player and an ActorData into one SlotEntry, may claim a call-up
+    /// slot, and hands the entry to the editor. Any early return leaves playerAdded false, so the
     /// form stays open.
     /// </summary>
     public void AddPlayer()
@@ -492,29 +492,6 @@ public sealed partial class MainForm : Form {
         int potentialAbilityRaw = Convert.ToInt32(contractBox.Text);
         UInt16 potentialAbility = Convert.ToUInt16(potentialAbilityRaw / 1000);
 
-
-        // When a birth country is chosen, this form's team is added to that country's links. This
-        // happens only if a -1 slot exists and more than one link passes IsUnset. One -1 is
-        // swapped for teamId and LinkCount rises by one.
-        if (filter.Record != null)
-        {
-            MainForm2 winningForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-            List<ClubRecord> countries = winningForm.ContactRecordsSecondary;
-            var selectedVal = countries.Find(filter.Matches);
-            var foo = selectedVal.Links.Count(IsUnset);
-            if (selectedVal.Links.Contains(-1) && foo > 1)
-            {
-                selectedVal.LinkCount++;
-                selectedVal.Links.Remove(-1);
-                selectedVal.Links.Add(teamId);
-            }
-            else
-            {
-                // Only a warning is shown here. Player creation still goes on without the link
-                // being added.
-                MessageDialog.ShowAnimated(resourceManager.GetString("Warning_PC5", culture), resourceManager.GetString("Error_PC1", culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-            }
-        }
 
         // The Player goes in first and the ActorData second, both in one SlotEntry passed to the
         // editor.
@@ -634,6 +611,30 @@ public sealed partial class MainForm : Form {
         });
         newrecord.SetMode(Convert.ToByte(1));
 
+        // When a birth country is chosen, this form's team is added to that country's links. This
+        // happens only if a -1 slot exists and more than one link passes IsUnset. One -1 is
+        // swapped for teamId and LinkCount rises by one. It comes after every box is converted, so
+        // a box that throws leaves the links as they were.
+        if (filter.Record != null)
+        {
+            MainForm2 winningForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
+            List<ClubRecord> countries = winningForm.ContactRecordsSecondary;
+            var selectedVal = countries.Find(filter.Matches);
+            var foo = selectedVal.Links.Count(IsUnset);
+            if (selectedVal.Links.Contains(-1) && foo > 1)
+            {
+                selectedVal.LinkCount++;
+                selectedVal.Links.Remove(-1);
+                selectedVal.Links.Add(teamId);
+            }
+            else
+            {
+                // Only a warning is shown here. Player creation still goes on without the link
+                // being added.
+                MessageDialog.ShowAnimated(resourceManager.GetString("Warning_PC5", culture), resourceManager.GetString("Error_PC1", culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+            }
+        }
+
         this.currentBatch = newrecord;
         MainForm2 winningForm2 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         // The batch is handed to the editor window found by name, like in the constructor.
@@ -668,7 +669,7 @@ public sealed partial class MainForm : Form {
     }
 
     /// <summary>
-    /// Values over 10000 are replaced by "1000". Text that does not fit Int16 (above 32767 or not
+    /// Values over 10000 are replaced by "10000". Text that does not fit Int16 (above 32767 or not
     /// numeric) makes Convert.ToInt16 throw.
     /// </summary>
     private void ClampNumericInput(object sender, EventArgs e)
@@ -676,7 +677,7 @@ public sealed partial class MainForm : Form {
         TextBox txt = sender as TextBox;
         if (Convert.ToInt16(txt.Text) > 10000)
         {
-            txt.Text = "1000";
+            txt.Text = "10000";
         }
     }
 }

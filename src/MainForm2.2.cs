@@ -287,6 +287,13 @@ public sealed partial class MainForm2 : Form {
 
     private void OnLoadCompleted(object sender, RunWorkerCompletedEventArgs e) {
         this.primarySortState.Hide();
+        // A step that threw leaves the data partly loaded: the error is shown, and the data is not
+        // marked loaded.
+        if (e.Error != null) {
+            this.dataLoaded = false;
+            MessageDialog.ShowAnimated(e.Error.Message, this.resourceManager.GetString(StringResources.LookupString(494060294), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.Fade);
+            return;
+        }
         this.NotesLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010434), this.culture) + this.FolderName;
         MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494012348), this.culture), this.resourceManager.GetString(StringResources.LookupString(494045300), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
     }
@@ -460,7 +467,7 @@ public sealed partial class MainForm2 : Form {
                 // Without a common name, FullName is first name, separator and surname. With one,
                 // FullName is the common name alone, and DisplayName keeps all three parts.
                 if (commonName == null) {
-                    context.Player.FullName = firstName.Fname + StringResources.LookupString(494066731) + secondName.Sname;
+                    context.Player.FullName = context.Player.FirstName + StringResources.LookupString(494066731) + secondName.Sname;
                 }
                 else {
                     context.Player.DisplayName = context.Player.FirstName + StringResources.LookupString(494067806) + commonName.Cname + StringResources.LookupString(494067777) + secondName.Sname;

@@ -83,6 +83,7 @@ public sealed partial class MainForm2 : Form
         // ShowDialog blocks until the settings form closes, so BringToFront only runs after that.
         ConfigField.ShowDialog();
         ConfigField.BringToFront();
+        ConfigField.Dispose();
     }
 
     /// <summary>

@@ -385,8 +385,8 @@ public sealed partial class MainForm2 : Form
 		// was assigned before the failure.
 		try{
 			// The value from configuration replaces the built-in default name. If the key is
-			// missing, CultureName becomes null and CreateSpecificCulture throws.
-			CultureName = System.Configuration.ConfigurationManager.AppSettings[StringResources.LookupString(494072421)];
+			// missing, CultureName keeps the default.
+			CultureName = System.Configuration.ConfigurationManager.AppSettings[StringResources.LookupString(494072421)] ?? CultureName;
 			// The resource manager is created before the culture is parsed. A bad culture name
 			// therefore still leaves resourceManager set while culture stays null.
 			resourceManager = new System.Resources.ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);

@@ -18,7 +18,7 @@ public sealed class NearestCityFinder : ICityDataSource<CityInfo>
             {
                 double dist = line.PosY - (double)city.longitude; //lontitude difference.
                 double val = Math.Sin(Conversions.ToRadians(line.PosX)) * Math.Sin(Conversions.ToRadians((double)city.latitude)) + Math.Cos(Conversions.ToRadians(line.PosX)) * Math.Cos(Conversions.ToRadians((double)city.latitude)) * Math.Cos(Conversions.ToRadians(dist));
-                val = Math.Acos(val); //inverse cos
+                val = Math.Acos(Math.Min(1, val)); //inverse cos; rounding can lift an exact match above 1
                 val = Conversions.ToDegrees(val);
                 val = val * 60 * 1.1515; // calculating the distance in miles
                 if (val < l_shortDistance[0])

@@ -43,6 +43,12 @@ public class AddTests
     public void AddPlayerCopiesASearchedPlayerIntoAClub()
     {
         string folder = NewFolder();
+        // A nation whose name holds one of the codes that the nation lists leave out.
+        ClubFileStore clubs = new ClubFileStore();
+        ClubRecord nation = clubs.Load(folder).GetRecords()[3];
+        nation.ClubId = 12;
+        nation.Name = "Westland 19531";
+        clubs.AppendRecord(folder, nation);
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 AddThrough<MainForm>(form, closer, "SecondCopyMenuItem", add => {
@@ -52,8 +58,15 @@ public class AddTests
                     Pick(add, "teamCombo", "Southland");
                     Pick(add, "birthCountryCombo", "Southport");
                     Pick(add, "playerCombo", "Northland");
+                    Assert.Equal(-1, Field<ComboBox>(add, "playerCombo").FindStringExact(nation.Name));
                     Field<TextBox>(add, "birthDateBox").Text = "14/09/1988";
                     Field<TextBox>(add, "generalTextBox11").Text = "01/07/2016";
+                    // An emptied box stops the add; the birth country gains its link with the add that goes through.
+                    TextBox box = Field<TextBox>(add, "extraTextBox1");
+                    string typed = box.Text;
+                    box.Text = string.Empty;
+                    Assert.Throws<FormatException>(() => Field<Button>(add, "extraButton1").PerformClick());
+                    box.Text = typed;
                     Field<Button>(add, "extraButton1").PerformClick();
                 });
                 Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
@@ -62,7 +75,7 @@ public class AddTests
                 Player added = form.ClubRecords.Last();
                 Assert.Equal(new object[] { (short)6, 1100000000, "Southport", (short)11, 15 },
                     new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.SquadId).Stamina });
-                Assert.Contains((short)6, form.ContactRecords.Single(c => c.Name == "Southport").Links);
+                Assert.Single(form.ContactRecords.Single(c => c.Name == "Southport").Links, (short)6);
                 // The second nation, and the leap-year dates read back as typed.
                 Assert.Equal(new object[] { (short)10, "Northland", new DateTime(1988, 9, 14), new DateTime(2016, 7, 1) }, new object[] { added.SecondNationId, added.SecondContactName,
                     Conversions.DayOfYearToDate(added.BirthDate.DayOfYear, added.BirthDate.Year), Conversions.DayOfYearToDate(added.JoinDate.DayOfYear, added.JoinDate.Year) });

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -17,6 +18,11 @@ public class LoadTests
     public void MainWindowChecksBacksUpLoadsAndLinksTheFolder()
     {
         string folder = NewFolder();
+        // Felix (5) without a first name; he has no common name either.
+        OrderAdapter store = new OrderAdapter();
+        RecordSet<Player> set = store.Load(folder);
+        set.GetRecords()[5].FirstNameId = -1;
+        store.SaveChanges(folder, set.GetRecords(), new List<Player>(), set.GetCount());
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder, true)) {
             Assert.True(File.Exists(folder + S(494010604) + MessageStrings.Label09));
@@ -31,6 +37,7 @@ public class LoadTests
             Assert.Equal(15, people[0].Stamina);
             Assert.Equal(new[] { "Coach", "General", "First Team", "Rehab" },
                 new[] { people[2].ClubRoleName, people[2].Coach.CoachingTypeString, people[3].Scout.GetLabel(), people[4].Physio.GetTitle() });
+            Assert.Equal(S(494066731) + "Fisher", people[5].FullName);
             Assert.Equal(people[5].FullName + S(494045753), people[5].dxw());
             Assert.Equal(3, people[5].Invoice.din);
 
@@ -46,6 +53,34 @@ public class LoadTests
             Assert.Equal(new[] { 2, 4, 2, 2, 2, 2 }, new[] { "FifthObjectList", "HistoryObjectList", "ItemObjectList", "FourthObjectList", "ThirdObjectList", "SecondObjectList" }
                 .Select(name => Field<FastObjectListView>(form, name).GetItemCount()));
             Assert.Equal(people[0].FullName, Field<OLVColumn>(form, "FifthCodeColumn").AspectGetter(form.ClubSummaries[0]));
+
+            // The import window, on the same folder, imports it in the background to the same names.
+            closer.Drive = window => {
+                ((FolderBrowserDialog)Field<CommonDialog>(window, "owner")).SelectedPath = folder;
+                window.AcceptButton.PerformClick();
+            };
+            using (DataImportForm import = new DataImportForm(people, form.ContactRecords)) {
+                RunWorkerCompletedEventArgs completed = null;
+                Field<BackgroundWorker>(import, "backgroundWorker1").RunWorkerCompleted += (sender, e) => completed = e;
+                Until(() => completed != null);
+                Assert.Null(completed.Error);
+                Assert.Equal(people.Select(p => p.FullName), import.Persons.Select(p => p.FullName));
+            }
+
+            // Another folder whose people file ends after its header: the load fails, says so, and
+            // leaves no data marked loaded.
+            string damaged = NewFolder();
+            File.WriteAllBytes(damaged + MessageStrings.Label09, new byte[9]);
+            RunWorkerCompletedEventArgs failed = null;
+            Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => failed = e;
+            // A closer of its own, as the first has seen the folder dialog.
+            closer.Dispose();
+            using (DialogCloser again = new DialogCloser()) {
+                SelectFolder(form, damaged);
+                Until(() => failed != null);
+                Assert.Equal(failed.Error.Message, again.Messages.Last()[1]);
+            }
+            Assert.False(Field<bool>(form, "dataLoaded"));
         }
     }
 
