@@ -20,7 +20,7 @@ public sealed class CharacterData
     /// <param name="reader">Binarni stream</param>
     public CharacterData(BinaryReader reader)
     {
-        this.Name = FixedStringReader.pt(reader, 51);
+        this.Name = FixedStringReader.Read(reader, 51);
         this.dfr = reader.ReadInt16();
         this.first = reader.ReadInt16();
         this.second = reader.ReadInt16();

@@ -31,7 +31,7 @@ public sealed class ClubRecord
 
     public string dcl;
 
-    /// <summary>The four kit colours as stored, each 0x00RRGGBB (see ColorCodec.pw).</summary>
+    /// <summary>The four kit colours as stored, each 0x00RRGGBB (see ColorCodec.Encode).</summary>
     public int[] ddw = new int[4];
 
     public Color dcm;
@@ -166,11 +166,11 @@ public sealed class ClubRecord
         // Same order as Save.
         this.ClubId = reader.ReadInt16();
         this.Code = reader.ReadInt32();
-        this.Name = FixedStringReader.pt(reader, 51);
-        this.ShortName = FixedStringReader.pt(reader, 26);
+        this.Name = FixedStringReader.Read(reader, 51);
+        this.ShortName = FixedStringReader.Read(reader, 26);
         this.FlagTeamID = reader.ReadInt16();
         this.StaffIndex = reader.ReadInt16();
-        this.dcl = FixedStringReader.pt(reader, 26);
+        this.dcl = FixedStringReader.Read(reader, 26);
         for (int i = 0; i < 4; i++) {
             this.ddw[i] = reader.ReadInt32();
         }

@@ -17,7 +17,7 @@ public sealed class ClubStaffRecord
 
     public int dhf;
 
-    /// <summary>The four kit colours as stored, each 0x00RRGGBB (see ColorCodec.pw).</summary>
+    /// <summary>The four kit colours as stored, each 0x00RRGGBB (see ColorCodec.Encode).</summary>
     public int[] dhp = new int[4];
 
     public Color dhl;
@@ -47,9 +47,9 @@ public sealed class ClubStaffRecord
     public ClubStaffRecord(BinaryReader reader)
     {
         // Same order as Save.
-        this.dhb = FixedStringReader.pt(reader, 51);
-        this.dhc = FixedStringReader.pt(reader, 51);
-        this.dhd = FixedStringReader.pt(reader, 26);
+        this.dhb = FixedStringReader.Read(reader, 51);
+        this.dhc = FixedStringReader.Read(reader, 51);
+        this.dhd = FixedStringReader.Read(reader, 26);
         this.dhf = reader.ReadInt32();
         for (int i = 0; i < 4; i++) {
             this.dhp[i] = reader.ReadInt32();

@@ -10,7 +10,7 @@ public static class ColorCodec
     /// byte is dropped. Read back with Color.FromArgb it has alpha 0, which is why the editors
     /// force alpha 255 before drawing. The callers' converter is not needed for this.
     /// </summary>
-    public static int pw(ColorConverter converter, Color color)
+    public static int Encode(ColorConverter converter, Color color)
     {
         return color.ToArgb() & 0x00FFFFFF;
     }

@@ -5,7 +5,7 @@
 public static class ColorPalette
 {
     /// <summary>Sixteen entries, white (0x00FFFFFF) until the user adds a custom colour.</summary>
-    public static int[] dgt = new int[]
+    public static int[] CustomColors = new int[]
     {
         0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF,
         0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF, 0xFFFFFF

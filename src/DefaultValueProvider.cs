@@ -5,13 +5,13 @@
 public sealed class DefaultValueProvider
 {
     /// <summary>Default for a box that holds 1 to 20.</summary>
-    public string py()
+    public string GetDefaultUpTo20()
     {
         return StringResources.LookupString(494045257);
     }
 
     /// <summary>Default for a box that holds 1 to 255.</summary>
-    public string px()
+    public string GetDefaultUpTo255()
     {
         return StringResources.LookupString(494045257);
     }

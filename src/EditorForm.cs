@@ -133,7 +133,7 @@ public sealed class EditorForm : Form
       dlgColor.SolidColorOnly = true;
       dlgColor.AnyColor = true;
       dlgColor.FullOpen = true;
-      dlgColor.CustomColors = ColorPalette.dgt;
+      dlgColor.CustomColors = ColorPalette.CustomColors;
       var selectedLabel = sender as Label;
       dlgColor.Color = selectedLabel.BackColor; //Retrieves color of selected label
       if (dlgColor.ShowDialog() == DialogResult.OK)
@@ -147,30 +147,30 @@ public sealed class EditorForm : Form
             if (name == StringResources.LookupString(494066496))
             {
                this.sourceRecord.dcm = dlgColor.Color;
-               this.sourceRecord.ddw[0] = ColorCodec.pw(converter, dlgColor.Color);
+               this.sourceRecord.ddw[0] = ColorCodec.Encode(converter, dlgColor.Color);
                this.staffRecord.dhl = dlgColor.Color;
-               this.staffRecord.dhp[0] = ColorCodec.pw(converter, dlgColor.Color);
+               this.staffRecord.dhp[0] = ColorCodec.Encode(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066341))
             {
                this.sourceRecord.dcn = dlgColor.Color;
-               this.sourceRecord.ddw[1] = ColorCodec.pw(converter, dlgColor.Color);
+               this.sourceRecord.ddw[1] = ColorCodec.Encode(converter, dlgColor.Color);
                this.staffRecord.dhm = dlgColor.Color;
-               this.staffRecord.dhp[1] = ColorCodec.pw(converter, dlgColor.Color);
+               this.staffRecord.dhp[1] = ColorCodec.Encode(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066334))
             {
                this.sourceRecord.dco = dlgColor.Color;
-               this.sourceRecord.ddw[2] = ColorCodec.pw(converter, dlgColor.Color);
+               this.sourceRecord.ddw[2] = ColorCodec.Encode(converter, dlgColor.Color);
                this.staffRecord.dhn = dlgColor.Color;
-               this.staffRecord.dhp[2] = ColorCodec.pw(converter, dlgColor.Color);
+               this.staffRecord.dhp[2] = ColorCodec.Encode(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066419))
             {
                this.sourceRecord.dcp = dlgColor.Color;
-               this.sourceRecord.ddw[3] = ColorCodec.pw(converter, dlgColor.Color);
+               this.sourceRecord.ddw[3] = ColorCodec.Encode(converter, dlgColor.Color);
                this.staffRecord.dho = dlgColor.Color;
-               this.staffRecord.dhp[3] = ColorCodec.pw(converter, dlgColor.Color);
+               this.staffRecord.dhp[3] = ColorCodec.Encode(converter, dlgColor.Color);
             }
          }
 
@@ -188,7 +188,7 @@ public sealed class EditorForm : Form
 
       // Custom colours are copied back even when the dialog is cancelled, so they carry over to
       // the next colour dialog.
-      ColorPalette.dgt = (int[]) dlgColor.CustomColors.Clone(); //Makes sure custom colors are saved for future use of the option
+      ColorPalette.CustomColors = (int[]) dlgColor.CustomColors.Clone(); //Makes sure custom colors are saved for future use of the option
    }
 
    /// <summary>

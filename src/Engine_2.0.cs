@@ -610,7 +610,7 @@ public sealed class HeaderRecord
         this.Total = reader.ReadInt32();
         this.Sum = reader.ReadInt32();
         // The name occupies a fixed 51-byte slot, matching the padding Save writes.
-        this.Name = FixedStringReader.pt(reader, 51);
+        this.Name = FixedStringReader.Read(reader, 51);
     }
 
     /// <summary>Metoda za zapisivanje u stream</summary>

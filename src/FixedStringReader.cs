@@ -7,7 +7,7 @@ public static class FixedStringReader
     /// Reads a fixed-width code page 1252 text; the zero padding and anything after the first zero
     /// are dropped.
     /// </summary>
-    public static string pt(BinaryReader reader, int width)
+    public static string Read(BinaryReader reader, int width)
     {
         string text = Encoding.GetEncoding(1252).GetString(reader.ReadBytes(width));
         int end = text.IndexOf('\0');

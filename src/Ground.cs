@@ -15,8 +15,8 @@ public sealed class Ground
     /// <param name="reader">Binarni stream</param>
     public Ground(BinaryReader reader)
     {
-        this.dgg = FixedStringReader.pt(reader, 51);
-        this.dgh = FixedStringReader.pt(reader, 51);
-        this.dgi = FixedStringReader.pt(reader, 51);
+        this.dgg = FixedStringReader.Read(reader, 51);
+        this.dgh = FixedStringReader.Read(reader, 51);
+        this.dgi = FixedStringReader.Read(reader, 51);
     }
 }

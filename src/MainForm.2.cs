@@ -25,7 +25,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         System.Windows.Forms.TextBox tb = sender as System.Windows.Forms.TextBox;
         if ((System.Convert.ToInt16(tb.Text) == 0)) {
             DefaultValueProvider provider = new DefaultValueProvider();
-            tb.Text = provider.py();
+            tb.Text = provider.GetDefaultUpTo20();
         }
         if ((System.Convert.ToInt16(tb.Text) > 20)) {
             tb.Text = StringResources.LookupString(494045530);
@@ -40,7 +40,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         System.Windows.Forms.TextBox tb = sender as System.Windows.Forms.TextBox;
         if ((System.Convert.ToInt16(tb.Text) == 0)) {
             DefaultValueProvider provider = new DefaultValueProvider();
-            tb.Text = provider.px();
+            tb.Text = provider.GetDefaultUpTo255();
         }
         if ((System.Convert.ToInt16(tb.Text) > 255)) {
             tb.Text = StringResources.LookupString(494051170);

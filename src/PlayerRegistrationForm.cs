@@ -169,7 +169,7 @@ public sealed class PlayerRegistrationForm : Form
 		ratingBoxes = new TextBox[8];
 		for (int i = 0; i < ratingBoxes.Length; i++)
 		{
-			ratingBoxes[i] = new TextBox { Text = defaults.py() };
+			ratingBoxes[i] = new TextBox { Text = defaults.GetDefaultUpTo20() };
 			ratingBoxes[i].Leave += LocalizedTextForm.LimitTo20;
 		}
 		FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown };
@@ -179,9 +179,9 @@ public sealed class PlayerRegistrationForm : Form
 			NewLabel(494051064), birthDateBox = new TextBox(), NewLabel(494051030), genderCombo = new ComboBox(),
 			NewLabel(494049534), nationCombo = new ComboBox(), roleCombo = new ComboBox(),
 			coachTypeCombo = new ComboBox(), scoutRoleCombo = new ComboBox(), physioRoleCombo = new ComboBox(), badgeCombo = new ComboBox(), aptitudeCombo = new ComboBox(),
-			NewLabel(494017043), currentAbilityBox = new TextBox { Text = defaults.px() },
-			NewLabel(494017024), potentialAbilityBox = new TextBox { Text = defaults.px() },
-			NewLabel(494050839), badgeValueBox = new TextBox { Text = defaults.px() },
+			NewLabel(494017043), currentAbilityBox = new TextBox { Text = defaults.GetDefaultUpTo255() },
+			NewLabel(494017024), potentialAbilityBox = new TextBox { Text = defaults.GetDefaultUpTo255() },
+			NewLabel(494050839), badgeValueBox = new TextBox { Text = defaults.GetDefaultUpTo255() },
 			NewLabel(494048202), NewLabel(494048044), ratingBoxes[0], NewLabel(494048029), ratingBoxes[1], ratingBoxes[2], NewLabel(494048015), ratingBoxes[3],
 			NewLabel(494048126), ratingBoxes[4], NewLabel(494048104), ratingBoxes[5], NewLabel(494048089), ratingBoxes[6], NewLabel(494047927), ratingBoxes[7],
 			saveButton = new Button { Text = resources.GetString(StringResources.LookupString(494049417), culture) },

@@ -1848,7 +1848,7 @@ public sealed class StaffEditorForm : Form
         colorDialog.SolidColorOnly = true;
         colorDialog.AnyColor = true;
         colorDialog.FullOpen = true;
-        colorDialog.CustomColors = ColorPalette.dgt;
+        colorDialog.CustomColors = ColorPalette.CustomColors;
         // The box Name decides which colour is written. Renaming a colour box in
         // InitializeComponent breaks the match below.
         var box = sender as Label;
@@ -1860,28 +1860,28 @@ public sealed class StaffEditorForm : Form
             {
                 initClubRecord.dcm = colorDialog.Color;
                 // The ddw index follows the box order, 0 to 3, alongside the matching Color field.
-                initClubRecord.ddw[0] = ColorCodec.pw(converter, colorDialog.Color);
+                initClubRecord.ddw[0] = ColorCodec.Encode(converter, colorDialog.Color);
             }
             else if (name == StringResources.LookupString(494045398))
             {
                 initClubRecord.dcn = colorDialog.Color;
-                initClubRecord.ddw[1] = ColorCodec.pw(converter, colorDialog.Color);
+                initClubRecord.ddw[1] = ColorCodec.Encode(converter, colorDialog.Color);
             }
             else if (name == StringResources.LookupString(494045385))
             {
                 initClubRecord.dco = colorDialog.Color;
-                initClubRecord.ddw[2] = ColorCodec.pw(converter, colorDialog.Color);
+                initClubRecord.ddw[2] = ColorCodec.Encode(converter, colorDialog.Color);
             }
             else if (name == StringResources.LookupString(494045216))
             {
                 initClubRecord.dcp = colorDialog.Color;
-                initClubRecord.ddw[3] = ColorCodec.pw(converter, colorDialog.Color);
+                initClubRecord.ddw[3] = ColorCodec.Encode(converter, colorDialog.Color);
             }
             selInitClubColours(initClubRecord);
         }
         // The custom palette is stored back even when the dialog is cancelled, so colours added
         // there carry over to the next dialog.
-        ColorPalette.dgt = (int[])colorDialog.CustomColors.Clone();
+        ColorPalette.CustomColors = (int[])colorDialog.CustomColors.Clone();
     }
 
     private void txtTown_Leave(object sender, EventArgs e)
