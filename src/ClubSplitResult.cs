@@ -1,30 +1,30 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// The two lists a split produces: the players (summaries) and the staff (details).
+/// The two lists a split produces: the players and the staff.
 /// </summary>
 public sealed class ClubSplitResult<T>
 {
-    private List<T> summaries;
-    private List<T> details;
+    private List<T> players;
+    private List<T> staff;
 
     public void SetPlayers(List<T> players)
     {
-        summaries = players;
+        this.players = players;
     }
 
     public void SetStaff(List<T> staff)
     {
-        details = staff;
+        this.staff = staff;
     }
 
-    public List<T> GetSummaries()
+    public List<T> GetPlayers()
     {
-        return summaries;
+        return players;
     }
 
-    public List<T> GetDetails()
+    public List<T> GetStaff()
     {
-        return details;
+        return staff;
     }
 }

@@ -686,8 +686,8 @@ public sealed partial class MainForm2 : Form {
 
     private void BuildClubSummaries() {
         ClubSplitResult<Player> split = this.ClubSplitter.BuildGroups(this.ClubRecords);
-        this.ClubSummaries = split.GetSummaries();
-        this.ClubDetails = split.GetDetails();
+        this.ClubSummaries = split.GetPlayers();
+        this.ClubDetails = split.GetStaff();
         this.ClubOverviews = this.ItemCatalogField.Merge(this.ClubRecords);
     }
 
