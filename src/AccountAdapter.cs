@@ -38,7 +38,7 @@ public sealed class AccountAdapter : IRecordFileStore<AccountRecord>
         return viewObject;
     }
 
-    public void Save(string root, List<AccountRecord> objects, long playerStartPos)
+    public void Save(string root, List<AccountRecord> objects, long startPosition)
     {
         throw new NotSupportedException();
     }

@@ -10,16 +10,16 @@ public static class Conversions
         return new DateTime(year, 1, 1).AddDays(days);
     }
 
-    public static bool MatchesPattern(string appendText)
+    public static bool MatchesPattern(string text)
     {
         String pattern = @"^[-+]?[0-9]*\.?[0-9]+(?:[eE][-+]?[0-9]+)?$";
-        Match matchResults = Regex.Match(appendText, pattern);
+        Match matchResults = Regex.Match(text, pattern);
         return matchResults.Success;
     }
 
-    public static string YearLabel(int emptyLabelIndex)
+    public static string YearLabel(int yearOffset)
     {
-        int year  = 1970 + emptyLabelIndex;
+        int year  = 1970 + yearOffset;
         int year2 = year + 1;
         string yearText = Convert.ToString(year) + " - " + Convert.ToString(year2);
         return yearText;
@@ -30,9 +30,9 @@ public static class Conversions
         return (degrees * Math.PI) / 180.0;
     }
 
-    public static double ToDegrees(double r)
+    public static double ToDegrees(double radians)
     {
-        return (r / Math.PI) * 180.0;
+        return (radians / Math.PI) * 180.0;
     }
 
     public static string GetDescription(Enum value) // This metod generates Enum DescriptionAttribute

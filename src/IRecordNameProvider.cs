@@ -3,5 +3,5 @@ public interface IRecordNameProvider
     /// <summary>
     /// Gives the display name for the given record.
     /// </summary>
-    string GetRecordName(Player team);
+    string GetRecordName(Player player);
 }

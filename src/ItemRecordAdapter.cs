@@ -42,14 +42,14 @@ public sealed class ItemRecordAdapter : IRecordFileStore<CoachRecord>
         return viewObject;
     }
 
-    public void Save(string root, List<CoachRecord> objects, long playerStartPos)
+    public void Save(string root, List<CoachRecord> objects, long startPosition)
     {
         using FileStream fileStream = File.OpenWrite(root + MessageStrings.Label02);
         BinaryWriter bw = new BinaryWriter(fileStream);
 
         // Records are rewritten from the given offset; OpenWrite does not truncate, so bytes
         // beyond the last written record stay in the file.
-        bw.BaseStream.Position = playerStartPos;
+        bw.BaseStream.Position = startPosition;
         foreach (CoachRecord ob in objects)
         {
             ob.Save(bw);

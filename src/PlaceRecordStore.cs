@@ -17,13 +17,13 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
         using FileStream content_ftdp = File.Open(entity_folder_path + (MessageStrings.Label12), FileMode.Open); 
         BinaryReader binFileReaderFTDP = new BinaryReader(content_ftdp);
         binFileReaderFTDP.ReadBytes(9); //8 byte header + 1 byte for 
-        Int32 richGovID = binFileReaderFTDP.ReadInt16();
+        Int32 recordCount = binFileReaderFTDP.ReadInt16();
 
         Int32 header = (Int32)(binFileReaderFTDP.BaseStream.Position);
 
         List<TeamRecord> content = new List<TeamRecord>();
 
-        for (int a = 0; a < richGovID; a++)
+        for (int a = 0; a < recordCount; a++)
         {
             TeamRecord dataRow0 = new TeamRecord(binFileReaderFTDP);
             content.Add(dataRow0);
@@ -62,7 +62,7 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
         BinaryReader binFileReaderFastFTDP = new BinaryReader(content_fast_ftdp);
         binFileReaderFastFTDP.ReadBytes(9);
         Int32 header = (int)binFileReaderFastFTDP.BaseStream.Position;
-        Int16 fastRichGovID = binFileReaderFastFTDP.ReadInt16();
+        Int16 recordCount = binFileReaderFastFTDP.ReadInt16();
         binFileReaderFastFTDP.Close();
  
         using FileStream content_fast_ftdp_write = File.OpenWrite(entity_folder_path + (MessageStrings.Label12));
@@ -70,7 +70,7 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
 
         // Writing to a position at the header.
         binFileWriterFastFTDP.BaseStream.Position = header;
-        binFileWriterFastFTDP.Write((Int16)(fastRichGovID + 1));
+        binFileWriterFastFTDP.Write((Int16)(recordCount + 1));
 
         // Writing the new data to the end of the binary file.
         binFileWriterFastFTDP.BaseStream.Position = binFileWriterFastFTDP.BaseStream.Length;

@@ -59,13 +59,13 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
         BinaryReader reader = new BinaryReader(rgo_new_read_file);
         reader.ReadBytes(9);
         Int32 header = (int)reader.BaseStream.Position;
-        Int16 rgoid = reader.ReadInt16();
+        Int16 rgoCount = reader.ReadInt16();
         reader.Close();
         using FileStream rgo_new_write_file = File.OpenWrite(entity_folder_path + (MessageStrings.Label10));
         BinaryWriter writer = new BinaryWriter(rgo_new_write_file);
         // Writing to a position at the header.
         writer.BaseStream.Position = header;
-        writer.Write((Int16)(rgoid + 1));
+        writer.Write((Int16)(rgoCount + 1));
         // Writing the new data to the end of the binary file.
         writer.BaseStream.Position = writer.BaseStream.Length;
         rowToAppend.Save(writer);

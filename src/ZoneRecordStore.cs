@@ -15,19 +15,19 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
     public RecordSet<StatBlock> Load(string entity_folder_path)
     {
         using FileStream fileSSR = File.Open(entity_folder_path + MessageStrings.Label11, FileMode.Open);
-        BinaryReader fileSSRBinReadder = new BinaryReader(fileSSR);
-        fileSSRBinReadder.ReadBytes(9); //reading the initial header.
-        Int32 ssrCount = fileSSRBinReadder.ReadInt32();
+        BinaryReader fileSSRBinReader = new BinaryReader(fileSSR);
+        fileSSRBinReader.ReadBytes(9); //reading the initial header.
+        Int32 ssrCount = fileSSRBinReader.ReadInt32();
         List<StatBlock> Content = new List<StatBlock>();
-        int header = (Int32)(fileSSRBinReadder.BaseStream.Position);
+        int header = (Int32)(fileSSRBinReader.BaseStream.Position);
 
         StatBlock rowContent;
         for (int i = 0; i < ssrCount; ++i)
         {
-            rowContent = new StatBlock(fileSSRBinReadder);
+            rowContent = new StatBlock(fileSSRBinReader);
             Content.Add(rowContent);
         }
-        fileSSRBinReadder.Close();
+        fileSSRBinReader.Close();
         RecordSet<StatBlock> fileContent = new RecordSet<StatBlock>();
         fileContent.FileLength = header;
         fileContent.FileRows = Content;

@@ -11,15 +11,15 @@ namespace PreEditor2017
     {
         public ItemFileStore() { }
 
-        public RecordSet<HeaderRecord> Load(string fa)
+        public RecordSet<HeaderRecord> Load(string root)
         {
-            using FileStream fs = File.Open(fa + MessageStrings.Label14, FileMode.Open);
+            using FileStream fs = File.Open(root + MessageStrings.Label14, FileMode.Open);
             BinaryReader br = new BinaryReader(fs);
             // The header is skipped unread; only the count after it is used.
             br.ReadBytes(9);
             short totalEntries = br.ReadInt16();
 
-            List<HeaderRecord> temp = new List<HeaderRecord>();
+            List<HeaderRecord> entries = new List<HeaderRecord>();
             // Read after the count, so it points at the first record; Save seeks back to this
             // offset.
             int entryStart = (int)br.BaseStream.Position;
@@ -27,58 +27,58 @@ namespace PreEditor2017
             for (int i = 0; i < totalEntries; i++)
             {
                 HeaderRecord entry = new HeaderRecord(br);
-                temp.Add(entry);
+                entries.Add(entry);
             }
 
             br.Close();
 
             RecordSet<HeaderRecord> result = new RecordSet<HeaderRecord>();
             result.SetStartOffset(entryStart);
-            result.SetItems(temp);
+            result.SetItems(entries);
 
 
             return result;
         }
 
-        public void Save(string f, List<HeaderRecord> l, long chunkOffset)
+        public void Save(string root, List<HeaderRecord> records, long chunkOffset)
         {
-            using FileStream fs = File.OpenWrite(f + MessageStrings.Label14);
+            using FileStream fs = File.OpenWrite(root + MessageStrings.Label14);
             BinaryWriter bw = new BinaryWriter(fs);
             // Overwrites in place from the loaded offset and never truncates, so a shorter list
             // leaves old bytes after it.
             bw.BaseStream.Position = chunkOffset;
 
-            foreach (var i in l)
+            foreach (var record in records)
             {
-                i.Save(bw);
+                record.Save(bw);
             }
 
             bw.Close();
         }
 
         
-        public int AppendRecord(string fa, HeaderRecord entryToAdd)
+        public int AppendRecord(string root, HeaderRecord entryToAdd)
         {
-            using FileStream fs = File.Open(fa + MessageStrings.Label14, FileMode.Open);
-            BinaryReader nfa = new BinaryReader(fs);
+            using FileStream fs = File.Open(root + MessageStrings.Label14, FileMode.Open);
+            BinaryReader reader = new BinaryReader(fs);
 
-            nfa.ReadBytes(9);
+            reader.ReadBytes(9);
             // Position 9, where the count is, so it can be written back after the reads are done.
-            int offset = (int)nfa.BaseStream.Position;
-            short total = nfa.ReadInt16();
+            int offset = (int)reader.BaseStream.Position;
+            short total = reader.ReadInt16();
 
-            nfa.Close();
+            reader.Close();
 
             // The reader is closed before the file is opened again for writing.
-            using FileStream fsw = File.OpenWrite(fa + MessageStrings.Label14);
-            BinaryWriter nfw = new BinaryWriter(fsw);
+            using FileStream fsw = File.OpenWrite(root + MessageStrings.Label14);
+            BinaryWriter writer = new BinaryWriter(fsw);
 
-            nfw.BaseStream.Position = offset;
-            nfw.Write((short)(total + 1));
+            writer.BaseStream.Position = offset;
+            writer.Write((short)(total + 1));
             // The new record is appended after the current last byte of the file.
-            nfw.BaseStream.Position = nfw.BaseStream.Length;
-            entryToAdd.Save(nfw);
-            nfw.Close();
+            writer.BaseStream.Position = writer.BaseStream.Length;
+            entryToAdd.Save(writer);
+            writer.Close();
             return 0;
         }
 

@@ -12,9 +12,9 @@ namespace PreEditor2017
         public RecordFileStore()
         {
         }
-        public RecordSet<RankRecord> Load(string fa)
+        public RecordSet<RankRecord> Load(string root)
         {
-            using FileStream fs = File.Open(fa + MessageStrings.Label13, FileMode.Open);
+            using FileStream fs = File.Open(root + MessageStrings.Label13, FileMode.Open);
             BinaryReader br = new BinaryReader(fs);
             // Skips the 9-byte header so the next read is the 16-bit count; the records start
             // right after it.
@@ -22,12 +22,12 @@ namespace PreEditor2017
             int totalEntries = br.ReadInt16();
             int entryStart = (int)br.BaseStream.Position;
 
-            List<RankRecord> temp = new List<RankRecord>();
+            List<RankRecord> entries = new List<RankRecord>();
 
             for (int i = 0; i < totalEntries; i++)
             {
                 RankRecord entry = new RankRecord(br);
-                temp.Add(entry);
+                entries.Add(entry);
             }
 
             br.Close();
@@ -36,23 +36,23 @@ namespace PreEditor2017
             // The start offset kept here is the position Save later seeks to, so records must be
             // saved in the same order and at the same sizes as they were loaded.
             result.SetStartOffset(entryStart);
-            result.SetItems(temp);
+            result.SetItems(entries);
 
 
             return result;
         }
 
-        public void Save(string f, List<RankRecord> l, long chunkOffset)
+        public void Save(string root, List<RankRecord> records, long chunkOffset)
         {
-            using FileStream fs = File.OpenWrite(f + MessageStrings.Label13);
+            using FileStream fs = File.OpenWrite(root + MessageStrings.Label13);
             BinaryWriter bw = new BinaryWriter(fs);
             // Writes over the records in place from the stored offset; if the new list is shorter
             // than the old one, the old trailing bytes stay in the file.
             bw.BaseStream.Position = chunkOffset;
 
-            foreach (var i in l)
+            foreach (var record in records)
             {
-                i.Save(bw);
+                record.Save(bw);
             }
 
             bw.Close();
@@ -61,30 +61,30 @@ namespace PreEditor2017
         /// <summary>
         /// Bumps the count, then writes the new record at the end of the file; always returns 0.
         /// </summary>
-        public int AppendRecord(string fa, RankRecord entryToAdd)
+        public int AppendRecord(string root, RankRecord entryToAdd)
         {
-            using FileStream fs = File.Open(fa + MessageStrings.Label13, FileMode.Open);
-            BinaryReader nfa = new BinaryReader(fs);
+            using FileStream fs = File.Open(root + MessageStrings.Label13, FileMode.Open);
+            BinaryReader reader = new BinaryReader(fs);
 
-            nfa.ReadBytes(9);
+            reader.ReadBytes(9);
             // The count field starts at byte 9, so that is where it is written back.
-            int offset = (int)nfa.BaseStream.Position;
-            short total = nfa.ReadInt16();
+            int offset = (int)reader.BaseStream.Position;
+            short total = reader.ReadInt16();
 
-            nfa.Close();
+            reader.Close();
 
-            using FileStream fsw = File.OpenWrite(fa + MessageStrings.Label13);
-            BinaryWriter nfw = new BinaryWriter(fsw);
+            using FileStream fsw = File.OpenWrite(root + MessageStrings.Label13);
+            BinaryWriter writer = new BinaryWriter(fsw);
 
-            nfw.BaseStream.Position = offset;
+            writer.BaseStream.Position = offset;
             // The count is a 16-bit value, so a count of 32767 wraps to a negative number when one
             // is added.
-            nfw.Write((short)(total + 1));
+            writer.Write((short)(total + 1));
             // Appends after whatever bytes already end the file, so the records must be the last
             // thing in it.
-            nfw.BaseStream.Position = nfw.BaseStream.Length;
-            entryToAdd.Save(nfw);
-            nfw.Close();
+            writer.BaseStream.Position = writer.BaseStream.Length;
+            entryToAdd.Save(writer);
+            writer.Close();
             return 0;
         }
 
