@@ -1,9 +1,9 @@
 /// <summary>
-/// Reads and writes one T0 with a shared reader and writer, so both sides must use the same field
+/// Reads and writes one T with a shared reader and writer, so both sides must use the same field
 /// order.
 /// </summary>
-public interface IBinarySerializer<T0>
+public interface IBinarySerializer<T>
 {
-    T0 Read(System.IO.BinaryReader br);
-    void Write(T0 obj, System.IO.BinaryWriter bw);
+    T Read(System.IO.BinaryReader br);
+    void Write(T obj, System.IO.BinaryWriter bw);
 }

@@ -4,8 +4,8 @@ using FMM17PreEd.Models.FMMPEObjects;
 /// <summary>
 /// Supplies city data either wrapped from CityInfo input or as a plain cityLocations list.
 /// </summary>
-public interface ICityDataSource<T0>
+public interface ICityDataSource<T>
 {
-    ListHolder<T0> GetCities(List<CityInfo> cities);
+    ListHolder<T> GetCities(List<CityInfo> cities);
     List<cityLocations> GetCities();
 }

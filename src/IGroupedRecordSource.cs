@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 
-public interface IGroupedRecordSource<T0>
+public interface IGroupedRecordSource<T>
 {
     /// <summary>
     /// Splits players into groups by club.
     /// </summary>
-    ClubSplitResult<T0> BuildGroups(List<Player> players);
+    ClubSplitResult<T> BuildGroups(List<Player> players);
 }

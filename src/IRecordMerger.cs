@@ -4,14 +4,14 @@ public interface IRecordMerger
 {
     /// <summary>
     /// Overloads build name lists from different record sources; the forms without a Player list
-    /// work on the unattached and retired records alone.
+    /// resolve every name record, whether or not a player uses it.
     /// </summary>
-    List<FirstName> Merge(List<Player> teams, List<ContractRecord> noTeam, List<NameEntry> retired);
-    List<FirstName> Merge(List<ContractRecord> noTeam, List<NameEntry> retired);
-    List<SecondName> Merge(List<Player> teams, List<OptionalRecord> noTeam, List<NameEntry> retired);
-    List<SecondName> Merge(List<OptionalRecord> noTeam, List<NameEntry> retired);
-    List<CommonName> Merge(List<Player> teams, List<AccountRecord> noTeam, List<NameEntry> retired);
-    List<CommonName> Merge(List<AccountRecord> noTeam, List<NameEntry> retired);
+    List<FirstName> Merge(List<Player> players, List<ContractRecord> firstNames, List<NameEntry> names);
+    List<FirstName> Merge(List<ContractRecord> firstNames, List<NameEntry> names);
+    List<SecondName> Merge(List<Player> players, List<OptionalRecord> secondNames, List<NameEntry> names);
+    List<SecondName> Merge(List<OptionalRecord> secondNames, List<NameEntry> names);
+    List<CommonName> Merge(List<Player> players, List<AccountRecord> commonNames, List<NameEntry> names);
+    List<CommonName> Merge(List<AccountRecord> commonNames, List<NameEntry> names);
     /// <summary>
     /// Builds club entries from the players available to load.
     /// </summary>
