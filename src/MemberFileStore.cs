@@ -74,7 +74,7 @@ public sealed class MemberFileStore : IRecordFileStore<CityInfo>
         BinaryWriter bw = new BinaryWriter(fileStream1);
 
         bw.BaseStream.Position = position;
-        bw.Write((int)(objectCount + 1));
+        bw.Write(objectCount + 1);
 
         bw.BaseStream.Position = bw.BaseStream.Length;
         ob.Write(bw);

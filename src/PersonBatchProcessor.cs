@@ -46,7 +46,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
             person.SetDisplayName(string.IsNullOrEmpty(person.ClubName)
                 ? person.FullName + StringResources.LookupString(494045753)
                 : person.FullName + StringResources.LookupString(494045897)
-                    + person.ClubName.Replace(StringResources.LookupString(494045908), string.Empty).ToString()
+                    + person.ClubName.Replace(StringResources.LookupString(494045908), string.Empty)
                     + StringResources.LookupString(494045745));
         }
 
