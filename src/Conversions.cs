@@ -20,8 +20,8 @@ public static class Conversions
     public static string YearLabel(int yearOffset)
     {
         int year  = 1970 + yearOffset;
-        int year2 = year + 1;
-        string yearText = Convert.ToString(year) + " - " + Convert.ToString(year2);
+        int nextYear = year + 1;
+        string yearText = Convert.ToString(year) + " - " + Convert.ToString(nextYear);
         return yearText;
     }
 

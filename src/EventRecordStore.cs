@@ -23,8 +23,8 @@ public sealed class EventRecordStore : IRecordFileStore<OptionalRecord>
 
         for (int a = 0; a < recordCount; a++)
         {
-            OptionalRecord dataRow0 = new OptionalRecord(binFileReaderRTF);
-            content.Add(dataRow0);
+            OptionalRecord dataRow = new OptionalRecord(binFileReaderRTF);
+            content.Add(dataRow);
         }
         binFileReaderRTF.Close();
         RecordSet<OptionalRecord> fileContent = new RecordSet<OptionalRecord>();

@@ -25,8 +25,8 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
 
         for (int a = 0; a < recordCount; a++)
         {
-            TeamRecord dataRow0 = new TeamRecord(binFileReaderFTDP);
-            content.Add(dataRow0);
+            TeamRecord dataRow = new TeamRecord(binFileReaderFTDP);
+            content.Add(dataRow);
         }
         binFileReaderFTDP.Close();
  

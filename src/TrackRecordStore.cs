@@ -19,19 +19,19 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
         binFileReader.ReadBytes(9); //Header is 8 Bytes. and the next byte tells
         Int16 rgoCount = binFileReader.ReadInt16();
 
-        List<ActorData> FileRows = new List<ActorData>();
+        List<ActorData> fileRows = new List<ActorData>();
         int header = (Int32)(binFileReader.BaseStream.Position);
 
         ActorData rowContent;
         for (int i = 0; i < rgoCount; ++i)
         {
             rowContent = new ActorData(binFileReader);
-            FileRows.Add(rowContent);
+            fileRows.Add(rowContent);
         }
         binFileReader.Close();
         RecordSet<ActorData> fileContent = new RecordSet<ActorData>();
         fileContent.FileLength = header;
-        fileContent.FileRows = FileRows;
+        fileContent.FileRows = fileRows;
         return fileContent;
     }
 

@@ -18,19 +18,19 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
         BinaryReader fileSSRBinReader = new BinaryReader(fileSSR);
         fileSSRBinReader.ReadBytes(9); //reading the initial header.
         Int32 ssrCount = fileSSRBinReader.ReadInt32();
-        List<StatBlock> Content = new List<StatBlock>();
+        List<StatBlock> content = new List<StatBlock>();
         int header = (Int32)(fileSSRBinReader.BaseStream.Position);
 
         StatBlock rowContent;
         for (int i = 0; i < ssrCount; ++i)
         {
             rowContent = new StatBlock(fileSSRBinReader);
-            Content.Add(rowContent);
+            content.Add(rowContent);
         }
         fileSSRBinReader.Close();
         RecordSet<StatBlock> fileContent = new RecordSet<StatBlock>();
         fileContent.FileLength = header;
-        fileContent.FileRows = Content;
+        fileContent.FileRows = content;
         return fileContent;
     }
 
