@@ -23,13 +23,13 @@ public sealed class StaffEditorForm : Form
     private Label lblKitSwap;
     private Label lblPerson;
     private Label lblAbbrev;
-    private Label lblTown;
+    private Label lblRating;
     private Label lblMaxTransAcc;
     private Label lblLeagueLevel;
     private Label lblClubID;
     private TextBox txtName;
     private TextBox txtAbbrev;
-    private TextBox txtTown;
+    private TextBox txtRating;
     private TextBox txtMaxTransAcc;
     private ComboBox cmbLeagueLevel;
     private ComboBox cmbKitSwap;
@@ -111,7 +111,7 @@ public sealed class StaffEditorForm : Form
     private ComboBox cmbPhysioTwo;
     private ComboBox cmbPhysioThree;
     private Label lblMaxForeign;
-    private TextBox txtMaxNumEngegForeign;
+    private TextBox txtMaxForeign;
     private ResourceManager resMan;
     private CultureInfo culture;
     private ClubRecord initClubRecord;
@@ -124,14 +124,14 @@ public sealed class StaffEditorForm : Form
     public static int savedSpeed;
     public static int savedStamina;
     public static int savedAge;
-    public static int savedOverall;
-    public static string savedClubCode;
+    public static int savedStaffIndex;
+    public static string savedKitLabel;
     public static int pendingStrength;
     public static int pendingSpeed;
     public static int pendingStamina;
-    public static int pendingOverall;
+    public static int pendingStaffIndex;
     public static int pendingAge;
-    public static string pendingClubCode;
+    public static string pendingKitLabel;
     public static string savedPersonName;
     public static string lastSelectedName;
     public int numUser;
@@ -163,15 +163,15 @@ public sealed class StaffEditorForm : Form
     private bool physioTwoChanged;
     private bool physioThreeChanged;
 
-    public List<Player> selectedPeople;
+    public List<Player> squadPeople;
 
     public StaffEditorForm(ClubRecord selectedClub, HeaderRecord selectedBoard, Control owner, CityInfo selectedCity,
                            short managerBase, short scoutBase, short physioBase)
     {
-        // Controls must exist before Form_Load replaces their captions with localized text. The
+        // Controls must exist before ApplyLanguage replaces their captions with localized text. The
         // record fields are assigned only afterwards.
         InitializeComponent();
-        Form_Load();
+        ApplyLanguage();
         // The init calls below read initClubRecord, main, board and cityInfo, so these assignments
         // must come before them.
         initClubRecord = selectedClub;
@@ -185,23 +185,23 @@ public sealed class StaffEditorForm : Form
 
         // This must run first. SwapKits later writes the static snapshot taken here onto the other
         // club, so it must hold the values from when the form opened.
-        storeKitInit(selectedClub);
+        StoreKitInit(selectedClub);
         ClubRecordInit(selectedClub);
-        squadInit(mainForm);
-        boardInit(selectedClub);
-        kitStyleInit(selectedClub, mainForm);
-        kitSwapInit(mainForm);
-        personInit(mainForm);
-        rivalInit(selectedClub, mainForm);
+        SquadInit(mainForm);
+        BoardInit(selectedClub);
+        KitStyleInit(selectedClub, mainForm);
+        KitSwapInit(mainForm);
+        PersonInit(mainForm);
+        RivalInit(selectedClub, mainForm);
         // Colour boxes and preview labels are filled from the record. colourBox_Click calls this
         // again after each change.
-        selInitClubColours(selectedClub);
-        facilityInit();
+        ShowClubColours(selectedClub);
+        CityInit();
         // The staff, scout and physio combos are bound here. Binding and selecting raise
         // SelectedIndexChanged, which can already set the changed flags.
-        cmbMgrInit(selectedClub, mainForm);
-        cmbScoutInit(selectedClub, mainForm);
-        cmbPhysioInit(selectedClub, mainForm);
+        StaffCombosInit(selectedClub, mainForm);
+        ScoutCombosInit(selectedClub, mainForm);
+        PhysioCombosInit(selectedClub, mainForm);
     }
 
     protected override void Dispose(bool disposing)
@@ -240,10 +240,10 @@ public sealed class StaffEditorForm : Form
         chkEditClubID = new CheckBox();
         lblLeague = new Label();
         lblLeagueLevel = new Label();
-        lblTown = new Label();
+        lblRating = new Label();
         cmbLeague = new ComboBox();
         cmbLeagueLevel = new ComboBox();
-        txtTown = new TextBox();
+        txtRating = new TextBox();
         lblKitStyle = new Label();
         cmbKitStyle = new ComboBox();
         lblRivalEnabled = new Label();
@@ -267,7 +267,7 @@ public sealed class StaffEditorForm : Form
         lblMaxTransAcc = new Label();
         txtMaxTransAcc = new TextBox();
         lblMaxForeign = new Label();
-        txtMaxNumEngegForeign = new TextBox();
+        txtMaxForeign = new TextBox();
         tabFinance = new TabPage();
         financeLayout = new TableLayoutPanel();
         lblFinanceTitle = new Label();
@@ -369,10 +369,10 @@ public sealed class StaffEditorForm : Form
         generalLayout.Controls.Add(clubIdSplit, 1, 1);
         generalLayout.Controls.Add(lblLeague, 0, 9);
         generalLayout.Controls.Add(lblLeagueLevel, 0, 8);
-        generalLayout.Controls.Add(lblTown, 0, 5);
+        generalLayout.Controls.Add(lblRating, 0, 5);
         generalLayout.Controls.Add(cmbLeague, 1, 9);
         generalLayout.Controls.Add(cmbLeagueLevel, 1, 8);
-        generalLayout.Controls.Add(txtTown, 1, 5);
+        generalLayout.Controls.Add(txtRating, 1, 5);
         generalLayout.Controls.Add(lblKitStyle, 0, 4);
         generalLayout.Controls.Add(cmbKitStyle, 1, 4);
         generalLayout.Controls.Add(lblRivalEnabled, 0, 10);
@@ -394,7 +394,7 @@ public sealed class StaffEditorForm : Form
         generalLayout.Controls.Add(lblMaxTransAcc, 0, 6);
         generalLayout.Controls.Add(txtMaxTransAcc, 1, 6);
         generalLayout.Controls.Add(lblMaxForeign, 0, 7);
-        generalLayout.Controls.Add(txtMaxNumEngegForeign, 1, 7);
+        generalLayout.Controls.Add(txtMaxForeign, 1, 7);
         generalLayout.Controls.Add(generalButtons, 1, 21);
         generalLayout.Location = new Point(6, 6);
         generalLayout.Name = StringResources.LookupString(494044806);
@@ -613,16 +613,16 @@ public sealed class StaffEditorForm : Form
         lblLeagueLevel.Size = new Size(322, 17);
         lblLeagueLevel.TabIndex = 55;
         lblLeagueLevel.Text = StringResources.LookupString(494044181);
-        // lblTown
-        lblTown.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-        lblTown.AutoSize = true;
-        lblTown.Font = new Font(fontName, 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-        lblTown.ForeColor = captionColor;
-        lblTown.Location = new Point(3, 164);
-        lblTown.Name = StringResources.LookupString(494044162);
-        lblTown.Size = new Size(322, 17);
-        lblTown.TabIndex = 57;
-        lblTown.Text = StringResources.LookupString(494044282);
+        // lblRating
+        lblRating.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+        lblRating.AutoSize = true;
+        lblRating.Font = new Font(fontName, 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+        lblRating.ForeColor = captionColor;
+        lblRating.Location = new Point(3, 164);
+        lblRating.Name = StringResources.LookupString(494044162);
+        lblRating.Size = new Size(322, 17);
+        lblRating.TabIndex = 57;
+        lblRating.Text = StringResources.LookupString(494044282);
         // cmbLeague
         cmbLeague.Anchor = AnchorStyles.Left | AnchorStyles.Right;
         cmbLeague.Font = new Font(fontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -651,15 +651,15 @@ public sealed class StaffEditorForm : Form
         cmbLeagueLevel.Name = StringResources.LookupString(494050265);
         cmbLeagueLevel.Size = new Size(322, 21);
         cmbLeagueLevel.TabIndex = 5;
-        // txtTown
-        txtTown.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-        txtTown.BorderStyle = BorderStyle.FixedSingle;
-        txtTown.Font = new Font(fontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-        txtTown.Location = new Point(331, 162);
-        txtTown.Name = StringResources.LookupString(494050102);
-        txtTown.Size = new Size(322, 22);
-        txtTown.TabIndex = 3;
-        txtTown.Leave += txtTown_Leave;
+        // txtRating
+        txtRating.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+        txtRating.BorderStyle = BorderStyle.FixedSingle;
+        txtRating.Font = new Font(fontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+        txtRating.Location = new Point(331, 162);
+        txtRating.Name = StringResources.LookupString(494050102);
+        txtRating.Size = new Size(322, 22);
+        txtRating.TabIndex = 3;
+        txtRating.Leave += txtRating_Leave;
         // lblKitStyle
         lblKitStyle.Anchor = AnchorStyles.Left | AnchorStyles.Right;
         lblKitStyle.AutoSize = true;
@@ -892,15 +892,15 @@ public sealed class StaffEditorForm : Form
         lblMaxForeign.Size = new Size(322, 17);
         lblMaxForeign.TabIndex = 108;
         lblMaxForeign.Text = StringResources.LookupString(494050142);
-        // txtMaxNumEngegForeign
-        txtMaxNumEngegForeign.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-        txtMaxNumEngegForeign.BorderStyle = BorderStyle.FixedSingle;
-        txtMaxNumEngegForeign.Font = new Font(fontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
-        txtMaxNumEngegForeign.Location = new Point(331, 222);
-        txtMaxNumEngegForeign.Name = StringResources.LookupString(494063424);
-        txtMaxNumEngegForeign.Size = new Size(322, 22);
-        txtMaxNumEngegForeign.TabIndex = 109;
-        txtMaxNumEngegForeign.Leave += txtLimit_Leave;
+        // txtMaxForeign
+        txtMaxForeign.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+        txtMaxForeign.BorderStyle = BorderStyle.FixedSingle;
+        txtMaxForeign.Font = new Font(fontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
+        txtMaxForeign.Location = new Point(331, 222);
+        txtMaxForeign.Name = StringResources.LookupString(494063424);
+        txtMaxForeign.Size = new Size(322, 22);
+        txtMaxForeign.TabIndex = 109;
+        txtMaxForeign.Leave += txtLimit_Leave;
         // tabFinance
         tabFinance.BackColor = pageColor;
         tabFinance.Controls.Add(financeLayout);
@@ -1488,8 +1488,8 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// Looks up a localized string through the resource manager and culture that Form_Load set up.
-    /// Calling it before Form_Load fails.
+    /// Looks up a localized string through the resource manager and culture that ApplyLanguage set up.
+    /// Calling it before ApplyLanguage fails.
     /// </summary>
     private string GetText(int id)
     {
@@ -1500,7 +1500,7 @@ public sealed class StaffEditorForm : Form
     /// Snapshots the club's kit values and names into static fields before anything is edited.
     /// SwapKits hands these values to the other club.
     /// </summary>
-    private void storeKitInit(ClubRecord selectedClub)
+    private void StoreKitInit(ClubRecord selectedClub)
     {
         originalClubId = selectedClub.dcf;
         // The league level combo is never enabled or read anywhere in this form.
@@ -1508,8 +1508,8 @@ public sealed class StaffEditorForm : Form
         savedStrength = initClubRecord.dcy;
         savedSpeed = initClubRecord.dda;
         savedStamina = initClubRecord.dcz;
-        savedOverall = initClubRecord.dck;
-        savedClubCode = initClubRecord.dcl;
+        savedStaffIndex = initClubRecord.dck;
+        savedKitLabel = initClubRecord.dcl;
         savedAge = initClubRecord.ddf;
         savedPersonName = initClubRecord.ddu;
         savedClubName = initClubRecord.dcg;
@@ -1520,9 +1520,9 @@ public sealed class StaffEditorForm : Form
         txtClubID.Text = Convert.ToString(selectedClub.dcf);
         txtName.Text = Convert.ToString(selectedClub.dcg);
         txtAbbrev.Text = Convert.ToString(selectedClub.dci);
-        txtTown.Text = Convert.ToString(selectedClub.ddc);
+        txtRating.Text = Convert.ToString(selectedClub.ddc);
         txtMaxTransAcc.Text = Convert.ToString(selectedClub.dcr);
-        txtMaxNumEngegForeign.Text = Convert.ToString(selectedClub.dcs);
+        txtMaxForeign.Text = Convert.ToString(selectedClub.dcs);
         // The stored league is 1 to 3 and maps to combo index 0 to 2. A stored 0 gives -1, which
         // leaves the combo empty.
         cmbLeague.SelectedIndex = selectedClub.dcq - 1;
@@ -1531,9 +1531,9 @@ public sealed class StaffEditorForm : Form
     /// <summary>
     /// Collects the Player objects for every filled slot of dde. A value of -1 marks an empty slot.
     /// </summary>
-    private void squadInit(MainForm2 mainForm)
+    private void SquadInit(MainForm2 mainForm)
     {
-        selectedPeople = new List<Player>();
+        squadPeople = new List<Player>();
         foreach (short personId in initClubRecord.dde)
         {
             if (personId != -1)
@@ -1541,12 +1541,12 @@ public sealed class StaffEditorForm : Form
                 // Find returns null when no summary has this id, and that null is still added to
                 // the list.
                 Player person = mainForm.ClubSummaries.Find(p => p.dlu() == personId);
-                selectedPeople.Add(person);
+                squadPeople.Add(person);
             }
         }
     }
 
-    private void boardInit(ClubRecord selectedClub)
+    private void BoardInit(ClubRecord selectedClub)
     {
         txtBuyBoard.Text = Convert.ToString(selectedClub.dct);
         txtSellBoard.Text = Convert.ToString(selectedClub.dcu);
@@ -1565,7 +1565,7 @@ public sealed class StaffEditorForm : Form
         }
     }
 
-    private void kitStyleInit(ClubRecord selectedClub, MainForm2 mainForm)
+    private void KitStyleInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
         for (int index = 0; index < mainForm.AssistantRecords.Count; index++)
         {
@@ -1586,7 +1586,7 @@ public sealed class StaffEditorForm : Form
         cmbKitStyle.SelectedIndex = cmbKitStyle.FindString(selectedClub.dcl);
     }
 
-    private void kitSwapInit(MainForm2 mainForm)
+    private void KitSwapInit(MainForm2 mainForm)
     {
         foreach (ClubRecord club in mainForm.ContactRecords)
         {
@@ -1599,7 +1599,7 @@ public sealed class StaffEditorForm : Form
         cmbKitSwap.SelectedIndex = 0;
     }
 
-    private void personInit(MainForm2 mainForm)
+    private void PersonInit(MainForm2 mainForm)
     {
         foreach (Player person in mainForm.ClubDetails)
         {
@@ -1617,7 +1617,7 @@ public sealed class StaffEditorForm : Form
         cmbPerson.SelectedIndex = 0;
     }
 
-    private void rivalInit(ClubRecord selectedClub, MainForm2 mainForm)
+    private void RivalInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
         var rivals = new List<TaggedCode>();
         foreach (ClubRecord club in mainForm.ContactRecords)
@@ -1642,7 +1642,7 @@ public sealed class StaffEditorForm : Form
         }
     }
 
-    private void selInitClubColours(ClubRecord selectedClub)
+    private void ShowClubColours(ClubRecord selectedClub)
     {
         // The stored colours are used with alpha forced to 255, so the boxes are always drawn
         // opaque.
@@ -1659,7 +1659,7 @@ public sealed class StaffEditorForm : Form
         previewSecond.BackColor = Color.FromArgb(255, selectedClub.dcp);
     }
 
-    private void facilityInit()
+    private void CityInit()
     {
         // Without city info, the city boxes stay disabled. SaveTeamTab checks Enabled before
         // writing them back.
@@ -1679,26 +1679,26 @@ public sealed class StaffEditorForm : Form
     /// Builds the shared staff list. The entry with code -1 and empty text means "nobody" and sorts
     /// to the top.
     /// </summary>
-    private List<CodedLabel> staffChoices(MainForm2 mainForm)
+    private List<CodedLabel> StaffChoices(MainForm2 mainForm)
     {
-        var nullClass = new List<CodedLabel>();
-        nullClass.Add(new CodedLabel(string.Empty, (short)(-1)));
+        var choices = new List<CodedLabel>();
+        choices.Add(new CodedLabel(string.Empty, (short)(-1)));
         foreach (Player person in mainForm.ClubDetails)
         {
             // People whose djs is 16 or 17 are never offered as staff.
             if (person.djs != 16 && person.djs != 17)
             {
-                nullClass.Add(new CodedLabel(person.dxw(), person.dlu()));
+                choices.Add(new CodedLabel(person.dxw(), person.dlu()));
             }
         }
-        return nullClass;
+        return choices;
     }
 
     /// <summary>
     /// An id of -1 leaves the combo at its bound default. Any other id is matched by display text,
     /// so two people with the same dxw text resolve to the first one found.
     /// </summary>
-    private static void selectStaff(ComboBox combo, MainForm2 mainForm, short personId)
+    private static void SelectStaff(ComboBox combo, MainForm2 mainForm, short personId)
     {
         if (personId != -1)
         {
@@ -1707,7 +1707,7 @@ public sealed class StaffEditorForm : Form
         }
     }
 
-    private void cmbMgrInit(ClubRecord selectedClub, MainForm2 mainForm)
+    private void StaffCombosInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
         savedManagerId = selectedClub.ddg;
         savedAssistantId = selectedClub.ddh;
@@ -1717,61 +1717,61 @@ public sealed class StaffEditorForm : Form
 
         // Each combo gets its own list copy. Combos bound to the same list instance share one
         // currency manager and would all move together.
-        var nullClass = staffChoices(mainForm);
+        var choices = StaffChoices(mainForm);
         cmbManager.Sorted = true;
-        cmbManager.DataSource = nullClass;
+        cmbManager.DataSource = choices;
         cmbAssistant.Sorted = true;
-        cmbAssistant.DataSource = new List<CodedLabel>(nullClass);
+        cmbAssistant.DataSource = new List<CodedLabel>(choices);
         cmbCoach.Sorted = true;
-        cmbCoach.DataSource = new List<CodedLabel>(nullClass);
+        cmbCoach.DataSource = new List<CodedLabel>(choices);
         cmbFitness.Sorted = true;
-        cmbFitness.DataSource = new List<CodedLabel>(nullClass);
+        cmbFitness.DataSource = new List<CodedLabel>(choices);
         cmbMedical.Sorted = true;
-        cmbMedical.DataSource = new List<CodedLabel>(nullClass);
+        cmbMedical.DataSource = new List<CodedLabel>(choices);
 
-        selectStaff(cmbManager, mainForm, selectedClub.ddg);
-        selectStaff(cmbAssistant, mainForm, selectedClub.ddh);
-        selectStaff(cmbCoach, mainForm, selectedClub.ddi);
-        selectStaff(cmbFitness, mainForm, selectedClub.ddj);
-        selectStaff(cmbMedical, mainForm, selectedClub.ddk);
+        SelectStaff(cmbManager, mainForm, selectedClub.ddg);
+        SelectStaff(cmbAssistant, mainForm, selectedClub.ddh);
+        SelectStaff(cmbCoach, mainForm, selectedClub.ddi);
+        SelectStaff(cmbFitness, mainForm, selectedClub.ddj);
+        SelectStaff(cmbMedical, mainForm, selectedClub.ddk);
     }
 
-    private void cmbScoutInit(ClubRecord selectedClub, MainForm2 mainForm)
+    private void ScoutCombosInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
         savedScoutOneId = selectedClub.ddl;
         savedScoutTwoId = selectedClub.ddm;
         savedScoutThreeId = selectedClub.ddn;
 
-        var nullClass = staffChoices(mainForm);
+        var choices = StaffChoices(mainForm);
         cmbScoutOne.Sorted = true;
-        cmbScoutOne.DataSource = new List<CodedLabel>(nullClass);
+        cmbScoutOne.DataSource = new List<CodedLabel>(choices);
         cmbScoutTwo.Sorted = true;
-        cmbScoutTwo.DataSource = new List<CodedLabel>(nullClass);
+        cmbScoutTwo.DataSource = new List<CodedLabel>(choices);
         cmbScoutThree.Sorted = true;
-        cmbScoutThree.DataSource = new List<CodedLabel>(nullClass);
+        cmbScoutThree.DataSource = new List<CodedLabel>(choices);
 
-        selectStaff(cmbScoutOne, mainForm, selectedClub.ddl);
-        selectStaff(cmbScoutTwo, mainForm, selectedClub.ddm);
-        selectStaff(cmbScoutThree, mainForm, selectedClub.ddn);
+        SelectStaff(cmbScoutOne, mainForm, selectedClub.ddl);
+        SelectStaff(cmbScoutTwo, mainForm, selectedClub.ddm);
+        SelectStaff(cmbScoutThree, mainForm, selectedClub.ddn);
     }
 
-    private void cmbPhysioInit(ClubRecord selectedClub, MainForm2 mainForm)
+    private void PhysioCombosInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
         savedPhysioOneId = selectedClub.ddo;
         savedPhysioTwoId = selectedClub.ddp;
         savedPhysioThreeId = selectedClub.ddq;
 
-        var nullClass = staffChoices(mainForm);
+        var choices = StaffChoices(mainForm);
         cmbPhysioOne.Sorted = true;
-        cmbPhysioOne.DataSource = new List<CodedLabel>(nullClass);
+        cmbPhysioOne.DataSource = new List<CodedLabel>(choices);
         cmbPhysioTwo.Sorted = true;
-        cmbPhysioTwo.DataSource = new List<CodedLabel>(nullClass);
+        cmbPhysioTwo.DataSource = new List<CodedLabel>(choices);
         cmbPhysioThree.Sorted = true;
-        cmbPhysioThree.DataSource = new List<CodedLabel>(nullClass);
+        cmbPhysioThree.DataSource = new List<CodedLabel>(choices);
 
-        selectStaff(cmbPhysioOne, mainForm, selectedClub.ddo);
-        selectStaff(cmbPhysioTwo, mainForm, selectedClub.ddp);
-        selectStaff(cmbPhysioThree, mainForm, selectedClub.ddq);
+        SelectStaff(cmbPhysioOne, mainForm, selectedClub.ddo);
+        SelectStaff(cmbPhysioTwo, mainForm, selectedClub.ddp);
+        SelectStaff(cmbPhysioThree, mainForm, selectedClub.ddq);
     }
 
     /// <summary>
@@ -1823,12 +1823,12 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// Drops from this club's slot list every selected person still in it whose djr no longer
+    /// Drops from this club's slot list every squad person still in it whose djr no longer
     /// points at this club. Each dropped slot is replaced with -1, so the list length is unchanged.
     /// </summary>
     private void btnCleanSquad_Click(object sender, EventArgs e)
     {
-        foreach (Player person in selectedPeople)
+        foreach (Player person in squadPeople)
         {
             if (person.djr != initClubRecord.dce && initClubRecord.dde.Contains(person.dlu()))
             {
@@ -1877,32 +1877,32 @@ public sealed class StaffEditorForm : Form
                 initClubRecord.dcp = colorDialog.Color;
                 initClubRecord.ddw[3] = ColorCodec.pw(converter, colorDialog.Color);
             }
-            selInitClubColours(initClubRecord);
+            ShowClubColours(initClubRecord);
         }
         // The custom palette is stored back even when the dialog is cancelled, so colours added
         // there carry over to the next dialog.
         ColorPalette.dgt = (int[])colorDialog.CustomColors.Clone();
     }
 
-    private void txtTown_Leave(object sender, EventArgs e)
+    private void txtRating_Leave(object sender, EventArgs e)
     {
         int value;
         // Values above 10000 or below 1 are replaced with fixed texts. Text that is not a number
-        // reverts to the stored town value.
-        if (int.TryParse(txtTown.Text, out value))
+        // reverts to the stored rating.
+        if (int.TryParse(txtRating.Text, out value))
         {
             if (value > 10000)
             {
-                txtTown.Text = StringResources.LookupString(494045253);
+                txtRating.Text = StringResources.LookupString(494045253);
             }
             if (value < 1)
             {
-                txtTown.Text = StringResources.LookupString(494045257);
+                txtRating.Text = StringResources.LookupString(494045257);
             }
         }
         else
         {
-            txtTown.Text = initClubRecord.ddc.ToString();
+            txtRating.Text = initClubRecord.ddc.ToString();
         }
     }
 
@@ -2029,7 +2029,7 @@ public sealed class StaffEditorForm : Form
         AssignPhysioThree((CodedLabel)cmbPhysioThree.SelectedItem);
     }
 
-    private void showSaveError(int prefixId, Exception ex)
+    private void ShowSaveError(int prefixId, Exception ex)
     {
         MessageDialog.ShowAnimated(GetText(494060294), StringResources.LookupString(prefixId) + ex.Message,
                                    MessageDialog.ButtonSet.YesNo, MessageDialog.IconKind.Information,
@@ -2045,22 +2045,22 @@ public sealed class StaffEditorForm : Form
     {
         try
         {
-            int txtStr = initClubRecord.dcg.Length;
-            int noChar2 = 51 - txtStr;
-            int noChar = txtStr + noChar2;
+            int storedNameLength = initClubRecord.dcg.Length;
+            int namePadding = 51 - storedNameLength;
+            int paddedNameLength = storedNameLength + namePadding;
             // The round trip through code page 1252 replaces characters that page cannot hold, so
             // the stored string matches the bytes that will be written.
-            var fileArr = Encoding.GetEncoding(1252).GetBytes(txtName.Text.PadRight(noChar, '\0'));
-            initClubRecord.dcg = Encoding.GetEncoding(1252).GetString(fileArr);
-            int abbrevStr = initClubRecord.dci.Length;
-            int abbrevPad = 26 - abbrevStr;
-            int abbrevChar = abbrevStr + abbrevPad;
-            var fileArr1 = Encoding.GetEncoding(1252).GetBytes(txtAbbrev.Text.PadRight(abbrevChar, '\0'));
-            initClubRecord.dci = Encoding.GetEncoding(1252).GetString(fileArr1);
+            var nameBytes = Encoding.GetEncoding(1252).GetBytes(txtName.Text.PadRight(paddedNameLength, '\0'));
+            initClubRecord.dcg = Encoding.GetEncoding(1252).GetString(nameBytes);
+            int storedAbbrevLength = initClubRecord.dci.Length;
+            int abbrevPadding = 26 - storedAbbrevLength;
+            int paddedAbbrevLength = storedAbbrevLength + abbrevPadding;
+            var abbrevBytes = Encoding.GetEncoding(1252).GetBytes(txtAbbrev.Text.PadRight(paddedAbbrevLength, '\0'));
+            initClubRecord.dci = Encoding.GetEncoding(1252).GetString(abbrevBytes);
         }
         catch (Exception ex)
         {
-            showSaveError(494060407, ex);
+            ShowSaveError(494060407, ex);
         }
     }
 
@@ -2079,11 +2079,11 @@ public sealed class StaffEditorForm : Form
                 board.Total = Convert.ToInt32(txtDislPlayer.Text);
                 board.Sum = Convert.ToInt32(txtDislBoard.Text);
                 // The briefing is padded to the same 51-char NUL-filled width as the club name.
-                int txtStr = board.Name.Length;
-                int noChar2 = 51 - txtStr;
-                int noChar = txtStr + noChar2;
-                var fileArr = Encoding.GetEncoding(1252).GetBytes(txtBriefing.Text.PadRight(noChar, '\0'));
-                board.Name = Encoding.GetEncoding(1252).GetString(fileArr);
+                int storedBriefingLength = board.Name.Length;
+                int briefingPadding = 51 - storedBriefingLength;
+                int paddedBriefingLength = storedBriefingLength + briefingPadding;
+                var briefingBytes = Encoding.GetEncoding(1252).GetBytes(txtBriefing.Text.PadRight(paddedBriefingLength, '\0'));
+                board.Name = Encoding.GetEncoding(1252).GetString(briefingBytes);
             }
             // A disabled city box means cityInfo was null when the form opened, so the box is not
             // written back.
@@ -2098,7 +2098,7 @@ public sealed class StaffEditorForm : Form
         }
         catch (Exception ex)
         {
-            showSaveError(494060397, ex);
+            ShowSaveError(494060397, ex);
         }
     }
 
@@ -2109,33 +2109,33 @@ public sealed class StaffEditorForm : Form
             // The club id is written even when chkEditClubID is unchecked. In that case the box
             // holds the original id.
             initClubRecord.dcf = Convert.ToInt32(txtClubID.Text);
-            initClubRecord.ddc = Convert.ToInt16(txtTown.Text);
+            initClubRecord.ddc = Convert.ToInt16(txtRating.Text);
             initClubRecord.dcr = Convert.ToByte(txtMaxTransAcc.Text);
-            initClubRecord.dcs = Convert.ToByte(txtMaxNumEngegForeign.Text);
-            byte q;
+            initClubRecord.dcs = Convert.ToByte(txtMaxForeign.Text);
+            byte leagueNumber;
             // League text maps to 1 to 3. Anything else, including no selection, stores 0.
             string league = cmbLeague.Text;
             if (league == StringResources.LookupString(494045348))
             {
-                q = 1;
+                leagueNumber = 1;
             }
             else if (league == StringResources.LookupString(494045329))
             {
-                q = 2;
+                leagueNumber = 2;
             }
             else if (league == StringResources.LookupString(494045321))
             {
-                q = 3;
+                leagueNumber = 3;
             }
             else
             {
-                q = 0;
+                leagueNumber = 0;
             }
-            initClubRecord.dcq = Convert.ToByte(q);
+            initClubRecord.dcq = Convert.ToByte(leagueNumber);
         }
         catch (Exception ex)
         {
-            showSaveError(494060377, ex);
+            ShowSaveError(494060377, ex);
         }
     }
 
@@ -2150,7 +2150,7 @@ public sealed class StaffEditorForm : Form
         }
         catch (Exception ex)
         {
-            showSaveError(494060208, ex);
+            ShowSaveError(494060208, ex);
         }
     }
 
@@ -2159,7 +2159,7 @@ public sealed class StaffEditorForm : Form
         try
         {
             // A checked box with an empty combo leaves ddr as it is. Unchecking the box of a club
-            // that had a rival (ddr above 0, as rivalInit reads it) clears it to -1.
+            // that had a rival (ddr above 0, as RivalInit reads it) clears it to -1.
             if (chkRival.Checked && cmbRival.SelectedIndex != -1)
             {
                 var rival = (TaggedCode)cmbRival.SelectedItem;
@@ -2175,7 +2175,7 @@ public sealed class StaffEditorForm : Form
         }
         catch (Exception ex)
         {
-            showSaveError(494060200, ex);
+            ShowSaveError(494060200, ex);
         }
     }
 
@@ -2193,14 +2193,14 @@ public sealed class StaffEditorForm : Form
                     var mainForm = (MainForm2)main;
                     string otherName = cmbKitSwap.SelectedItem.ToString();
                     // Clubs are matched by dcg text. The swap uses the snapshot taken in
-                    // storeKitInit, so kit edits made on this form do not travel to the other
+                    // StoreKitInit, so kit edits made on this form do not travel to the other
                     // club.
                     ClubRecord other = mainForm.ContactRecords.Find(c => c.dcg == otherName);
                     pendingStrength = other.dcy;
                     pendingSpeed = other.dda;
                     pendingStamina = other.dcz;
-                    pendingOverall = other.dck;
-                    pendingClubCode = other.dcl;
+                    pendingStaffIndex = other.dck;
+                    pendingKitLabel = other.dcl;
                     pendingAge = other.ddf;
                     // The values are copied through the pending fields, so each club receives the
                     // other's kit.
@@ -2209,15 +2209,15 @@ public sealed class StaffEditorForm : Form
                     current.dcy = Convert.ToInt16(pendingStrength);
                     current.dda = Convert.ToInt16(pendingSpeed);
                     current.dcz = Convert.ToInt16(pendingStamina);
-                    current.dck = Convert.ToInt16(pendingOverall);
+                    current.dck = Convert.ToInt16(pendingStaffIndex);
                     current.ddf = Convert.ToByte(pendingAge);
-                    current.dcl = pendingClubCode;
+                    current.dcl = pendingKitLabel;
                     target.dcy = Convert.ToInt16(savedStrength);
                     target.dda = Convert.ToInt16(savedSpeed);
                     target.dcz = Convert.ToInt16(savedStamina);
-                    target.dck = Convert.ToInt16(savedOverall);
+                    target.dck = Convert.ToInt16(savedStaffIndex);
                     target.ddf = Convert.ToByte(savedAge);
-                    target.dcl = savedClubCode;
+                    target.dcl = savedKitLabel;
                 }
                 else if (answer == DialogResult.No)
                 {
@@ -2229,7 +2229,7 @@ public sealed class StaffEditorForm : Form
         }
         catch (Exception ex)
         {
-            showSaveError(494060089, ex);
+            ShowSaveError(494060089, ex);
         }
     }
 
@@ -2269,7 +2269,7 @@ public sealed class StaffEditorForm : Form
         }
         catch (Exception ex)
         {
-            showSaveError(494060129, ex);
+            ShowSaveError(494060129, ex);
         }
     }
 
@@ -2338,7 +2338,7 @@ public sealed class StaffEditorForm : Form
         }
         catch (Exception ex)
         {
-            showSaveError(494059942, ex);
+            ShowSaveError(494059942, ex);
         }
     }
 
@@ -2368,7 +2368,7 @@ public sealed class StaffEditorForm : Form
         }
         catch (Exception ex)
         {
-            showSaveError(494060024, ex);
+            ShowSaveError(494060024, ex);
         }
     }
 
@@ -2557,7 +2557,7 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// Runs however the form closes, including after Save, so the main form is always told through
-    /// cwe.
+    /// CloseClubNamePanel.
     /// </summary>
     private void StaffEditorForm_FormClosed(object sender, FormClosedEventArgs e)
     {
@@ -2610,7 +2610,7 @@ public sealed class StaffEditorForm : Form
     /// The main form is looked up by name among the open forms. Its culture chooses the language
     /// for every caption set here.
     /// </summary>
-    void Form_Load()
+    void ApplyLanguage()
     {
         var form = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         string cultureName = form.CultureName;
@@ -2626,7 +2626,7 @@ public sealed class StaffEditorForm : Form
         lblKitSwap.Text = GetText(494059831);
         lblPerson.Text = GetText(494059809);
         lblAbbrev.Text = GetText(494047052);
-        lblTown.Text = GetText(494046905);
+        lblRating.Text = GetText(494046905);
         lblMaxTransAcc.Text = GetText(494046869);
         lblLeagueLevel.Text = GetText(494046855);
         lblClubID.Text = GetText(494046974);
@@ -2664,8 +2664,8 @@ public sealed class StaffEditorForm : Form
     /// </summary>
     private void staffCombo_SelectedIndexChanged(object sender, EventArgs e)
     {
-        var sel = sender as ComboBox;
-        string name = sel.Name;
+        var combo = sender as ComboBox;
+        string name = combo.Name;
         if (name == StringResources.LookupString(494063071))
         {
             managerChanged = true;
@@ -2690,8 +2690,8 @@ public sealed class StaffEditorForm : Form
 
     private void scoutCombo_SelectedIndexChanged(object sender, EventArgs e)
     {
-        var sel = sender as ComboBox;
-        string name = sel.Name;
+        var combo = sender as ComboBox;
+        string name = combo.Name;
         if (name == StringResources.LookupString(494062620))
         {
             scoutOneChanged = true;
@@ -2708,8 +2708,8 @@ public sealed class StaffEditorForm : Form
 
     private void physioCombo_SelectedIndexChanged(object sender, EventArgs e)
     {
-        var sel = sender as ComboBox;
-        string name = sel.Name;
+        var combo = sender as ComboBox;
+        string name = combo.Name;
         if (name == StringResources.LookupString(494062676))
         {
             physioOneChanged = true;

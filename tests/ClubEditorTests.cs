@@ -30,7 +30,7 @@ public class ClubEditorTests
                 Assert.Equal(new[] { "501", "Northtown Team", "Northtown", "North League", "20", "Northland" },
                     new[] { "txtClubID", "txtName", "txtAbbrev", "txtBriefing", "txtDislPlayer", "cmbKitStyle" }.Select(name => box(name).Text));
                 box("txtName").Text = "Northtown City";
-                box("txtTown").Text = "300";
+                box("txtRating").Text = "300";
                 box("txtMaxTransAcc").Text = "5";
                 box("txtBriefing").Text = "North Board";
                 box("txtDislPlayer").Text = "33";
@@ -124,7 +124,7 @@ public class ClubEditorTests
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
             DoubleClick(form, "ItemObjectList", form.ContactRecordsSecondary[0]);
             StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
-            TextBox foreign = Field<TextBox>(editor, "txtMaxNumEngegForeign");
+            TextBox foreign = Field<TextBox>(editor, "txtMaxForeign");
             foreign.Focus();
             foreign.Text = "many";
             Field<TextBox>(editor, "txtName").Focus();
