@@ -15,7 +15,7 @@ public sealed class EditorForm : Form
    private Control ownerControl;
    public List<Player> entries;
 
-   public static string CurrentEntryName;
+   public static string LinkedPlayerName;
    public static string BackupName;
    public static string OriginalName;
    public static int SwapX;
@@ -30,8 +30,8 @@ public sealed class EditorForm : Form
    public static int OriginalFlags;
    public int ChangeCount;
 
-   private bool firstValueChanged;
-   private bool secondValueChanged;
+   private bool headerTotalChanged;
+   private bool headerSumChanged;
 
    /// <summary>
    /// Loads one club record, its staff record and an optional header into the form. The owner must
@@ -49,7 +49,7 @@ public sealed class EditorForm : Form
 
       // The linked player's name and the club's original name are kept in static fields. They are
       // shared by every open instance of this form, and ApplyChanges reads them later.
-      CurrentEntryName = this.sourceRecord.ddu;
+      LinkedPlayerName = this.sourceRecord.ddu;
       OriginalName = this.sourceRecord.dcg;
 
       this.tlbxId.Text = System.Convert.ToString(clubRecord.dcf);
@@ -197,15 +197,15 @@ public sealed class EditorForm : Form
    /// </summary>
    private void RatingTextBox_Leave(object sender, EventArgs e)
    {
-      int numb;
-      if (int.TryParse(this.tlbxRating.Text, out numb))
+      int rating;
+      if (int.TryParse(this.tlbxRating.Text, out rating))
       {
-         if (numb > 10000)
+         if (rating > 10000)
          {
             this.tlbxRating.Text = StringResources.LookupString(494045253);
          }
 
-         if (numb < 1)
+         if (rating < 1)
          {
             this.tlbxRating.Text = StringResources.LookupString(494045257);
          }
@@ -222,8 +222,8 @@ public sealed class EditorForm : Form
    /// </summary>
    private void NameTextBox_Leave(object sender, EventArgs e)
    {
-      int maxLength = this.tlbxName.Text.Length;
-      if (maxLength > 27)
+      int nameLength = this.tlbxName.Text.Length;
+      if (nameLength > 27)
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066388), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
@@ -244,8 +244,8 @@ public sealed class EditorForm : Form
    /// </summary>
    private void StaffNameTextBox_Leave(object sender, EventArgs e)
    {
-      int maxLength = this.tlbxStaffName.Text.Length;
-      if (maxLength > 27)
+      int staffNameLength = this.tlbxStaffName.Text.Length;
+      if (staffNameLength > 27)
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066382), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
@@ -266,8 +266,8 @@ public sealed class EditorForm : Form
    /// </summary>
    private void ShortNameTextBox_Leave(object sender, EventArgs e)
    {
-      int maxLength = this.tlbxShortName.Text.Length;
-      if (maxLength > 26)
+      int shortNameLength = this.tlbxShortName.Text.Length;
+      if (shortNameLength > 26)
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066223), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
@@ -288,8 +288,8 @@ public sealed class EditorForm : Form
    /// </summary>
    private void StaffCodeTextBox_Leave(object sender, EventArgs e)
    {
-      int maxLength = this.tlbxStaffCode.Text.Length;
-      if (maxLength > 3)
+      int staffCodeLength = this.tlbxStaffCode.Text.Length;
+      if (staffCodeLength > 3)
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494060900), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
@@ -418,10 +418,10 @@ public sealed class EditorForm : Form
       //Swaps the settings with the selected club
       if (this.cbxSwapClub.SelectedIndex > 0)
       {
-         var dResult = MessageDialog.ShowAnimated(StringResources.LookupString(494066254),
+         var answer = MessageDialog.ShowAnimated(StringResources.LookupString(494066254),
             StringResources.LookupString(494066077), MessageDialog.ButtonSet.YesNo,
             MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-         if (dResult == DialogResult.Yes)
+         if (answer == DialogResult.Yes)
          {
             string selectedClubName = this.cbxSwapClub.SelectedItem.ToString();
             MainForm2 mainForm = (MainForm2) this.ownerControl;
@@ -517,7 +517,7 @@ public sealed class EditorForm : Form
                selectedStaff.dig.dgh = currentThird;
             }
          }
-         else if (dResult == DialogResult.No)
+         else if (answer == DialogResult.No)
          {
             MessageDialog.ShowAnimated(StringResources.LookupString(494066059),
                StringResources.LookupString(494066150), MessageDialog.ButtonSet.Ok,
@@ -529,17 +529,17 @@ public sealed class EditorForm : Form
       }
 
       //Links a player when none is linked yet
-      if (CurrentEntryName == string.Empty || CurrentEntryName == string.Empty || CurrentEntryName == null)
+      if (LinkedPlayerName == string.Empty || LinkedPlayerName == string.Empty || LinkedPlayerName == null)
       {
          // Index 0 is the blank entry, and the entry with code 30000 is the unlink choice. Neither
          // can be linked.
          if (this.cbxPlayer.SelectedIndex > 0 && this.cbxPlayer.Text != StringResources.LookupString(494045925))
          {
-            var dResult = MessageDialog.ShowAnimated(
+            var answer = MessageDialog.ShowAnimated(
                StringResources.LookupString(494066141) + Environment.NewLine + StringResources.LookupString(494065952),
                StringResources.LookupString(494066009), MessageDialog.ButtonSet.YesNo,
                MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-            if (dResult == DialogResult.Yes)
+            if (answer == DialogResult.Yes)
             {
                TaggedCode selectedItem = (TaggedCode) this.cbxPlayer.SelectedItem;
                selectedItem.GetCode();
@@ -569,16 +569,16 @@ public sealed class EditorForm : Form
       }
 
       //Changes the linked player
-      if (CurrentEntryName != string.Empty
-          && CurrentEntryName != string.Empty
-          && CurrentEntryName != null
+      if (LinkedPlayerName != string.Empty
+          && LinkedPlayerName != string.Empty
+          && LinkedPlayerName != null
           && this.cbxPlayer.SelectedIndex > 0
           && this.cbxPlayer.Text != StringResources.LookupString(494045925))
       {
-         var dResult = MessageDialog.ShowAnimated(StringResources.LookupString(494066141),
+         var answer = MessageDialog.ShowAnimated(StringResources.LookupString(494066141),
             StringResources.LookupString(494066009), MessageDialog.ButtonSet.YesNo,
             MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-         if (dResult == DialogResult.Yes)
+         if (answer == DialogResult.Yes)
          {
             TaggedCode selectedItem = (TaggedCode) this.cbxPlayer.SelectedItem;
             selectedItem.GetCode();
@@ -587,7 +587,7 @@ public sealed class EditorForm : Form
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
             ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
-            Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == CurrentEntryName);
+            Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == LinkedPlayerName);
             Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
             // This lookup runs before any change, so the occupied club is the one holding the
             // chosen player when the dialog confirms.
@@ -628,15 +628,15 @@ public sealed class EditorForm : Form
       }
 
       //Removes the linked player
-      if (CurrentEntryName != string.Empty
-          && CurrentEntryName != string.Empty
-          && CurrentEntryName != null
+      if (LinkedPlayerName != string.Empty
+          && LinkedPlayerName != string.Empty
+          && LinkedPlayerName != null
           && this.cbxPlayer.Text == StringResources.LookupString(494045925))
       {
-         var dResult = MessageDialog.ShowAnimated(StringResources.LookupString(494065794),
+         var answer = MessageDialog.ShowAnimated(StringResources.LookupString(494065794),
             StringResources.LookupString(494066009), MessageDialog.ButtonSet.YesNo,
             MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-         if (dResult == DialogResult.Yes)
+         if (answer == DialogResult.Yes)
          {
             TaggedCode selectedItem = (TaggedCode) this.cbxPlayer.SelectedItem;
             selectedItem.GetCode();
@@ -645,7 +645,7 @@ public sealed class EditorForm : Form
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
             ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
-            Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == CurrentEntryName);
+            Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == LinkedPlayerName);
 
             currentClub.ddu = null;
             // -1 on both sides means not linked, which matches the checks used when linking.
@@ -672,7 +672,7 @@ public sealed class EditorForm : Form
       {
          if (name == StringResources.LookupString(494044931))
          {
-            firstValueChanged = true;
+            headerTotalChanged = true;
             return;
          }
 
@@ -681,7 +681,7 @@ public sealed class EditorForm : Form
             return;
          }
 
-         secondValueChanged = true;
+         headerSumChanged = true;
       }
    }
 
@@ -692,22 +692,22 @@ public sealed class EditorForm : Form
       int ident = this.headerRecord.Total;
       short flag = this.headerRecord.Flag;
 
-      int? firstValue = default(int?);
-      int? secondValue = default(int?);
+      int? total = default(int?);
+      int? sum = default(int?);
 
-      if (!firstValueChanged && !secondValueChanged)
+      if (!headerTotalChanged && !headerSumChanged)
       {
          return;
       }
 
-      if (firstValueChanged)
+      if (headerTotalChanged)
       {
-         firstValue = this.headerRecord.Total;
+         total = this.headerRecord.Total;
       }
 
-      if (secondValueChanged)
+      if (headerSumChanged)
       {
-         secondValue = this.headerRecord.Sum;
+         sum = this.headerRecord.Sum;
       }
 
       var mainForm = (MainForm2) Application.OpenForms[StringResources.LookupString(494045916)];
@@ -717,12 +717,12 @@ public sealed class EditorForm : Form
       {
          Ident = (short) ident,
          Flag = flag,
-         Total = System.Convert.ToInt32(firstValue),
-         Sum = System.Convert.ToInt32(secondValue)
+         Total = System.Convert.ToInt32(total),
+         Sum = System.Convert.ToInt32(sum)
       };
 
       changes.Add(change);
-      this.ChangeCount = (firstValueChanged ? 1 : 0) + (secondValueChanged ? 1 : 0);
+      this.ChangeCount = (headerTotalChanged ? 1 : 0) + (headerSumChanged ? 1 : 0);
    }
 
    private void CancelButton_Click(object sender, EventArgs e)
