@@ -92,7 +92,7 @@ public sealed class EditorForm : Form
       this.cbxSwapClub.Sorted = true;
       this.cbxSwapClub.SelectedIndex = 0;
       // dht must be a valid index into the club list, or this assignment throws.
-      this.cbxLinkedClub.SelectedIndex = (int) this.staffRecord.dht;
+      this.cbxLinkedClub.SelectedIndex = this.staffRecord.dht;
 
       //Adds every named player to the player combo box
       foreach (Player player in mainForm.ClubDetails)
@@ -309,7 +309,6 @@ public sealed class EditorForm : Form
    private void SaveButton_Click(object sender, EventArgs e)
    {
       this.ApplyChanges();
-      var mainForm = (MainForm2) this.TopLevelControl;
       Close();
    }
 
@@ -452,8 +451,8 @@ public sealed class EditorForm : Form
 
             // Staff records are indexed by each club's dck value, so these two records are the
             // ones swapped alongside the clubs.
-            ClubStaffRecord currentStaff = mainForm.ClubStaffRecords[(int) this.sourceRecord.dck];
-            ClubStaffRecord selectedStaff = mainForm.ClubStaffRecords[(int) selectedClub.dck];
+            ClubStaffRecord currentStaff = mainForm.ClubStaffRecords[this.sourceRecord.dck];
+            ClubStaffRecord selectedStaff = mainForm.ClubStaffRecords[selectedClub.dck];
 
             int currentStaffId = 0;
             int selectedStaffId = 0;
@@ -727,7 +726,6 @@ public sealed class EditorForm : Form
 
    private void CancelButton_Click(object sender, EventArgs e)
    {
-      var mainForm = (MainForm2) this.TopLevelControl;
       Close();
    }
 

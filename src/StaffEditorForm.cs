@@ -1682,11 +1682,11 @@ public sealed class StaffEditorForm : Form
     private List<CodedLabel> StaffChoices(MainForm2 mainForm)
     {
         var choices = new List<CodedLabel>();
-        choices.Add(new CodedLabel(string.Empty, (short)(-1)));
+        choices.Add(new CodedLabel(string.Empty, -1));
         foreach (Player person in mainForm.ClubDetails)
         {
-            // People whose djs is 16 or 17 are never offered as staff.
-            if (person.djs != 16 && person.djs != 17)
+            // People whose djs is Manager or PlayerManager are never offered as staff.
+            if (person.djs != (byte)StaffRole.Manager && person.djs != (byte)StaffRole.PlayerManager)
             {
                 choices.Add(new CodedLabel(person.dxw(), person.dlu()));
             }
@@ -1996,7 +1996,6 @@ public sealed class StaffEditorForm : Form
     private void btnSave_Click(object sender, EventArgs e)
     {
         SaveChanges();
-        var mainForm = (MainForm2)TopLevelControl;
         Close();
     }
 
@@ -2131,7 +2130,7 @@ public sealed class StaffEditorForm : Form
             {
                 leagueNumber = 0;
             }
-            initClubRecord.dcq = Convert.ToByte(leagueNumber);
+            initClubRecord.dcq = leagueNumber;
         }
         catch (Exception ex)
         {
@@ -2163,8 +2162,7 @@ public sealed class StaffEditorForm : Form
             if (chkRival.Checked && cmbRival.SelectedIndex != -1)
             {
                 var rival = (TaggedCode)cmbRival.SelectedItem;
-                short rivalCode = rival.GetCode();
-                initClubRecord.ddr = rivalCode;
+                initClubRecord.ddr = rival.GetCode();
                 // ddt is reset to 0 whenever a rival is saved.
                 initClubRecord.ddt = 0;
             }
@@ -2436,7 +2434,7 @@ public sealed class StaffEditorForm : Form
         person.djs = roleId;
         person.ClubRoleName = roleName;
         person.dlu(person.FullName + StringResources.LookupString(494045897) +
-                   person.ClubName.Replace(StringResources.LookupString(494045908), string.Empty).ToString() +
+                   person.ClubName.Replace(StringResources.LookupString(494045908), string.Empty) +
                    StringResources.LookupString(494045745));
         setSlot(club, personId);
         setSlotName(club, label);
@@ -2452,47 +2450,47 @@ public sealed class StaffEditorForm : Form
     /// </summary>
     public void AssignManager(CodedLabel selection)
     {
-        AssignStaffMember(selection, managerChanged, savedManagerId, ref managerIdBase, 20,
+        AssignStaffMember(selection, managerChanged, savedManagerId, ref managerIdBase, (byte)StaffRole.AssistantManager,
                           StaffRole.AssistantManager.ToString(),
                           (club, id) => club.ddg = id, (club, name) => club.dei(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.AddCoachRecord(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, 1));
     }
 
     public void AssignAssistant(CodedLabel selection)
     {
-        AssignStaffMember(selection, assistantChanged, savedAssistantId, ref managerIdBase, 2,
+        AssignStaffMember(selection, assistantChanged, savedAssistantId, ref managerIdBase, (byte)StaffRole.Coach,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddh = id, (club, name) => club.dej(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.AddCoachRecord(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, 1));
     }
 
     public void AssignCoach(CodedLabel selection)
     {
-        AssignStaffMember(selection, coachChanged, savedCoachId, ref managerIdBase, 2,
+        AssignStaffMember(selection, coachChanged, savedCoachId, ref managerIdBase, (byte)StaffRole.Coach,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddi = id, (club, name) => club.dek(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.AddCoachRecord(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, 1));
     }
 
     public void AssignFitness(CodedLabel selection)
     {
-        AssignStaffMember(selection, fitnessChanged, savedFitnessId, ref managerIdBase, 2,
+        AssignStaffMember(selection, fitnessChanged, savedFitnessId, ref managerIdBase, (byte)StaffRole.Coach,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddj = id, (club, name) => club.del(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.AddCoachRecord(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, 1));
     }
 
     public void AssignMedical(CodedLabel selection)
     {
-        AssignStaffMember(selection, medicalChanged, savedMedicalId, ref managerIdBase, 2,
+        AssignStaffMember(selection, medicalChanged, savedMedicalId, ref managerIdBase, (byte)StaffRole.Coach,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddk = id, (club, name) => club.dem(name),
                           person => person.dkp, (person, value) => person.dkp = value,
-                          (form, id) => form.AddCoachRecord(id, (byte)1));
+                          (form, id) => form.AddCoachRecord(id, 1));
     }
 
     /// <summary>
@@ -2500,29 +2498,29 @@ public sealed class StaffEditorForm : Form
     /// </summary>
     public void AssignScoutOne(CodedLabel selection)
     {
-        AssignStaffMember(selection, scoutOneChanged, savedScoutOneId, ref scoutIdBase, 14,
+        AssignStaffMember(selection, scoutOneChanged, savedScoutOneId, ref scoutIdBase, (byte)RoleKind.StaffPosition.Scout,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddl = id, (club, name) => club.den(name),
                           person => person.dkq, (person, value) => person.dkq = value,
-                          (form, id) => form.AddRankRecord(id, (byte)14));
+                          (form, id) => form.AddRankRecord(id, 14));
     }
 
     public void AssignScoutTwo(CodedLabel selection)
     {
-        AssignStaffMember(selection, scoutTwoChanged, savedScoutTwoId, ref scoutIdBase, 14,
+        AssignStaffMember(selection, scoutTwoChanged, savedScoutTwoId, ref scoutIdBase, (byte)RoleKind.StaffPosition.Scout,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddm = id, (club, name) => club.deo(name),
                           person => person.dkq, (person, value) => person.dkq = value,
-                          (form, id) => form.AddRankRecord(id, (byte)14));
+                          (form, id) => form.AddRankRecord(id, 14));
     }
 
     public void AssignScoutThree(CodedLabel selection)
     {
-        AssignStaffMember(selection, scoutThreeChanged, savedScoutThreeId, ref scoutIdBase, 14,
+        AssignStaffMember(selection, scoutThreeChanged, savedScoutThreeId, ref scoutIdBase, (byte)RoleKind.StaffPosition.Scout,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddn = id, (club, name) => club.dep(name),
                           person => person.dkq, (person, value) => person.dkq = value,
-                          (form, id) => form.AddRankRecord(id, (byte)14));
+                          (form, id) => form.AddRankRecord(id, 14));
     }
 
     /// <summary>
@@ -2530,29 +2528,29 @@ public sealed class StaffEditorForm : Form
     /// </summary>
     private void AssignPhysioOne(CodedLabel selection)
     {
-        AssignStaffMember(selection, physioOneChanged, savedPhysioOneId, ref physioIdBase, 12,
+        AssignStaffMember(selection, physioOneChanged, savedPhysioOneId, ref physioIdBase, (byte)RoleKind.StaffPosition.Physio,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddo = id, (club, name) => club.deq(name),
                           person => person.dkr, (person, value) => person.dkr = value,
-                          (form, id) => form.AddTeamRecord(id, (byte)12));
+                          (form, id) => form.AddTeamRecord(id, 12));
     }
 
     private void AssignPhysioTwo(CodedLabel selection)
     {
-        AssignStaffMember(selection, physioTwoChanged, savedPhysioTwoId, ref physioIdBase, 12,
+        AssignStaffMember(selection, physioTwoChanged, savedPhysioTwoId, ref physioIdBase, (byte)RoleKind.StaffPosition.Physio,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddp = id, (club, name) => club.der(name),
                           person => person.dkr, (person, value) => person.dkr = value,
-                          (form, id) => form.AddTeamRecord(id, (byte)12));
+                          (form, id) => form.AddTeamRecord(id, 12));
     }
 
     private void AssignPhysioThree(CodedLabel selection)
     {
-        AssignStaffMember(selection, physioThreeChanged, savedPhysioThreeId, ref physioIdBase, 12,
+        AssignStaffMember(selection, physioThreeChanged, savedPhysioThreeId, ref physioIdBase, (byte)RoleKind.StaffPosition.Physio,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddq = id, (club, name) => club.des(name),
                           person => person.dkr, (person, value) => person.dkr = value,
-                          (form, id) => form.AddTeamRecord(id, (byte)12));
+                          (form, id) => form.AddTeamRecord(id, 12));
     }
 
     /// <summary>
@@ -2583,7 +2581,6 @@ public sealed class StaffEditorForm : Form
 
     private void btnCancel_Click(object sender, EventArgs e)
     {
-        var mainForm = (MainForm2)TopLevelControl;
         Close();
     }
 
