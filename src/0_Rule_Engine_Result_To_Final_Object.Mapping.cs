@@ -169,7 +169,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
     {
         ClubNameContext context = new ClubNameContext { Person = person };
 
-        if (person.ClubContactId != -1)
+        if (person.ClubId != -1)
         {
             // Find returning null here throws, so every contact id other than -1 must have a
             // matching contact record.
@@ -232,14 +232,14 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         ContactContext context = new ContactContext { Person = person };
 
         // The first contact is looked up without an id check, so a missing match throws here.
-        person.FirstContactName = mainForm.ContactRecordsTertiary.Find(context.MatchesFirstContact).Name;
-        person.SecondContactName = person.SecondContactId != -1
+        person.NationName = mainForm.ContactRecordsTertiary.Find(context.MatchesFirstContact).Name;
+        person.SecondNationName = person.SecondNationId != -1
             ? mainForm.ContactRecordsTertiary.Find(context.MatchesSecondContact).Name
             : string.Empty;
 
-        if (person.ThirdContactId != -1)
+        if (person.ThirdNationId != -1)
         {
-            person.ThirdContactName = mainForm.ContactRecordsTertiary.Find(context.MatchesThirdContact).Name;
+            person.ThirdNationName = mainForm.ContactRecordsTertiary.Find(context.MatchesThirdContact).Name;
         }
     }
 
@@ -274,7 +274,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(ClubRecord item)
         {
-            return item.ClubId == Person.ClubContactId;
+            return item.ClubId == Person.ClubId;
         }
     }
 
@@ -314,17 +314,17 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool MatchesFirstContact(ClubRecord item)
         {
-            return item.ClubId == Person.FirstContactId;
+            return item.ClubId == Person.NationId;
         }
 
         public bool MatchesSecondContact(ClubRecord item)
         {
-            return item.ClubId == Person.SecondContactId;
+            return item.ClubId == Person.SecondNationId;
         }
 
         public bool MatchesThirdContact(ClubRecord item)
         {
-            return item.ClubId == Person.ThirdContactId;
+            return item.ClubId == Person.ThirdNationId;
         }
     }
 

@@ -18,7 +18,7 @@ public sealed class PersonSummaryBuilder : ClubIndexer
         // Grouping on the pair of full name and name id means two people sharing a name but with
         // different ids stay separate; the sort by full name fixes the order of the groups and so
         // of the result.
-        var source = (from f in players orderby f.FullName group f by new LeftRightPair<string, short>(f.FullName, f.GetPersonNameId())
+        var source = (from f in players orderby f.FullName group f by new LeftRightPair<string, short>(f.FullName, f.Id)
             into groupedPlayersByPerson
             select
                 new PersonAlias
@@ -26,7 +26,7 @@ public sealed class PersonSummaryBuilder : ClubIndexer
                     // Every member of a group has the same key, so taking the first one is enough;
                     // an empty player list gives an empty result.
                     Pname = groupedPlayersByPerson.First().FullName, 
-                    PersonNameId = groupedPlayersByPerson.First().GetPersonNameId()
+                    PersonNameId = groupedPlayersByPerson.First().Id
                 }).Distinct();
 
         // Distinct compares PersonAlias instances by their own equality, so it removes nothing
@@ -43,13 +43,13 @@ public sealed class PersonSummaryBuilder : ClubIndexer
     {
         // Same grouping as for aliases, so both lists come out in the same order for the same
         // input.
-        var source = (from f in players orderby f.FullName group f by new LeftRightPair<string, short>(f.FullName, f.GetPersonNameId())
+        var source = (from f in players orderby f.FullName group f by new LeftRightPair<string, short>(f.FullName, f.Id)
             into groupedPlayersByPerson
             select
                 new PersonName
                 {
                     Pname = groupedPlayersByPerson.First().FullName, 
-                    PersonNameId = groupedPlayersByPerson.First().GetPersonNameId()
+                    PersonNameId = groupedPlayersByPerson.First().Id
                 }).Distinct();
 
         return source.ToList();

@@ -781,19 +781,19 @@ public sealed class DataImportForm : Form
 			// People are grouped by both display name and name id, so two people who share a name
 			// but have different ids stay separate.
 			PersonNames = Persons.OrderBy(item => item.FullName)
-									.GroupBy(item => new { item.FullName, PersonNameId = item.GetPersonNameId() })
+									.GroupBy(item => new { item.FullName, PersonNameId = item.Id })
 									.Select(group => new PersonAlias
 									{
 										Pname = group.First().FullName,
-										PersonNameId = group.First().GetPersonNameId()
+										PersonNameId = group.First().Id
 									}).Distinct().ToList();
 
 			PersonNameGroups = Persons.OrderBy(item => item.FullName)
-									.GroupBy(item => new { item.FullName, PersonNameId = item.GetPersonNameId() })
+									.GroupBy(item => new { item.FullName, PersonNameId = item.Id })
 									.Select(group => new PersonName
 									{
 										Pname = group.First().FullName,
-										PersonNameId = group.First().GetPersonNameId()
+										PersonNameId = group.First().Id
 									}).Distinct().ToList();
 
 			// National sides whose names contain any of these four strings are left out of the
@@ -842,20 +842,20 @@ public sealed class DataImportForm : Form
 					list.Coach = Coaches.Find(c => c.Id == list.CoachId);
 				}
 
-				// A set AttributeId places the person in ContractedPersons, and a set ContractId
+				// A set DivisionId places the person in ContractedPersons, and a set InvoiceId
 				// places them in LoanedPersons. A person can be in both lists, and FreePersons
 				// holds only those with neither.
-				if (list.AttributeId != -1)
+				if (list.DivisionId != -1)
 				{
-					list.AttributeData = Attributes.Find(x => x.Identifier == list.AttributeId);
+					list.ActorData = Attributes.Find(x => x.Identifier == list.DivisionId);
 					if (list.ClubName == String.Empty || list.ClubName == string.Empty || list.ClubName == null)
 						list.ClubName = string.Empty;
 					ContractedPersons.Add(list);
 				}
 
-				if (list.ContractId != -1)
+				if (list.InvoiceId != -1)
 				{
-					list.Contract = Contracts.Find(c => c.Id == list.ContractId);
+					list.Invoice = Contracts.Find(c => c.Id == list.InvoiceId);
 					if (list.ClubName == String.Empty || list.ClubName == string.Empty || list.ClubName == null)
 						list.ClubName = string.Empty;
 					LoanedPersons.Add(list);
@@ -863,12 +863,12 @@ public sealed class DataImportForm : Form
 
 				// Strengths are only worked out when attribute data was linked above. A Find with
 				// no match passes null on to DescribeStrengths.
-				if (list.AttributeId != -1)
+				if (list.DivisionId != -1)
 				{
-					list.Strengths = DescribeStrengths(list.AttributeData);
+					list.Strengths = DescribeStrengths(list.ActorData);
 				}
 
-				if (list.ContractId == -1 && list.AttributeId == -1)
+				if (list.InvoiceId == -1 && list.DivisionId == -1)
 				{
 					FreePersons.Add(list);
 				}

@@ -100,7 +100,7 @@ public sealed class EditorForm : Form
          // Players with no name are left out, so every listed entry can be found again by name.
          if (player.FullName != null)
          {
-            this.cbxPlayer.Items.Add(new TaggedCode(player.FullName, player.dlu()));
+            this.cbxPlayer.Items.Add(new TaggedCode(player.FullName, player.Id));
          }
       }
 
@@ -551,19 +551,19 @@ public sealed class EditorForm : Form
                Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
 
                //Frees the club the player is linked to
-               if (selectedPlayer.djy != -1)
+               if (selectedPlayer.CallupNationId != -1)
                {
                   // The occupied club is found by the player's name in ddu, not by the player's
-                  // djy.
+                  // CallupNationId.
                   ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.ddu == playerName);
                   occupiedClub.ddv = -1;
                   occupiedClub.ddu = null;
                }
 
-               selectedPlayer.djy = currentClub.dce;
-               selectedPlayer.djp = currentClub.dcg;
+               selectedPlayer.CallupNationId = currentClub.dce;
+               selectedPlayer.NationName = currentClub.dcg;
                currentClub.ddu = selectedPlayer.FullName;
-               currentClub.ddv = selectedPlayer.dlu();
+               currentClub.ddv = selectedPlayer.Id;
             }
          }
       }
@@ -593,13 +593,13 @@ public sealed class EditorForm : Form
             // chosen player when the dialog confirms.
             ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.ddu == playerName);
 
-            if (selectedPlayer.djy != -1)
+            if (selectedPlayer.CallupNationId != -1)
             {
                string selectedPlayerName = selectedPlayer.FullName;
-               int selectedPlayerCode = selectedPlayer.dlu();
+               int selectedPlayerCode = selectedPlayer.Id;
 
                string currentPlayerName = currentPlayer.FullName;
-               int currentPlayerCode = currentPlayer.dlu();
+               int currentPlayerCode = currentPlayer.Id;
 
                string occupiedClubName = occupiedClub.dcg;
                int occupiedClubId = occupiedClub.dce;
@@ -614,11 +614,11 @@ public sealed class EditorForm : Form
                occupiedClub.ddu = currentPlayerName;
                occupiedClub.ddv = (short) currentPlayerCode;
 
-               currentPlayer.djy = (short) occupiedClubId;
-               currentPlayer.djp = occupiedClubName;
+               currentPlayer.CallupNationId = (short) occupiedClubId;
+               currentPlayer.NationName = occupiedClubName;
 
-               selectedPlayer.djy = (short) currentClubId;
-               selectedPlayer.djp = currentClubName;
+               selectedPlayer.CallupNationId = (short) currentClubId;
+               selectedPlayer.NationName = currentClubName;
             }
             else
             {
@@ -650,8 +650,8 @@ public sealed class EditorForm : Form
             currentClub.ddu = null;
             // -1 on both sides means not linked, which matches the checks used when linking.
             currentClub.ddv = -1;
-            currentPlayer.djy = -1;
-            currentPlayer.djp = null;
+            currentPlayer.CallupNationId = -1;
+            currentPlayer.NationName = null;
          }
       }
    }

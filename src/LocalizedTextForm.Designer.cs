@@ -10,8 +10,8 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		awh.PictureID = Convert.ToInt32(bec.Text);
 		DateTime dateTime = DateTime.ParseExact(axk.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		awh.djm = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
-		DateTime dateTime2 = new DateTime(awh.djm.pv, 1, 1).AddDays(awh.djm.pu);
+		awh.BirthDate = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
+		DateTime dateTime2 = new DateTime(awh.BirthDate.pv, 1, 1).AddDays(awh.BirthDate.pu);
 		string text = dateTime2.ToString(StringResources.LookupString(494045670));
 		DateTime dateTime3 = DateTime.ParseExact(text, StringResources.LookupString(494045670), CultureInfo.CurrentCulture);
 		DateTime dateTime4 = Convert.ToDateTime(MessageStrings.Label01);
@@ -20,35 +20,35 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			num--;
 		}
-		awh.dle = num;
+		awh.Age = num;
 		Enum.TryParse<RoleKind.Gender>(bff.SelectedValue.ToString(), out var result);
-		awh.dkv = (byte)result;
+		awh.Gender = (byte)result;
 		DateTime dateTime5 = DateTime.ParseExact(bcc.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		awh.djv = new YearDay((short)(dateTime5.DayOfYear - 1), (short)dateTime5.Year);
+		awh.JoinDate = new YearDay((short)(dateTime5.DayOfYear - 1), (short)dateTime5.Year);
 		DateTime dateTime6 = DateTime.ParseExact(bci.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
 		awh.djt = new YearDay((short)(dateTime6.DayOfYear - 1), (short)dateTime6.Year);
 		awh.dju = ((!bfh.Checked) ? ((byte)0) : ((byte)1));
 		string[] array = axl.Text.Split(new char[1] { '/' });
-		awh.dkd = Convert.ToByte(array[0]);
-		awh.dke = Convert.ToByte(array[1]);
+		awh.LeftFoot = Convert.ToByte(array[0]);
+		awh.RightFoot = Convert.ToByte(array[1]);
 		TaggedCode taggedCode = (TaggedCode)axw.SelectedItem;
-		awh.djn = taggedCode.GetCode();
-		awh.djp = taggedCode.GetLabel();
+		awh.NationId = taggedCode.GetCode();
+		awh.NationName = taggedCode.GetLabel();
 		if (Convert.ToInt16(axu.SelectedValue) != 0)
 		{
 			Nationality nationality = (Nationality)axu.SelectedItem;
-			awh.djy = Convert.ToInt16(axu.SelectedValue);
+			awh.CallupNationId = Convert.ToInt16(axu.SelectedValue);
 			awh.djz = nationality.NationalityName;
 		}
 		else
 		{
-			awh.djy = -1;
+			awh.CallupNationId = -1;
 			awh.djz = null;
 		}
 		if (axv.SelectedItem != null)
 		{
 			TagCode tagCode = (TagCode)axv.SelectedItem;
-			awh.djo = tagCode.GetCode();
+			awh.SecondNationId = tagCode.GetCode();
 		}
 		if (axr.SelectedItem != null)
 		{
@@ -59,30 +59,30 @@ public sealed partial class LocalizedTextForm : Form
 		if (Convert.ToInt16(axt.SelectedValue) != -1)
 		{
 			PersonAlias personAlias = (PersonAlias)axt.SelectedItem;
-			awh.dlc = personAlias.Pname;
-			awh.dkt = Convert.ToInt16(personAlias.PersonNameId);
+			awh.FirstClubName = personAlias.Pname;
+			awh.FirstClubIndex = Convert.ToInt16(personAlias.PersonNameId);
 		}
 		else
 		{
-			awh.dlc = null;
-			awh.dkt = -1;
+			awh.FirstClubName = null;
+			awh.FirstClubIndex = -1;
 		}
 		if (Convert.ToInt16(axs.SelectedValue) != -1)
 		{
 			PersonName personName = (PersonName)axs.SelectedItem;
-			awh.dld = personName.Pname;
-			awh.dku = Convert.ToInt16(personName.PersonNameId);
+			awh.SecondClubName = personName.Pname;
+			awh.SecondClubIndex = Convert.ToInt16(personName.PersonNameId);
 		}
 		else
 		{
-			awh.dld = null;
-			awh.dku = -1;
+			awh.SecondClubName = null;
+			awh.SecondClubIndex = -1;
 		}
 		if (bef.Checked)
 		{
-			awh.dkw.Counter = -1;
+			awh.ActorData.Counter = -1;
 		}
-		if (awh.djj == -1)
+		if (awh.CommonNameId == -1)
 		{
 			awh.FullName = axy.Text + StringResources.LookupString(494066731) + axx.Text;
 		}
@@ -90,16 +90,16 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			awh.FullName = bdf.Text;
 		}
-		awh.djh = Convert.ToInt16(axy.SelectedValue);
-		awh.dji = Convert.ToInt16(axx.SelectedValue);
-		awh.djj = Convert.ToInt16(bdf.SelectedValue);
-		awh.dkw.Extent = Convert.ToInt16(axp.Text);
-		awh.dkw.Stride = Convert.ToInt16(axq.Text);
+		awh.FirstNameId = Convert.ToInt16(axy.SelectedValue);
+		awh.SecondNameId = Convert.ToInt16(axx.SelectedValue);
+		awh.CommonNameId = Convert.ToInt16(bdf.SelectedValue);
+		awh.ActorData.Extent = Convert.ToInt16(axp.Text);
+		awh.ActorData.Stride = Convert.ToInt16(axq.Text);
 		awh.djw = Convert.ToInt32(bcg.Text);
 		awh.djx = Convert.ToInt32(bce.Text);
-		awh.dkw.OffsetY = Convert.ToInt16(axo.Text);
-		awh.dkw.OffsetX = Convert.ToInt16(axm.Text);
-		awh.dkw.Span = Convert.ToInt16(axn.Text);
+		awh.ActorData.OffsetY = Convert.ToInt16(axo.Text);
+		awh.ActorData.OffsetX = Convert.ToInt16(axm.Text);
+		awh.ActorData.Span = Convert.ToInt16(axn.Text);
 		if (bca.SelectedIndex != 0 && awl != -1)
 		{
 			ClubFilterHolderA leftHolder = new ClubFilterHolderA();
@@ -112,18 +112,18 @@ public sealed partial class LocalizedTextForm : Form
 				int num2 = targetClub.dde.Count(IsMissing);
 				if (targetClub.dde.Contains(-1) && num2 > 1)
 				{
-					awh.djr = leftHolder.LeftDetail.GetCode();
+					awh.ClubId = leftHolder.LeftDetail.GetCode();
 					awh.ClubName = leftHolder.LeftDetail.GetLabel();
 					targetClub.ddd++;
 					targetClub.dde.Remove(-1);
-					targetClub.dde.Add(awh.dlu());
+					targetClub.dde.Add(awh.Id);
 					if (currentClub.dde.Any(MatchesCurrentValue))
 					{
 						currentClub.ddd--;
-						currentClub.dde.Remove(awh.dlu());
+						currentClub.dde.Remove(awh.Id);
 						currentClub.dde.Add(-1);
 					}
-					awl = awh.djr;
+					awl = awh.ClubId;
 					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num2 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
@@ -143,13 +143,13 @@ public sealed partial class LocalizedTextForm : Form
 				int num3 = club2.dde.Count(IsUnset);
 				if (club2.dde.Contains(-1) && num3 > 1)
 				{
-					awh.djr = rightHolder.RightDetail.GetCode();
+					awh.ClubId = rightHolder.RightDetail.GetCode();
 					awh.ClubName = rightHolder.RightDetail.GetLabel();
 					ClubRecord club3 = club2;
 					club3.ddd++;
 					club2.dde.Remove(-1);
-					club2.dde.Add(awh.dlu());
-					awl = awh.djr;
+					club2.dde.Add(awh.Id);
+					awl = awh.ClubId;
 					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num3 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
@@ -160,7 +160,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		if (bca.SelectedIndex == 0 && awl != -1)
 		{
-			awh.djr = -1;
+			awh.ClubId = -1;
 			awh.ClubName = string.Empty;
 			if (awl != -1)
 			{
@@ -170,16 +170,16 @@ public sealed partial class LocalizedTextForm : Form
 				if (club4.dde.Any(MatchesDataValue))
 				{
 					club5.ddd--;
-					club4.dde.Remove(awh.dlu());
+					club4.dde.Remove(awh.Id);
 					club4.dde.Add(-1);
 				}
-				awl = awh.djr;
+				awl = awh.ClubId;
 				MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066764), culture), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 			}
 		}
 		if (bck.Checked)
 		{
-			if (bcl.SelectedIndex != 0 && awm != -1 && awm != awh.djr)
+			if (bcl.SelectedIndex != 0 && awm != -1 && awm != awh.ClubId)
 			{
 				ClubFilterHolderD fourthHolder = new ClubFilterHolderD();
 				fourthHolder.FourthDetail = (TaggedCode)bcl.SelectedItem;
@@ -194,10 +194,10 @@ public sealed partial class LocalizedTextForm : Form
 						ClubRecord club8 = club7;
 						club8.ddd++;
 						club7.dde.Remove(-1);
-						club7.dde.Add(awh.dlu());
+						club7.dde.Add(awh.Id);
 						ClubRecord club9 = club6;
 						club9.ddd--;
-						club6.dde.Remove(awh.dlu());
+						club6.dde.Remove(awh.Id);
 						club6.dde.Add(-1);
 						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num4 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
@@ -207,7 +207,7 @@ public sealed partial class LocalizedTextForm : Form
 					}
 				}
 			}
-			if (bcl.SelectedIndex != 0 && (awm == -1 || awm == awh.djr))
+			if (bcl.SelectedIndex != 0 && (awm == -1 || awm == awh.ClubId))
 			{
 				ClubFilterHolderC thirdHolder = new ClubFilterHolderC();
 				thirdHolder.ThirdDetail = (TaggedCode)bcl.SelectedItem;
@@ -221,7 +221,7 @@ public sealed partial class LocalizedTextForm : Form
 						ClubRecord club11 = club10;
 						club11.ddd++;
 						club10.dde.Remove(-1);
-						club10.dde.Add(awh.dlu());
+						club10.dde.Add(awh.Id);
 						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num5 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
@@ -238,73 +238,73 @@ public sealed partial class LocalizedTextForm : Form
 			if (club12.dde.Any(MatchesDataValue))
 			{
 				club12.ddd--;
-				club12.dde.Remove(awh.dlu());
+				club12.dde.Remove(awh.Id);
 				club12.dde.Add(-1);
 			}
 		}
 		if (beh.Checked)
 		{
-			awh.dkw.Enabled = true;
+			awh.ActorData.Enabled = true;
 		}
-		awh.dkw.Tier = Convert.ToByte(ays.Text);
-		awh.dkw.Grade = Convert.ToByte(ayr.Text);
-		awh.dkw.Slot = Convert.ToByte(bez.Text);
-		awh.dkw.Bonus = Convert.ToByte(ayq.Text);
-		awh.dkw.Guard = Convert.ToByte(bex.Text);
-		awh.dkw.Major = Convert.ToByte(bfb.Text);
-		awh.dkw.Focus = Convert.ToByte(bfd.Text);
-		awh.dkw.Minor = Convert.ToByte(ayp.Text);
-		awh.dkw.Haste = Convert.ToByte(bev.Text);
-		awh.dkw.Luck = Convert.ToByte(ayo.Text);
-		awh.dkw.Reach = Convert.ToByte(bet.Text);
-		awh.dkw.Ward = Convert.ToByte(ber.Text);
-		awh.dkw.Aura = Convert.ToByte(ayn.Text);
-		awh.dkw.Morale = Convert.ToByte(bep.Text);
-		awh.dkw.Ferocity = Convert.ToByte(aym.Text);
-		awh.dkw.Stamina = Convert.ToByte(ayk.Text);
-		awh.dkw.Vigor = Convert.ToByte(ayl.Text);
-		awh.dkw.Dial = Convert.ToByte(azn.Text);
-		awh.dkw.Screw = Convert.ToByte(azx.Text);
-		awh.dkw.Knob = Convert.ToByte(azw.Text);
-		awh.dkw.Lever = Convert.ToByte(azv.Text);
-		awh.dkh = Convert.ToByte(azu.Text);
-		awh.dkw.Peg = Convert.ToByte(azt.Text);
-		awh.dkw.Bolt = Convert.ToByte(azs.Text);
-		awh.dkw.Switch = Convert.ToByte(azr.Text);
-		awh.dkw.Latch = Convert.ToByte(azq.Text);
-		awh.dkw.Stud = Convert.ToByte(azp.Text);
-		awh.dkw.Spike = Convert.ToByte(azo.Text);
-		awh.dkw.Tint = Convert.ToByte(baf.Text);
-		awh.dkw.Clasp = Convert.ToByte(bai.Text);
-		awh.dkw.Pin = Convert.ToByte(baj.Text);
-		awh.dkw.Hook = Convert.ToByte(bah.Text);
-		awh.dkw.Rivet = Convert.ToByte(bag.Text);
-		awh.dkw.Mode = Convert.ToByte(baw.Text);
-		awh.dkw.Phase = Convert.ToByte(bax.Text);
-		awh.dkw.Dowel = Convert.ToByte(bay.Text);
-		awh.dkw.Groove = Convert.ToByte(bfj.Text);
-		awh.dkw.Tempo = Convert.ToByte(bba.Text);
-		awh.dkw.Notch = Convert.ToByte(bej.Text);
-		awh.dkw.Toggle = Convert.ToByte(baz.Text);
-		awh.dkw.Cadence = Convert.ToByte(bbb.Text);
-		awh.dkw.Ridge = Convert.ToByte(bbc.Text);
-		awh.dkw.Wedge = Convert.ToByte(bel.Text);
-		awh.dkw.Kind = Convert.ToByte(bbd.Text);
-		awh.dkw.Sign = Convert.ToByte(bbe.Text);
-		awh.dkw.Nail = Convert.ToByte(bbf.Text);
-		awh.dkf = Convert.ToByte(bbp.Text);
-		awh.dkg = Convert.ToByte(bbq.Text);
-		awh.dki = Convert.ToByte(bbr.Text);
-		awh.dkj = Convert.ToByte(bbs.Text);
-		awh.dkk = Convert.ToByte(bbt.Text);
-		awh.dkl = Convert.ToByte(bbu.Text);
-		awh.dkm = Convert.ToByte(bbv.Text);
-		awh.dkw.Glow = Convert.ToByte(bcy.Text);
-		awh.dkw.Gloss = Convert.ToByte(bcz.Text);
-		awh.dkw.Shade = Convert.ToByte(bda.Text);
-		awh.dkw.Hue = Convert.ToByte(bdb.Text);
-		awh.dkw.Shine = Convert.ToByte(bdc.Text);
-		awh.dkw.Sheen = Convert.ToByte(bdd.Text);
+		awh.ActorData.Tier = Convert.ToByte(ays.Text);
+		awh.ActorData.Grade = Convert.ToByte(ayr.Text);
+		awh.ActorData.Slot = Convert.ToByte(bez.Text);
+		awh.ActorData.Bonus = Convert.ToByte(ayq.Text);
+		awh.ActorData.Guard = Convert.ToByte(bex.Text);
+		awh.ActorData.Major = Convert.ToByte(bfb.Text);
+		awh.ActorData.Focus = Convert.ToByte(bfd.Text);
+		awh.ActorData.Minor = Convert.ToByte(ayp.Text);
+		awh.ActorData.Haste = Convert.ToByte(bev.Text);
+		awh.ActorData.Luck = Convert.ToByte(ayo.Text);
+		awh.ActorData.Reach = Convert.ToByte(bet.Text);
+		awh.ActorData.Ward = Convert.ToByte(ber.Text);
+		awh.ActorData.Aura = Convert.ToByte(ayn.Text);
+		awh.ActorData.Morale = Convert.ToByte(bep.Text);
+		awh.ActorData.Ferocity = Convert.ToByte(aym.Text);
+		awh.ActorData.Stamina = Convert.ToByte(ayk.Text);
+		awh.ActorData.Vigor = Convert.ToByte(ayl.Text);
+		awh.ActorData.Dial = Convert.ToByte(azn.Text);
+		awh.ActorData.Screw = Convert.ToByte(azx.Text);
+		awh.ActorData.Knob = Convert.ToByte(azw.Text);
+		awh.ActorData.Lever = Convert.ToByte(azv.Text);
+		awh.Rating3 = Convert.ToByte(azu.Text);
+		awh.ActorData.Peg = Convert.ToByte(azt.Text);
+		awh.ActorData.Bolt = Convert.ToByte(azs.Text);
+		awh.ActorData.Switch = Convert.ToByte(azr.Text);
+		awh.ActorData.Latch = Convert.ToByte(azq.Text);
+		awh.ActorData.Stud = Convert.ToByte(azp.Text);
+		awh.ActorData.Spike = Convert.ToByte(azo.Text);
+		awh.ActorData.Tint = Convert.ToByte(baf.Text);
+		awh.ActorData.Clasp = Convert.ToByte(bai.Text);
+		awh.ActorData.Pin = Convert.ToByte(baj.Text);
+		awh.ActorData.Hook = Convert.ToByte(bah.Text);
+		awh.ActorData.Rivet = Convert.ToByte(bag.Text);
+		awh.ActorData.Mode = Convert.ToByte(baw.Text);
+		awh.ActorData.Phase = Convert.ToByte(bax.Text);
+		awh.ActorData.Dowel = Convert.ToByte(bay.Text);
+		awh.ActorData.Groove = Convert.ToByte(bfj.Text);
+		awh.ActorData.Tempo = Convert.ToByte(bba.Text);
+		awh.ActorData.Notch = Convert.ToByte(bej.Text);
+		awh.ActorData.Toggle = Convert.ToByte(baz.Text);
+		awh.ActorData.Cadence = Convert.ToByte(bbb.Text);
+		awh.ActorData.Ridge = Convert.ToByte(bbc.Text);
+		awh.ActorData.Wedge = Convert.ToByte(bel.Text);
+		awh.ActorData.Kind = Convert.ToByte(bbd.Text);
+		awh.ActorData.Sign = Convert.ToByte(bbe.Text);
+		awh.ActorData.Nail = Convert.ToByte(bbf.Text);
+		awh.Rating1 = Convert.ToByte(bbp.Text);
+		awh.Rating2 = Convert.ToByte(bbq.Text);
+		awh.Rating4 = Convert.ToByte(bbr.Text);
+		awh.Rating5 = Convert.ToByte(bbs.Text);
+		awh.Rating6 = Convert.ToByte(bbt.Text);
+		awh.Rating7 = Convert.ToByte(bbu.Text);
+		awh.Rating8 = Convert.ToByte(bbv.Text);
+		awh.ActorData.Glow = Convert.ToByte(bcy.Text);
+		awh.ActorData.Gloss = Convert.ToByte(bcz.Text);
+		awh.ActorData.Shade = Convert.ToByte(bda.Text);
+		awh.ActorData.Hue = Convert.ToByte(bdb.Text);
+		awh.ActorData.Shine = Convert.ToByte(bdc.Text);
+		awh.ActorData.Sheen = Convert.ToByte(bdd.Text);
 	}
 
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)
@@ -322,7 +322,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		catch (FormatException)
 		{
-			axk.Text = Conversions.DayOfYearToDate(awh.djm.pu, awh.djm.pv).ToString(StringResources.LookupString(494066744));
+			axk.Text = Conversions.DayOfYearToDate(awh.BirthDate.pu, awh.BirthDate.pv).ToString(StringResources.LookupString(494066744));
 		}
 	}
 
@@ -335,7 +335,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		catch (FormatException)
 		{
-			bcc.Text = Conversions.DayOfYearToDate(awh.djv.pu, awh.djv.pv).ToString(StringResources.LookupString(494066744));
+			bcc.Text = Conversions.DayOfYearToDate(awh.JoinDate.pu, awh.JoinDate.pv).ToString(StringResources.LookupString(494066744));
 		}
 	}
 
@@ -343,17 +343,17 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		if (!axl.Text.Contains('/'))
 		{
-			axl.Text = axl.Text = awh.dkd + "/" + awh.dke;
+			axl.Text = axl.Text = awh.LeftFoot + "/" + awh.RightFoot;
 			return;
 		}
 		string[] array = axl.Text.Split(new char[1] { '/' });
 		if (array.Length != 2)
 		{
-			axl.Text = axl.Text = awh.dkd + "/" + awh.dke;
+			axl.Text = axl.Text = awh.LeftFoot + "/" + awh.RightFoot;
 		}
 		else if (!int.TryParse(array[0], out var result) || !int.TryParse(array[1], out var result2))
 		{
-			axl.Text = awh.dkd + "/" + awh.dke;
+			axl.Text = awh.LeftFoot + "/" + awh.RightFoot;
 		}
 		else
 		{
@@ -427,7 +427,7 @@ public sealed partial class LocalizedTextForm : Form
 
 	private void ToggleSecondClub(object sender, EventArgs e)
 	{
-		if (awh.djr != -1 && bca.Text != string.Empty)
+		if (awh.ClubId != -1 && bca.Text != string.Empty)
 		{
 			MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
 			if (!bck.Checked)
@@ -476,7 +476,7 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			MainForm2 mainForm = (MainForm2)awk;
 			ClubRecord club = mainForm.ContactRecords.Find(HasSortIndex);
-			club.dde.Remove(awh.dlu());
+			club.dde.Remove(awh.Id);
 			club.dde.Add(-1);
 			bck.Checked = false;
 		}

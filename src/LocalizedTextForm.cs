@@ -57,7 +57,7 @@ public sealed partial class LocalizedTextForm : Form
     /// </summary>
     private bool MatchesCurrentValue(short iMask)
     {
-        return iMask == awh.dlu();
+        return iMask == awh.Id;
     }
     private static bool IsUnset(short iMask)
     {
@@ -69,7 +69,7 @@ public sealed partial class LocalizedTextForm : Form
     }
     private bool MatchesDataValue(short iMask)
     {
-        return iMask == awh.dlu();
+        return iMask == awh.Id;
     }
     /// <summary>
     /// This compares against awm, not awl. The two fields are set separately, so these

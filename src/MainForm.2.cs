@@ -102,11 +102,11 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             // List.Find returns the type's default when nothing matches, and the dereference below
             // then throws for a reference type.
             Player player = fr.ClubSummaries.Find(new Predicate<Player>(filter.boo));
-            var details = player.dkw;
+            var details = player.ActorData;
             generalTextBox7.Text = System.Convert.ToString(details.Extent);
             generalTextBox8.Text = System.Convert.ToString(details.Stride);
             // The two values are joined with a slash, e.g. 12 and 34 show as "12/34".
-            generalTextBox3.Text = player.dkd.ToString() + '/' + player.dke.ToString();
+            generalTextBox3.Text = player.LeftFoot.ToString() + '/' + player.RightFoot.ToString();
             contractBox.Text = System.Convert.ToString(player.djx);
             generalTextBox10.Text = System.Convert.ToString(player.djw);
             generalTextBox6.Text = System.Convert.ToString(details.OffsetY);
@@ -162,19 +162,19 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             extrasTextBox3.Text = System.Convert.ToString(details.Ferocity);
             extrasTextBox1.Text = System.Convert.ToString(details.Stamina);
             extrasTextBox2.Text = System.Convert.ToString(details.Vigor);
-            attributeBox12.Text = System.Convert.ToString(player.dkf);
-            attributeBox13.Text = System.Convert.ToString(player.dkg);
-            attributeBox8.Text = System.Convert.ToString(player.dkh);
-            extraBox1.Text = System.Convert.ToString(player.dki);
-            attributeBox14.Text = System.Convert.ToString(player.dkj);
-            attributeBox15.Text = System.Convert.ToString(player.dkk);
-            attributeBox16.Text = System.Convert.ToString(player.dkl);
-            attributeBox17.Text = System.Convert.ToString(player.dkm);
+            attributeBox12.Text = System.Convert.ToString(player.Rating1);
+            attributeBox13.Text = System.Convert.ToString(player.Rating2);
+            attributeBox8.Text = System.Convert.ToString(player.Rating3);
+            extraBox1.Text = System.Convert.ToString(player.Rating4);
+            attributeBox14.Text = System.Convert.ToString(player.Rating5);
+            attributeBox15.Text = System.Convert.ToString(player.Rating6);
+            attributeBox16.Text = System.Convert.ToString(player.Rating7);
+            attributeBox17.Text = System.Convert.ToString(player.Rating8);
             string dateFormat = StringResources.LookupString(494045670);
             // Both dates use the same format string from the resource table, and each is built
             // from the two parts of a date field.
-            birthDateBox.Text = Conversions.DayOfYearToDate((int)player.djm.pu, (int)player.djm.pv).ToString(dateFormat);
-            generalTextBox11.Text = Conversions.DayOfYearToDate((int)player.djv.pu, (int)player.djv.pv).ToString(dateFormat);
+            birthDateBox.Text = Conversions.DayOfYearToDate((int)player.BirthDate.pu, (int)player.BirthDate.pv).ToString(dateFormat);
+            generalTextBox11.Text = Conversions.DayOfYearToDate((int)player.JoinDate.pu, (int)player.JoinDate.pv).ToString(dateFormat);
             RecordKind = details.Marker;
             extrasTextBox10.Text = this.FormatPlayerName(player);
         }

@@ -497,10 +497,10 @@ public sealed partial class MainForm : Form {
         // editor.
         SlotEntry newrecord = new SlotEntry();
         Player player = new Player();
-        player.SetTeamId(teamId);
+        player.Id = teamId;
         player.PictureID = Convert.ToInt32(generalTextBox1.Text);
         player.FirstNameId = Convert.ToInt16(clubCombo.SelectedValue);
-        player.LeagueId = Convert.ToInt16(leagueCombo.SelectedValue);
+        player.SecondNameId = Convert.ToInt16(leagueCombo.SelectedValue);
         player.CommonNameId = Convert.ToInt16(commonNameCombo.SelectedValue);
         player.BirthDate = birthDate;
         // NationId is the CallupId tag from teamCombo, which cannot be null by this point.
@@ -514,8 +514,8 @@ public sealed partial class MainForm : Form {
         player.FirstGoalDate = defaultDate;
         player.LeftFoot = Convert.ToByte(parts2[0]);
         player.RightFoot = Convert.ToByte(parts2[1]);
-        // LanguageId takes the birth-country record's code, or -1 when none is chosen.
-        player.LanguageId = filter.Record == null ? Convert.ToInt16(-1) : filter.Record.GetCode();
+        // ClubId takes the birth-country record's code, or -1 when none is chosen.
+        player.ClubId = filter.Record == null ? Convert.ToInt16(-1) : filter.Record.GetCode();
         player.ContractType = Convert.ToByte(1);
         player.ContractStart = defaultDate;
         player.Wage = 0;
@@ -530,9 +530,9 @@ public sealed partial class MainForm : Form {
         player.Rating6 = Convert.ToByte(attributeBox15.Text);
         player.Rating7 = Convert.ToByte(attributeBox16.Text);
         player.Rating8 = Convert.ToByte(attributeBox17.Text);
-        // SquadId and the ActorData Identifier both use leagueId + 1, so the two records share
+        // DivisionId and the ActorData Identifier both use leagueId + 1, so the two records share
         // that value.
-        player.SquadId = Convert.ToInt16(leagueId + 1);
+        player.DivisionId = Convert.ToInt16(leagueId + 1);
         player.LoanClubId = Convert.ToInt16(-1);
         player.FutureClubId = Convert.ToInt16(-1);
         player.PreviousClubId = Convert.ToInt16(-1);
@@ -541,7 +541,7 @@ public sealed partial class MainForm : Form {
         // while nothing is selected.
         player.BirthCountryId = country == null ? Convert.ToInt16(-1) : country.GetCode();
         player.FirstClubIndex = firstName == null ? Convert.ToInt16(-1) : Convert.ToInt16(firstName.PersonNameId);
-        player.SurnameId = surName == null ? Convert.ToInt16(-1) : Convert.ToInt16(surName.PersonNameId);
+        player.SecondClubIndex = surName == null ? Convert.ToInt16(-1) : Convert.ToInt16(surName.PersonNameId);
         player.Gender = (byte)gender;
         newrecord.SetProfile(player);
 

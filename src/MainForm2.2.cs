@@ -463,14 +463,14 @@ public sealed partial class MainForm2 : Form {
                 else {
                     context.Player.FirstName = string.Empty;
                 }
-                context.Player.Surname = secondName.Sname;
+                context.Player.SecondName = secondName.Sname;
                 // Without a common name, FullName is first name, separator and surname. With one,
-                // FullName is the common name alone, and DisplayName keeps all three parts.
+                // FullName is the common name alone, and LongName keeps all three parts.
                 if (commonName == null) {
                     context.Player.FullName = context.Player.FirstName + StringResources.LookupString(494066731) + secondName.Sname;
                 }
                 else {
-                    context.Player.DisplayName = context.Player.FirstName + StringResources.LookupString(494067806) + commonName.Cname + StringResources.LookupString(494067777) + secondName.Sname;
+                    context.Player.LongName = context.Player.FirstName + StringResources.LookupString(494067806) + commonName.Cname + StringResources.LookupString(494067777) + secondName.Sname;
                     context.Player.FullName = commonName.Cname;
                 }
             }

@@ -368,15 +368,15 @@ public sealed partial class MainForm2 : Form
 		foreach (Player item2 in ClubSummaries)
 		{
 			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016858) + num);
-			// djr is the value that ClubCodeFilter compares with ClubRecord.dce. Setting it to -1
+			// ClubId is the value that ClubCodeFilter compares with ClubRecord.dce. Setting it to -1
 			// detaches the player from any club with a positive dce, which is the only kind
 			// HasTeamDce accepts.
-			item2.djr = -1;
+			item2.ClubId = -1;
 			item2.ClubName = string.Empty;
 			// Both YearDay fields go back to day 1 of 1900, which is used here as the empty value
 			// rather than null.
 			item2.djt = new YearDay(1, 1900);
-			item2.djv = new YearDay(1, 1900);
+			item2.JoinDate = new YearDay(1, 1900);
 			item2.djw = 0;
 			item2.djx = 0;
 			num++;
@@ -415,12 +415,12 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectLinkedDle(object item)
 	{
-		return ((Player)item).dle;
+		return ((Player)item).Age;
 	}
 
 	private static object SelectDjp(object item)
 	{
-		return ((Player)item).djp;
+		return ((Player)item).NationName;
 	}
 
 	private static object SelectClubName(object item)
@@ -430,12 +430,12 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectDlj(object item)
 	{
-		return ((Player)item).dlj;
+		return ((Player)item).Stamina;
 	}
 
 	private static object SelectDlk(object item)
 	{
-		return ((Player)item).dlk;
+		return ((Player)item).Vigor;
 	}
 
 	private static object SelectPictureIdKey(object item)
@@ -450,29 +450,29 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectDlwValue(object item)
 	{
-		return ((Player)item).dlw();
+		return ((Player)item).ClubRoleName;
 	}
 
 	private static object SelectDkxDin(object item)
 	{
-		return ((Player)item).dkx.din;
+		return ((Player)item).Invoice.din;
 	}
 
 	private static object SelectDjpKey(object item)
 	{
-		return ((Player)item).djp;
+		return ((Player)item).NationName;
 	}
 
 	/// <summary>
-	/// A player with no dky gives a null cell value rather than throwing.
+	/// A player with no Coach gives a null cell value rather than throwing.
 	/// </summary>
 	private static object SelectCoachingType(object item)
 	{
 		Player player = (Player)item;
 		object result;
-		if (player.dky != null)
+		if (player.Coach != null)
 		{
-			result = player.dky.CoachingTypeString;
+			result = player.Coach.CoachingTypeString;
 		}
 		else
 		{
@@ -483,12 +483,12 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectDkxDij(object item)
 	{
-		return ((Player)item).dkx.dij;
+		return ((Player)item).Invoice.dij;
 	}
 
 	private static object SelectDkxDik(object item)
 	{
-		return ((Player)item).dkx.dik;
+		return ((Player)item).Invoice.dik;
 	}
 
 	private static object SelectTeamDcf(object item)
@@ -974,12 +974,12 @@ public sealed partial class MainForm2 : Form
 		public Player Player;
 
 		/// <summary>
-		/// Matches clubs whose dce equals the captured player's djr. After the release pass djr is
+		/// Matches clubs whose dce equals the captured player's ClubId. After the release pass ClubId is
 		/// -1, so no club with a positive dce matches.
 		/// </summary>
 		public bool MatchesTeamDce(ClubRecord item)
 		{
-			return item.dce == Player.djr;
+			return item.dce == Player.ClubId;
 		}
 	}
 
@@ -989,7 +989,7 @@ public sealed partial class MainForm2 : Form
 
 		public bool MatchesTeamDceAlt(ClubRecord item)
 		{
-			return item.dce == Player.djr;
+			return item.dce == Player.ClubId;
 		}
 	}
 }

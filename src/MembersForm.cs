@@ -38,7 +38,7 @@ public sealed class MembersForm : Form
 			// Players with no name are left out, as in the club editor's player list.
 			if (player.FullName != null)
 			{
-				playerCombo.Items.Add(new TaggedCode(player.FullName, player.dlu()));
+				playerCombo.Items.Add(new TaggedCode(player.FullName, player.Id));
 			}
 		}
 		playerCombo.Sorted = true;
@@ -70,7 +70,7 @@ public sealed class MembersForm : Form
 		slotList.Items.Clear();
 		foreach (short id in slots)
 		{
-			Player person = id == -1 ? null : mainForm.ClubRecords.Find(item => item.dlu() == id);
+			Player person = id == -1 ? null : mainForm.ClubRecords.Find(item => item.Id == id);
 			slotList.Items.Add(person == null || person.FullName == null ? string.Empty : person.FullName);
 		}
 		slotList.SelectedIndex = selected;

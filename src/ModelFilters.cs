@@ -81,7 +81,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             Player player = (Player)modelObject;
-            return new object[] { player.PictureID, player.FullName, player.dle, player.djp, player.ClubName, player.dlj, player.dlk };
+            return new object[] { player.PictureID, player.FullName, player.Age, player.NationName, player.ClubName, player.Stamina, player.Vigor };
         }
     }
 
@@ -93,7 +93,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             Player player = (Player)modelObject;
-            return new object[] { player.PictureID, player.FullName, player.dlw(), player.dky == null ? null : player.dky.CoachingTypeString };
+            return new object[] { player.PictureID, player.FullName, player.ClubRoleName, player.Coach == null ? null : player.Coach.CoachingTypeString };
         }
     }
 
@@ -136,7 +136,7 @@ public static class ModelFilters
         public virtual bool Filter(object modelObject)
         {
             Player person = (Player)modelObject;
-            return Matches(person, person.dkx == null ? 0 : person.dkx.dij, person.dkx == null ? 0 : person.dkx.dik);
+            return Matches(person, person.Invoice == null ? 0 : person.Invoice.dij, person.Invoice == null ? 0 : person.Invoice.dik);
         }
 
         protected bool Matches(Player person, int currentAbility, int potentialAbility)

@@ -146,10 +146,6 @@ public sealed class Player
 
     public byte Vigor;
 
-    public byte dlj { get => Stamina; set => Stamina = value; }
-
-    public byte dlk { get => Vigor; set => Vigor = value; }
-
     public short Extent;
 
     public short Stride;
@@ -166,127 +162,14 @@ public sealed class Player
 
     private string displayName;
 
-    // Other names the callers use for the same values.
-    public short djh { get => FirstNameId; set => FirstNameId = value; }
-
-    public short dji { get => SecondNameId; set => SecondNameId = value; }
-
-    public short LeagueId { get => SecondNameId; set => SecondNameId = value; }
-
-    public short dkt { get => FirstClubIndex; set => FirstClubIndex = value; }
-
-    public string dlc { get => FirstClubName; set => FirstClubName = value; }
-
-    public short dku { get => SecondClubIndex; set => SecondClubIndex = value; }
-
-    public short SurnameId { get => SecondClubIndex; set => SecondClubIndex = value; }
-
-    public string dld { get => SecondClubName; set => SecondClubName = value; }
-
-    public short djj { get => CommonNameId; set => CommonNameId = value; }
-
-    public YearDay djm { get => BirthDate; set => BirthDate = value; }
-
-    public short djn { get => NationId; set => NationId = value; }
-
-    public short FirstContactId { get => NationId; set => NationId = value; }
-
-    public string djp { get => NationName; set => NationName = value; }
-
-    public string FirstContactName { get => NationName; set => NationName = value; }
-
-    public short djo { get => SecondNationId; set => SecondNationId = value; }
-
-    public short SecondContactId { get => SecondNationId; set => SecondNationId = value; }
-
-    public string SecondContactName { get => SecondNationName; set => SecondNationName = value; }
-
-    public short ThirdContactId { get => ThirdNationId; set => ThirdNationId = value; }
-
-    public string ThirdContactName { get => ThirdNationName; set => ThirdNationName = value; }
-
-    public short djy { get => CallupNationId; set => CallupNationId = value; }
-
-    public short djr { get => ClubId; set => ClubId = value; }
-
-    public short ClubContactId { get => ClubId; set => ClubId = value; }
-
-    public short LanguageId { get => ClubId; set => ClubId = value; }
-
-    public byte djs { get => RoleId; set => RoleId = value; }
-
-    public byte dkd { get => LeftFoot; set => LeftFoot = value; }
-
-    public byte dke { get => RightFoot; set => RightFoot = value; }
-
-    public byte dkf { get => Rating1; set => Rating1 = value; }
-
-    public byte dkg { get => Rating2; set => Rating2 = value; }
-
-    public byte dkh { get => Rating3; set => Rating3 = value; }
-
-    public byte dki { get => Rating4; set => Rating4 = value; }
-
-    public byte dkj { get => Rating5; set => Rating5 = value; }
-
-    public byte dkk { get => Rating6; set => Rating6 = value; }
-
-    public byte dkl { get => Rating7; set => Rating7 = value; }
-
-    public byte dkm { get => Rating8; set => Rating8 = value; }
-
-    public short dkp { get => CoachId; set => CoachId = value; }
-
-    public short dkq { get => ScoutId; set => ScoutId = value; }
-
-    public short dkr { get => PhysioId; set => PhysioId = value; }
-
-    public byte dkv { get => Gender; set => Gender = value; }
-
-    public short SquadId { get => DivisionId; set => DivisionId = value; }
-
-    public short AttributeId { get => DivisionId; set => DivisionId = value; }
-
-    public ActorData AttributeData { get => ActorData; set => ActorData = value; }
-
-    public ActorData dkw { get => ActorData; set => ActorData = value; }
-
-    public short ContractId { get => InvoiceId; set => InvoiceId = value; }
-
-    public Badge Contract { get => Invoice; set => Invoice = value; }
-
-    public Badge dkx { get => Invoice; set => Invoice = value; }
-
-    public CoachRecord dky { get => Coach; set => Coach = value; }
-
-    public string Surname { get => SecondName; set => SecondName = value; }
-
-    public string DisplayName { get => LongName; set => LongName = value; }
-
-    public int dle { get => Age; set => Age = value; }
-
-    public YearDay djv { get => JoinDate; set => JoinDate = value; }
-
     public int djw { get => CurrentAbility * 10; set => CurrentAbility = (short)(value / 10); }
 
     public int djx { get => PotentialAbility * 1000; set => PotentialAbility = (ushort)(value / 1000); }
 
-    public short dlu() => Id;
-
-    public short GetMemberKey() => Id;
-
-    public short GetPersonNameId() => Id;
-
-    public void SetTeamId(short id) => Id = id;
-
-    public string dlw() => ClubRoleName;
-
     /// <summary>The name shown in the staff lists: full name, then the club in brackets.</summary>
     public void SetDisplayName(string text) => displayName = text;
 
-    public void dlu(string text) => displayName = text;
-
-    public string dxw() => displayName;
+    public string GetDisplayName() => displayName;
 
     /// <summary>Prazan konstruktor</summary>
     public Player()

@@ -101,7 +101,7 @@ public sealed class PlayerRegistrationForm : Form
 			return;
 		}
 		Player person = new Player();
-		person.SetTeamId(personId);
+		person.Id = personId;
 		person.PictureID = Convert.ToInt32(pictureIdBox.Text);
 		person.FirstNameId = Convert.ToInt16(((FirstName)firstNameCombo.SelectedItem).FirstNameId);
 		person.SecondNameId = Convert.ToInt16(((SecondName)secondNameCombo.SelectedItem).SecondNameId);

@@ -1540,7 +1540,7 @@ public sealed class StaffEditorForm : Form
             {
                 // Find returns null when no summary has this id, and that null is still added to
                 // the list.
-                Player person = mainForm.ClubSummaries.Find(p => p.dlu() == personId);
+                Player person = mainForm.ClubSummaries.Find(p => p.Id == personId);
                 selectedPeople.Add(person);
             }
         }
@@ -1605,7 +1605,7 @@ public sealed class StaffEditorForm : Form
         {
             if (person.FullName != null)
             {
-                cmbPerson.Items.Add(new TaggedCode(person.FullName, person.dlu()));
+                cmbPerson.Items.Add(new TaggedCode(person.FullName, person.Id));
             }
         }
         cmbPerson.Items.Insert(0, string.Empty);
@@ -1685,10 +1685,10 @@ public sealed class StaffEditorForm : Form
         nullClass.Add(new CodedLabel(string.Empty, (short)(-1)));
         foreach (Player person in mainForm.ClubDetails)
         {
-            // People whose djs is 16 or 17 are never offered as staff.
-            if (person.djs != 16 && person.djs != 17)
+            // People whose RoleId is 16 or 17 are never offered as staff.
+            if (person.RoleId != 16 && person.RoleId != 17)
             {
-                nullClass.Add(new CodedLabel(person.dxw(), person.dlu()));
+                nullClass.Add(new CodedLabel(person.GetDisplayName(), person.Id));
             }
         }
         return nullClass;
@@ -1696,14 +1696,14 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// An id of -1 leaves the combo at its bound default. Any other id is matched by display text,
-    /// so two people with the same dxw text resolve to the first one found.
+    /// so two people with the same display name resolve to the first one found.
     /// </summary>
     private static void selectStaff(ComboBox combo, MainForm2 mainForm, short personId)
     {
         if (personId != -1)
         {
-            Player person = mainForm.ClubDetails.Find(p => p.dlu() == personId);
-            combo.SelectedIndex = combo.FindString(person.dxw());
+            Player person = mainForm.ClubDetails.Find(p => p.Id == personId);
+            combo.SelectedIndex = combo.FindString(person.GetDisplayName());
         }
     }
 
@@ -1777,7 +1777,7 @@ public sealed class StaffEditorForm : Form
     /// <summary>
     /// Clears the squad first through btnCleanSquad_Click, which shows its own message. It then
     /// empties every slot of this club, sets its count ddd to 0 and detaches every player whose
-    /// djr points at it.
+    /// ClubId points at it.
     /// </summary>
     private void btnReleaseSquad_Click(object sender, EventArgs e)
     {
@@ -1792,30 +1792,30 @@ public sealed class StaffEditorForm : Form
         }
         initClubRecord.ddd = 0;
         var mainForm = (MainForm2)main;
-        List<Player> clubPlayers = mainForm.ClubSummaries.Where(p => p.djr == initClubRecord.dce).ToList();
+        List<Player> clubPlayers = mainForm.ClubSummaries.Where(p => p.ClubId == initClubRecord.dce).ToList();
         foreach (Player player in clubPlayers)
         {
             foreach (ClubRecord club in mainForm.ContactRecords)
             {
                 // Removing the id and appending -1 keeps each club's slot list at a constant
                 // length. ddd is counted down to match.
-                if (club.dde.Contains(player.dlu()))
+                if (club.dde.Contains(player.Id))
                 {
                     club.ddd--;
-                    club.dde.Remove(player.dlu());
+                    club.dde.Remove(player.Id);
                     club.dde.Add(-1);
                 }
             }
         }
         foreach (Player player in mainForm.ClubSummaries)
         {
-            if (player.djr == initClubRecord.dce)
+            if (player.ClubId == initClubRecord.dce)
             {
-                player.djr = -1;
+                player.ClubId = -1;
                 player.ClubName = string.Empty;
                 // YearDay(0, 1900) is the value used for a cleared date.
                 player.djt = new YearDay(0, 1900);
-                player.djv = new YearDay(0, 1900);
+                player.JoinDate = new YearDay(0, 1900);
             }
         }
         MessageDialog.ShowAnimated(GetText(494060530), GetText(494045300), MessageDialog.ButtonSet.OK,
@@ -1823,17 +1823,17 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// Drops from this club's slot list every selected person still in it whose djr no longer
+    /// Drops from this club's slot list every selected person still in it whose ClubId no longer
     /// points at this club. Each dropped slot is replaced with -1, so the list length is unchanged.
     /// </summary>
     private void btnCleanSquad_Click(object sender, EventArgs e)
     {
         foreach (Player person in selectedPeople)
         {
-            if (person.djr != initClubRecord.dce && initClubRecord.dde.Contains(person.dlu()))
+            if (person.ClubId != initClubRecord.dce && initClubRecord.dde.Contains(person.Id))
             {
                 initClubRecord.ddd--;
-                initClubRecord.dde.Remove(person.dlu());
+                initClubRecord.dde.Remove(person.Id);
                 initClubRecord.dde.Add(-1);
             }
         }
@@ -2254,16 +2254,16 @@ public sealed class StaffEditorForm : Form
                     Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
                     // If the chosen person belonged to another club, that club's person slot is
                     // emptied first, so no two clubs point at the same person.
-                    if (person.djr != -1)
+                    if (person.ClubId != -1)
                     {
-                        ClubRecord previousClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
+                        ClubRecord previousClub = mainForm.ContactRecords.Find(c => c.dce == person.ClubId);
                         previousClub.ddv = -1;
                         previousClub.ddu = string.Empty;
                     }
-                    person.djr = club.dce;
+                    person.ClubId = club.dce;
                     person.ClubName = club.dcg;
                     club.ddu = person.FullName;
-                    club.ddv = person.dlu();
+                    club.ddv = person.Id;
                 }
             }
         }
@@ -2294,16 +2294,16 @@ public sealed class StaffEditorForm : Form
                     ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
                     Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
                     Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
-                    // Find returns null when person.djr is -1. otherClub is only used inside the
-                    // branch where djr is not -1.
-                    ClubRecord otherClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
+                    // Find returns null when person.ClubId is -1. otherClub is only used inside the
+                    // branch where ClubId is not -1.
+                    ClubRecord otherClub = mainForm.ContactRecords.Find(c => c.dce == person.ClubId);
                     // The incoming person is at another club, so the two clubs exchange people.
-                    if (person.djr != -1)
+                    if (person.ClubId != -1)
                     {
                         string incomingName = person.FullName;
-                        int incomingId = person.dlu();
+                        int incomingId = person.Id;
                         string outgoingName = current.FullName;
-                        int outgoingId = current.dlu();
+                        int outgoingId = current.Id;
                         string otherClubName = otherClub.dcg;
                         int otherClubId = otherClub.dce;
                         string clubName = club.dcg;
@@ -2312,25 +2312,25 @@ public sealed class StaffEditorForm : Form
                         club.ddv = (short)incomingId;
                         otherClub.ddu = outgoingName;
                         otherClub.ddv = (short)outgoingId;
-                        current.djr = (short)otherClubId;
+                        current.ClubId = (short)otherClubId;
                         current.ClubName = otherClubName;
-                        person.djr = (short)clubId;
+                        person.ClubId = (short)clubId;
                         person.ClubName = clubName;
                     }
                     // The incoming person is unattached, so the outgoing person becomes
-                    // unattached. After the swap branch above, person.djr equals this club's dce,
+                    // unattached. After the swap branch above, person.ClubId equals this club's dce,
                     // so this branch does not also run for the same pick.
-                    if (person.djr == -1 && current.djr > -1)
+                    if (person.ClubId == -1 && current.ClubId > -1)
                     {
                         string newName = person.FullName;
-                        int newId = person.dlu();
+                        int newId = person.Id;
                         string ownName = club.dcg;
                         int ownId = club.dce;
                         club.ddu = newName;
                         club.ddv = (short)newId;
-                        current.djr = -1;
+                        current.ClubId = -1;
                         current.ClubName = string.Empty;
-                        person.djr = (short)ownId;
+                        person.ClubId = (short)ownId;
                         person.ClubName = ownName;
                     }
                 }
@@ -2361,7 +2361,7 @@ public sealed class StaffEditorForm : Form
                     Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
                     club.ddu = string.Empty;
                     club.ddv = -1;
-                    current.djr = -1;
+                    current.ClubId = -1;
                     current.ClubName = string.Empty;
                 }
             }
@@ -2373,15 +2373,15 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// Detaches a staff member and sets djv to YearDay(1, 1900). The person's dlu value is set from
+    /// Detaches a staff member and sets JoinDate to YearDay(1, 1900). The person's display name is set from
     /// FullName plus a fixed suffix.
     /// </summary>
     private static void ReleaseStaffMember(Player previous)
     {
-        previous.djr = -1;
+        previous.ClubId = -1;
         previous.ClubName = string.Empty;
-        previous.djv = new YearDay(1, 1900);
-        previous.dlu(previous.FullName + StringResources.LookupString(494045753));
+        previous.JoinDate = new YearDay(1, 1900);
+        previous.SetDisplayName(previous.FullName + StringResources.LookupString(494045753));
     }
 
     /// <summary>
@@ -2400,7 +2400,7 @@ public sealed class StaffEditorForm : Form
             return;
         }
         var mainForm = (MainForm2)main;
-        Player previous = mainForm.ClubDetails.Find(p => p.dlu() == savedId);
+        Player previous = mainForm.ClubDetails.Find(p => p.Id == savedId);
         ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
         // Code -1 is the empty entry, so the slot's previous holder is released and the slot
         // emptied.
@@ -2413,7 +2413,7 @@ public sealed class StaffEditorForm : Form
         }
         short personId = selection.GetCode();
         string label = selection.GetLabel();
-        Player person = mainForm.ClubDetails.Find(p => p.dlu() == personId);
+        Player person = mainForm.ClubDetails.Find(p => p.Id == personId);
         // The previous holder is released before the new one is attached. An id of -1 means the
         // slot was empty.
         if (savedId != -1)
@@ -2421,7 +2421,7 @@ public sealed class StaffEditorForm : Form
             ReleaseStaffMember(previous);
         }
         // The new person's former club has whichever slot he held there cleared.
-        ClubRecord formerClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
+        ClubRecord formerClub = mainForm.ContactRecords.Find(c => c.dce == person.ClubId);
         if (formerClub != null)
         {
             formerClub.ReleaseMember(personId);
@@ -2431,11 +2431,11 @@ public sealed class StaffEditorForm : Form
         // is registered below and becomes the base, so the next new id in this save is one more.
         // For example, idBase 40 gives 41, then 42.
         setCounter(person, counter != -1 ? counter : (short)(idBase + 1));
-        person.djr = initClubRecord.dce;
+        person.ClubId = initClubRecord.dce;
         person.ClubName = initClubRecord.dcg;
-        person.djs = roleId;
+        person.RoleId = roleId;
         person.ClubRoleName = roleName;
-        person.dlu(person.FullName + StringResources.LookupString(494045897) +
+        person.SetDisplayName(person.FullName + StringResources.LookupString(494045897) +
                    person.ClubName.Replace(StringResources.LookupString(494045908), string.Empty).ToString() +
                    StringResources.LookupString(494045745));
         setSlot(club, personId);
@@ -2448,14 +2448,14 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// The manager slot uses role 20. The other four backroom slots use role 2, and all five share
-    /// managerIdBase and dkp.
+    /// managerIdBase and CoachId.
     /// </summary>
     public void AssignManager(CodedLabel selection)
     {
         AssignStaffMember(selection, managerChanged, savedManagerId, ref managerIdBase, 20,
                           StaffRole.AssistantManager.ToString(),
                           (club, id) => club.ddg = id, (club, name) => club.dei(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
@@ -2464,7 +2464,7 @@ public sealed class StaffEditorForm : Form
         AssignStaffMember(selection, assistantChanged, savedAssistantId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddh = id, (club, name) => club.dej(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
@@ -2473,7 +2473,7 @@ public sealed class StaffEditorForm : Form
         AssignStaffMember(selection, coachChanged, savedCoachId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddi = id, (club, name) => club.dek(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
@@ -2482,7 +2482,7 @@ public sealed class StaffEditorForm : Form
         AssignStaffMember(selection, fitnessChanged, savedFitnessId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddj = id, (club, name) => club.del(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
@@ -2491,19 +2491,19 @@ public sealed class StaffEditorForm : Form
         AssignStaffMember(selection, medicalChanged, savedMedicalId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
                           (club, id) => club.ddk = id, (club, name) => club.dem(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
 
     /// <summary>
-    /// The scout slots use role 14, scoutIdBase and the dkq counter.
+    /// The scout slots use role 14, scoutIdBase and the ScoutId counter.
     /// </summary>
     public void AssignScoutOne(CodedLabel selection)
     {
         AssignStaffMember(selection, scoutOneChanged, savedScoutOneId, ref scoutIdBase, 14,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddl = id, (club, name) => club.den(name),
-                          person => person.dkq, (person, value) => person.dkq = value,
+                          person => person.ScoutId, (person, value) => person.ScoutId = value,
                           (form, id) => form.AddRankRecord(id, (byte)14));
     }
 
@@ -2512,7 +2512,7 @@ public sealed class StaffEditorForm : Form
         AssignStaffMember(selection, scoutTwoChanged, savedScoutTwoId, ref scoutIdBase, 14,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddm = id, (club, name) => club.deo(name),
-                          person => person.dkq, (person, value) => person.dkq = value,
+                          person => person.ScoutId, (person, value) => person.ScoutId = value,
                           (form, id) => form.AddRankRecord(id, (byte)14));
     }
 
@@ -2521,19 +2521,19 @@ public sealed class StaffEditorForm : Form
         AssignStaffMember(selection, scoutThreeChanged, savedScoutThreeId, ref scoutIdBase, 14,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddn = id, (club, name) => club.dep(name),
-                          person => person.dkq, (person, value) => person.dkq = value,
+                          person => person.ScoutId, (person, value) => person.ScoutId = value,
                           (form, id) => form.AddRankRecord(id, (byte)14));
     }
 
     /// <summary>
-    /// The physio slots use role 12, physioIdBase and the dkr counter.
+    /// The physio slots use role 12, physioIdBase and the PhysioId counter.
     /// </summary>
     private void AssignPhysioOne(CodedLabel selection)
     {
         AssignStaffMember(selection, physioOneChanged, savedPhysioOneId, ref physioIdBase, 12,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddo = id, (club, name) => club.deq(name),
-                          person => person.dkr, (person, value) => person.dkr = value,
+                          person => person.PhysioId, (person, value) => person.PhysioId = value,
                           (form, id) => form.AddTeamRecord(id, (byte)12));
     }
 
@@ -2542,7 +2542,7 @@ public sealed class StaffEditorForm : Form
         AssignStaffMember(selection, physioTwoChanged, savedPhysioTwoId, ref physioIdBase, 12,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddp = id, (club, name) => club.der(name),
-                          person => person.dkr, (person, value) => person.dkr = value,
+                          person => person.PhysioId, (person, value) => person.PhysioId = value,
                           (form, id) => form.AddTeamRecord(id, (byte)12));
     }
 
@@ -2551,7 +2551,7 @@ public sealed class StaffEditorForm : Form
         AssignStaffMember(selection, physioThreeChanged, savedPhysioThreeId, ref physioIdBase, 12,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddq = id, (club, name) => club.des(name),
-                          person => person.dkr, (person, value) => person.dkr = value,
+                          person => person.PhysioId, (person, value) => person.PhysioId = value,
                           (form, id) => form.AddTeamRecord(id, (byte)12));
     }
 

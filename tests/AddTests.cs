@@ -74,10 +74,10 @@ public class AddTests
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 Player added = form.ClubRecords.Last();
                 Assert.Equal(new object[] { (short)6, 1100000000, "Southport", (short)11, 15 },
-                    new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.SquadId).Stamina });
+                    new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.DivisionId).Stamina });
                 Assert.Single(form.ContactRecords.Single(c => c.Name == "Southport").Links, (short)6);
                 // The second nation, and the leap-year dates read back as typed.
-                Assert.Equal(new object[] { (short)10, "Northland", new DateTime(1988, 9, 14), new DateTime(2016, 7, 1) }, new object[] { added.SecondNationId, added.SecondContactName,
+                Assert.Equal(new object[] { (short)10, "Northland", new DateTime(1988, 9, 14), new DateTime(2016, 7, 1) }, new object[] { added.SecondNationId, added.SecondNationName,
                     Conversions.DayOfYearToDate(added.BirthDate.DayOfYear, added.BirthDate.Year), Conversions.DayOfYearToDate(added.JoinDate.DayOfYear, added.JoinDate.Year) });
                 Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
             }

@@ -30,7 +30,7 @@ public class LoadTests
             List<Player> people = form.ClubRecords;
             Assert.Equal("Adam" + S(494066731) + "Ashford", people[0].FullName);
             Assert.Equal("Brunao", people[1].FullName);
-            Assert.Equal("Bruno" + S(494067806) + "Brunao" + S(494067777) + "Barros", people[1].DisplayName);
+            Assert.Equal("Bruno" + S(494067806) + "Brunao" + S(494067777) + "Barros", people[1].LongName);
             Assert.Equal(new[] { "Northtown Team", "Northland", "Southport", "36" },
                 new[] { people[0].ClubName, people[0].NationName, people[0].LinkedContactName, people[0].Age.ToString() });
             Assert.Equal(people[0].FullName, people[1].FirstClubName);
@@ -38,7 +38,7 @@ public class LoadTests
             Assert.Equal(new[] { "Coach", "General", "First Team", "Rehab" },
                 new[] { people[2].ClubRoleName, people[2].Coach.CoachingTypeString, people[3].Scout.GetLabel(), people[4].Physio.GetTitle() });
             Assert.Equal(S(494066731) + "Fisher", people[5].FullName);
-            Assert.Equal(people[5].FullName + S(494045753), people[5].dxw());
+            Assert.Equal(people[5].FullName + S(494045753), people[5].GetDisplayName());
             Assert.Equal(3, people[5].Invoice.din);
 
             Assert.Equal(new[] { people[4].FullName, S(494069666), "Northland" },
