@@ -125,14 +125,14 @@ public sealed class CityEditorForm : Form
 	{
 		MainForm2 mainForm = (MainForm2)owner;
 		TaggedCode nationCode = (TaggedCode)nationCombo.SelectedItem;
-		ClubRecord nation = mainForm.AssistantRecords.Find(record => record.dce == nationCode.GetCode());
+		ClubRecord nation = mainForm.AssistantRecords.Find(record => record.ClubId == nationCode.GetCode());
 		cityLocations location = (cityLocations)locationCombo.SelectedItem;
 		CityInfo city = new CityInfo
 		{
 			cityID = (short)(maxCityId + 1),
 			cityName = location.cityName,
 			Population = nextCityDbv,
-			Region = nation.dce,
+			Region = nation.ClubId,
 			// PosX is the latitude and PosY the longitude, as the nearest-city lookup reads them.
 			PosX = (float)location.latitude,
 			PosY = (float)location.longitude,
@@ -159,15 +159,15 @@ public sealed class CityEditorForm : Form
 			Name = nameBox.Text,
 			ShortName = shortNameBox.Text,
 			FlagTeamID = (short)(maxDce + 1),
-			StaffIndex = nation.dck,
-			dcl = nation.dci,
+			StaffIndex = nation.StaffIndex,
+			KitLabel = nation.ShortName,
 			ddb = header.Ident,
 			ddc = Convert.ToInt16(ratingBox.Text),
 			MemberId1 = -1, MemberId2 = -1, MemberId3 = -1, MemberId4 = -1, MemberId5 = -1, MemberId6 = -1,
 			MemberId7 = -1, MemberId8 = -1, MemberId9 = -1, MemberId10 = -1, MemberId11 = -1,
-			ddr = -1,
+			RivalId = -1,
 			LinkedPlayerIndex = -1,
-			ParentIndex = nation.dce
+			ParentIndex = nation.ClubId
 		};
 		for (int i = 0; i < ClubRecord.SquadSize; i++)
 		{

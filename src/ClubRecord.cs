@@ -6,10 +6,10 @@ using System.Text;
 
 /// <summary>
 /// One club or national side. Binary layout, in order: Int16 id, Int32 code, 51-byte name, 26-byte
-/// short name, Int16 flag team, Int16 staff index, 26-byte kit label, four Int32 colours (ddw),
+/// short name, Int16 flag team, Int16 staff index, 26-byte kit label, four Int32 colours (KitColourValues),
 /// three bytes, three Int32, four Int16, Int32, Int16, byte link count, SquadSize Int16
 /// link slots, byte, eleven Int16 member ids, Int16 rival, byte, Int16 linked player, byte
-/// category, signed byte status, Int16 parent. The Color fields dcm to dcp are read from ddw; they
+/// category, signed byte status, Int16 parent. The Color fields KitColour1 to KitColour4 are read from KitColourValues; they
 /// and the names and texts filled in by the load are not written.
 /// </summary>
 public sealed class ClubRecord
@@ -29,20 +29,20 @@ public sealed class ClubRecord
 
     public short StaffIndex;
 
-    public string dcl;
+    public string KitLabel;
 
     /// <summary>The four kit colours as stored, each 0x00RRGGBB (see ColorCodec.pw).</summary>
-    public int[] ddw = new int[4];
+    public int[] KitColourValues = new int[4];
 
-    public Color dcm;
+    public Color KitColour1;
 
-    public Color dcn;
+    public Color KitColour2;
 
-    public Color dco;
+    public Color KitColour3;
 
-    public Color dcp;
+    public Color KitColour4;
 
-    public byte dcq;
+    public byte League;
 
     public byte dcr;
 
@@ -94,7 +94,7 @@ public sealed class ClubRecord
 
     public short MemberId11;
 
-    public short ddr;
+    public short RivalId;
 
     public byte ddt;
 
@@ -114,46 +114,6 @@ public sealed class ClubRecord
 
     private string[] memberNames = new string[11];
 
-    public short dce { get { return this.ClubId; } set { this.ClubId = value; } }
-    public short Id { get { return this.ClubId; } set { this.ClubId = value; } }
-    public short CallupId { get { return this.ClubId; } set { this.ClubId = value; } }
-    public short NationPriority { get { return this.ClubId; } set { this.ClubId = value; } }
-    public int dcf { get { return this.Code; } set { this.Code = value; } }
-    public string dcg { get { return this.Name; } set { this.Name = value; } }
-    public string ClubName { get { return this.Name; } set { this.Name = value; } }
-    public string Codes { get { return this.Name; } set { this.Name = value; } }
-    public string dci { get { return this.ShortName; } set { this.ShortName = value; } }
-    public short dcj { get { return this.FlagTeamID; } set { this.FlagTeamID = value; } }
-    public short dck { get { return this.StaffIndex; } set { this.StaffIndex = value; } }
-    public byte ddd { get { return this.LinkCount; } set { this.LinkCount = value; } }
-    public List<short> dde { get { return this.Links; } set { this.Links = value; } }
-    public List<short> MemberKeys { get { return this.Links; } set { this.Links = value; } }
-    public short ddg { get { return this.MemberId1; } set { this.MemberId1 = value; } }
-    public short ddh { get { return this.MemberId2; } set { this.MemberId2 = value; } }
-    public short ddi { get { return this.MemberId3; } set { this.MemberId3 = value; } }
-    public short ddj { get { return this.MemberId4; } set { this.MemberId4 = value; } }
-    public short ddk { get { return this.MemberId5; } set { this.MemberId5 = value; } }
-    public short ddl { get { return this.MemberId6; } set { this.MemberId6 = value; } }
-    public short ddm { get { return this.MemberId7; } set { this.MemberId7 = value; } }
-    public short ddn { get { return this.MemberId8; } set { this.MemberId8 = value; } }
-    public short ddo { get { return this.MemberId9; } set { this.MemberId9 = value; } }
-    public short ddp { get { return this.MemberId10; } set { this.MemberId10 = value; } }
-    public short ddq { get { return this.MemberId11; } set { this.MemberId11 = value; } }
-    public short StaffId1 { get { return this.MemberId1; } set { this.MemberId1 = value; } }
-    public short StaffId2 { get { return this.MemberId2; } set { this.MemberId2 = value; } }
-    public short StaffId3 { get { return this.MemberId3; } set { this.MemberId3 = value; } }
-    public short StaffId4 { get { return this.MemberId4; } set { this.MemberId4 = value; } }
-    public short StaffId5 { get { return this.MemberId5; } set { this.MemberId5 = value; } }
-    public string ddu { get { return this.LinkedPlayerName; } set { this.LinkedPlayerName = value; } }
-    public string ManagerName { get { return this.LinkedPlayerName; } set { this.LinkedPlayerName = value; } }
-    public short ddv { get { return this.LinkedPlayerIndex; } set { this.LinkedPlayerIndex = value; } }
-    public short ManagerId { get { return this.LinkedPlayerIndex; } set { this.LinkedPlayerIndex = value; } }
-    public byte TeamType { get { return this.Category; } set { this.Category = value; } }
-    public sbyte ClubJobSatisfaction1 { get { return this.Status; } set { this.Status = value; } }
-    public string ClubJobSatisfaction { get { return this.StatusText; } set { this.StatusText = value; } }
-    public short NationId { get { return this.ParentIndex; } set { this.ParentIndex = value; } }
-    public string NationName { get { return this.ParentName; } set { this.ParentName = value; } }
-
     /// <summary>Konstruktor</summary>
     public ClubRecord()
     {
@@ -170,15 +130,15 @@ public sealed class ClubRecord
         this.ShortName = FixedStringReader.pt(reader, 26);
         this.FlagTeamID = reader.ReadInt16();
         this.StaffIndex = reader.ReadInt16();
-        this.dcl = FixedStringReader.pt(reader, 26);
+        this.KitLabel = FixedStringReader.pt(reader, 26);
         for (int i = 0; i < 4; i++) {
-            this.ddw[i] = reader.ReadInt32();
+            this.KitColourValues[i] = reader.ReadInt32();
         }
-        this.dcm = Color.FromArgb(this.ddw[0]);
-        this.dcn = Color.FromArgb(this.ddw[1]);
-        this.dco = Color.FromArgb(this.ddw[2]);
-        this.dcp = Color.FromArgb(this.ddw[3]);
-        this.dcq = reader.ReadByte();
+        this.KitColour1 = Color.FromArgb(this.KitColourValues[0]);
+        this.KitColour2 = Color.FromArgb(this.KitColourValues[1]);
+        this.KitColour3 = Color.FromArgb(this.KitColourValues[2]);
+        this.KitColour4 = Color.FromArgb(this.KitColourValues[3]);
+        this.League = reader.ReadByte();
         this.dcr = reader.ReadByte();
         this.dcs = reader.ReadByte();
         this.dct = reader.ReadInt32();
@@ -206,7 +166,7 @@ public sealed class ClubRecord
         this.MemberId9 = reader.ReadInt16();
         this.MemberId10 = reader.ReadInt16();
         this.MemberId11 = reader.ReadInt16();
-        this.ddr = reader.ReadInt16();
+        this.RivalId = reader.ReadInt16();
         this.ddt = reader.ReadByte();
         this.LinkedPlayerIndex = reader.ReadInt16();
         this.Category = reader.ReadByte();
@@ -225,22 +185,6 @@ public sealed class ClubRecord
     public void SetMemberName9(string name) { this.memberNames[8] = name; }
     public void SetMemberName10(string name) { this.memberNames[9] = name; }
     public void SetMemberName11(string name) { this.memberNames[10] = name; }
-    public void dei(string name) { this.SetMemberName1(name); }
-    public void dej(string name) { this.SetMemberName2(name); }
-    public void dek(string name) { this.SetMemberName3(name); }
-    public void del(string name) { this.SetMemberName4(name); }
-    public void dem(string name) { this.SetMemberName5(name); }
-    public void den(string name) { this.SetMemberName6(name); }
-    public void deo(string name) { this.SetMemberName7(name); }
-    public void dep(string name) { this.SetMemberName8(name); }
-    public void deq(string name) { this.SetMemberName9(name); }
-    public void der(string name) { this.SetMemberName10(name); }
-    public void des(string name) { this.SetMemberName11(name); }
-    public void SetStaffName1(string name) { this.SetMemberName1(name); }
-    public void SetStaffName2(string name) { this.SetMemberName2(name); }
-    public void SetStaffName3(string name) { this.SetMemberName3(name); }
-    public void SetStaffName4(string name) { this.SetMemberName4(name); }
-    public void SetStaffName5(string name) { this.SetMemberName5(name); }
 
     /// <summary>Empties each staff slot (MemberId1 to MemberId11) that holds the person.</summary>
     public void ReleaseMember(short personId)
@@ -268,11 +212,11 @@ public sealed class ClubRecord
         WriteFixed(writer, this.ShortName, 26);
         writer.Write(this.FlagTeamID);
         writer.Write(this.StaffIndex);
-        WriteFixed(writer, this.dcl, 26);
-        foreach (int colour in this.ddw) {
+        WriteFixed(writer, this.KitLabel, 26);
+        foreach (int colour in this.KitColourValues) {
             writer.Write(colour);
         }
-        writer.Write(this.dcq);
+        writer.Write(this.League);
         writer.Write(this.dcr);
         writer.Write(this.dcs);
         writer.Write(this.dct);
@@ -301,7 +245,7 @@ public sealed class ClubRecord
         writer.Write(this.MemberId9);
         writer.Write(this.MemberId10);
         writer.Write(this.MemberId11);
-        writer.Write(this.ddr);
+        writer.Write(this.RivalId);
         writer.Write(this.ddt);
         writer.Write(this.LinkedPlayerIndex);
         writer.Write(this.Category);

@@ -672,63 +672,63 @@ public sealed class DataImportForm : Form
 
 			foreach (ClubRecord club in Clubs)
 			{
-				if (club.ManagerId != -1)
+				if (club.LinkedPlayerIndex != -1)
 				{
-					// ManagerId is used as a position in Persons, not matched against Person.Id as
+					// LinkedPlayerIndex is used as a position in Persons, not matched against Person.Id as
 					// the staff ids below are. It relies on the records in the people file being
 					// stored in Id order.
-					club.ManagerName = Persons[club.ManagerId].FullName;
+					club.LinkedPlayerName = Persons[club.LinkedPlayerIndex].FullName;
 				}
 
-				if (club.StaffId1 != -1)
+				if (club.MemberId1 != -1)
 				{
-					club.SetStaffName1(Persons.Where(p => p.Id == club.StaffId1).FirstOrDefault().FullName);
+					club.SetMemberName1(Persons.Where(p => p.Id == club.MemberId1).FirstOrDefault().FullName);
 				}
 
-				if (club.StaffId2 != -1)
+				if (club.MemberId2 != -1)
 				{
-					club.SetStaffName2(Persons.Where(p => p.Id == club.StaffId2).FirstOrDefault().FullName);
+					club.SetMemberName2(Persons.Where(p => p.Id == club.MemberId2).FirstOrDefault().FullName);
 				}
 
-				if (club.StaffId3 != -1)
+				if (club.MemberId3 != -1)
 				{
-					club.SetStaffName3(Persons.Where(p => p.Id == club.StaffId3).FirstOrDefault().FullName);
+					club.SetMemberName3(Persons.Where(p => p.Id == club.MemberId3).FirstOrDefault().FullName);
 				}
 
-				if (club.StaffId4 != -1)
+				if (club.MemberId4 != -1)
 				{
-					club.SetStaffName4(Persons.Where(p => p.Id == club.StaffId4).FirstOrDefault().FullName);
+					club.SetMemberName4(Persons.Where(p => p.Id == club.MemberId4).FirstOrDefault().FullName);
 				}
 
-				if (club.StaffId5 != -1)
+				if (club.MemberId5 != -1)
 				{
-					club.SetStaffName5(Persons.Where(p => p.Id == club.StaffId5).FirstOrDefault().FullName);
+					club.SetMemberName5(Persons.Where(p => p.Id == club.MemberId5).FirstOrDefault().FullName);
 				}
 
-				// Only the values -2 to 2 are mapped. Any other value leaves ClubJobSatisfaction
+				// Only the values -2 to 2 are mapped. Any other value leaves StatusText
 				// as it was.
-				switch (club.ClubJobSatisfaction1)
+				switch (club.Status)
 				{
 						case 0:
-							club.ClubJobSatisfaction = StringResources.LookupString(494043559);
+							club.StatusText = StringResources.LookupString(494043559);
 							break;
 						case 1:
-							club.ClubJobSatisfaction = StringResources.LookupString(494069666);
+							club.StatusText = StringResources.LookupString(494069666);
 							break;
 						case 2:
-							club.ClubJobSatisfaction = StringResources.LookupString(494043560);
+							club.StatusText = StringResources.LookupString(494043560);
 							break;
 						case -1:
-							club.ClubJobSatisfaction = StringResources.LookupString(494069649);
+							club.StatusText = StringResources.LookupString(494069649);
 							break;
 						case -2:
-							club.ClubJobSatisfaction = StringResources.LookupString(494069638);
+							club.StatusText = StringResources.LookupString(494069638);
 							break;
 				}
 
 				// A TeamType of 0 marks an ordinary club. Every other club goes into ReserveClubs,
 				// which also serves below as the lookup table for nations.
-				if (club.TeamType == 0)
+				if (club.Category == 0)
 				{
 					RegularClubs.Add(club);
 				}
@@ -742,20 +742,20 @@ public sealed class DataImportForm : Form
 			{
 				// National sides are looked up by Id among the clubs whose TeamType is not 0. A
 				// NationId of -1 means there is no nation.
-				ClubRecord nation = ReserveClubs.Find(c => c.Id == club.NationId);
+				ClubRecord nation = ReserveClubs.Find(c => c.ClubId == club.ParentIndex);
 
-				if (club.NationId == -1)
+				if (club.ParentIndex == -1)
 				{
-					club.NationName = string.Empty;
+					club.ParentName = string.Empty;
 				}
 				else
 				{
-					club.NationName = nation.ClubName;
+					club.ParentName = nation.Name;
 					// When the nation's ShortName equals this resource string, the short form
 					// replaces the full club name.
 					if (nation.ShortName == StringResources.LookupString(494069751))
 					{
-						club.NationName = StringResources.LookupString(494069751);
+						club.ParentName = StringResources.LookupString(494069751);
 					}
 				}
 			}
@@ -798,16 +798,16 @@ public sealed class DataImportForm : Form
 
 			// National sides whose names contain any of these four strings are left out of the
 			// nationality list. NationCallup carries the side's club Id.
-			NationalityEntries = ReserveClubs.OrderBy(item => item.NationName)
-                                        .Where(item => !item.NationName.Contains(StringResources.LookupString(494045885))
-                                                    && !item.NationName.Contains(StringResources.LookupString(494045858))
-                                                    && !item.NationName.Contains(StringResources.LookupString(494045846))
-                                                    && !item.NationName.Contains(StringResources.LookupString(494045825)))
-                                        .GroupBy(item => new { item.NationName, item.Id })
+			NationalityEntries = ReserveClubs.OrderBy(item => item.ParentName)
+                                        .Where(item => !item.ParentName.Contains(StringResources.LookupString(494045885))
+                                                    && !item.ParentName.Contains(StringResources.LookupString(494045858))
+                                                    && !item.ParentName.Contains(StringResources.LookupString(494045846))
+                                                    && !item.ParentName.Contains(StringResources.LookupString(494045825)))
+                                        .GroupBy(item => new { item.ParentName, item.ClubId })
                                         .Select(group => new Nationality
                                         {
-                                            NationalityName = group.First().NationName,
-                                            NationCallup = group.First().Id
+                                            NationalityName = group.First().ParentName,
+                                            NationCallup = group.First().ClubId
                                         }).Distinct().ToList();
 
 			// These link lists cover every name record whose offset matches a string, not only the
@@ -877,12 +877,12 @@ public sealed class DataImportForm : Form
 				// name below the first thing to see the resolved club name.
 				if (list.ClubId != -1)
 				{
-					list.ClubName = Clubs.Find(c => c.Id == list.ClubId).ClubName;
+					list.ClubName = Clubs.Find(c => c.ClubId == list.ClubId).Name;
 				}
 
 				if (list.LinkedContactId != -1)
 				{
-					list.LinkedContactName = Clubs.Find(c => c.Id == list.LinkedContactId).ClubName;
+					list.LinkedContactName = Clubs.Find(c => c.ClubId == list.LinkedContactId).Name;
 				}
 
 				if (list.BirthDate.DayOfYear != -1 && list.BirthDate.Year != -1)
@@ -912,22 +912,22 @@ public sealed class DataImportForm : Form
 					list.Age = d3;
 				}
 
-				ClubRecord result1 = ReserveClubs.Find(p => p.Id == list.NationId);
-				ClubRecord result2 = ReserveClubs.Find(p => p.Id == list.SecondNationId);
-				ClubRecord result3 = ReserveClubs.Find(p => p.Id == list.ThirdNationId);
+				ClubRecord result1 = ReserveClubs.Find(p => p.ClubId == list.NationId);
+				ClubRecord result2 = ReserveClubs.Find(p => p.ClubId == list.SecondNationId);
+				ClubRecord result3 = ReserveClubs.Find(p => p.ClubId == list.ThirdNationId);
 
 				// NationId is read without a -1 check, so every person is expected to have a
 				// primary nation found in ReserveClubs.
-				list.NationName = result1.ClubName;
+				list.NationName = result1.Name;
 				if (list.SecondNationId != -1) 
-					list.SecondNationName = result2.ClubName;
+					list.SecondNationName = result2.Name;
 				else
 					list.SecondNationName = string.Empty;
 
 				// When ThirdNationId is -1, ThirdNationName keeps whatever value the record
 				// already had.
 				if (list.ThirdNationId != -1)
-					list.ThirdNationName = result3.ClubName;
+					list.ThirdNationName = result3.Name;
 
 				// Contact ids are also used as positions in Persons.
 				if (list.FirstClubIndex != -1)

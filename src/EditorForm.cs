@@ -49,12 +49,12 @@ public sealed class EditorForm : Form
 
       // The linked player's name and the club's original name are kept in static fields. They are
       // shared by every open instance of this form, and ApplyChanges reads them later.
-      CurrentEntryName = this.sourceRecord.ddu;
-      OriginalName = this.sourceRecord.dcg;
+      CurrentEntryName = this.sourceRecord.LinkedPlayerName;
+      OriginalName = this.sourceRecord.Name;
 
-      this.tlbxId.Text = System.Convert.ToString(clubRecord.dcf);
-      this.tlbxName.Text = System.Convert.ToString(clubRecord.dcg);
-      this.tlbxShortName.Text = System.Convert.ToString(clubRecord.dci);
+      this.tlbxId.Text = System.Convert.ToString(clubRecord.Code);
+      this.tlbxName.Text = System.Convert.ToString(clubRecord.Name);
+      this.tlbxShortName.Text = System.Convert.ToString(clubRecord.ShortName);
       this.tlbxStaffCode.Text = System.Convert.ToString(staffRecord.dhd);
       this.tlbxStaffName.Text = System.Convert.ToString(staffRecord.dhc);
       this.tlbxRating.Text = System.Convert.ToString(clubRecord.ddc);
@@ -82,8 +82,8 @@ public sealed class EditorForm : Form
       {
          // The linked-club box is never sorted, so its item index stays equal to the record's
          // position in AssistantRecords. The index saved in dht relies on this.
-         this.cbxSwapClub.Items.Add(new TaggedCode(club.dcg, club.dce));
-         this.cbxLinkedClub.Items.Add(new TaggedCode(club.dcg, club.dce));
+         this.cbxSwapClub.Items.Add(new TaggedCode(club.Name, club.ClubId));
+         this.cbxLinkedClub.Items.Add(new TaggedCode(club.Name, club.ClubId));
       }
 
       // The blank entry stays at index 0 after sorting, because an empty string sorts first. Index
@@ -111,19 +111,19 @@ public sealed class EditorForm : Form
       this.cbxPlayer.SelectedIndex = 0;
 
       //Sets starting colors for colour settings
-      this.lblColorBox1.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcm);
-      this.lblColorBox2.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcn);
-      this.lblColorBox3.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dco);
-      this.lblColorBox4.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcp);
+      this.lblColorBox1.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour1);
+      this.lblColorBox2.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour2);
+      this.lblColorBox3.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour3);
+      this.lblColorBox4.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour4);
 
-      this.lblPreview1.ForeColor = System.Drawing.Color.FromArgb(255, clubRecord.dcm);
-      this.lblPreview1.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcn);
-      this.lblPreview2.ForeColor = System.Drawing.Color.FromArgb(255, clubRecord.dco);
-      this.lblPreview2.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcp);
+      this.lblPreview1.ForeColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour1);
+      this.lblPreview1.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour2);
+      this.lblPreview2.ForeColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour3);
+      this.lblPreview2.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour4);
    }
 
    /// <summary>
-   /// Writes the picked colour to the club record, to its encoded slot in ddw and to the matching
+   /// Writes the picked colour to the club record, to its encoded slot in KitColourValues and to the matching
    /// staff colour, then repaints every swatch and both previews from the record.
    /// </summary>
    private void ColorBox_Click(object sender, EventArgs e)
@@ -146,43 +146,43 @@ public sealed class EditorForm : Form
          {
             if (name == StringResources.LookupString(494066496))
             {
-               this.sourceRecord.dcm = dlgColor.Color;
-               this.sourceRecord.ddw[0] = ColorCodec.pw(converter, dlgColor.Color);
+               this.sourceRecord.KitColour1 = dlgColor.Color;
+               this.sourceRecord.KitColourValues[0] = ColorCodec.pw(converter, dlgColor.Color);
                this.staffRecord.dhl = dlgColor.Color;
                this.staffRecord.dhp[0] = ColorCodec.pw(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066341))
             {
-               this.sourceRecord.dcn = dlgColor.Color;
-               this.sourceRecord.ddw[1] = ColorCodec.pw(converter, dlgColor.Color);
+               this.sourceRecord.KitColour2 = dlgColor.Color;
+               this.sourceRecord.KitColourValues[1] = ColorCodec.pw(converter, dlgColor.Color);
                this.staffRecord.dhm = dlgColor.Color;
                this.staffRecord.dhp[1] = ColorCodec.pw(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066334))
             {
-               this.sourceRecord.dco = dlgColor.Color;
-               this.sourceRecord.ddw[2] = ColorCodec.pw(converter, dlgColor.Color);
+               this.sourceRecord.KitColour3 = dlgColor.Color;
+               this.sourceRecord.KitColourValues[2] = ColorCodec.pw(converter, dlgColor.Color);
                this.staffRecord.dhn = dlgColor.Color;
                this.staffRecord.dhp[2] = ColorCodec.pw(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066419))
             {
-               this.sourceRecord.dcp = dlgColor.Color;
-               this.sourceRecord.ddw[3] = ColorCodec.pw(converter, dlgColor.Color);
+               this.sourceRecord.KitColour4 = dlgColor.Color;
+               this.sourceRecord.KitColourValues[3] = ColorCodec.pw(converter, dlgColor.Color);
                this.staffRecord.dho = dlgColor.Color;
                this.staffRecord.dhp[3] = ColorCodec.pw(converter, dlgColor.Color);
             }
          }
 
-         this.lblColorBox1.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcm);
-         this.lblColorBox2.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcn);
-         this.lblColorBox3.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dco);
-         this.lblColorBox4.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcp);
+         this.lblColorBox1.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour1);
+         this.lblColorBox2.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour2);
+         this.lblColorBox3.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour3);
+         this.lblColorBox4.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour4);
 
-         this.lblPreview1.ForeColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcm);
-         this.lblPreview1.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcn);
-         this.lblPreview2.ForeColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dco);
-         this.lblPreview2.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcp);
+         this.lblPreview1.ForeColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour1);
+         this.lblPreview1.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour2);
+         this.lblPreview2.ForeColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour3);
+         this.lblPreview2.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour4);
          this.Refresh();
       }
 
@@ -228,7 +228,7 @@ public sealed class EditorForm : Form
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066388), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
             MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
-         this.tlbxName.Text = this.sourceRecord.dcg.ToString();
+         this.tlbxName.Text = this.sourceRecord.Name.ToString();
       }
 
       if (!Conversions.MatchesPattern(this.tlbxName.Text))
@@ -272,7 +272,7 @@ public sealed class EditorForm : Form
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066223), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
             MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
-         this.tlbxShortName.Text = this.sourceRecord.dci.ToString();
+         this.tlbxShortName.Text = this.sourceRecord.ShortName.ToString();
       }
 
       if (!Conversions.MatchesPattern(this.tlbxShortName.Text))
@@ -331,7 +331,7 @@ public sealed class EditorForm : Form
             this.sourceRecord.dcu = System.Convert.ToInt32(this.tlbxStatC.Text);
             this.sourceRecord.dcv = System.Convert.ToInt32(this.tlbxStatD.Text);
 
-            int recordNameLength = this.sourceRecord.dcg.Length;
+            int recordNameLength = this.sourceRecord.Name.Length;
             int textNameLength = this.tlbxName.Text.Length;
             int paddingName = recordNameLength - textNameLength;
             int lengthName = textNameLength + paddingName;
@@ -345,9 +345,9 @@ public sealed class EditorForm : Form
                .GetBytes(this.tlbxName.Text.PadRight(lengthName, '\0'));
             // Passing through code page 1252 turns any character that page cannot hold into its
             // replacement character before the name is stored.
-            this.sourceRecord.dcg = System.Text.Encoding.GetEncoding(1252).GetString(nameBytes);
+            this.sourceRecord.Name = System.Text.Encoding.GetEncoding(1252).GetString(nameBytes);
 
-            int recordShortNameLength = this.sourceRecord.dci.Length;
+            int recordShortNameLength = this.sourceRecord.ShortName.Length;
             int textShortNameLength = this.tlbxShortName.Text.Length;
             int paddingShortName = recordShortNameLength - textShortNameLength;
             int lengthShortName = textShortNameLength + paddingShortName;
@@ -355,9 +355,9 @@ public sealed class EditorForm : Form
             byte[] shortNameBytes =
                System.Text.Encoding.GetEncoding(1252)
                .GetBytes(this.tlbxShortName.Text.PadRight(lengthShortName, '\0'));
-            this.sourceRecord.dci = System.Text.Encoding.GetEncoding(1252).GetString(shortNameBytes);
-            // dcl always takes the same value as the short name.
-            this.sourceRecord.dcl = this.sourceRecord.dci;
+            this.sourceRecord.ShortName = System.Text.Encoding.GetEncoding(1252).GetString(shortNameBytes);
+            // KitLabel always takes the same value as the short name.
+            this.sourceRecord.KitLabel = this.sourceRecord.ShortName;
 
             // The staff record's club text is built from the main name box, so it always follows
             // the club name.
@@ -428,8 +428,8 @@ public sealed class EditorForm : Form
 
             // Both lookups match on name, so two clubs with the same name resolve to the first
             // match.
-            ClubRecord originalClub = mainForm.AssistantRecords.Find(club => club.dcg == OriginalName);
-            ClubRecord selectedClub = mainForm.AssistantRecords.Find(club => club.dcg == selectedClubName);
+            ClubRecord originalClub = mainForm.AssistantRecords.Find(club => club.Name == OriginalName);
+            ClubRecord selectedClub = mainForm.AssistantRecords.Find(club => club.Name == selectedClubName);
 
             OriginalX = originalClub.dcy;
             OriginalY = originalClub.dda;
@@ -450,10 +450,10 @@ public sealed class EditorForm : Form
             selectedClub.dcz = System.Convert.ToInt16(OriginalZ);
             selectedClub.ddf = System.Convert.ToByte(OriginalFlags);
 
-            // Staff records are indexed by each club's dck value, so these two records are the
+            // Staff records are indexed by each club's StaffIndex value, so these two records are the
             // ones swapped alongside the clubs.
-            ClubStaffRecord currentStaff = mainForm.ClubStaffRecords[(int) this.sourceRecord.dck];
-            ClubStaffRecord selectedStaff = mainForm.ClubStaffRecords[(int) selectedClub.dck];
+            ClubStaffRecord currentStaff = mainForm.ClubStaffRecords[(int) this.sourceRecord.StaffIndex];
+            ClubStaffRecord selectedStaff = mainForm.ClubStaffRecords[(int) selectedClub.StaffIndex];
 
             int currentStaffId = 0;
             int selectedStaffId = 0;
@@ -547,23 +547,23 @@ public sealed class EditorForm : Form
 
                MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-               ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
+               ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.Name == this.sourceRecord.Name);
                Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
 
                //Frees the club the player is linked to
                if (selectedPlayer.CallupNationId != -1)
                {
-                  // The occupied club is found by the player's name in ddu, not by the player's
+                  // The occupied club is found by the player's name in LinkedPlayerName, not by the player's
                   // CallupNationId.
-                  ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.ddu == playerName);
-                  occupiedClub.ddv = -1;
-                  occupiedClub.ddu = null;
+                  ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.LinkedPlayerName == playerName);
+                  occupiedClub.LinkedPlayerIndex = -1;
+                  occupiedClub.LinkedPlayerName = null;
                }
 
-               selectedPlayer.CallupNationId = currentClub.dce;
-               selectedPlayer.NationName = currentClub.dcg;
-               currentClub.ddu = selectedPlayer.FullName;
-               currentClub.ddv = selectedPlayer.Id;
+               selectedPlayer.CallupNationId = currentClub.ClubId;
+               selectedPlayer.NationName = currentClub.Name;
+               currentClub.LinkedPlayerName = selectedPlayer.FullName;
+               currentClub.LinkedPlayerIndex = selectedPlayer.Id;
             }
          }
       }
@@ -586,12 +586,12 @@ public sealed class EditorForm : Form
 
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
+            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.Name == this.sourceRecord.Name);
             Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == CurrentEntryName);
             Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
             // This lookup runs before any change, so the occupied club is the one holding the
             // chosen player when the dialog confirms.
-            ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.ddu == playerName);
+            ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.LinkedPlayerName == playerName);
 
             if (selectedPlayer.CallupNationId != -1)
             {
@@ -601,18 +601,18 @@ public sealed class EditorForm : Form
                string currentPlayerName = currentPlayer.FullName;
                int currentPlayerCode = currentPlayer.Id;
 
-               string occupiedClubName = occupiedClub.dcg;
-               int occupiedClubId = occupiedClub.dce;
-               string currentClubName = currentClub.dcg;
-               int currentClubId = currentClub.dce;
+               string occupiedClubName = occupiedClub.Name;
+               int occupiedClubId = occupiedClub.ClubId;
+               string currentClubName = currentClub.Name;
+               int currentClubId = currentClub.ClubId;
 
-               currentClub.ddu = selectedPlayerName;
+               currentClub.LinkedPlayerName = selectedPlayerName;
                // Player codes are narrowed to short here. A code outside the short range cannot be
                // stored without loss.
-               currentClub.ddv = (short) selectedPlayerCode;
+               currentClub.LinkedPlayerIndex = (short) selectedPlayerCode;
 
-               occupiedClub.ddu = currentPlayerName;
-               occupiedClub.ddv = (short) currentPlayerCode;
+               occupiedClub.LinkedPlayerName = currentPlayerName;
+               occupiedClub.LinkedPlayerIndex = (short) currentPlayerCode;
 
                currentPlayer.CallupNationId = (short) occupiedClubId;
                currentPlayer.NationName = occupiedClubName;
@@ -644,12 +644,12 @@ public sealed class EditorForm : Form
 
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
+            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.Name == this.sourceRecord.Name);
             Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == CurrentEntryName);
 
-            currentClub.ddu = null;
+            currentClub.LinkedPlayerName = null;
             // -1 on both sides means not linked, which matches the checks used when linking.
-            currentClub.ddv = -1;
+            currentClub.LinkedPlayerIndex = -1;
             currentPlayer.CallupNationId = -1;
             currentPlayer.NationName = null;
          }

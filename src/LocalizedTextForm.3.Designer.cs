@@ -94,8 +94,8 @@ public sealed partial class LocalizedTextForm : Form
 
 		foreach (ClubRecord nation in mainForm.AssistantRecords)
 		{
-			axw.Items.Add(new TaggedCode(nation.dcg, nation.dce));
-			axv.Items.Add(new TagCode(nation.dcg, nation.dce));
+			axw.Items.Add(new TaggedCode(nation.Name, nation.ClubId));
+			axv.Items.Add(new TagCode(nation.Name, nation.ClubId));
 		}
 		axw.Sorted = true;
 		axv.Sorted = true;
@@ -103,8 +103,8 @@ public sealed partial class LocalizedTextForm : Form
 		SelectByCode(axv, awh.SecondNationId);
 		foreach (ClubRecord club in mainForm.ContactRecords)
 		{
-			axr.Items.Add(new TaggedCode(club.dci, club.dce));
-			bca.Items.Add(new TaggedCode(club.dci, club.dce));
+			axr.Items.Add(new TaggedCode(club.ShortName, club.ClubId));
+			bca.Items.Add(new TaggedCode(club.ShortName, club.ClubId));
 		}
 		axr.Sorted = true;
 		bca.Sorted = true;
@@ -189,7 +189,7 @@ public sealed partial class LocalizedTextForm : Form
 
 		// Set after the club box, whose selection handler also writes awm. Checking the second
 		// club box fills its list through ToggleSecondClub.
-		awm = clubRecord == null ? -1 : clubRecord.dce;
+		awm = clubRecord == null ? -1 : clubRecord.ClubId;
 		bck.Checked = awm != -1 && awm != awl;
 		SelectByCode(bcl, (short)awm);
 	}

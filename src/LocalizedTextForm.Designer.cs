@@ -108,20 +108,20 @@ public sealed partial class LocalizedTextForm : Form
 			{
 				MainForm2 mainForm = (MainForm2)awk;
 				ClubRecord currentClub = mainForm.ContactRecords.Find(MatchesFirstIndex);
-				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == leftHolder.LeftDetail.GetCode());
-				int num2 = targetClub.dde.Count(IsMissing);
-				if (targetClub.dde.Contains(-1) && num2 > 1)
+				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == leftHolder.LeftDetail.GetCode());
+				int num2 = targetClub.Links.Count(IsMissing);
+				if (targetClub.Links.Contains(-1) && num2 > 1)
 				{
 					awh.ClubId = leftHolder.LeftDetail.GetCode();
 					awh.ClubName = leftHolder.LeftDetail.GetLabel();
-					targetClub.ddd++;
-					targetClub.dde.Remove(-1);
-					targetClub.dde.Add(awh.Id);
-					if (currentClub.dde.Any(MatchesCurrentValue))
+					targetClub.LinkCount++;
+					targetClub.Links.Remove(-1);
+					targetClub.Links.Add(awh.Id);
+					if (currentClub.Links.Any(MatchesCurrentValue))
 					{
-						currentClub.ddd--;
-						currentClub.dde.Remove(awh.Id);
-						currentClub.dde.Add(-1);
+						currentClub.LinkCount--;
+						currentClub.Links.Remove(awh.Id);
+						currentClub.Links.Add(-1);
 					}
 					awl = awh.ClubId;
 					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num2 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
@@ -139,16 +139,16 @@ public sealed partial class LocalizedTextForm : Form
 			if (awl != rightHolder.RightDetail.GetCode())
 			{
 				MainForm2 mainForm2 = (MainForm2)awk;
-				ClubRecord club2 = mainForm2.ContactRecords.Find((ClubRecord club) => club.dcj == rightHolder.RightDetail.GetCode());
-				int num3 = club2.dde.Count(IsUnset);
-				if (club2.dde.Contains(-1) && num3 > 1)
+				ClubRecord club2 = mainForm2.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == rightHolder.RightDetail.GetCode());
+				int num3 = club2.Links.Count(IsUnset);
+				if (club2.Links.Contains(-1) && num3 > 1)
 				{
 					awh.ClubId = rightHolder.RightDetail.GetCode();
 					awh.ClubName = rightHolder.RightDetail.GetLabel();
 					ClubRecord club3 = club2;
-					club3.ddd++;
-					club2.dde.Remove(-1);
-					club2.dde.Add(awh.Id);
+					club3.LinkCount++;
+					club2.Links.Remove(-1);
+					club2.Links.Add(awh.Id);
 					awl = awh.ClubId;
 					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num3 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
@@ -167,11 +167,11 @@ public sealed partial class LocalizedTextForm : Form
 				MainForm2 mainForm3 = (MainForm2)awk;
 				ClubRecord club4 = mainForm3.ContactRecords.Find(IsFirstIndexSlot);
 				ClubRecord club5 = club4;
-				if (club4.dde.Any(MatchesDataValue))
+				if (club4.Links.Any(MatchesDataValue))
 				{
-					club5.ddd--;
-					club4.dde.Remove(awh.Id);
-					club4.dde.Add(-1);
+					club5.LinkCount--;
+					club4.Links.Remove(awh.Id);
+					club4.Links.Add(-1);
 				}
 				awl = awh.ClubId;
 				MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066764), culture), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
@@ -187,18 +187,18 @@ public sealed partial class LocalizedTextForm : Form
 				{
 					MainForm2 mainForm4 = (MainForm2)awk;
 					ClubRecord club6 = mainForm4.ContactRecords.Find(MatchesSortIndex);
-					ClubRecord club7 = mainForm4.ContactRecords.Find((ClubRecord club) => club.dcj == fourthHolder.FourthDetail.GetCode());
-					int num4 = club7.dde.Count(IsAbsentValue);
-					if (club7.dde.Contains(-1) && num4 > 1)
+					ClubRecord club7 = mainForm4.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == fourthHolder.FourthDetail.GetCode());
+					int num4 = club7.Links.Count(IsAbsentValue);
+					if (club7.Links.Contains(-1) && num4 > 1)
 					{
 						ClubRecord club8 = club7;
-						club8.ddd++;
-						club7.dde.Remove(-1);
-						club7.dde.Add(awh.Id);
+						club8.LinkCount++;
+						club7.Links.Remove(-1);
+						club7.Links.Add(awh.Id);
 						ClubRecord club9 = club6;
-						club9.ddd--;
-						club6.dde.Remove(awh.Id);
-						club6.dde.Add(-1);
+						club9.LinkCount--;
+						club6.Links.Remove(awh.Id);
+						club6.Links.Add(-1);
 						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num4 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
@@ -214,14 +214,14 @@ public sealed partial class LocalizedTextForm : Form
 				if (thirdHolder.ThirdDetail.GetCode() != awl && awl != thirdHolder.ThirdDetail.GetCode())
 				{
 					MainForm2 mainForm5 = (MainForm2)awk;
-					ClubRecord club10 = mainForm5.ContactRecords.Find((ClubRecord club) => club.dcj == thirdHolder.ThirdDetail.GetCode());
-					int num5 = club10.dde.Count(IsBlankValue);
-					if (club10.dde.Contains(-1) && num5 > 1)
+					ClubRecord club10 = mainForm5.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == thirdHolder.ThirdDetail.GetCode());
+					int num5 = club10.Links.Count(IsBlankValue);
+					if (club10.Links.Contains(-1) && num5 > 1)
 					{
 						ClubRecord club11 = club10;
-						club11.ddd++;
-						club10.dde.Remove(-1);
-						club10.dde.Add(awh.Id);
+						club11.LinkCount++;
+						club10.Links.Remove(-1);
+						club10.Links.Add(awh.Id);
 						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num5 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
@@ -235,11 +235,11 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			MainForm2 mainForm6 = (MainForm2)awk;
 			ClubRecord club12 = mainForm6.ContactRecords.Find(IsSortIndexSlot);
-			if (club12.dde.Any(MatchesDataValue))
+			if (club12.Links.Any(MatchesDataValue))
 			{
-				club12.ddd--;
-				club12.dde.Remove(awh.Id);
-				club12.dde.Add(-1);
+				club12.LinkCount--;
+				club12.Links.Remove(awh.Id);
+				club12.Links.Add(-1);
 			}
 		}
 		if (beh.Checked)
@@ -440,7 +440,7 @@ public sealed partial class LocalizedTextForm : Form
 			bcl.Items.Clear();
 			foreach (ClubRecord item in mainForm.ContactRecords)
 			{
-				bcl.Items.Add(new TaggedCode(item.dci, item.dce));
+				bcl.Items.Add(new TaggedCode(item.ShortName, item.ClubId));
 			}
 			bcl.Sorted = true;
 			bcl.Items.Insert(0, string.Empty);
@@ -476,8 +476,8 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			MainForm2 mainForm = (MainForm2)awk;
 			ClubRecord club = mainForm.ContactRecords.Find(HasSortIndex);
-			club.dde.Remove(awh.Id);
-			club.dde.Add(-1);
+			club.Links.Remove(awh.Id);
+			club.Links.Add(-1);
 			bck.Checked = false;
 		}
 		if (!(bca.SelectedText == string.Empty) && bca.SelectedIndex != 0)

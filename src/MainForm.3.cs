@@ -45,7 +45,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         /// Matches the club whose Id is the code of the chosen birth-country entry.
         /// </summary>
         public bool Matches(ClubRecord item) {
-            return item.Id == Record.GetCode();
+            return item.ClubId == Record.GetCode();
         }
     }
     

@@ -321,7 +321,7 @@ public sealed partial class MainForm : Form {
 
         foreach (ClubRecord language in winningForm.ContactRecords)
         {
-            birthCountryCombo.Items.Add(new TaggedCode(language.Name, language.Id));
+            birthCountryCombo.Items.Add(new TaggedCode(language.Name, language.ClubId));
         }
         // The blank entry is inserted after filling and this combo is not Sorted, so the empty
         // choice stays at index 0. An empty selection later means no birth-country record.
@@ -331,10 +331,10 @@ public sealed partial class MainForm : Form {
         {
             // A record is left out of the nation list when its Codes contain any one of these four
             // codes.
-            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") && !winningForm.AssistantRecords[i].Codes.Contains("19461") && !winningForm.AssistantRecords[i].Codes.Contains("19451") && !winningForm.AssistantRecords[i].Codes.Contains("19421"))
+            if (!winningForm.AssistantRecords[i].Name.Contains("19531") && !winningForm.AssistantRecords[i].Name.Contains("19461") && !winningForm.AssistantRecords[i].Name.Contains("19451") && !winningForm.AssistantRecords[i].Name.Contains("19421"))
             {
-                // The tag holds CallupId, which AddPlayer later writes as NationId.
-                teamCombo.Items.Add(new TaggedCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
+                // The tag holds ClubId, which AddPlayer later writes as NationId.
+                teamCombo.Items.Add(new TaggedCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].ClubId));
             }
         }
         teamCombo.Sorted = true;
@@ -343,10 +343,10 @@ public sealed partial class MainForm : Form {
 
         for (int i = 0; i < winningForm.AssistantRecords.Count; i++)
         {
-            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") && !winningForm.AssistantRecords[i].Codes.Contains("19461") && !winningForm.AssistantRecords[i].Codes.Contains("19451") && !winningForm.AssistantRecords[i].Codes.Contains("19421"))
+            if (!winningForm.AssistantRecords[i].Name.Contains("19531") && !winningForm.AssistantRecords[i].Name.Contains("19461") && !winningForm.AssistantRecords[i].Name.Contains("19451") && !winningForm.AssistantRecords[i].Name.Contains("19421"))
             {
-                // The tag holds CallupId, as the first nationality's does; it becomes SecondNationId.
-                playerCombo.Items.Add(new TagCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
+                // The tag holds ClubId, as the first nationality's does; it becomes SecondNationId.
+                playerCombo.Items.Add(new TagCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].ClubId));
             }
         }
         playerCombo.Sorted = true;
@@ -361,7 +361,7 @@ public sealed partial class MainForm : Form {
 
         foreach (ClubRecord country in winningForm.ContactRecords)
         {
-            citizenshipCombo.Items.Add(new TaggedCode(country.Name, country.Id));
+            citizenshipCombo.Items.Add(new TaggedCode(country.Name, country.ClubId));
         }
 
         citizenshipCombo.Sorted = true;
@@ -503,7 +503,7 @@ public sealed partial class MainForm : Form {
         player.SecondNameId = Convert.ToInt16(leagueCombo.SelectedValue);
         player.CommonNameId = Convert.ToInt16(commonNameCombo.SelectedValue);
         player.BirthDate = birthDate;
-        // NationId is the CallupId tag from teamCombo, which cannot be null by this point.
+        // NationId is the ClubId tag from teamCombo, which cannot be null by this point.
         player.NationId = selectednationality.GetCode();
         player.SecondNationId = secondNationality == null ? Convert.ToInt16(-1) : secondNationality.GetCode();
         // Nationality value 0 is the blank entry and is written as -1, the same "none" marker used

@@ -33,7 +33,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			System.Collections.Generic.List<ClubRecord> matchingClubs = new System.Collections.Generic.List<ClubRecord>();
 			foreach (ClubRecord club in ContactRecords)
 			{
-				isLinked = club.MemberKeys.Contains(state.Player.Id);
+				isLinked = club.Links.Contains(state.Player.Id);
 				if (isLinked)
 				{
 					matchingClubs.Add(club);

@@ -344,10 +344,10 @@ public sealed partial class MainForm2 : Form
 		{
 			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016868) + num);
 			// The list is iterated through a ToList copy because the loop body removes from and
-			// adds to dde. Enumerating dde directly while changing it would throw.
-			foreach (short code in item.dde.ToList<short>())
+			// adds to Links. Enumerating Links directly while changing it would throw.
+			foreach (short code in item.Links.ToList<short>())
 			{
-				// Each occupied slot is swapped for a -1 entry rather than just removed, so dde
+				// Each occupied slot is swapped for a -1 entry rather than just removed, so Links
 				// keeps its original count. For example {12, -1, 7} becomes {-1, -1, -1}. Entries
 				// already -1 are left alone.
 				if (code != -1)
@@ -355,12 +355,12 @@ public sealed partial class MainForm2 : Form
 					// Remove takes out the first entry equal to code. Duplicate codes are still
 					// handled, because each copy is a separate item in the snapshot and each one
 					// triggers its own Remove and Add.
-					item.dde.Remove(code);
-					item.dde.Add((short)-1);
+					item.Links.Remove(code);
+					item.Links.Add((short)-1);
 				}
 			}
-			// The club's ddd count is reset to zero once its list holds only -1 entries.
-			item.ddd = Convert.ToByte(0);
+			// The club's LinkCount is reset to zero once its list holds only -1 entries.
+			item.LinkCount = Convert.ToByte(0);
 			num++;
 		}
 		// The second pass continues from the club count, so the progress value keeps rising
@@ -368,8 +368,8 @@ public sealed partial class MainForm2 : Form
 		foreach (Player item2 in ClubSummaries)
 		{
 			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016858) + num);
-			// ClubId is the value that ClubCodeFilter compares with ClubRecord.dce. Setting it to -1
-			// detaches the player from any club with a positive dce, which is the only kind
+			// ClubId is the value that ClubCodeFilter compares with ClubRecord.ClubId. Setting it to -1
+			// detaches the player from any club with a positive ClubId, which is the only kind
 			// HasTeamDce accepts.
 			item2.ClubId = -1;
 			item2.ClubName = string.Empty;
@@ -493,17 +493,17 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectTeamDcf(object item)
 	{
-		return ((ClubRecord)item).dcf;
+		return ((ClubRecord)item).Code;
 	}
 
 	private static object SelectTeamDci(object item)
 	{
-		return ((ClubRecord)item).dci;
+		return ((ClubRecord)item).ShortName;
 	}
 
 	private static object SelectTeamDcl(object item)
 	{
-		return ((ClubRecord)item).dcl;
+		return ((ClubRecord)item).KitLabel;
 	}
 
 	private static object SelectTeamDdc(object item)
@@ -513,7 +513,7 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectTeamDdu(object item)
 	{
-		return ((ClubRecord)item).ddu;
+		return ((ClubRecord)item).LinkedPlayerName;
 	}
 
 	private static object SelectTeamDcx(object item)
@@ -538,17 +538,17 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectTeamDcfKey(object item)
 	{
-		return ((ClubRecord)item).dcf;
+		return ((ClubRecord)item).Code;
 	}
 
 	private static object SelectTeamDclKey(object item)
 	{
-		return ((ClubRecord)item).dcl;
+		return ((ClubRecord)item).KitLabel;
 	}
 
 	private static object SelectTeamDduKey(object item)
 	{
-		return ((ClubRecord)item).ddu;
+		return ((ClubRecord)item).LinkedPlayerName;
 	}
 
 	private static object SelectTeamDdcKey(object item)
@@ -627,11 +627,11 @@ public sealed partial class MainForm2 : Form
 
 	private static int GetTeamCode(ClubRecord item)
 	{
-		return item.dcf;
+		return item.Code;
 	}
 
 	/// <summary>
-	/// Does the same for clubs grouped by dcf.
+	/// Does the same for clubs grouped by Code.
 	/// </summary>
 	private static IEnumerable<ClubRecord> SkipFirstPlayer(IGrouping<int, ClubRecord> group)
 	{
@@ -640,12 +640,12 @@ public sealed partial class MainForm2 : Form
 
 	private static int GetTeamCodeValue(ClubRecord item)
 	{
-		return item.dcf;
+		return item.Code;
 	}
 
 	private static int GetTeamCodeKey(ClubRecord item)
 	{
-		return item.dcf;
+		return item.Code;
 	}
 
 	private static FirstSecondPair<ClubRecord, ClubRecord> PairTeams(ClubRecord first, ClubRecord second)
@@ -655,7 +655,7 @@ public sealed partial class MainForm2 : Form
 
 	private static int GetPairedPlayerId(FirstSecondPair<ClubRecord, ClubRecord> pair)
 	{
-		return pair.GetFirstItem().dcf;
+		return pair.GetFirstItem().Code;
 	}
 
 	private static ClubRecord GetPairedTeam(FirstSecondPair<ClubRecord, ClubRecord> pair)
@@ -769,22 +769,22 @@ public sealed partial class MainForm2 : Form
 
 	private static bool HasTeamCode(ClubRecord item)
 	{
-		return item.dcf > 0;
+		return item.Code > 0;
 	}
 
 	private static int GetTeamCodeIndex(ClubRecord item)
 	{
-		return item.dcf;
+		return item.Code;
 	}
 
 	private static bool HasTeamDce(ClubRecord item)
 	{
-		return item.dce > 0;
+		return item.ClubId > 0;
 	}
 
 	private static short GetTeamDce(ClubRecord item)
 	{
-		return item.dce;
+		return item.ClubId;
 	}
 
 	private sealed class StaffRowContext
@@ -974,12 +974,12 @@ public sealed partial class MainForm2 : Form
 		public Player Player;
 
 		/// <summary>
-		/// Matches clubs whose dce equals the captured player's ClubId. After the release pass ClubId is
-		/// -1, so no club with a positive dce matches.
+		/// Matches clubs whose ClubId equals the captured player's ClubId. After the release pass ClubId is
+		/// -1, so no club with a positive ClubId matches.
 		/// </summary>
 		public bool MatchesTeamDce(ClubRecord item)
 		{
-			return item.dce == Player.ClubId;
+			return item.ClubId == Player.ClubId;
 		}
 	}
 
@@ -989,7 +989,7 @@ public sealed partial class MainForm2 : Form
 
 		public bool MatchesTeamDceAlt(ClubRecord item)
 		{
-			return item.dce == Player.ClubId;
+			return item.ClubId == Player.ClubId;
 		}
 	}
 }

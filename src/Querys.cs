@@ -17,12 +17,12 @@ public sealed class NationalityGrouper : IRecordConverter
                 group n by new
                 {
                     n.Name,
-                    n.NationPriority
+                    n.ClubId
                 } into NG
                 select new Nationality
                 {
                     NationalityName = NG.First().Name,
-                    NationCallup = NG.First().NationPriority
+                    NationCallup = NG.First().ClubId
                 }).Distinct().ToList();
     }
 }

@@ -106,7 +106,7 @@ public sealed class RegistrationForm : Form
 	{
 		foreach (ClubRecord nation in mainForm.AssistantRecords)
 		{
-			box.Items.Add(new TaggedCode(nation.dcg, nation.dce));
+			box.Items.Add(new TaggedCode(nation.Name, nation.ClubId));
 		}
 		box.Sorted = true;
 	}

@@ -1502,39 +1502,39 @@ public sealed class StaffEditorForm : Form
     /// </summary>
     private void storeKitInit(ClubRecord selectedClub)
     {
-        originalClubId = selectedClub.dcf;
+        originalClubId = selectedClub.Code;
         // The league level combo is never enabled or read anywhere in this form.
         cmbLeagueLevel.Enabled = false;
         savedStrength = initClubRecord.dcy;
         savedSpeed = initClubRecord.dda;
         savedStamina = initClubRecord.dcz;
-        savedOverall = initClubRecord.dck;
-        savedClubCode = initClubRecord.dcl;
+        savedOverall = initClubRecord.StaffIndex;
+        savedClubCode = initClubRecord.KitLabel;
         savedAge = initClubRecord.ddf;
-        savedPersonName = initClubRecord.ddu;
-        savedClubName = initClubRecord.dcg;
+        savedPersonName = initClubRecord.LinkedPlayerName;
+        savedClubName = initClubRecord.Name;
     }
 
     private void ClubRecordInit(ClubRecord selectedClub)
     {
-        txtClubID.Text = Convert.ToString(selectedClub.dcf);
-        txtName.Text = Convert.ToString(selectedClub.dcg);
-        txtAbbrev.Text = Convert.ToString(selectedClub.dci);
+        txtClubID.Text = Convert.ToString(selectedClub.Code);
+        txtName.Text = Convert.ToString(selectedClub.Name);
+        txtAbbrev.Text = Convert.ToString(selectedClub.ShortName);
         txtTown.Text = Convert.ToString(selectedClub.ddc);
         txtMaxTransAcc.Text = Convert.ToString(selectedClub.dcr);
         txtMaxNumEngegForeign.Text = Convert.ToString(selectedClub.dcs);
         // The stored league is 1 to 3 and maps to combo index 0 to 2. A stored 0 gives -1, which
         // leaves the combo empty.
-        cmbLeague.SelectedIndex = selectedClub.dcq - 1;
+        cmbLeague.SelectedIndex = selectedClub.League - 1;
     }
 
     /// <summary>
-    /// Collects the Player objects for every filled slot of dde. A value of -1 marks an empty slot.
+    /// Collects the Player objects for every filled slot of Links. A value of -1 marks an empty slot.
     /// </summary>
     private void squadInit(MainForm2 mainForm)
     {
         selectedPeople = new List<Player>();
-        foreach (short personId in initClubRecord.dde)
+        foreach (short personId in initClubRecord.Links)
         {
             if (personId != -1)
             {
@@ -1570,27 +1570,27 @@ public sealed class StaffEditorForm : Form
         for (int index = 0; index < mainForm.AssistantRecords.Count; index++)
         {
             var record = mainForm.AssistantRecords[index];
-            // Records whose dcg contains any of these four markers are left out of the kit style
+            // Records whose Name contains any of these four markers are left out of the kit style
             // list.
-            if (!record.dcg.Contains(StringResources.LookupString(494045885)) &&
-                !record.dcg.Contains(StringResources.LookupString(494045858)) &&
-                !record.dcg.Contains(StringResources.LookupString(494045846)) &&
-                !record.dcg.Contains(StringResources.LookupString(494045825)))
+            if (!record.Name.Contains(StringResources.LookupString(494045885)) &&
+                !record.Name.Contains(StringResources.LookupString(494045858)) &&
+                !record.Name.Contains(StringResources.LookupString(494045846)) &&
+                !record.Name.Contains(StringResources.LookupString(494045825)))
             {
-                cmbKitStyle.Items.Add(new TaggedCode(record.dci, record.dck));
+                cmbKitStyle.Items.Add(new TaggedCode(record.ShortName, record.StaffIndex));
             }
         }
         // Sorting must happen before FindString, because the selected index refers to the sorted
         // order.
         cmbKitStyle.Sorted = true;
-        cmbKitStyle.SelectedIndex = cmbKitStyle.FindString(selectedClub.dcl);
+        cmbKitStyle.SelectedIndex = cmbKitStyle.FindString(selectedClub.KitLabel);
     }
 
     private void kitSwapInit(MainForm2 mainForm)
     {
         foreach (ClubRecord club in mainForm.ContactRecords)
         {
-            cmbKitSwap.Items.Add(new TaggedCode(club.dcg, club.dce));
+            cmbKitSwap.Items.Add(new TaggedCode(club.Name, club.ClubId));
         }
         // The empty entry means "no swap". Once sorted, the empty string stays at index 0, and
         // SwapKits acts only on an index above 0.
@@ -1622,7 +1622,7 @@ public sealed class StaffEditorForm : Form
         var rivals = new List<TaggedCode>();
         foreach (ClubRecord club in mainForm.ContactRecords)
         {
-            rivals.Add(new TaggedCode(club.dcg, club.dce));
+            rivals.Add(new TaggedCode(club.Name, club.ClubId));
         }
         cmbRival.Sorted = true;
         cmbRival.DisplayMember = StringResources.LookupString(494049793);
@@ -1631,11 +1631,11 @@ public sealed class StaffEditorForm : Form
         // a rival shows no selection.
         cmbRival.DataSource = rivals;
         cmbRival.SelectedIndex = -1;
-        // A positive ddr means a rival is set. The rival is located by its code, then selected by
+        // A positive RivalId means a rival is set. The rival is located by its code, then selected by
         // label because the combo is sorted.
-        if (selectedClub.ddr > 0)
+        if (selectedClub.RivalId > 0)
         {
-            TaggedCode rival = rivals.Find(r => r.GetCode() == selectedClub.ddr);
+            TaggedCode rival = rivals.Find(r => r.GetCode() == selectedClub.RivalId);
             chkRival.Checked = true;
             cmbRival.Enabled = true;
             cmbRival.SelectedIndex = cmbRival.FindString(rival.GetLabel());
@@ -1646,17 +1646,17 @@ public sealed class StaffEditorForm : Form
     {
         // The stored colours are used with alpha forced to 255, so the boxes are always drawn
         // opaque.
-        colourBoxOne.BackColor = Color.FromArgb(255, selectedClub.dcm);
-        colourBoxTwo.BackColor = Color.FromArgb(255, selectedClub.dcn);
-        colourBoxThree.BackColor = Color.FromArgb(255, selectedClub.dco);
-        colourBoxFour.BackColor = Color.FromArgb(255, selectedClub.dcp);
+        colourBoxOne.BackColor = Color.FromArgb(255, selectedClub.KitColour1);
+        colourBoxTwo.BackColor = Color.FromArgb(255, selectedClub.KitColour2);
+        colourBoxThree.BackColor = Color.FromArgb(255, selectedClub.KitColour3);
+        colourBoxFour.BackColor = Color.FromArgb(255, selectedClub.KitColour4);
 
         // The first preview uses colour one on colour two. The second preview uses colour three on
         // colour four.
-        previewFirst.ForeColor = Color.FromArgb(255, selectedClub.dcm);
-        previewFirst.BackColor = Color.FromArgb(255, selectedClub.dcn);
-        previewSecond.ForeColor = Color.FromArgb(255, selectedClub.dco);
-        previewSecond.BackColor = Color.FromArgb(255, selectedClub.dcp);
+        previewFirst.ForeColor = Color.FromArgb(255, selectedClub.KitColour1);
+        previewFirst.BackColor = Color.FromArgb(255, selectedClub.KitColour2);
+        previewSecond.ForeColor = Color.FromArgb(255, selectedClub.KitColour3);
+        previewSecond.BackColor = Color.FromArgb(255, selectedClub.KitColour4);
     }
 
     private void facilityInit()
@@ -1709,11 +1709,11 @@ public sealed class StaffEditorForm : Form
 
     private void cmbMgrInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
-        savedManagerId = selectedClub.ddg;
-        savedAssistantId = selectedClub.ddh;
-        savedCoachId = selectedClub.ddi;
-        savedFitnessId = selectedClub.ddj;
-        savedMedicalId = selectedClub.ddk;
+        savedManagerId = selectedClub.MemberId1;
+        savedAssistantId = selectedClub.MemberId2;
+        savedCoachId = selectedClub.MemberId3;
+        savedFitnessId = selectedClub.MemberId4;
+        savedMedicalId = selectedClub.MemberId5;
 
         // Each combo gets its own list copy. Combos bound to the same list instance share one
         // currency manager and would all move together.
@@ -1729,18 +1729,18 @@ public sealed class StaffEditorForm : Form
         cmbMedical.Sorted = true;
         cmbMedical.DataSource = new List<CodedLabel>(nullClass);
 
-        selectStaff(cmbManager, mainForm, selectedClub.ddg);
-        selectStaff(cmbAssistant, mainForm, selectedClub.ddh);
-        selectStaff(cmbCoach, mainForm, selectedClub.ddi);
-        selectStaff(cmbFitness, mainForm, selectedClub.ddj);
-        selectStaff(cmbMedical, mainForm, selectedClub.ddk);
+        selectStaff(cmbManager, mainForm, selectedClub.MemberId1);
+        selectStaff(cmbAssistant, mainForm, selectedClub.MemberId2);
+        selectStaff(cmbCoach, mainForm, selectedClub.MemberId3);
+        selectStaff(cmbFitness, mainForm, selectedClub.MemberId4);
+        selectStaff(cmbMedical, mainForm, selectedClub.MemberId5);
     }
 
     private void cmbScoutInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
-        savedScoutOneId = selectedClub.ddl;
-        savedScoutTwoId = selectedClub.ddm;
-        savedScoutThreeId = selectedClub.ddn;
+        savedScoutOneId = selectedClub.MemberId6;
+        savedScoutTwoId = selectedClub.MemberId7;
+        savedScoutThreeId = selectedClub.MemberId8;
 
         var nullClass = staffChoices(mainForm);
         cmbScoutOne.Sorted = true;
@@ -1750,16 +1750,16 @@ public sealed class StaffEditorForm : Form
         cmbScoutThree.Sorted = true;
         cmbScoutThree.DataSource = new List<CodedLabel>(nullClass);
 
-        selectStaff(cmbScoutOne, mainForm, selectedClub.ddl);
-        selectStaff(cmbScoutTwo, mainForm, selectedClub.ddm);
-        selectStaff(cmbScoutThree, mainForm, selectedClub.ddn);
+        selectStaff(cmbScoutOne, mainForm, selectedClub.MemberId6);
+        selectStaff(cmbScoutTwo, mainForm, selectedClub.MemberId7);
+        selectStaff(cmbScoutThree, mainForm, selectedClub.MemberId8);
     }
 
     private void cmbPhysioInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
-        savedPhysioOneId = selectedClub.ddo;
-        savedPhysioTwoId = selectedClub.ddp;
-        savedPhysioThreeId = selectedClub.ddq;
+        savedPhysioOneId = selectedClub.MemberId9;
+        savedPhysioTwoId = selectedClub.MemberId10;
+        savedPhysioThreeId = selectedClub.MemberId11;
 
         var nullClass = staffChoices(mainForm);
         cmbPhysioOne.Sorted = true;
@@ -1769,47 +1769,47 @@ public sealed class StaffEditorForm : Form
         cmbPhysioThree.Sorted = true;
         cmbPhysioThree.DataSource = new List<CodedLabel>(nullClass);
 
-        selectStaff(cmbPhysioOne, mainForm, selectedClub.ddo);
-        selectStaff(cmbPhysioTwo, mainForm, selectedClub.ddp);
-        selectStaff(cmbPhysioThree, mainForm, selectedClub.ddq);
+        selectStaff(cmbPhysioOne, mainForm, selectedClub.MemberId9);
+        selectStaff(cmbPhysioTwo, mainForm, selectedClub.MemberId10);
+        selectStaff(cmbPhysioThree, mainForm, selectedClub.MemberId11);
     }
 
     /// <summary>
     /// Clears the squad first through btnCleanSquad_Click, which shows its own message. It then
-    /// empties every slot of this club, sets its count ddd to 0 and detaches every player whose
+    /// empties every slot of this club, sets its LinkCount to 0 and detaches every player whose
     /// ClubId points at it.
     /// </summary>
     private void btnReleaseSquad_Click(object sender, EventArgs e)
     {
         btnCleanSquad_Click(null, null);
         // Slots are overwritten with -1 rather than removed, so the list keeps its length.
-        for (int index = initClubRecord.dde.Count - 1; index >= 0; index--)
+        for (int index = initClubRecord.Links.Count - 1; index >= 0; index--)
         {
-            if (initClubRecord.dde[index] != -1)
+            if (initClubRecord.Links[index] != -1)
             {
-                initClubRecord.dde[index] = -1;
+                initClubRecord.Links[index] = -1;
             }
         }
-        initClubRecord.ddd = 0;
+        initClubRecord.LinkCount = 0;
         var mainForm = (MainForm2)main;
-        List<Player> clubPlayers = mainForm.ClubSummaries.Where(p => p.ClubId == initClubRecord.dce).ToList();
+        List<Player> clubPlayers = mainForm.ClubSummaries.Where(p => p.ClubId == initClubRecord.ClubId).ToList();
         foreach (Player player in clubPlayers)
         {
             foreach (ClubRecord club in mainForm.ContactRecords)
             {
                 // Removing the id and appending -1 keeps each club's slot list at a constant
-                // length. ddd is counted down to match.
-                if (club.dde.Contains(player.Id))
+                // length. LinkCount is counted down to match.
+                if (club.Links.Contains(player.Id))
                 {
-                    club.ddd--;
-                    club.dde.Remove(player.Id);
-                    club.dde.Add(-1);
+                    club.LinkCount--;
+                    club.Links.Remove(player.Id);
+                    club.Links.Add(-1);
                 }
             }
         }
         foreach (Player player in mainForm.ClubSummaries)
         {
-            if (player.ClubId == initClubRecord.dce)
+            if (player.ClubId == initClubRecord.ClubId)
             {
                 player.ClubId = -1;
                 player.ClubName = string.Empty;
@@ -1830,11 +1830,11 @@ public sealed class StaffEditorForm : Form
     {
         foreach (Player person in selectedPeople)
         {
-            if (person.ClubId != initClubRecord.dce && initClubRecord.dde.Contains(person.Id))
+            if (person.ClubId != initClubRecord.ClubId && initClubRecord.Links.Contains(person.Id))
             {
-                initClubRecord.ddd--;
-                initClubRecord.dde.Remove(person.Id);
-                initClubRecord.dde.Add(-1);
+                initClubRecord.LinkCount--;
+                initClubRecord.Links.Remove(person.Id);
+                initClubRecord.Links.Add(-1);
             }
         }
         MessageDialog.ShowAnimated(GetText(494060502), GetText(494045300), MessageDialog.ButtonSet.OK,
@@ -1858,24 +1858,24 @@ public sealed class StaffEditorForm : Form
             string name = ((Label)sender).Name;
             if (name == StringResources.LookupString(494045439))
             {
-                initClubRecord.dcm = colorDialog.Color;
-                // The ddw index follows the box order, 0 to 3, alongside the matching Color field.
-                initClubRecord.ddw[0] = ColorCodec.pw(converter, colorDialog.Color);
+                initClubRecord.KitColour1 = colorDialog.Color;
+                // The KitColourValues index follows the box order, 0 to 3, alongside the matching Color field.
+                initClubRecord.KitColourValues[0] = ColorCodec.pw(converter, colorDialog.Color);
             }
             else if (name == StringResources.LookupString(494045398))
             {
-                initClubRecord.dcn = colorDialog.Color;
-                initClubRecord.ddw[1] = ColorCodec.pw(converter, colorDialog.Color);
+                initClubRecord.KitColour2 = colorDialog.Color;
+                initClubRecord.KitColourValues[1] = ColorCodec.pw(converter, colorDialog.Color);
             }
             else if (name == StringResources.LookupString(494045385))
             {
-                initClubRecord.dco = colorDialog.Color;
-                initClubRecord.ddw[2] = ColorCodec.pw(converter, colorDialog.Color);
+                initClubRecord.KitColour3 = colorDialog.Color;
+                initClubRecord.KitColourValues[2] = ColorCodec.pw(converter, colorDialog.Color);
             }
             else if (name == StringResources.LookupString(494045216))
             {
-                initClubRecord.dcp = colorDialog.Color;
-                initClubRecord.ddw[3] = ColorCodec.pw(converter, colorDialog.Color);
+                initClubRecord.KitColour4 = colorDialog.Color;
+                initClubRecord.KitColourValues[3] = ColorCodec.pw(converter, colorDialog.Color);
             }
             selInitClubColours(initClubRecord);
         }
@@ -1940,7 +1940,7 @@ public sealed class StaffEditorForm : Form
         {
             MessageDialog.ShowAnimated(GetText(494060488), GetText(494045485), MessageDialog.ButtonSet.OK,
                                        MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-            txtName.Text = initClubRecord.dcg.ToString();
+            txtName.Text = initClubRecord.Name.ToString();
         }
         // A failed pattern check only warns the user. The text is kept as typed.
         if (!Conversions.MatchesPattern(txtName.Text))
@@ -1958,7 +1958,7 @@ public sealed class StaffEditorForm : Form
         {
             MessageDialog.ShowAnimated(GetText(494060323), GetText(494045485), MessageDialog.ButtonSet.OK,
                                        MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-            txtAbbrev.Text = initClubRecord.dci.ToString();
+            txtAbbrev.Text = initClubRecord.ShortName.ToString();
         }
         if (!Conversions.MatchesPattern(txtAbbrev.Text))
         {
@@ -2001,8 +2001,8 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// The order matters. SaveNames rewrites dcg, and the later steps find this club in
-    /// ContactRecords by dcg. Each step catches its own errors, so one failure does not stop the
+    /// The order matters. SaveNames rewrites Name, and the later steps find this club in
+    /// ContactRecords by Name. Each step catches its own errors, so one failure does not stop the
     /// steps after it.
     /// </summary>
     private void SaveChanges()
@@ -2045,18 +2045,18 @@ public sealed class StaffEditorForm : Form
     {
         try
         {
-            int txtStr = initClubRecord.dcg.Length;
+            int txtStr = initClubRecord.Name.Length;
             int noChar2 = 51 - txtStr;
             int noChar = txtStr + noChar2;
             // The round trip through code page 1252 replaces characters that page cannot hold, so
             // the stored string matches the bytes that will be written.
             var fileArr = Encoding.GetEncoding(1252).GetBytes(txtName.Text.PadRight(noChar, '\0'));
-            initClubRecord.dcg = Encoding.GetEncoding(1252).GetString(fileArr);
-            int abbrevStr = initClubRecord.dci.Length;
+            initClubRecord.Name = Encoding.GetEncoding(1252).GetString(fileArr);
+            int abbrevStr = initClubRecord.ShortName.Length;
             int abbrevPad = 26 - abbrevStr;
             int abbrevChar = abbrevStr + abbrevPad;
             var fileArr1 = Encoding.GetEncoding(1252).GetBytes(txtAbbrev.Text.PadRight(abbrevChar, '\0'));
-            initClubRecord.dci = Encoding.GetEncoding(1252).GetString(fileArr1);
+            initClubRecord.ShortName = Encoding.GetEncoding(1252).GetString(fileArr1);
         }
         catch (Exception ex)
         {
@@ -2108,7 +2108,7 @@ public sealed class StaffEditorForm : Form
         {
             // The club id is written even when chkEditClubID is unchecked. In that case the box
             // holds the original id.
-            initClubRecord.dcf = Convert.ToInt32(txtClubID.Text);
+            initClubRecord.Code = Convert.ToInt32(txtClubID.Text);
             initClubRecord.ddc = Convert.ToInt16(txtTown.Text);
             initClubRecord.dcr = Convert.ToByte(txtMaxTransAcc.Text);
             initClubRecord.dcs = Convert.ToByte(txtMaxNumEngegForeign.Text);
@@ -2131,7 +2131,7 @@ public sealed class StaffEditorForm : Form
             {
                 q = 0;
             }
-            initClubRecord.dcq = Convert.ToByte(q);
+            initClubRecord.League = Convert.ToByte(q);
         }
         catch (Exception ex)
         {
@@ -2145,8 +2145,8 @@ public sealed class StaffEditorForm : Form
         {
             // With no kit style selected, kit is null. The exception is caught and reported.
             var kit = (TaggedCode)cmbKitStyle.SelectedItem;
-            initClubRecord.dck = kit.GetCode();
-            initClubRecord.dcl = kit.GetLabel();
+            initClubRecord.StaffIndex = kit.GetCode();
+            initClubRecord.KitLabel = kit.GetLabel();
         }
         catch (Exception ex)
         {
@@ -2158,19 +2158,19 @@ public sealed class StaffEditorForm : Form
     {
         try
         {
-            // A checked box with an empty combo leaves ddr as it is. Unchecking the box of a club
-            // that had a rival (ddr above 0, as rivalInit reads it) clears it to -1.
+            // A checked box with an empty combo leaves RivalId as it is. Unchecking the box of a club
+            // that had a rival (RivalId above 0, as rivalInit reads it) clears it to -1.
             if (chkRival.Checked && cmbRival.SelectedIndex != -1)
             {
                 var rival = (TaggedCode)cmbRival.SelectedItem;
                 short rivalCode = rival.GetCode();
-                initClubRecord.ddr = rivalCode;
+                initClubRecord.RivalId = rivalCode;
                 // ddt is reset to 0 whenever a rival is saved.
                 initClubRecord.ddt = 0;
             }
-            else if (!chkRival.Checked && initClubRecord.ddr > 0)
+            else if (!chkRival.Checked && initClubRecord.RivalId > 0)
             {
-                initClubRecord.ddr = -1;
+                initClubRecord.RivalId = -1;
             }
         }
         catch (Exception ex)
@@ -2192,32 +2192,32 @@ public sealed class StaffEditorForm : Form
                 {
                     var mainForm = (MainForm2)main;
                     string otherName = cmbKitSwap.SelectedItem.ToString();
-                    // Clubs are matched by dcg text. The swap uses the snapshot taken in
+                    // Clubs are matched by Name text. The swap uses the snapshot taken in
                     // storeKitInit, so kit edits made on this form do not travel to the other
                     // club.
-                    ClubRecord other = mainForm.ContactRecords.Find(c => c.dcg == otherName);
+                    ClubRecord other = mainForm.ContactRecords.Find(c => c.Name == otherName);
                     pendingStrength = other.dcy;
                     pendingSpeed = other.dda;
                     pendingStamina = other.dcz;
-                    pendingOverall = other.dck;
-                    pendingClubCode = other.dcl;
+                    pendingOverall = other.StaffIndex;
+                    pendingClubCode = other.KitLabel;
                     pendingAge = other.ddf;
                     // The values are copied through the pending fields, so each club receives the
                     // other's kit.
-                    ClubRecord current = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
-                    ClubRecord target = mainForm.ContactRecords.Find(c => c.dcg == otherName);
+                    ClubRecord current = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
+                    ClubRecord target = mainForm.ContactRecords.Find(c => c.Name == otherName);
                     current.dcy = Convert.ToInt16(pendingStrength);
                     current.dda = Convert.ToInt16(pendingSpeed);
                     current.dcz = Convert.ToInt16(pendingStamina);
-                    current.dck = Convert.ToInt16(pendingOverall);
+                    current.StaffIndex = Convert.ToInt16(pendingOverall);
                     current.ddf = Convert.ToByte(pendingAge);
-                    current.dcl = pendingClubCode;
+                    current.KitLabel = pendingClubCode;
                     target.dcy = Convert.ToInt16(savedStrength);
                     target.dda = Convert.ToInt16(savedSpeed);
                     target.dcz = Convert.ToInt16(savedStamina);
-                    target.dck = Convert.ToInt16(savedOverall);
+                    target.StaffIndex = Convert.ToInt16(savedOverall);
                     target.ddf = Convert.ToByte(savedAge);
-                    target.dcl = savedClubCode;
+                    target.KitLabel = savedClubCode;
                 }
                 else if (answer == DialogResult.No)
                 {
@@ -2250,20 +2250,20 @@ public sealed class StaffEditorForm : Form
                     var chosen = (TaggedCode)cmbPerson.SelectedItem;
                     string personName = chosen.GetLabel();
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+                    ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
                     Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
                     // If the chosen person belonged to another club, that club's person slot is
                     // emptied first, so no two clubs point at the same person.
                     if (person.ClubId != -1)
                     {
-                        ClubRecord previousClub = mainForm.ContactRecords.Find(c => c.dce == person.ClubId);
-                        previousClub.ddv = -1;
-                        previousClub.ddu = string.Empty;
+                        ClubRecord previousClub = mainForm.ContactRecords.Find(c => c.ClubId == person.ClubId);
+                        previousClub.LinkedPlayerIndex = -1;
+                        previousClub.LinkedPlayerName = string.Empty;
                     }
-                    person.ClubId = club.dce;
-                    person.ClubName = club.dcg;
-                    club.ddu = person.FullName;
-                    club.ddv = person.Id;
+                    person.ClubId = club.ClubId;
+                    person.ClubName = club.Name;
+                    club.LinkedPlayerName = person.FullName;
+                    club.LinkedPlayerIndex = person.Id;
                 }
             }
         }
@@ -2291,12 +2291,12 @@ public sealed class StaffEditorForm : Form
                     var chosen = (TaggedCode)cmbPerson.SelectedItem;
                     string personName = chosen.GetLabel();
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+                    ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
                     Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
                     Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
                     // Find returns null when person.ClubId is -1. otherClub is only used inside the
                     // branch where ClubId is not -1.
-                    ClubRecord otherClub = mainForm.ContactRecords.Find(c => c.dce == person.ClubId);
+                    ClubRecord otherClub = mainForm.ContactRecords.Find(c => c.ClubId == person.ClubId);
                     // The incoming person is at another club, so the two clubs exchange people.
                     if (person.ClubId != -1)
                     {
@@ -2304,30 +2304,30 @@ public sealed class StaffEditorForm : Form
                         int incomingId = person.Id;
                         string outgoingName = current.FullName;
                         int outgoingId = current.Id;
-                        string otherClubName = otherClub.dcg;
-                        int otherClubId = otherClub.dce;
-                        string clubName = club.dcg;
-                        int clubId = club.dce;
-                        club.ddu = incomingName;
-                        club.ddv = (short)incomingId;
-                        otherClub.ddu = outgoingName;
-                        otherClub.ddv = (short)outgoingId;
+                        string otherClubName = otherClub.Name;
+                        int otherClubId = otherClub.ClubId;
+                        string clubName = club.Name;
+                        int clubId = club.ClubId;
+                        club.LinkedPlayerName = incomingName;
+                        club.LinkedPlayerIndex = (short)incomingId;
+                        otherClub.LinkedPlayerName = outgoingName;
+                        otherClub.LinkedPlayerIndex = (short)outgoingId;
                         current.ClubId = (short)otherClubId;
                         current.ClubName = otherClubName;
                         person.ClubId = (short)clubId;
                         person.ClubName = clubName;
                     }
                     // The incoming person is unattached, so the outgoing person becomes
-                    // unattached. After the swap branch above, person.ClubId equals this club's dce,
+                    // unattached. After the swap branch above, person.ClubId equals this club's ClubId,
                     // so this branch does not also run for the same pick.
                     if (person.ClubId == -1 && current.ClubId > -1)
                     {
                         string newName = person.FullName;
                         int newId = person.Id;
-                        string ownName = club.dcg;
-                        int ownId = club.dce;
-                        club.ddu = newName;
-                        club.ddv = (short)newId;
+                        string ownName = club.Name;
+                        int ownId = club.ClubId;
+                        club.LinkedPlayerName = newName;
+                        club.LinkedPlayerIndex = (short)newId;
                         current.ClubId = -1;
                         current.ClubName = string.Empty;
                         person.ClubId = (short)ownId;
@@ -2357,10 +2357,10 @@ public sealed class StaffEditorForm : Form
                 if (answer == DialogResult.Yes)
                 {
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+                    ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
                     Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
-                    club.ddu = string.Empty;
-                    club.ddv = -1;
+                    club.LinkedPlayerName = string.Empty;
+                    club.LinkedPlayerIndex = -1;
                     current.ClubId = -1;
                     current.ClubName = string.Empty;
                 }
@@ -2401,7 +2401,7 @@ public sealed class StaffEditorForm : Form
         }
         var mainForm = (MainForm2)main;
         Player previous = mainForm.ClubDetails.Find(p => p.Id == savedId);
-        ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+        ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
         // Code -1 is the empty entry, so the slot's previous holder is released and the slot
         // emptied.
         if (selection.GetCode() == -1)
@@ -2421,7 +2421,7 @@ public sealed class StaffEditorForm : Form
             ReleaseStaffMember(previous);
         }
         // The new person's former club has whichever slot he held there cleared.
-        ClubRecord formerClub = mainForm.ContactRecords.Find(c => c.dce == person.ClubId);
+        ClubRecord formerClub = mainForm.ContactRecords.Find(c => c.ClubId == person.ClubId);
         if (formerClub != null)
         {
             formerClub.ReleaseMember(personId);
@@ -2431,8 +2431,8 @@ public sealed class StaffEditorForm : Form
         // is registered below and becomes the base, so the next new id in this save is one more.
         // For example, idBase 40 gives 41, then 42.
         setCounter(person, counter != -1 ? counter : (short)(idBase + 1));
-        person.ClubId = initClubRecord.dce;
-        person.ClubName = initClubRecord.dcg;
+        person.ClubId = initClubRecord.ClubId;
+        person.ClubName = initClubRecord.Name;
         person.RoleId = roleId;
         person.ClubRoleName = roleName;
         person.SetDisplayName(person.FullName + StringResources.LookupString(494045897) +
@@ -2454,7 +2454,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, managerChanged, savedManagerId, ref managerIdBase, 20,
                           StaffRole.AssistantManager.ToString(),
-                          (club, id) => club.ddg = id, (club, name) => club.dei(name),
+                          (club, id) => club.MemberId1 = id, (club, name) => club.SetMemberName1(name),
                           person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
@@ -2463,7 +2463,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, assistantChanged, savedAssistantId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
-                          (club, id) => club.ddh = id, (club, name) => club.dej(name),
+                          (club, id) => club.MemberId2 = id, (club, name) => club.SetMemberName2(name),
                           person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
@@ -2472,7 +2472,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, coachChanged, savedCoachId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
-                          (club, id) => club.ddi = id, (club, name) => club.dek(name),
+                          (club, id) => club.MemberId3 = id, (club, name) => club.SetMemberName3(name),
                           person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
@@ -2481,7 +2481,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, fitnessChanged, savedFitnessId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
-                          (club, id) => club.ddj = id, (club, name) => club.del(name),
+                          (club, id) => club.MemberId4 = id, (club, name) => club.SetMemberName4(name),
                           person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
@@ -2490,7 +2490,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, medicalChanged, savedMedicalId, ref managerIdBase, 2,
                           StaffRole.Coach.ToString(),
-                          (club, id) => club.ddk = id, (club, name) => club.dem(name),
+                          (club, id) => club.MemberId5 = id, (club, name) => club.SetMemberName5(name),
                           person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, (byte)1));
     }
@@ -2502,7 +2502,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, scoutOneChanged, savedScoutOneId, ref scoutIdBase, 14,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
-                          (club, id) => club.ddl = id, (club, name) => club.den(name),
+                          (club, id) => club.MemberId6 = id, (club, name) => club.SetMemberName6(name),
                           person => person.ScoutId, (person, value) => person.ScoutId = value,
                           (form, id) => form.AddRankRecord(id, (byte)14));
     }
@@ -2511,7 +2511,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, scoutTwoChanged, savedScoutTwoId, ref scoutIdBase, 14,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
-                          (club, id) => club.ddm = id, (club, name) => club.deo(name),
+                          (club, id) => club.MemberId7 = id, (club, name) => club.SetMemberName7(name),
                           person => person.ScoutId, (person, value) => person.ScoutId = value,
                           (form, id) => form.AddRankRecord(id, (byte)14));
     }
@@ -2520,7 +2520,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, scoutThreeChanged, savedScoutThreeId, ref scoutIdBase, 14,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
-                          (club, id) => club.ddn = id, (club, name) => club.dep(name),
+                          (club, id) => club.MemberId8 = id, (club, name) => club.SetMemberName8(name),
                           person => person.ScoutId, (person, value) => person.ScoutId = value,
                           (form, id) => form.AddRankRecord(id, (byte)14));
     }
@@ -2532,7 +2532,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, physioOneChanged, savedPhysioOneId, ref physioIdBase, 12,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
-                          (club, id) => club.ddo = id, (club, name) => club.deq(name),
+                          (club, id) => club.MemberId9 = id, (club, name) => club.SetMemberName9(name),
                           person => person.PhysioId, (person, value) => person.PhysioId = value,
                           (form, id) => form.AddTeamRecord(id, (byte)12));
     }
@@ -2541,7 +2541,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, physioTwoChanged, savedPhysioTwoId, ref physioIdBase, 12,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
-                          (club, id) => club.ddp = id, (club, name) => club.der(name),
+                          (club, id) => club.MemberId10 = id, (club, name) => club.SetMemberName10(name),
                           person => person.PhysioId, (person, value) => person.PhysioId = value,
                           (form, id) => form.AddTeamRecord(id, (byte)12));
     }
@@ -2550,7 +2550,7 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, physioThreeChanged, savedPhysioThreeId, ref physioIdBase, 12,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
-                          (club, id) => club.ddq = id, (club, name) => club.des(name),
+                          (club, id) => club.MemberId11 = id, (club, name) => club.SetMemberName11(name),
                           person => person.PhysioId, (person, value) => person.PhysioId = value,
                           (form, id) => form.AddTeamRecord(id, (byte)12));
     }
@@ -2567,7 +2567,7 @@ public sealed class StaffEditorForm : Form
 
     private void chkRival_CheckedChanged(object sender, EventArgs e)
     {
-        // Unchecking only clears the combo; SaveRival clears ddr, so Cancel keeps the rival.
+        // Unchecking only clears the combo; SaveRival clears RivalId, so Cancel keeps the rival.
         if (chkRival.Checked)
         {
             cmbRival.Enabled = true;

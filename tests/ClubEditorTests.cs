@@ -45,7 +45,7 @@ public class ClubEditorTests
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 ClubRecord club = reloaded.ContactRecordsSecondary[0];
-                Assert.Equal(new object[] { "Northtown City", (short)300, (byte)5, (short)2 }, new object[] { club.Name, club.ddc, club.dcr, club.ddr });
+                Assert.Equal(new object[] { "Northtown City", (short)300, (byte)5, (short)2 }, new object[] { club.Name, club.ddc, club.dcr, club.RivalId });
                 Assert.Equal(new object[] { "North Board", 33 }, new object[] { reloaded.VendorRecords[0].Name, reloaded.VendorRecords[0].Total });
                 Assert.Equal(4, reloaded.PlayerRecords[0].Tier);
             }
@@ -73,11 +73,11 @@ public class ClubEditorTests
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
-                Assert.Equal(new[] { 5, 2, 14, 3 }, new int[] { reloaded.ContactRecordsSecondary[1].ddl, felix.ClubId, felix.RoleId, felix.ScoutId });
+                Assert.Equal(new[] { 5, 2, 14, 3 }, new int[] { reloaded.ContactRecordsSecondary[1].MemberId6, felix.ClubId, felix.RoleId, felix.ScoutId });
                 // Emil gets the next scout id, not Felix's.
-                Assert.Equal(new[] { 4, 4 }, new int[] { reloaded.ContactRecordsSecondary[1].ddm, reloaded.ClubRecords.Single(p => p.Id == 4).ScoutId });
+                Assert.Equal(new[] { 4, 4 }, new int[] { reloaded.ContactRecordsSecondary[1].MemberId7, reloaded.ClubRecords.Single(p => p.Id == 4).ScoutId });
                 // Carl moved: club 1 no longer holds him in the slot he had.
-                Assert.Equal(new[] { 2, 2, -1 }, new int[] { reloaded.ContactRecordsSecondary[1].ddh, reloaded.ClubRecords.Single(p => p.Id == 2).ClubId, reloaded.ContactRecordsSecondary[0].ddg });
+                Assert.Equal(new[] { 2, 2, -1 }, new int[] { reloaded.ContactRecordsSecondary[1].MemberId2, reloaded.ClubRecords.Single(p => p.Id == 2).ClubId, reloaded.ContactRecordsSecondary[0].MemberId1 });
                 // Their new scout ids are registered in the scouts' file, once each.
                 Assert.Equal(new[] { 14, 14 }, new[] { 3, 4 }.Select(id => (int)reloaded.ScoutRecords.Single(r => r.Id == id).Level));
             }
@@ -111,7 +111,7 @@ public class ClubEditorTests
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 ClubRecord club = reloaded.ContactRecordsSecondary[0];
                 Func<int, int> clubOf = id => reloaded.ClubRecords.Single(p => p.Id == id).ClubId;
-                Assert.Equal(new[] { -1, -1, 0, -1, 5, 1, -1 }, new int[] { club.ddg, clubOf(2), club.LinkCount, clubOf(0), club.LinkedPlayerIndex, clubOf(5), clubOf(4) });
+                Assert.Equal(new[] { -1, -1, 0, -1, 5, 1, -1 }, new int[] { club.MemberId1, clubOf(2), club.LinkCount, clubOf(0), club.LinkedPlayerIndex, clubOf(5), clubOf(4) });
                 Assert.All(club.Links, link => Assert.Equal(-1, link));
             }
         }
@@ -163,7 +163,7 @@ public class ClubEditorTests
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 ClubRecord nation = reloaded.AssistantRecords[0];
                 ClubStaffRecord kit = reloaded.ClubStaffRecords[0];
-                Assert.Equal(new object[] { "North Republic", "Northrep", (short)77, 0x123456 }, new object[] { nation.Name, nation.ShortName, nation.ddc, nation.ddw[0] });
+                Assert.Equal(new object[] { "North Republic", "Northrep", (short)77, 0x123456 }, new object[] { nation.Name, nation.ShortName, nation.ddc, nation.KitColourValues[0] });
                 Assert.Equal(new object[] { "North Republic", "Away", "NR", 0x123456 }, new object[] { kit.dhb, kit.dhc, kit.dhd, kit.dhp[0] });
                 Assert.Equal(41, reloaded.VendorRecords[1].Total);
                 // Swapped with Southland, the nation takes Southland's settings and gives it its own.

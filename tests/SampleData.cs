@@ -50,7 +50,7 @@ public static class SampleData
         };
         // The boards (header Idents) of the clubs and of Northland; a club's kit style is a nation's short name.
         clubs[0].ddb = 1; clubs[1].ddb = 2; clubs[2].ddb = 2;
-        clubs[0].dcl = "Northland"; clubs[1].dcl = "Southland";
+        clubs[0].KitLabel = "Northland"; clubs[1].KitLabel = "Southland";
         RecordFile(folder + MessageStrings.Label04, clubs.Length, false, w => { foreach (ClubRecord c in clubs) c.Save(w); });
 
         RecordFile(folder + MessageStrings.Label10, 2, false, w => { Actor(0).Save(w); Actor(1).Save(w); });
@@ -138,7 +138,7 @@ public static class SampleData
     static ClubRecord Club(short id, string name, byte category, sbyte status, short linkedPlayer, short parent, short[] links, params short[] members)
     {
         ClubRecord club = new ClubRecord {
-            ClubId = id, FlagTeamID = id, Code = 500 + id, Name = name, ShortName = name.Split(' ')[0], dcl = "Kit", Category = category,
+            ClubId = id, FlagTeamID = id, Code = 500 + id, Name = name, ShortName = name.Split(' ')[0], KitLabel = "Kit", Category = category,
             Status = status, LinkedPlayerIndex = linkedPlayer, ParentIndex = parent, LinkCount = (byte)links.Length,
             Links = Enumerable.Range(0, ClubRecord.SquadSize).Select(i => i < links.Length ? links[i] : (short)-1).ToList(),
         };
