@@ -75,14 +75,14 @@ public sealed class AccountAdapter : IRecordFileStore<AccountRecord>
 
         bw.BaseStream.Position = bw.BaseStream.Length;
 
-        // Appended entry layout: accessOffset (int), the old count as a short, dev, dew, then a
+        // Appended entry layout: accessOffset (int), the old count as a short, NameKind, NameSpan, then a
         // byte 1.
         bw.Write(accessOffset);
         // The old count, e.g. 40 when the header now says 41, is the zero-based index of this new
         // entry.
         bw.Write(objectCount);
-        bw.Write(ob.dev);
-        bw.Write(ob.dew);
+        bw.Write(ob.NameKind);
+        bw.Write(ob.NameSpan);
 
         bw.Write(Convert.ToByte(1));
 

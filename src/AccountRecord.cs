@@ -2,7 +2,7 @@ using System.IO;
 
 /// <summary>
 /// Common-name record, 10 bytes as AccountAdapter appends it: Int32 NameId (the offset of the name
-/// in the name table), Int16 Id, byte dev, Int16 dew, byte Mark.
+/// in the name table), Int16 Id, byte NameKind, Int16 NameSpan, byte Mark.
 /// </summary>
 public sealed class AccountRecord
 {
@@ -10,13 +10,11 @@ public sealed class AccountRecord
 
     public short Id;
 
-    public byte dev;
+    public byte NameKind;
 
-    public short dew;
+    public short NameSpan;
 
     public byte Mark;
-
-    public int NameOffset { get { return this.NameId; } set { this.NameId = value; } }
 
     /// <summary>Konstruktor</summary>
     public AccountRecord()
@@ -29,8 +27,8 @@ public sealed class AccountRecord
     {
         this.NameId = reader.ReadInt32();
         this.Id = reader.ReadInt16();
-        this.dev = reader.ReadByte();
-        this.dew = reader.ReadInt16();
+        this.NameKind = reader.ReadByte();
+        this.NameSpan = reader.ReadInt16();
         this.Mark = reader.ReadByte();
     }
 }

@@ -56,13 +56,13 @@ public sealed class AppResources : Form
 		switch (kindCombo.SelectedIndex)
 		{
 			case 0:
-				result.SetSecondary(new ContractRecord { NameId = name.GetId(), Id = (short)mainForm.ContractRecords.Count });
+				result.SetSecondary(new ContractRecord { NameId = name.GetOffset(), Id = (short)mainForm.ContractRecords.Count });
 				break;
 			case 1:
-				result.SetOption(new OptionalRecord { Offset = name.GetId(), Size = (short)mainForm.TransferRecords.Count });
+				result.SetOption(new OptionalRecord { Offset = name.GetOffset(), Size = (short)mainForm.TransferRecords.Count });
 				break;
 			case 2:
-				result.SetFooter(new AccountRecord { NameId = name.GetId(), Id = (short)mainForm.AccountRecords.Count });
+				result.SetFooter(new AccountRecord { NameId = name.GetOffset(), Id = (short)mainForm.AccountRecords.Count });
 				break;
 		}
 		mainForm.ApplyResult(result);

@@ -2,19 +2,17 @@ using System.IO;
 
 /// <summary>
 /// Staff entry, 5 bytes: Int16 Id (the number that a person's InvoiceId points at), then the
-/// dij, dik and din bytes.
+/// CurrentAbility, PotentialAbility and din bytes.
 /// </summary>
 public sealed class Badge
 {
     public short Id;
 
-    public byte dij;
+    public byte CurrentAbility;
 
-    public byte dik;
+    public byte PotentialAbility;
 
     public byte din;
-
-    public short dii { get { return this.Id; } set { this.Id = value; } }
 
     /// <summary>Prazan konstruktor</summary>
     public Badge()
@@ -27,8 +25,8 @@ public sealed class Badge
     {
         // Same order as Save.
         this.Id = reader.ReadInt16();
-        this.dij = reader.ReadByte();
-        this.dik = reader.ReadByte();
+        this.CurrentAbility = reader.ReadByte();
+        this.PotentialAbility = reader.ReadByte();
         this.din = reader.ReadByte();
     }
 
@@ -37,8 +35,8 @@ public sealed class Badge
     public void Save(BinaryWriter writer)
     {
         writer.Write(this.Id);
-        writer.Write(this.dij);
-        writer.Write(this.dik);
+        writer.Write(this.CurrentAbility);
+        writer.Write(this.PotentialAbility);
         writer.Write(this.din);
     }
 }

@@ -1,37 +1,35 @@
 using System.IO;
 
 /// <summary>
-/// Binary layout, in order: 51-byte name (dfi), Int16 dfr, Int16 and Int16 read back through dge
-/// and dgf.
+/// Binary layout, in order: 51-byte name (dfi), Int16 Value, Int16 and Int16 read back through GetFirst
+/// and GetSecond.
 /// </summary>
 public sealed class CharacterData
 {
     public string Name;
 
-    public short dfr;
+    public short Value;
 
     private short first;
 
     private short second;
-
-    public string dfi { get { return this.Name; } set { this.Name = value; } }
 
     /// <summary>Konstruktor za citanje</summary>
     /// <param name="reader">Binarni stream</param>
     public CharacterData(BinaryReader reader)
     {
         this.Name = FixedStringReader.pt(reader, 51);
-        this.dfr = reader.ReadInt16();
+        this.Value = reader.ReadInt16();
         this.first = reader.ReadInt16();
         this.second = reader.ReadInt16();
     }
 
-    public short dge()
+    public short GetFirst()
     {
         return this.first;
     }
 
-    public short dgf()
+    public short GetSecond()
     {
         return this.second;
     }
@@ -41,7 +39,7 @@ public sealed class CharacterData
     public void Save(BinaryWriter writer)
     {
         ClubRecord.WriteFixed(writer, this.Name, 51);
-        writer.Write(this.dfr);
+        writer.Write(this.Value);
         writer.Write(this.first);
         writer.Write(this.second);
     }

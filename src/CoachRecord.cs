@@ -20,15 +20,6 @@ public sealed class CoachRecord
 
     private string aptitudeString;
 
-    public short Id { get { return this.Stage; } set { this.Stage = value; } }
-    public short dey { get { return this.Stage; } set { this.Stage = value; } }
-    public byte CoachingType { get { return this.Kind; } set { this.Kind = value; } }
-    public byte CoachRole { get { return this.Kind; } set { this.Kind = value; } }
-    public byte BadgeLevel { get { return this.ValueA; } set { this.ValueA = value; } }
-    public byte CoachBadgeId { get { return this.ValueA; } set { this.ValueA = value; } }
-    public byte AptitudeLevel { get { return this.ValueB; } set { this.ValueB = value; } }
-    public byte CoachAptitudeId { get { return this.ValueB; } set { this.ValueB = value; } }
-
     /// <summary>Konstruktor za dodavanje podataka</summary>
     /// <param name="ID">Vrednost Stage</param>
     /// <param name="kind">Vrednost Kind</param>
@@ -58,17 +49,7 @@ public sealed class CoachRecord
         this.badgeString = badge;
     }
 
-    public void SetCoachBadgeName(string badge)
-    {
-        this.badgeString = badge;
-    }
-
     public void SetAptitudeString(string aptitude)
-    {
-        this.aptitudeString = aptitude;
-    }
-
-    public void SetCoachAptitudeName(string aptitude)
     {
         this.aptitudeString = aptitude;
     }

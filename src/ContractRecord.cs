@@ -16,8 +16,6 @@ public sealed class ContractRecord
 
     public byte Mark;
 
-    public int NameOffset { get { return this.NameId; } set { this.NameId = value; } }
-
     /// <summary>Konstruktor</summary>
     public ContractRecord()
     {

@@ -591,7 +591,7 @@ public sealed class DataImportForm : Form
 			List<FirstName> firstNames = Persons.Join(FirstNames,
 					person => person.FirstNameId,
 					name => name.Id,
-					(person, name) => new { Offset = name.NameOffset, Id = name.Id })
+					(person, name) => new { Offset = name.NameId, Id = name.Id })
 				.Join(NameEntries,
 					pair => pair.Offset,
 					entry => entry.GetOffset(),
@@ -612,7 +612,7 @@ public sealed class DataImportForm : Form
 			List<CommonName> commonNames = Persons.Join(CommonNames,
 					person => person.CommonNameId,
 					name => name.Id,
-					(person, name) => new { Id = name.Id, Offset = name.NameOffset })
+					(person, name) => new { Id = name.Id, Offset = name.NameId })
 				.Join(NameEntries,
 					pair => pair.Offset,
 					entry => entry.GetOffset(),
@@ -660,9 +660,9 @@ public sealed class DataImportForm : Form
 
 			foreach (CoachRecord list in Coaches)
 			{
-				list.CoachingTypeString = Enum.GetName(typeof(StaffEnums.CoachRoles), list.CoachRole);
-				list.SetCoachBadgeName(Enum.GetName(typeof(StaffEnums.CoachBadge), list.CoachBadgeId));
-				list.SetCoachAptitudeName(Enum.GetName(typeof(StaffEnums.CoachAptitude), list.CoachAptitudeId));
+				list.CoachingTypeString = Enum.GetName(typeof(StaffEnums.CoachRoles), list.Kind);
+				list.SetBadgeString(Enum.GetName(typeof(StaffEnums.CoachBadge), list.ValueA));
+				list.SetAptitudeString(Enum.GetName(typeof(StaffEnums.CoachAptitude), list.ValueB));
 			}
 
 			((BackgroundWorker)sender).ReportProgress(85, resourceManager.GetString(StringResources.LookupString(494067784), CFormat));
@@ -764,9 +764,9 @@ public sealed class DataImportForm : Form
 
 			foreach (ClubStaffRecord list in Squads)
 			{
-				if (list.SquadInfoIndex != -1)
+				if (list.GroundIndex != -1)
 				{
-					list.SquadInfo = SquadInfos[list.SquadInfoIndex];
+					list.AssignedGround = SquadInfos[list.GroundIndex];
 				}
 			}
 
@@ -813,7 +813,7 @@ public sealed class DataImportForm : Form
 			// These link lists cover every name record whose offset matches a string, not only the
 			// names used by people.
 			FirstNameLinks = FirstNames.Join(NameEntries,
-				name => name.NameOffset,
+				name => name.NameId,
 				entry => entry.GetOffset(),
 				(name, entry) => new FirstName { FirstNameId = name.Id, Fname = entry.GetName() }).ToList();
 
@@ -823,7 +823,7 @@ public sealed class DataImportForm : Form
 				(name, entry) => new SecondName { SecondNameId = name.Size, Sname = entry.GetName() }).ToList();
 
 			CommonNameLinks = CommonNames.Join(NameEntries,
-				name => name.NameOffset,
+				name => name.NameId,
 				entry => entry.GetOffset(),
 				(name, entry) => new CommonName { CommonNameID = name.Id, Cname = entry.GetName() }).ToList();
 
@@ -839,7 +839,7 @@ public sealed class DataImportForm : Form
 
 				if (list.CoachId != -1)
 				{
-					list.Coach = Coaches.Find(c => c.Id == list.CoachId);
+					list.Coach = Coaches.Find(c => c.Stage == list.CoachId);
 				}
 
 				// A set DivisionId places the person in ContractedPersons, and a set InvoiceId

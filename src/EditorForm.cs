@@ -55,8 +55,8 @@ public sealed class EditorForm : Form
       this.tlbxId.Text = System.Convert.ToString(clubRecord.Code);
       this.tlbxName.Text = System.Convert.ToString(clubRecord.Name);
       this.tlbxShortName.Text = System.Convert.ToString(clubRecord.ShortName);
-      this.tlbxStaffCode.Text = System.Convert.ToString(staffRecord.dhd);
-      this.tlbxStaffName.Text = System.Convert.ToString(staffRecord.dhc);
+      this.tlbxStaffCode.Text = System.Convert.ToString(staffRecord.StaffCode);
+      this.tlbxStaffName.Text = System.Convert.ToString(staffRecord.StaffName);
       this.tlbxRating.Text = System.Convert.ToString(clubRecord.ddc);
       this.tlbxStatA.Text = System.Convert.ToString(clubRecord.dcr);
       this.tlbxStatB.Text = System.Convert.ToString(clubRecord.dct);
@@ -81,7 +81,7 @@ public sealed class EditorForm : Form
       foreach (ClubRecord club in mainForm.AssistantRecords)
       {
          // The linked-club box is never sorted, so its item index stays equal to the record's
-         // position in AssistantRecords. The index saved in dht relies on this.
+         // position in AssistantRecords. The index saved in LinkedClubIndex relies on this.
          this.cbxSwapClub.Items.Add(new TaggedCode(club.Name, club.ClubId));
          this.cbxLinkedClub.Items.Add(new TaggedCode(club.Name, club.ClubId));
       }
@@ -91,8 +91,8 @@ public sealed class EditorForm : Form
       this.cbxSwapClub.Items.Insert(0, string.Empty);
       this.cbxSwapClub.Sorted = true;
       this.cbxSwapClub.SelectedIndex = 0;
-      // dht must be a valid index into the club list, or this assignment throws.
-      this.cbxLinkedClub.SelectedIndex = (int) this.staffRecord.dht;
+      // LinkedClubIndex must be a valid index into the club list, or this assignment throws.
+      this.cbxLinkedClub.SelectedIndex = (int) this.staffRecord.LinkedClubIndex;
 
       //Adds every named player to the player combo box
       foreach (Player player in mainForm.ClubDetails)
@@ -148,29 +148,29 @@ public sealed class EditorForm : Form
             {
                this.sourceRecord.KitColour1 = dlgColor.Color;
                this.sourceRecord.KitColourValues[0] = ColorCodec.pw(converter, dlgColor.Color);
-               this.staffRecord.dhl = dlgColor.Color;
-               this.staffRecord.dhp[0] = ColorCodec.pw(converter, dlgColor.Color);
+               this.staffRecord.KitColour1 = dlgColor.Color;
+               this.staffRecord.KitColourValues[0] = ColorCodec.pw(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066341))
             {
                this.sourceRecord.KitColour2 = dlgColor.Color;
                this.sourceRecord.KitColourValues[1] = ColorCodec.pw(converter, dlgColor.Color);
-               this.staffRecord.dhm = dlgColor.Color;
-               this.staffRecord.dhp[1] = ColorCodec.pw(converter, dlgColor.Color);
+               this.staffRecord.KitColour2 = dlgColor.Color;
+               this.staffRecord.KitColourValues[1] = ColorCodec.pw(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066334))
             {
                this.sourceRecord.KitColour3 = dlgColor.Color;
                this.sourceRecord.KitColourValues[2] = ColorCodec.pw(converter, dlgColor.Color);
-               this.staffRecord.dhn = dlgColor.Color;
-               this.staffRecord.dhp[2] = ColorCodec.pw(converter, dlgColor.Color);
+               this.staffRecord.KitColour3 = dlgColor.Color;
+               this.staffRecord.KitColourValues[2] = ColorCodec.pw(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066419))
             {
                this.sourceRecord.KitColour4 = dlgColor.Color;
                this.sourceRecord.KitColourValues[3] = ColorCodec.pw(converter, dlgColor.Color);
-               this.staffRecord.dho = dlgColor.Color;
-               this.staffRecord.dhp[3] = ColorCodec.pw(converter, dlgColor.Color);
+               this.staffRecord.KitColour4 = dlgColor.Color;
+               this.staffRecord.KitColourValues[3] = ColorCodec.pw(converter, dlgColor.Color);
             }
          }
 
@@ -250,7 +250,7 @@ public sealed class EditorForm : Form
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066382), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
             MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
-         this.tlbxStaffName.Text = this.staffRecord.dhc.ToString();
+         this.tlbxStaffName.Text = this.staffRecord.StaffName.ToString();
       }
 
       if (!Conversions.MatchesPattern(this.tlbxStaffName.Text))
@@ -294,7 +294,7 @@ public sealed class EditorForm : Form
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494060900), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
             MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
-         this.tlbxStaffCode.Text = this.staffRecord.dhd.ToString();
+         this.tlbxStaffCode.Text = this.staffRecord.StaffCode.ToString();
       }
 
       if (!Conversions.MatchesPattern(this.tlbxStaffCode.Text))
@@ -361,7 +361,7 @@ public sealed class EditorForm : Form
 
             // The staff record's club text is built from the main name box, so it always follows
             // the club name.
-            int recordStaffClubLength = this.staffRecord.dhb.Length;
+            int recordStaffClubLength = this.staffRecord.ClubName.Length;
             int textStaffClubLength = this.tlbxName.Text.Length;
             int paddingStaffClub = recordStaffClubLength - textStaffClubLength;
             int lengthStaffClub = textStaffClubLength + paddingStaffClub;
@@ -369,9 +369,9 @@ public sealed class EditorForm : Form
             byte[] staffClubBytes =
                System.Text.Encoding.GetEncoding(1252)
                .GetBytes(this.tlbxName.Text.PadRight(lengthStaffClub, '\0'));
-            this.staffRecord.dhb = System.Text.Encoding.GetEncoding(1252).GetString(staffClubBytes);
+            this.staffRecord.ClubName = System.Text.Encoding.GetEncoding(1252).GetString(staffClubBytes);
 
-            int recordStaffNameLength = this.staffRecord.dhc.Length;
+            int recordStaffNameLength = this.staffRecord.StaffName.Length;
             int textStaffNameLength = this.tlbxStaffName.Text.Length;
             int paddingStaffName = recordStaffNameLength - textStaffNameLength;
             int lengthStaffName = textStaffNameLength + paddingStaffName;
@@ -379,9 +379,9 @@ public sealed class EditorForm : Form
             byte[] staffNameBytes =
                System.Text.Encoding.GetEncoding(1252)
                .GetBytes(this.tlbxStaffName.Text.PadRight(lengthStaffName, '\0'));
-            this.staffRecord.dhc = System.Text.Encoding.GetEncoding(1252).GetString(staffNameBytes);
+            this.staffRecord.StaffName = System.Text.Encoding.GetEncoding(1252).GetString(staffNameBytes);
 
-            int recordStaffCodeLength = this.staffRecord.dhd.Length;
+            int recordStaffCodeLength = this.staffRecord.StaffCode.Length;
             int textStaffCodeLength = this.tlbxStaffCode.Text.Length;
             int paddingStaffCode = recordStaffCodeLength - textStaffCodeLength;
             int lengthStaffCode = textStaffCodeLength + paddingStaffCode;
@@ -389,7 +389,7 @@ public sealed class EditorForm : Form
             byte[] staffCodeBytes =
                System.Text.Encoding.GetEncoding(1252)
                .GetBytes(this.tlbxStaffCode.Text.PadRight(lengthStaffCode, '\0'));
-            this.staffRecord.dhd = System.Text.Encoding.GetEncoding(1252).GetString(staffCodeBytes);
+            this.staffRecord.StaffCode = System.Text.Encoding.GetEncoding(1252).GetString(staffCodeBytes);
          }
          else
          {
@@ -409,7 +409,7 @@ public sealed class EditorForm : Form
          // Any conversion failure above leaves every later assignment in this block unapplied,
          // including the linked-club index. Field order decides how much of an edit is saved
          // before a bad value stops it.
-         this.staffRecord.dht = System.Convert.ToInt16(this.cbxLinkedClub.SelectedIndex);
+         this.staffRecord.LinkedClubIndex = System.Convert.ToInt16(this.cbxLinkedClub.SelectedIndex);
       }
       catch (Exception)
       {
@@ -462,59 +462,59 @@ public sealed class EditorForm : Form
             string selectedThird = string.Empty;
 
             // Four cases follow. If only one side has a dig object, it moves across and the other
-            // side is set to null. If neither has one, only the dhw cross-references are swapped.
+            // side is set to null. If neither has one, only the LinkedStaffId cross-references are swapped.
             // If both have one, the three strings are exchanged field by field and each object
             // stays where it is.
-            if (currentStaff.dig == null && selectedStaff.dig != null)
+            if (currentStaff.AssignedGround == null && selectedStaff.AssignedGround != null)
             {
-               selectedStaffId = selectedStaff.dhf;
-               currentStaffId = currentStaff.dhf;
-               selectedStaff.dhw = (short) currentStaffId;
-               currentStaff.dhw = (short) selectedStaffId;
-               currentStaff.dig = selectedStaff.dig;
-               selectedStaff.dig = null;
+               selectedStaffId = selectedStaff.Id;
+               currentStaffId = currentStaff.Id;
+               selectedStaff.LinkedStaffId = (short) currentStaffId;
+               currentStaff.LinkedStaffId = (short) selectedStaffId;
+               currentStaff.AssignedGround = selectedStaff.AssignedGround;
+               selectedStaff.AssignedGround = null;
             }
-            else if (selectedStaff.dig == null && currentStaff.dig != null)
+            else if (selectedStaff.AssignedGround == null && currentStaff.AssignedGround != null)
             {
-               selectedStaffId = selectedStaff.dhf;
-               currentStaffId = currentStaff.dhf;
-               selectedStaff.dhw = (short) currentStaffId;
-               currentStaff.dhw = (short) selectedStaffId;
-               selectedStaff.dig = currentStaff.dig;
-               currentStaff.dig = null;
+               selectedStaffId = selectedStaff.Id;
+               currentStaffId = currentStaff.Id;
+               selectedStaff.LinkedStaffId = (short) currentStaffId;
+               currentStaff.LinkedStaffId = (short) selectedStaffId;
+               selectedStaff.AssignedGround = currentStaff.AssignedGround;
+               currentStaff.AssignedGround = null;
             }
-            else if (selectedStaff.dig == null && currentStaff.dig == null)
+            else if (selectedStaff.AssignedGround == null && currentStaff.AssignedGround == null)
             {
-               selectedStaffId = selectedStaff.dhf;
-               currentStaffId = currentStaff.dhf;
-               selectedStaff.dhw = (short) currentStaffId;
-               currentStaff.dhw = (short) selectedStaffId;
+               selectedStaffId = selectedStaff.Id;
+               currentStaffId = currentStaff.Id;
+               selectedStaff.LinkedStaffId = (short) currentStaffId;
+               currentStaff.LinkedStaffId = (short) selectedStaffId;
             }
             else
             {
                // The current strings are read before any write, because the selected side's
                // strings overwrite them next.
-               currentStaffId = currentStaff.dhf;
+               currentStaffId = currentStaff.Id;
 
-               string currentFirst = currentStaff.dig.dgg;
-               string currentSecond = currentStaff.dig.dgi;
-               string currentThird = currentStaff.dig.dgh;
+               string currentFirst = currentStaff.AssignedGround.Name;
+               string currentSecond = currentStaff.AssignedGround.dgi;
+               string currentThird = currentStaff.AssignedGround.dgh;
 
-               selectedStaff.dhw = (short) currentStaffId;
-               selectedStaffId = selectedStaff.dhf;
+               selectedStaff.LinkedStaffId = (short) currentStaffId;
+               selectedStaffId = selectedStaff.Id;
 
-               selectedFirst = selectedStaff.dig.dgg;
-               selectedSecond = selectedStaff.dig.dgi;
-               selectedThird = selectedStaff.dig.dgh;
+               selectedFirst = selectedStaff.AssignedGround.Name;
+               selectedSecond = selectedStaff.AssignedGround.dgi;
+               selectedThird = selectedStaff.AssignedGround.dgh;
 
-               currentStaff.dhw = (short) selectedStaffId;
-               currentStaff.dig.dgg = selectedFirst;
-               currentStaff.dig.dgi = selectedSecond;
-               currentStaff.dig.dgh = selectedThird;
+               currentStaff.LinkedStaffId = (short) selectedStaffId;
+               currentStaff.AssignedGround.Name = selectedFirst;
+               currentStaff.AssignedGround.dgi = selectedSecond;
+               currentStaff.AssignedGround.dgh = selectedThird;
 
-               selectedStaff.dig.dgg = currentFirst;
-               selectedStaff.dig.dgi = currentSecond;
-               selectedStaff.dig.dgh = currentThird;
+               selectedStaff.AssignedGround.Name = currentFirst;
+               selectedStaff.AssignedGround.dgi = currentSecond;
+               selectedStaff.AssignedGround.dgh = currentThird;
             }
          }
          else if (dResult == DialogResult.No)

@@ -1,11 +1,11 @@
 using System.IO;
 
 /// <summary>
-/// Three 51-byte code page 1252 texts, in the order dgg, dgh, dgi.
+/// Three 51-byte code page 1252 texts, in the order Name, dgh, dgi.
 /// </summary>
 public sealed class Ground
 {
-    public string dgg;
+    public string Name;
 
     public string dgh;
 
@@ -15,7 +15,7 @@ public sealed class Ground
     /// <param name="reader">Binarni stream</param>
     public Ground(BinaryReader reader)
     {
-        this.dgg = FixedStringReader.pt(reader, 51);
+        this.Name = FixedStringReader.pt(reader, 51);
         this.dgh = FixedStringReader.pt(reader, 51);
         this.dgi = FixedStringReader.pt(reader, 51);
     }

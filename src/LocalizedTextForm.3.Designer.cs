@@ -114,9 +114,9 @@ public sealed partial class LocalizedTextForm : Form
 		SelectByCode(bca, awh.ClubId);
 
 		bec.Text = Convert.ToString(awn);
-		axk.Text = Conversions.DayOfYearToDate(awh.BirthDate.pu, awh.BirthDate.pv).ToString(StringResources.LookupString(494066744));
-		bcc.Text = Conversions.DayOfYearToDate(awh.JoinDate.pu, awh.JoinDate.pv).ToString(StringResources.LookupString(494066744));
-		bci.Text = Conversions.DayOfYearToDate(awh.djt.pu, awh.djt.pv).ToString(StringResources.LookupString(494066744));
+		axk.Text = Conversions.DayOfYearToDate(awh.BirthDate.DayOfYear, awh.BirthDate.Year).ToString(StringResources.LookupString(494066744));
+		bcc.Text = Conversions.DayOfYearToDate(awh.JoinDate.DayOfYear, awh.JoinDate.Year).ToString(StringResources.LookupString(494066744));
+		bci.Text = Conversions.DayOfYearToDate(awh.djt.DayOfYear, awh.djt.Year).ToString(StringResources.LookupString(494066744));
 		bfh.Checked = awh.dju == 1;
 		axl.Text = awh.LeftFoot + "/" + awh.RightFoot;
 		axp.Text = Convert.ToString(awh.ActorData.Extent);

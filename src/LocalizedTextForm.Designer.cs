@@ -11,7 +11,7 @@ public sealed partial class LocalizedTextForm : Form
 		awh.PictureID = Convert.ToInt32(bec.Text);
 		DateTime dateTime = DateTime.ParseExact(axk.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
 		awh.BirthDate = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
-		DateTime dateTime2 = new DateTime(awh.BirthDate.pv, 1, 1).AddDays(awh.BirthDate.pu);
+		DateTime dateTime2 = new DateTime(awh.BirthDate.Year, 1, 1).AddDays(awh.BirthDate.DayOfYear);
 		string text = dateTime2.ToString(StringResources.LookupString(494045670));
 		DateTime dateTime3 = DateTime.ParseExact(text, StringResources.LookupString(494045670), CultureInfo.CurrentCulture);
 		DateTime dateTime4 = Convert.ToDateTime(MessageStrings.Label01);
@@ -322,7 +322,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		catch (FormatException)
 		{
-			axk.Text = Conversions.DayOfYearToDate(awh.BirthDate.pu, awh.BirthDate.pv).ToString(StringResources.LookupString(494066744));
+			axk.Text = Conversions.DayOfYearToDate(awh.BirthDate.DayOfYear, awh.BirthDate.Year).ToString(StringResources.LookupString(494066744));
 		}
 	}
 
@@ -335,7 +335,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		catch (FormatException)
 		{
-			bcc.Text = Conversions.DayOfYearToDate(awh.JoinDate.pu, awh.JoinDate.pv).ToString(StringResources.LookupString(494066744));
+			bcc.Text = Conversions.DayOfYearToDate(awh.JoinDate.DayOfYear, awh.JoinDate.Year).ToString(StringResources.LookupString(494066744));
 		}
 	}
 

@@ -173,8 +173,8 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             string dateFormat = StringResources.LookupString(494045670);
             // Both dates use the same format string from the resource table, and each is built
             // from the two parts of a date field.
-            birthDateBox.Text = Conversions.DayOfYearToDate((int)player.BirthDate.pu, (int)player.BirthDate.pv).ToString(dateFormat);
-            generalTextBox11.Text = Conversions.DayOfYearToDate((int)player.JoinDate.pu, (int)player.JoinDate.pv).ToString(dateFormat);
+            birthDateBox.Text = Conversions.DayOfYearToDate((int)player.BirthDate.DayOfYear, (int)player.BirthDate.Year).ToString(dateFormat);
+            generalTextBox11.Text = Conversions.DayOfYearToDate((int)player.JoinDate.DayOfYear, (int)player.JoinDate.Year).ToString(dateFormat);
             RecordKind = details.Marker;
             extrasTextBox10.Text = this.FormatPlayerName(player);
         }

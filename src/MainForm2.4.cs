@@ -483,12 +483,12 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectDkxDij(object item)
 	{
-		return ((Player)item).Invoice.dij;
+		return ((Player)item).Invoice.CurrentAbility;
 	}
 
 	private static object SelectDkxDik(object item)
 	{
-		return ((Player)item).Invoice.dik;
+		return ((Player)item).Invoice.PotentialAbility;
 	}
 
 	private static object SelectTeamDcf(object item)
@@ -558,27 +558,27 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectMatchDfi(object item)
 	{
-		return ((CharacterData)item).dfi;
+		return ((CharacterData)item).Name;
 	}
 
 	private static object SelectMatchDge(object item)
 	{
-		return ((CharacterData)item).dge();
+		return ((CharacterData)item).GetFirst();
 	}
 
 	private static object SelectMatchDgf(object item)
 	{
-		return ((CharacterData)item).dgf();
+		return ((CharacterData)item).GetSecond();
 	}
 
 	private static object SelectMatchDfr(object item)
 	{
-		return ((CharacterData)item).dfr;
+		return ((CharacterData)item).Value;
 	}
 
 	private static object SelectVenueDgg(object item)
 	{
-		return ((Ground)item).dgg;
+		return ((Ground)item).Name;
 	}
 
 	private static object SelectVenueDgh(object item)
@@ -689,12 +689,12 @@ public sealed partial class MainForm2 : Form
 
 	private static bool HasRound(Badge item)
 	{
-		return item.dii > 0;
+		return item.Id > 0;
 	}
 
 	private static short GetRoundValue(Badge item)
 	{
-		return item.dii;
+		return item.Id;
 	}
 
 	private static bool HasPictureIdFlag(Player item)
@@ -709,12 +709,12 @@ public sealed partial class MainForm2 : Form
 
 	private static bool HasStage(CoachRecord item)
 	{
-		return item.dey > 0;
+		return item.Stage > 0;
 	}
 
 	private static short GetStage(CoachRecord item)
 	{
-		return item.dey;
+		return item.Stage;
 	}
 
 	private static bool HasGrade(RankRecord item)

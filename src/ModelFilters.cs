@@ -69,7 +69,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             CharacterData fixture = (CharacterData)modelObject;
-            return new object[] { fixture.dfi, fixture.dge(), fixture.dgf(), fixture.dfr };
+            return new object[] { fixture.Name, fixture.GetFirst(), fixture.GetSecond(), fixture.Value };
         }
     }
 
@@ -136,7 +136,7 @@ public static class ModelFilters
         public virtual bool Filter(object modelObject)
         {
             Player person = (Player)modelObject;
-            return Matches(person, person.Invoice == null ? 0 : person.Invoice.dij, person.Invoice == null ? 0 : person.Invoice.dik);
+            return Matches(person, person.Invoice == null ? 0 : person.Invoice.CurrentAbility, person.Invoice == null ? 0 : person.Invoice.PotentialAbility);
         }
 
         protected bool Matches(Player person, int currentAbility, int potentialAbility)

@@ -34,9 +34,4 @@ public sealed class NameEntry
     {
         this.offset = position;
     }
-
-    public int GetId()
-    {
-        return this.offset;
-    }
 }

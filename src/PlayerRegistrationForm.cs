@@ -113,7 +113,7 @@ public sealed class PlayerRegistrationForm : Form
 		person.RoleId = RegistrationForm.Pick(roleCombo, (byte)RoleKind.StaffPosition.Coach);
 		RegistrationForm.ReadRatings(person, ratingBoxes);
 		person.InvoiceId = badgeId;
-		Badge badge = new Badge { Id = badgeId, dij = Convert.ToByte(currentAbilityBox.Text), dik = Convert.ToByte(potentialAbilityBox.Text), din = Convert.ToByte(badgeValueBox.Text) };
+		Badge badge = new Badge { Id = badgeId, CurrentAbility = Convert.ToByte(currentAbilityBox.Text), PotentialAbility = Convert.ToByte(potentialAbilityBox.Text), din = Convert.ToByte(badgeValueBox.Text) };
 
 		SaveState record = new SaveState();
 		record.SetProfile(person);

@@ -42,7 +42,7 @@ public sealed class RecordJoiner : IRecordMerger
                     firstname.NameId,
                     firstname.Id
                 } into pair
-                join name in lstNames on pair.NameId equals name.GetId()
+                join name in lstNames on pair.NameId equals name.GetOffset()
                 select new FirstName
                 {
                     FirstNameId = pair.Id,
@@ -57,7 +57,7 @@ public sealed class RecordJoiner : IRecordMerger
                                          List<NameEntry> lstNames)
     {
         return (from firstname in lstFirstName
-                join name in lstNames on firstname.NameId equals name.GetId()
+                join name in lstNames on firstname.NameId equals name.GetOffset()
                 select new FirstName
                 {
                     FirstNameId = firstname.Id,
@@ -76,7 +76,7 @@ public sealed class RecordJoiner : IRecordMerger
                     Id = lname.Size,
                     NameId = lname.Offset
                 } into pair
-                join name in lstNames on pair.NameId equals name.GetId()
+                join name in lstNames on pair.NameId equals name.GetOffset()
                 select new SecondName
                 {
                     SecondNameId = pair.Id,
@@ -88,7 +88,7 @@ public sealed class RecordJoiner : IRecordMerger
                                         List<NameEntry> lstNames)
     {
         return (from lname in lstLastName
-                join name in lstNames on lname.Offset equals name.GetId()
+                join name in lstNames on lname.Offset equals name.GetOffset()
                 select new SecondName
                 {
                     SecondNameId = lname.Size,
@@ -107,7 +107,7 @@ public sealed class RecordJoiner : IRecordMerger
                     cname.Id,
                     cname.NameId
                 } into pair
-                join name in lstNames on pair.NameId equals name.GetId()
+                join name in lstNames on pair.NameId equals name.GetOffset()
                 select new CommonName
                 {
                     CommonNameID = pair.Id,
@@ -119,7 +119,7 @@ public sealed class RecordJoiner : IRecordMerger
                                           List<NameEntry> lstNames)
     {
         return (from cname in lstCommonName
-                join name in lstNames on cname.NameId equals name.GetId()
+                join name in lstNames on cname.NameId equals name.GetOffset()
                 select new CommonName
                 {
                     CommonNameID = cname.Id,

@@ -56,8 +56,8 @@ public sealed class RegistrationForm : Form
 		currentAbilityBox.Enabled = potentialAbilityBox.Enabled = badgeValueBox.Enabled = badge != null;
 		if (badge != null)
 		{
-			currentAbilityBox.Text = Convert.ToString(badge.dij);
-			potentialAbilityBox.Text = Convert.ToString(badge.dik);
+			currentAbilityBox.Text = Convert.ToString(badge.CurrentAbility);
+			potentialAbilityBox.Text = Convert.ToString(badge.PotentialAbility);
 			badgeValueBox.Text = Convert.ToString(badge.din);
 		}
 		coachTypeCombo.Enabled = coachBadgeCombo.Enabled = coachAptitudeCombo.Enabled = person.Coach != null;
@@ -149,8 +149,8 @@ public sealed class RegistrationForm : Form
 		ReadRatings(person, ratingBoxes);
 		if (badge != null)
 		{
-			badge.dij = Convert.ToByte(currentAbilityBox.Text);
-			badge.dik = Convert.ToByte(potentialAbilityBox.Text);
+			badge.CurrentAbility = Convert.ToByte(currentAbilityBox.Text);
+			badge.PotentialAbility = Convert.ToByte(potentialAbilityBox.Text);
 			badge.din = Convert.ToByte(badgeValueBox.Text);
 		}
 		if (person.Coach != null)

@@ -31,10 +31,10 @@ public sealed class SlotEditForm : Form
 		resources = new ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
 		culture = CultureInfo.CreateSpecificCulture(((MainForm2)owner).CultureName);
 		InitializeComponent();
-		nameBox.Text = row.dfi;
-		firstBox.Text = Convert.ToString(row.dge());
-		secondBox.Text = Convert.ToString(row.dgf());
-		valueBox.Text = Convert.ToString(row.dfr);
+		nameBox.Text = row.Name;
+		firstBox.Text = Convert.ToString(row.GetFirst());
+		secondBox.Text = Convert.ToString(row.GetSecond());
+		valueBox.Text = Convert.ToString(row.Value);
 	}
 
 	private string GetText(int id)
@@ -51,7 +51,7 @@ public sealed class SlotEditForm : Form
 		if (nameBox.Text.Length > 51)
 		{
 			MessageDialog.ShowAnimated(GetText(494060488), GetText(494045485), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-			nameBox.Text = row.dfi;
+			nameBox.Text = row.Name;
 		}
 		if (!Conversions.MatchesPattern(nameBox.Text))
 		{
@@ -79,14 +79,14 @@ public sealed class SlotEditForm : Form
 		}
 		else
 		{
-			valueBox.Text = Convert.ToString(row.dfr);
+			valueBox.Text = Convert.ToString(row.Value);
 		}
 	}
 
 	private void HandleSaveClick(object sender, EventArgs e)
 	{
 		record.Name = nameBox.Text;
-		record.dfr = Convert.ToInt16(valueBox.Text);
+		record.Value = Convert.ToInt16(valueBox.Text);
 		Close();
 	}
 

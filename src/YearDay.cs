@@ -9,10 +9,6 @@ public sealed class YearDay
 
     public short Year;
 
-    public short pu { get => DayOfYear; set => DayOfYear = value; }
-
-    public short pv { get => Year; set => Year = value; }
-
     public YearDay(short day, short year)
     {
         this.DayOfYear = day;

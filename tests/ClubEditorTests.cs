@@ -164,7 +164,7 @@ public class ClubEditorTests
                 ClubRecord nation = reloaded.AssistantRecords[0];
                 ClubStaffRecord kit = reloaded.ClubStaffRecords[0];
                 Assert.Equal(new object[] { "North Republic", "Northrep", (short)77, 0x123456 }, new object[] { nation.Name, nation.ShortName, nation.ddc, nation.KitColourValues[0] });
-                Assert.Equal(new object[] { "North Republic", "Away", "NR", 0x123456 }, new object[] { kit.dhb, kit.dhc, kit.dhd, kit.dhp[0] });
+                Assert.Equal(new object[] { "North Republic", "Away", "NR", 0x123456 }, new object[] { kit.ClubName, kit.StaffName, kit.StaffCode, kit.KitColourValues[0] });
                 Assert.Equal(41, reloaded.VendorRecords[1].Total);
                 // Swapped with Southland, the nation takes Southland's settings and gives it its own.
                 reloaded.AssistantRecords[1].dcy = 7;

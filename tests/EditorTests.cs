@@ -110,7 +110,7 @@ public class EditorTests
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
                 // The rating over its cap is saved as the cap.
-                Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.InvoiceId).dij });
+                Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.InvoiceId).CurrentAbility });
                 // Opened again, the editor shows the birth date as it was typed.
                 DoubleClick(reloaded, "HistoryObjectList", felix);
                 Assert.Equal("14/07/1992", Field<TextBox>(Field<RegistrationForm>(reloaded, "exportService"), "birthDateBox").Text);
@@ -136,7 +136,7 @@ public class EditorTests
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 CharacterData row = reloaded.CustomerRecords[0];
-                Assert.Equal(new object[] { "Ian Umpire", (short)44, (short)4 }, new object[] { row.Name, row.dfr, row.dge() });
+                Assert.Equal(new object[] { "Ian Umpire", (short)44, (short)4 }, new object[] { row.Name, row.Value, row.GetFirst() });
             }
         }
     }

@@ -44,7 +44,7 @@ public class LoadTests
             Assert.Equal(new[] { people[4].FullName, S(494069666), "Northland" },
                 new[] { form.ContactRecords[0].LinkedPlayerName, form.ContactRecords[0].StatusText, form.ContactRecords[0].ParentName });
             Assert.Equal(new[] { "Northland", "Southland" }, form.LedgerEntries.Select(n => n.NationalityName));
-            Assert.Equal("South Arena", form.ClubStaffRecords[0].AssignedGround.dgg);
+            Assert.Equal("South Arena", form.ClubStaffRecords[0].AssignedGround.Name);
             Assert.Null(form.ClubStaffRecords[1].AssignedGround);
             Assert.Contains(people[0].FullName + " (Northtown )", form.ClubOverviews.Select(c => c.FNameClub));
             Assert.Equal(new[] { "London", "Manchester" }, form.PlayerSubset.Select(c => c.cityName));

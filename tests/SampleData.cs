@@ -58,7 +58,7 @@ public static class SampleData
         RecordFile(folder + MessageStrings.Label02, 2, false, w => { new CoachRecord(0, 1, 2, 3).Save(w); new CoachRecord(1, 5, 1, 4).Save(w); });
         RecordFile(folder + MessageStrings.Label13, 2, false, w => { new RankRecord(0, 1, 3).Save(w); new RankRecord(1, 3, 1).Save(w); });
         RecordFile(folder + MessageStrings.Label12, 2, false, w => { new TeamRecord(0, 1, 2).Save(w); new TeamRecord(1, 2, 3).Save(w); });
-        RecordFile(folder + MessageStrings.Label08, 2, false, w => { new Badge { Id = 0, dij = 1, dik = 2, din = 3 }.Save(w); new Badge { Id = 1, dij = 4 }.Save(w); });
+        RecordFile(folder + MessageStrings.Label08, 2, false, w => { new Badge { Id = 0, CurrentAbility = 1, PotentialAbility = 2, din = 3 }.Save(w); new Badge { Id = 1, CurrentAbility = 4 }.Save(w); });
         RecordFile(folder + MessageStrings.Label14, 2, false, w => {
             new HeaderRecord { Ident = 1, Seed = 7, Total = 20, Name = "North League" }.Save(w);
             new HeaderRecord { Ident = 2, Seed = 9, Total = 16, Name = "South Cup" }.Save(w);
