@@ -249,7 +249,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(CoachRecord item)
         {
-            return item.Stage == Person.CoachId;
+            return item.Id == Person.CoachId;
         }
 
         public bool Matches(RankRecord item)
@@ -294,7 +294,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(CoachRecord item)
         {
-            return item.Stage == Person.CoachId;
+            return item.Id == Person.CoachId;
         }
 
         public bool Matches(RankRecord item)

@@ -1,7 +1,7 @@
 using System.IO;
 
 /// <summary>
-/// Binary layout, in order: 51-byte name (dfi), Int16 Value, Int16 and Int16 read back through GetFirst
+/// Binary layout, in order: 51-byte Name, Int16 Value, Int16 and Int16 read back through GetFirst
 /// and GetSecond.
 /// </summary>
 public sealed class CharacterData

@@ -1,18 +1,18 @@
 using System.IO;
 
 /// <summary>
-/// Five bytes: Int16 Stage (the coach id), then the Kind, ValueA and ValueB bytes (role, badge and
-/// aptitude). The three name strings are kept in memory only.
+/// Five bytes: Int16 Id (the coach id), then the CoachingType, BadgeLevel and AptitudeLevel
+/// bytes. The three name strings are kept in memory only.
 /// </summary>
 public sealed class CoachRecord
 {
-    public short Stage;
+    public short Id;
 
-    public byte Kind;
+    public byte CoachingType;
 
-    public byte ValueA;
+    public byte BadgeLevel;
 
-    public byte ValueB;
+    public byte AptitudeLevel;
 
     public string CoachingTypeString;
 
@@ -21,16 +21,16 @@ public sealed class CoachRecord
     private string aptitudeString;
 
     /// <summary>Konstruktor za dodavanje podataka</summary>
-    /// <param name="ID">Vrednost Stage</param>
-    /// <param name="kind">Vrednost Kind</param>
-    /// <param name="valueA">Vrednost ValueA</param>
-    /// <param name="valueB">Vrednost ValueB</param>
-    public CoachRecord(short ID, byte kind, byte valueA, byte valueB)
+    /// <param name="id">Vrednost Id</param>
+    /// <param name="coachingType">Vrednost CoachingType</param>
+    /// <param name="badgeLevel">Vrednost BadgeLevel</param>
+    /// <param name="aptitudeLevel">Vrednost AptitudeLevel</param>
+    public CoachRecord(short id, byte coachingType, byte badgeLevel, byte aptitudeLevel)
     {
-        this.Stage = ID;
-        this.Kind = kind;
-        this.ValueA = valueA;
-        this.ValueB = valueB;
+        this.Id = id;
+        this.CoachingType = coachingType;
+        this.BadgeLevel = badgeLevel;
+        this.AptitudeLevel = aptitudeLevel;
     }
 
     /// <summary>Konstruktor za citanje</summary>
@@ -38,10 +38,10 @@ public sealed class CoachRecord
     public CoachRecord(BinaryReader reader)
     {
         // Same order as Save and as AddCoachRecord writes a new record.
-        this.Stage = reader.ReadInt16();
-        this.Kind = reader.ReadByte();
-        this.ValueA = reader.ReadByte();
-        this.ValueB = reader.ReadByte();
+        this.Id = reader.ReadInt16();
+        this.CoachingType = reader.ReadByte();
+        this.BadgeLevel = reader.ReadByte();
+        this.AptitudeLevel = reader.ReadByte();
     }
 
     public void SetBadgeString(string badge)
@@ -58,9 +58,9 @@ public sealed class CoachRecord
     /// <param name="writer">Binarni Writer</param>
     public void Save(BinaryWriter writer)
     {
-        writer.Write(this.Stage);
-        writer.Write(this.Kind);
-        writer.Write(this.ValueA);
-        writer.Write(this.ValueB);
+        writer.Write(this.Id);
+        writer.Write(this.CoachingType);
+        writer.Write(this.BadgeLevel);
+        writer.Write(this.AptitudeLevel);
     }
 }

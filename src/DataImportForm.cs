@@ -660,9 +660,9 @@ public sealed class DataImportForm : Form
 
 			foreach (CoachRecord list in Coaches)
 			{
-				list.CoachingTypeString = Enum.GetName(typeof(StaffEnums.CoachRoles), list.Kind);
-				list.SetBadgeString(Enum.GetName(typeof(StaffEnums.CoachBadge), list.ValueA));
-				list.SetAptitudeString(Enum.GetName(typeof(StaffEnums.CoachAptitude), list.ValueB));
+				list.CoachingTypeString = Enum.GetName(typeof(StaffEnums.CoachRoles), list.CoachingType);
+				list.SetBadgeString(Enum.GetName(typeof(StaffEnums.CoachBadge), list.BadgeLevel));
+				list.SetAptitudeString(Enum.GetName(typeof(StaffEnums.CoachAptitude), list.AptitudeLevel));
 			}
 
 			((BackgroundWorker)sender).ReportProgress(85, resourceManager.GetString(StringResources.LookupString(494067784), CFormat));
@@ -839,7 +839,7 @@ public sealed class DataImportForm : Form
 
 				if (list.CoachId != -1)
 				{
-					list.Coach = Coaches.Find(c => c.Stage == list.CoachId);
+					list.Coach = Coaches.Find(c => c.Id == list.CoachId);
 				}
 
 				// A set DivisionId places the person in ContractedPersons, and a set InvoiceId

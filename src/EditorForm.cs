@@ -461,7 +461,7 @@ public sealed class EditorForm : Form
             string selectedSecond = string.Empty;
             string selectedThird = string.Empty;
 
-            // Four cases follow. If only one side has a dig object, it moves across and the other
+            // Four cases follow. If only one side has an AssignedGround object, it moves across and the other
             // side is set to null. If neither has one, only the LinkedStaffId cross-references are swapped.
             // If both have one, the three strings are exchanged field by field and each object
             // stays where it is.

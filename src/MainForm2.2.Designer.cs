@@ -584,10 +584,10 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		writer.BaseStream.Position = (long)countPosition;
 		writer.Write((short)(count + 1));
 		writer.BaseStream.Position = writer.BaseStream.Length;
-		writer.Write(record.Stage);
-		writer.Write(record.Kind);
-		writer.Write(record.ValueA);
-		writer.Write(record.ValueB);
+		writer.Write(record.Id);
+		writer.Write(record.CoachingType);
+		writer.Write(record.BadgeLevel);
+		writer.Write(record.AptitudeLevel);
 		writer.Close();
 		RefreshViews();
 	}

@@ -481,9 +481,9 @@ public sealed partial class MainForm2 : Form {
         foreach (CoachRecord coach in this.CoachRecords) {
             // Values outside the enum give a null name from GetName, so a fixed fallback string is
             // used instead.
-            coach.CoachingTypeString = System.Enum.GetName(typeof(CoachRoles), coach.Kind) ?? StringResources.LookupString(494059425);
-            coach.SetBadgeString(System.Enum.GetName(typeof(CoachBadge), coach.ValueA) ?? StringResources.LookupString(494059425));
-            coach.SetAptitudeString(System.Enum.GetName(typeof(CoachAptitude), coach.ValueB) ?? StringResources.LookupString(494059425));
+            coach.CoachingTypeString = System.Enum.GetName(typeof(CoachRoles), coach.CoachingType) ?? StringResources.LookupString(494059425);
+            coach.SetBadgeString(System.Enum.GetName(typeof(CoachBadge), coach.BadgeLevel) ?? StringResources.LookupString(494059425));
+            coach.SetAptitudeString(System.Enum.GetName(typeof(CoachAptitude), coach.AptitudeLevel) ?? StringResources.LookupString(494059425));
         }
     }
 

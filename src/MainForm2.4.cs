@@ -709,12 +709,12 @@ public sealed partial class MainForm2 : Form
 
 	private static bool HasStage(CoachRecord item)
 	{
-		return item.Stage > 0;
+		return item.Id > 0;
 	}
 
 	private static short GetStage(CoachRecord item)
 	{
-		return item.Stage;
+		return item.Id;
 	}
 
 	private static bool HasGrade(RankRecord item)

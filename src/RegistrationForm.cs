@@ -63,9 +63,9 @@ public sealed class RegistrationForm : Form
 		coachTypeCombo.Enabled = coachBadgeCombo.Enabled = coachAptitudeCombo.Enabled = person.Coach != null;
 		if (person.Coach != null)
 		{
-			Fill(coachTypeCombo, typeof(CoachRoles), (CoachRoles)person.Coach.Kind);
-			Fill(coachBadgeCombo, typeof(CoachBadge), (CoachBadge)person.Coach.ValueA);
-			Fill(coachAptitudeCombo, typeof(CoachAptitude), (CoachAptitude)person.Coach.ValueB);
+			Fill(coachTypeCombo, typeof(CoachRoles), (CoachRoles)person.Coach.CoachingType);
+			Fill(coachBadgeCombo, typeof(CoachBadge), (CoachBadge)person.Coach.BadgeLevel);
+			Fill(coachAptitudeCombo, typeof(CoachAptitude), (CoachAptitude)person.Coach.AptitudeLevel);
 		}
 		scoutRoleCombo.Enabled = scoutBadgeCombo.Enabled = person.Scout != null;
 		if (person.Scout != null)
@@ -155,9 +155,9 @@ public sealed class RegistrationForm : Form
 		}
 		if (person.Coach != null)
 		{
-			person.Coach.Kind = Pick(coachTypeCombo, person.Coach.Kind);
-			person.Coach.ValueA = Pick(coachBadgeCombo, person.Coach.ValueA);
-			person.Coach.ValueB = Pick(coachAptitudeCombo, person.Coach.ValueB);
+			person.Coach.CoachingType = Pick(coachTypeCombo, person.Coach.CoachingType);
+			person.Coach.BadgeLevel = Pick(coachBadgeCombo, person.Coach.BadgeLevel);
+			person.Coach.AptitudeLevel = Pick(coachAptitudeCombo, person.Coach.AptitudeLevel);
 			// The names the staff list shows, as the main window's load gives them.
 			((MainForm2)owner).ResolveCoachingNames();
 		}

@@ -126,7 +126,7 @@ public class AddTests
                 Player added = form.ClubRecords.Last();
                 Assert.Equal(new object[] { (short)6, "Emil" + S(494066731) + "Clarke", (byte)RoleKind.StaffPosition.Coach, (short)10, (short)2, (short)2, (short)(new DateTime(1988, 3, 15).DayOfYear - 1) },
                     new object[] { added.Id, added.FullName, added.RoleId, added.NationId, added.CoachId, added.InvoiceId, added.BirthDate.DayOfYear });
-                Assert.Equal(2, form.CoachRecords.Last().Stage);
+                Assert.Equal(2, form.CoachRecords.Last().Id);
                 Assert.Equal(new object[] { (short)2, (byte)1 }, new object[] { form.InvoiceRecords.Last().Id, form.InvoiceRecords.Last().CurrentAbility });
                 Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
             }
