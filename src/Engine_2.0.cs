@@ -298,13 +298,13 @@ public sealed class TeamRecord
 
     public byte Tier;
 
-    private string _Language;
+    private string title;
 
-    private string _Lname;
+    private string summary;
 
-    private string _WidPerName;
+    private string notes;
 
-    private string _WidName;
+    private string footer;
 
     /// <summary>Konstruktor</summary>
     public TeamRecord()
@@ -312,14 +312,14 @@ public sealed class TeamRecord
     }
 
     /// <summary>Konstruktor za dodavanje podataka</summary>
-    /// <param name="ID">Vrednost Code</param>
-    /// <param name="xt">Vrednost Rank</param>
-    /// <param name="yt">Vrednost Tier</param>
-    public TeamRecord(short ID, byte xt, byte yt)
+    /// <param name="code">Vrednost Code</param>
+    /// <param name="rank">Vrednost Rank</param>
+    /// <param name="tier">Vrednost Tier</param>
+    public TeamRecord(short code, byte rank, byte tier)
     {
-        this.Code = ID;
-        this.Rank = xt;
-        this.Tier = yt;
+        this.Code = code;
+        this.Rank = rank;
+        this.Tier = tier;
     }
 
     /// <summary>Konstruktor za primanje podataka</summary>
@@ -334,42 +334,42 @@ public sealed class TeamRecord
 
     public string GetTitle()
     {
-        return _Language;
+        return title;
     }
 
-    public void SetTitle(string Languages)
+    public void SetTitle(string title)
     {
-        _Language = Languages;
+        this.title = title;
     }
 
     public string GetSummary()
     {
-        return _Lname;
+        return summary;
     }
 
-    public void SetSummary(string PersLangName)
+    public void SetSummary(string summary)
     {
-        _Lname = PersLangName;
+        this.summary = summary;
     }
 
     public string GetNotes()
     {
-        return _WidPerName;
+        return notes;
     }
 
-    public void SetNotes(string WidPerNames)
+    public void SetNotes(string notes)
     {
-        _WidPerName = WidPerNames;
+        this.notes = notes;
     }
 
     public string GetFooter()
     {
-        return _WidName;
+        return footer;
     }
 
-    public void SetFooter(string WidWName)
+    public void SetFooter(string footer)
     {
-        _WidName = WidWName;
+        this.footer = footer;
     }
 
     /// <summary>Metoda za zapisivanje u stream</summary>
@@ -453,13 +453,13 @@ public sealed class RankRecord
 
     public byte Stage;
 
-    private string _Name;
+    private string label;
 
-    private string _Nickname;
+    private string heading;
 
-    private string _SurnameName;
+    private string notice;
 
-    private string _Ref;
+    private string tag;
 
     /// <summary>Prazan konstruktor</summary>
     public RankRecord()
@@ -467,14 +467,14 @@ public sealed class RankRecord
     }
 
     /// <summary>Konstruktor</summary>
-    /// <param name="ID">Vrednost Id</param>
-    /// <param name="xt">Vrednost Level</param>
-    /// <param name="yt">Vrednost Stage</param>
-    public RankRecord(short ID, byte xt, byte yt)
+    /// <param name="id">Vrednost Id</param>
+    /// <param name="level">Vrednost Level</param>
+    /// <param name="stage">Vrednost Stage</param>
+    public RankRecord(short id, byte level, byte stage)
     {
-        this.Id = ID;
-        this.Level = xt;
-        this.Stage = yt;
+        this.Id = id;
+        this.Level = level;
+        this.Stage = stage;
     }
 
     /// <summary>Konstruktor za citanje</summary>
@@ -489,42 +489,42 @@ public sealed class RankRecord
 
     public string GetLabel()
     {
-        return _Name;
+        return label;
     }
 
-    public void SetLabel(string PersName)
+    public void SetLabel(string label)
     {
-        _Name = PersName;
+        this.label = label;
     }
 
     public string GetHeading()
     {
-        return _Nickname;
+        return heading;
     }
 
-    public void SetHeading(string Snick)
+    public void SetHeading(string heading)
     {
-        _Nickname = Snick;
+        this.heading = heading;
     }
 
     public string GetNotice()
     {
-        return _SurnameName;
+        return notice;
     }
 
-    public void SetNotice(string Sname)
+    public void SetNotice(string notice)
     {
-        _SurnameName = Sname;
+        this.notice = notice;
     }
 
     public string GetTag()
     {
-        return _Ref;
+        return tag;
     }
 
-    public void SetTag(string Ref)
+    public void SetTag(string tag)
     {
-        _Ref = Ref;
+        this.tag = tag;
     }
 
     /// <summary>Metoda za zapisivanje u stream</summary>
@@ -706,9 +706,9 @@ public sealed class ResultContainer
         return this.roster;
     }
 
-    public void SetMain(NameEntry person_fix)
+    public void SetMain(NameEntry roster)
     {
-        this.roster = person_fix;
+        this.roster = roster;
     }
 
     public ContractRecord GetLedger()
@@ -716,9 +716,9 @@ public sealed class ResultContainer
         return this.ledger;
     }
 
-    public void SetSecondary(ContractRecord person_multilings)
+    public void SetSecondary(ContractRecord ledger)
     {
-        this.ledger = person_multilings;
+        this.ledger = ledger;
     }
 
     public OptionalRecord GetOption()
@@ -726,9 +726,9 @@ public sealed class ResultContainer
         return this.option;
     }
 
-    public void SetOption(OptionalRecord person_tp)
+    public void SetOption(OptionalRecord option)
     {
-        this.option = person_tp;
+        this.option = option;
     }
 
     public AccountRecord GetCrest()
@@ -736,9 +736,9 @@ public sealed class ResultContainer
         return this.crest;
     }
 
-    public void SetFooter(AccountRecord person_sk)
+    public void SetFooter(AccountRecord crest)
     {
-        this.crest = person_sk;
+        this.crest = crest;
     }
 
     public string GetCaption()
@@ -746,9 +746,9 @@ public sealed class ResultContainer
         return this.caption;
     }
 
-    public void SetCaption(string person_auto)
+    public void SetCaption(string caption)
     {
-        this.caption = person_auto;
+        this.caption = caption;
     }
 }
 
@@ -774,9 +774,9 @@ public sealed class PackageSet
         return this.tally;
     }
 
-    public void SetIndex(CityInfo db_str_war)
+    public void SetIndex(CityInfo tally)
     {
-        this.tally = db_str_war;
+        this.tally = tally;
     }
 
     public HeaderRecord GetHeader()
@@ -784,9 +784,9 @@ public sealed class PackageSet
         return this.header;
     }
 
-    public void SetRecord(HeaderRecord db_str_key)
+    public void SetRecord(HeaderRecord header)
     {
-        this.header = db_str_key;
+        this.header = header;
     }
 
     public ClubRecord GetShield()
@@ -794,9 +794,9 @@ public sealed class PackageSet
         return this.shield;
     }
 
-    public void SetEntry(ClubRecord db_str_sc)
+    public void SetEntry(ClubRecord shield)
     {
-        this.shield = db_str_sc;
+        this.shield = shield;
     }
 }
 
@@ -821,9 +821,9 @@ public sealed class SlotEntry
         return this.profile;
     }
 
-    public void SetProfile(Player person_cpd)
+    public void SetProfile(Player profile)
     {
-        this.profile = person_cpd;
+        this.profile = profile;
     }
 
     public ActorData GetActor()
@@ -831,9 +831,9 @@ public sealed class SlotEntry
         return this.actor;
     }
 
-    public void SetRecord(ActorData person_fixed)
+    public void SetRecord(ActorData actor)
     {
-        this.actor = person_fixed;
+        this.actor = actor;
     }
 
     public byte GetMode()
@@ -841,9 +841,9 @@ public sealed class SlotEntry
         return this.mode;
     }
 
-    public void SetMode(byte person_bco)
+    public void SetMode(byte mode)
     {
-        this.mode = person_bco;
+        this.mode = mode;
     }
 }
 
@@ -880,9 +880,9 @@ public sealed class SaveState
         return this.profile;
     }
 
-    public void SetProfile(Player person_cpd)
+    public void SetProfile(Player profile)
     {
-        this.profile = person_cpd;
+        this.profile = profile;
     }
 
     public Badge GetBadge()
@@ -890,9 +890,9 @@ public sealed class SaveState
         return this.badge;
     }
 
-    public void SetRoster(Badge person_up)
+    public void SetRoster(Badge badge)
     {
-        this.badge = person_up;
+        this.badge = badge;
     }
 
     public CoachRecord GetEmblem()
@@ -900,9 +900,9 @@ public sealed class SaveState
         return this.emblem;
     }
 
-    public void SetSquad(CoachRecord person_fix)
+    public void SetSquad(CoachRecord emblem)
     {
-        this.emblem = person_fix;
+        this.emblem = emblem;
     }
 
     public RankRecord GetRank()
@@ -910,9 +910,9 @@ public sealed class SaveState
         return this.rank;
     }
 
-    public void SetKit(RankRecord person_rotation)
+    public void SetKit(RankRecord rank)
     {
-        this.rank = person_rotation;
+        this.rank = rank;
     }
 
     public TeamRecord GetRecord()
@@ -920,9 +920,9 @@ public sealed class SaveState
         return this.record;
     }
 
-    public void SetTeam(TeamRecord person_language)
+    public void SetTeam(TeamRecord record)
     {
-        this.record = person_language;
+        this.record = record;
     }
 
     public bool GetActive()
@@ -930,9 +930,9 @@ public sealed class SaveState
         return this.active;
     }
 
-    public void SetActive(bool person_da)
+    public void SetActive(bool active)
     {
-        this.active = person_da;
+        this.active = active;
     }
 
     public bool GetLocked()
@@ -940,9 +940,9 @@ public sealed class SaveState
         return this.locked;
     }
 
-    public void SetLocked(bool person_laba)
+    public void SetLocked(bool locked)
     {
-        this.locked = person_laba;
+        this.locked = locked;
     }
 
     public bool GetHidden()
@@ -950,9 +950,9 @@ public sealed class SaveState
         return this.hidden;
     }
 
-    public void SetHidden(bool person_szns)
+    public void SetHidden(bool hidden)
     {
-        this.hidden = person_szns;
+        this.hidden = hidden;
     }
 }
 
@@ -1022,9 +1022,9 @@ public sealed class Weight
         return this.weight;
     }
 
-    public void SetWeight(short stadium_capacity)
+    public void SetWeight(short weight)
     {
-        this.weight = stadium_capacity;
+        this.weight = weight;
     }
 }
 
@@ -1042,9 +1042,9 @@ public sealed class Ratio
         return this.ratio;
     }
 
-    public void SetRatio(float penalty_defend)
+    public void SetRatio(float ratio)
     {
-        this.ratio = penalty_defend;
+        this.ratio = ratio;
     }
 }
 
@@ -1121,9 +1121,9 @@ public sealed class Triplet
         return this.first;
     }
 
-    public void SetFirst(short Xfield)
+    public void SetFirst(short first)
     {
-        this.first = Xfield;
+        this.first = first;
     }
 
     public byte GetSecond()
@@ -1131,9 +1131,9 @@ public sealed class Triplet
         return this.second;
     }
 
-    public void SetSecond(byte YParam)
+    public void SetSecond(byte second)
     {
-        this.second = YParam;
+        this.second = second;
     }
 
     public short GetThird()
@@ -1141,9 +1141,9 @@ public sealed class Triplet
         return this.third;
     }
 
-    public void SetThird(short SpecValParam)
+    public void SetThird(short third)
     {
-        this.third = SpecValParam;
+        this.third = third;
     }
 
     /// <summary>Metoda za zapisivanje u stream</summary>
@@ -1165,12 +1165,12 @@ public sealed class TaggedCode
     private short code;
 
     /// <summary>Konstruktor</summary>
-    /// <param name="country">Opis</param>
-    /// <param name="index">2 bajtni index</param>
-    public TaggedCode(string country, short index)
+    /// <param name="label">Opis</param>
+    /// <param name="code">2 bajtni index</param>
+    public TaggedCode(string label, short code)
     {
-        this.label = country;
-        this.code = index;
+        this.label = label;
+        this.code = code;
     }
 
     public string GetLabel()
@@ -1223,12 +1223,12 @@ public sealed class CodedLabel
     private short code;
 
     /// <summary>Konstruktor</summary>
-    /// <param name="foot">Opis</param>
-    /// <param name="index">Index</param>
-    public CodedLabel(string foot, short index)
+    /// <param name="label">Opis</param>
+    /// <param name="code">Index</param>
+    public CodedLabel(string label, short code)
     {
-        this.label = foot;
-        this.code = index;
+        this.label = label;
+        this.code = code;
     }
 
     /// <summary>Prazan constructor za instanciranje objekta</summary>
@@ -1339,12 +1339,12 @@ public sealed class TagCode
     private short code;
 
     /// <summary>Konstruktor</summary>
-    /// <param name="country">Opis</param>
-    /// <param name="index">2 bajtni identifikator</param>
-    public TagCode(string country, short index)
+    /// <param name="label">Opis</param>
+    /// <param name="code">2 bajtni identifikator</param>
+    public TagCode(string label, short code)
     {
-        this.label = country;
-        this.code = index;
+        this.label = label;
+        this.code = code;
     }
 
     public string GetLabel()
