@@ -49,20 +49,20 @@ public sealed class AppResources : Form
 		name.SetName(nameBox.Text);
 		name.SetOffset(last.GetOffset() + Encoding.GetEncoding(1252).GetByteCount(last.GetName()) + 1);
 		ResultContainer result = new ResultContainer();
-		result.SetMain(name);
-		result.SetCaption((string)kindCombo.SelectedItem);
+		result.SetNameEntry(name);
+		result.SetKind((string)kindCombo.SelectedItem);
 		// The name record links to the name through its offset; its own id is the next index of
 		// its list, which is the id the store gives the appended record.
 		switch (kindCombo.SelectedIndex)
 		{
 			case 0:
-				result.SetSecondary(new ContractRecord { NameId = name.GetOffset(), Id = (short)mainForm.ContractRecords.Count });
+				result.SetFirstNameRecord(new ContractRecord { NameId = name.GetOffset(), Id = (short)mainForm.ContractRecords.Count });
 				break;
 			case 1:
 				result.SetOption(new OptionalRecord { Offset = name.GetOffset(), Size = (short)mainForm.TransferRecords.Count });
 				break;
 			case 2:
-				result.SetFooter(new AccountRecord { NameId = name.GetOffset(), Id = (short)mainForm.AccountRecords.Count });
+				result.SetCommonNameRecord(new AccountRecord { NameId = name.GetOffset(), Id = (short)mainForm.AccountRecords.Count });
 				break;
 		}
 		mainForm.ApplyResult(result);

@@ -174,9 +174,9 @@ public sealed class CityEditorForm : Form
 			club.Links.Add(-1);
 		}
 		PackageSet package = new PackageSet();
-		package.SetIndex(city);
-		package.SetRecord(header);
-		package.SetEntry(club);
+		package.SetCity(city);
+		package.SetHeader(header);
+		package.SetClub(club);
 		mainForm.ApplyPackage(package);
 		Close();
 	}

@@ -681,44 +681,43 @@ public sealed class MessageStrings
 
 /// <summary>
 /// Holder that groups one NameEntry, ContractRecord, OptionalRecord and AccountRecord with a
-/// caption string. Setter names differ from getter names: SetMain pairs with GetRoster,
-/// SetSecondary with GetLedger, and SetFooter with GetCrest.
+/// kind string.
 /// </summary>
 public sealed class ResultContainer
 {
-    private NameEntry roster;
+    private NameEntry nameEntry;
 
-    private ContractRecord ledger;
+    private ContractRecord firstNameRecord;
 
     private OptionalRecord option;
 
-    private AccountRecord crest;
+    private AccountRecord commonNameRecord;
 
-    private string caption;
+    private string kind;
 
     /// <summary>Konstruktor</summary>
     public ResultContainer()
     {
     }
 
-    public NameEntry GetRoster()
+    public NameEntry GetNameEntry()
     {
-        return this.roster;
+        return this.nameEntry;
     }
 
-    public void SetMain(NameEntry roster)
+    public void SetNameEntry(NameEntry nameEntry)
     {
-        this.roster = roster;
+        this.nameEntry = nameEntry;
     }
 
-    public ContractRecord GetLedger()
+    public ContractRecord GetFirstNameRecord()
     {
-        return this.ledger;
+        return this.firstNameRecord;
     }
 
-    public void SetSecondary(ContractRecord ledger)
+    public void SetFirstNameRecord(ContractRecord firstNameRecord)
     {
-        this.ledger = ledger;
+        this.firstNameRecord = firstNameRecord;
     }
 
     public OptionalRecord GetOption()
@@ -731,52 +730,51 @@ public sealed class ResultContainer
         this.option = option;
     }
 
-    public AccountRecord GetCrest()
+    public AccountRecord GetCommonNameRecord()
     {
-        return this.crest;
+        return this.commonNameRecord;
     }
 
-    public void SetFooter(AccountRecord crest)
+    public void SetCommonNameRecord(AccountRecord commonNameRecord)
     {
-        this.crest = crest;
+        this.commonNameRecord = commonNameRecord;
     }
 
-    public string GetCaption()
+    public string GetKind()
     {
-        return this.caption;
+        return this.kind;
     }
 
-    public void SetCaption(string caption)
+    public void SetKind(string kind)
     {
-        this.caption = caption;
+        this.kind = kind;
     }
 }
 
 /// <summary>
-/// Holder for one CityInfo, HeaderRecord and ClubRecord. SetIndex pairs with GetTally, SetRecord
-/// with GetHeader, and SetEntry with GetShield.
+/// Holder for one CityInfo, HeaderRecord and ClubRecord.
 /// </summary>
 public sealed class PackageSet
 {
-    private CityInfo tally;
+    private CityInfo city;
 
     private HeaderRecord header;
 
-    private ClubRecord shield;
+    private ClubRecord club;
 
     /// <summary>Konstruktor</summary>
     public PackageSet()
     {
     }
 
-    public CityInfo GetTally()
+    public CityInfo GetCity()
     {
-        return this.tally;
+        return this.city;
     }
 
-    public void SetIndex(CityInfo tally)
+    public void SetCity(CityInfo city)
     {
-        this.tally = tally;
+        this.city = city;
     }
 
     public HeaderRecord GetHeader()
@@ -784,24 +782,24 @@ public sealed class PackageSet
         return this.header;
     }
 
-    public void SetRecord(HeaderRecord header)
+    public void SetHeader(HeaderRecord header)
     {
         this.header = header;
     }
 
-    public ClubRecord GetShield()
+    public ClubRecord GetClub()
     {
-        return this.shield;
+        return this.club;
     }
 
-    public void SetEntry(ClubRecord shield)
+    public void SetClub(ClubRecord club)
     {
-        this.shield = shield;
+        this.club = club;
     }
 }
 
 /// <summary>
-/// Pairs a Player with its 70-byte ActorData record and a mode byte. SetRecord pairs with GetActor.
+/// Pairs a Player with its 70-byte ActorData record and a mode byte.
 /// </summary>
 public sealed class SlotEntry
 {
@@ -831,7 +829,7 @@ public sealed class SlotEntry
         return this.actor;
     }
 
-    public void SetRecord(ActorData actor)
+    public void SetActor(ActorData actor)
     {
         this.actor = actor;
     }
@@ -849,8 +847,6 @@ public sealed class SlotEntry
 
 /// <summary>
 /// Groups a Player with its Badge, CoachRecord, RankRecord and TeamRecord, plus three flags.
-/// SetRoster pairs with GetBadge, SetSquad with GetEmblem, SetKit with GetRank, and SetTeam with
-/// GetRecord.
 /// </summary>
 public sealed class SaveState
 {
@@ -858,17 +854,17 @@ public sealed class SaveState
 
     private Badge badge;
 
-    private CoachRecord emblem;
+    private CoachRecord coach;
 
-    private RankRecord rank;
+    private RankRecord scout;
 
-    private TeamRecord record;
+    private TeamRecord physio;
 
-    private bool active;
+    private bool hasCoach;
 
-    private bool locked;
+    private bool hasScout;
 
-    private bool hidden;
+    private bool hasPhysio;
 
     /// <summary>Konstruktor</summary>
     public SaveState()
@@ -890,69 +886,69 @@ public sealed class SaveState
         return this.badge;
     }
 
-    public void SetRoster(Badge badge)
+    public void SetBadge(Badge badge)
     {
         this.badge = badge;
     }
 
-    public CoachRecord GetEmblem()
+    public CoachRecord GetCoach()
     {
-        return this.emblem;
+        return this.coach;
     }
 
-    public void SetSquad(CoachRecord emblem)
+    public void SetCoach(CoachRecord coach)
     {
-        this.emblem = emblem;
+        this.coach = coach;
     }
 
-    public RankRecord GetRank()
+    public RankRecord GetScout()
     {
-        return this.rank;
+        return this.scout;
     }
 
-    public void SetKit(RankRecord rank)
+    public void SetScout(RankRecord scout)
     {
-        this.rank = rank;
+        this.scout = scout;
     }
 
-    public TeamRecord GetRecord()
+    public TeamRecord GetPhysio()
     {
-        return this.record;
+        return this.physio;
     }
 
-    public void SetTeam(TeamRecord record)
+    public void SetPhysio(TeamRecord physio)
     {
-        this.record = record;
+        this.physio = physio;
     }
 
-    public bool GetActive()
+    public bool HasCoach()
     {
-        return this.active;
+        return this.hasCoach;
     }
 
-    public void SetActive(bool active)
+    public void SetHasCoach(bool hasCoach)
     {
-        this.active = active;
+        this.hasCoach = hasCoach;
     }
 
-    public bool GetLocked()
+    public bool HasScout()
     {
-        return this.locked;
+        return this.hasScout;
     }
 
-    public void SetLocked(bool locked)
+    public void SetHasScout(bool hasScout)
     {
-        this.locked = locked;
+        this.hasScout = hasScout;
     }
 
-    public bool GetHidden()
+    public bool HasPhysio()
     {
-        return this.hidden;
+        return this.hasPhysio;
     }
 
-    public void SetHidden(bool hidden)
+    public void SetHasPhysio(bool hasPhysio)
     {
-        this.hidden = hidden;
+        this.hasPhysio = hasPhysio;
     }
 }
 

@@ -547,7 +547,7 @@ public sealed partial class MainForm : Form {
 
         // Every field converts its text box directly. An empty value or one out of range for its
         // type throws, and nothing is added.
-        newrecord.SetRecord(new ActorData
+        newrecord.SetActor(new ActorData
         {
             Identifier = Convert.ToInt16(leagueId + 1),
             Counter = Convert.ToInt32(-1),

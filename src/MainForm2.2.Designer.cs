@@ -440,16 +440,16 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void ApplyResult(ResultContainer result)
 	{
-		int position = PaymentRecordStore.AppendRecord(SelectedFolder, result.GetRoster());
-		if (result.GetCaption() == StringResources.LookupString(494049802))
+		int position = PaymentRecordStore.AppendRecord(SelectedFolder, result.GetNameEntry());
+		if (result.GetKind() == StringResources.LookupString(494049802))
 		{
-			ContractLoader.ReplaceRecord(SelectedFolder, result.GetLedger(), position);
+			ContractLoader.ReplaceRecord(SelectedFolder, result.GetFirstNameRecord(), position);
 			this.LoadSeasons();
 			this.LoadContracts();
 			this.BuildContractIndex();
 			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494012153), culture), resourceManager.GetString(StringResources.LookupString(494045300), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 		}
-		if (result.GetCaption() == StringResources.LookupString(494049893))
+		if (result.GetKind() == StringResources.LookupString(494049893))
 		{
 			TransferLoader.ReplaceRecord(SelectedFolder, result.GetOption(), position);
 			this.LoadSeasons();
@@ -457,9 +457,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			this.BuildContractIndex();
 			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494012114), culture), resourceManager.GetString(StringResources.LookupString(494045300), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 		}
-		if (result.GetCaption() == StringResources.LookupString(494049879))
+		if (result.GetKind() == StringResources.LookupString(494049879))
 		{
-			AccountRecordStore.ReplaceRecord(SelectedFolder, result.GetCrest(), position);
+			AccountRecordStore.ReplaceRecord(SelectedFolder, result.GetCommonNameRecord(), position);
 			this.LoadSeasons();
 			this.LoadInjuries();
 			this.BuildContractIndex();
@@ -514,17 +514,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		SaveState record = registrationForm.pendingRecords[0];
 		ClubLoader.AppendRecord(SelectedFolder, record.GetProfile());
 		InvoiceRecordStore.AppendRecord(SelectedFolder, record.GetBadge());
-		if (record.GetActive())
+		if (record.HasCoach())
 		{
-			CoachLoader.AppendRecord(SelectedFolder, record.GetEmblem());
+			CoachLoader.AppendRecord(SelectedFolder, record.GetCoach());
 		}
-		if (record.GetLocked())
+		if (record.HasScout())
 		{
-			NoteRecordStore.AppendRecord(SelectedFolder, record.GetRank());
+			NoteRecordStore.AppendRecord(SelectedFolder, record.GetScout());
 		}
-		if (record.GetHidden())
+		if (record.HasPhysio())
 		{
-			ForecastRecordStore.AppendRecord(SelectedFolder, record.GetRecord());
+			ForecastRecordStore.AppendRecord(SelectedFolder, record.GetPhysio());
 		}
 		this.LoadCoaches();
 		this.LoadScouts();
@@ -551,9 +551,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	public void ApplyPackage(PackageSet package)
 	{
 		ReloadData();
-		PlayerLoader.AppendRecord(SelectedFolder, package.GetTally());
+		PlayerLoader.AppendRecord(SelectedFolder, package.GetCity());
 		VendorRecordStore.AppendRecord(SelectedFolder, package.GetHeader());
-		ContactRecordStore.AppendRecord(SelectedFolder, package.GetShield());
+		ContactRecordStore.AppendRecord(SelectedFolder, package.GetClub());
 		this.LoadPlayers();
 		this.LoadYouth();
 		this.LoadStaff();

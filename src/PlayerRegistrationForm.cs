@@ -117,26 +117,26 @@ public sealed class PlayerRegistrationForm : Form
 
 		SaveState record = new SaveState();
 		record.SetProfile(person);
-		record.SetRoster(badge);
+		record.SetBadge(badge);
 		byte badgeLevel = RegistrationForm.Pick(badgeCombo, 0);
 		// A scout gets a scout record and a physio a physio record; every other role is a coach.
 		if (person.RoleId == (byte)RoleKind.StaffPosition.Scout)
 		{
 			person.ScoutId = scoutId;
-			record.SetKit(new RankRecord(scoutId, RegistrationForm.Pick(scoutRoleCombo, 0), badgeLevel));
-			record.SetLocked(true);
+			record.SetScout(new RankRecord(scoutId, RegistrationForm.Pick(scoutRoleCombo, 0), badgeLevel));
+			record.SetHasScout(true);
 		}
 		else if (person.RoleId == (byte)RoleKind.StaffPosition.Physio)
 		{
 			person.PhysioId = physioId;
-			record.SetTeam(new TeamRecord(physioId, RegistrationForm.Pick(physioRoleCombo, 0), badgeLevel));
-			record.SetHidden(true);
+			record.SetPhysio(new TeamRecord(physioId, RegistrationForm.Pick(physioRoleCombo, 0), badgeLevel));
+			record.SetHasPhysio(true);
 		}
 		else
 		{
 			person.CoachId = coachId;
-			record.SetSquad(new CoachRecord(coachId, RegistrationForm.Pick(coachTypeCombo, 0), badgeLevel, RegistrationForm.Pick(aptitudeCombo, 0)));
-			record.SetActive(true);
+			record.SetCoach(new CoachRecord(coachId, RegistrationForm.Pick(coachTypeCombo, 0), badgeLevel, RegistrationForm.Pick(aptitudeCombo, 0)));
+			record.SetHasCoach(true);
 		}
 		pendingRecords = new List<SaveState> { record };
 		((MainForm2)owner).ApplyPendingRecords();
