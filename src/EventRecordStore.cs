@@ -28,8 +28,8 @@ public sealed class EventRecordStore : IRecordFileStore<OptionalRecord>
         }
         binFileReaderRTF.Close();
         RecordSet<OptionalRecord> fileContent = new RecordSet<OptionalRecord>();
-        fileContent.FileLength = header;
-        fileContent.FileRows = content;
+        fileContent.StartOffset = header;
+        fileContent.Records = content;
         return fileContent;
     }
 

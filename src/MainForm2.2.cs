@@ -300,104 +300,104 @@ public sealed partial class MainForm2 : Form {
 
     private void LoadCoaches() {
         RecordSet<CoachRecord> records = this.CoachLoader.Load(this.SelectedFolder);
-        this.CoachCount = records.GetCount();
+        this.CoachCount = records.GetStartOffset();
         this.CoachRecords = records.GetRecords();
     }
 
     private void LoadPlayers() {
         RecordSet<CityInfo> records = this.PlayerLoader.Load(this.SelectedFolder);
-        this.ContactCount = records.GetCount();
+        this.ContactCount = records.GetStartOffset();
         this.PlayerRecords = records.GetRecords();
     }
 
     private void LoadStaff() {
         RecordSet<ClubRecord> records = this.ContactRecordStore.Load(this.SelectedFolder);
-        this.OrderCount = records.GetCount();
+        this.OrderCount = records.GetStartOffset();
         this.ContactRecords = records.GetRecords();
     }
 
     private void LoadRatings() {
         RecordSet<Ground> records = this.RatingLoader.Load(this.SelectedFolder);
-        this.RatingCount = records.GetCount();
+        this.RatingCount = records.GetStartOffset();
         this.GroundRecords = records.GetRecords();
     }
 
     private void LoadOfficials() {
         RecordSet<CharacterData> records = this.CustomerRecordStore.Load(this.SelectedFolder);
-        this.DocumentCount = records.GetCount();
+        this.DocumentCount = records.GetStartOffset();
         this.CustomerRecords = records.GetRecords();
     }
 
     private void LoadClubStaff() {
         RecordSet<ClubStaffRecord> records = this.ClubStaffLoader.Load(this.SelectedFolder);
-        this.ClubStaffCount = records.GetCount();
+        this.ClubStaffCount = records.GetStartOffset();
         this.ClubStaffRecords = records.GetRecords();
     }
 
     private void LoadMedical() {
         RecordSet<Badge> records = this.InvoiceRecordStore.Load(this.SelectedFolder);
-        this.MedicalCount = records.GetCount();
+        this.MedicalCount = records.GetStartOffset();
         this.InvoiceRecords = records.GetRecords();
     }
 
     private void LoadClubs() {
         RecordSet<Player> records = this.ClubLoader.Load(this.SelectedFolder);
-        this.ClubCount = records.GetCount();
-        this.ClubCode = records.GetCode();
+        this.ClubCount = records.GetStartOffset();
+        this.ClubCode = records.GetRecordCount();
         this.ClubRecords = records.GetRecords();
     }
 
     private void LoadNations() {
         RecordSet<ActorData> records = this.NationLoader.Load(this.SelectedFolder);
-        this.CustomerCount = records.GetCount();
+        this.CustomerCount = records.GetStartOffset();
         this.Divisions = records.GetRecords();
     }
 
     private void LoadLeagues() {
         RecordSet<StatBlock> records = this.DocumentRecordStore.Load(this.SelectedFolder);
-        this.LeagueCount = records.GetCount();
+        this.LeagueCount = records.GetStartOffset();
         this.DocumentRecords = records.GetRecords();
     }
 
     private void LoadPhysio() {
         RecordSet<TeamRecord> records = this.ForecastRecordStore.Load(this.SelectedFolder);
-        this.PhysioCount = records.GetCount();
+        this.PhysioCount = records.GetStartOffset();
         this.PhysioRecords = records.GetRecords();
     }
 
     private void LoadScouts() {
         RecordSet<RankRecord> records = this.NoteRecordStore.Load(this.SelectedFolder);
-        this.ScoutCount = records.GetCount();
+        this.ScoutCount = records.GetStartOffset();
         this.ScoutRecords = records.GetRecords();
     }
 
     private void LoadYouth() {
         RecordSet<HeaderRecord> records = this.VendorRecordStore.Load(this.SelectedFolder);
-        this.PaymentCount = records.GetCount();
+        this.PaymentCount = records.GetStartOffset();
         this.VendorRecords = records.GetRecords();
     }
 
     private void LoadSeasons() {
         RecordSet<NameEntry> records = this.PaymentRecordStore.Load(this.SelectedFolder);
-        this.InvoiceCount = records.GetCount();
+        this.InvoiceCount = records.GetStartOffset();
         this.PaymentRecords = records.GetRecords();
     }
 
     private void LoadContracts() {
         RecordSet<ContractRecord> records = this.ContractLoader.Load(this.SelectedFolder);
-        this.ContractCount = records.GetCount();
+        this.ContractCount = records.GetStartOffset();
         this.ContractRecords = records.GetRecords();
     }
 
     private void LoadTransfers() {
         RecordSet<OptionalRecord> records = this.TransferLoader.Load(this.SelectedFolder);
-        this.TransferCount = records.GetCount();
+        this.TransferCount = records.GetStartOffset();
         this.TransferRecords = records.GetRecords();
     }
 
     private void LoadInjuries() {
         RecordSet<AccountRecord> records = this.AccountRecordStore.Load(this.SelectedFolder);
-        this.AccountCount = records.GetCount();
+        this.AccountCount = records.GetStartOffset();
         this.AccountRecords = records.GetRecords();
     }
 

@@ -35,7 +35,7 @@ public sealed class OrderAdapter : IRecordFileStore<Player>
         RecordSet<Player> viewObject = new RecordSet<Player>();
         viewObject.SetStartOffset(objStartPos);
         viewObject.SetItems(objects);
-        viewObject.SetCode(objectCount);
+        viewObject.SetRecordCount(objectCount);
 
         return viewObject;
     }

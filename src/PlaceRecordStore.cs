@@ -31,8 +31,8 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
         binFileReaderFTDP.Close();
  
         RecordSet<TeamRecord> fileContent = new RecordSet<TeamRecord>();
-        fileContent.FileLength = header;
-        fileContent.FileRows = content;
+        fileContent.StartOffset = header;
+        fileContent.Records = content;
         return fileContent;
     }
 

@@ -9,42 +9,42 @@ public sealed class RecordSet<T>
     /// <summary>
     /// Offset of the first record, just past the count; Save seeks back to it.
     /// </summary>
-    public int FileLength;
+    public int StartOffset;
 
-    public List<T> FileRows;
+    public List<T> Records;
 
-    private short code;
+    private short recordCount;
 
     public void SetStartOffset(int startOffset)
     {
-        FileLength = startOffset;
+        StartOffset = startOffset;
     }
 
     public void SetItems(List<T> items)
     {
-        FileRows = items;
+        Records = items;
     }
 
-    public void SetCode(short count)
+    public void SetRecordCount(short recordCount)
     {
-        code = count;
+        this.recordCount = recordCount;
     }
 
-    public int GetCount()
+    public int GetStartOffset()
     {
-        return FileLength;
+        return StartOffset;
     }
 
     public List<T> GetRecords()
     {
-        return FileRows;
+        return Records;
     }
 
     /// <summary>
     /// The record count from the file header, which is also the id the next added record gets.
     /// </summary>
-    public short GetCode()
+    public short GetRecordCount()
     {
-        return code;
+        return recordCount;
     }
 }

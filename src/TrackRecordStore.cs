@@ -30,8 +30,8 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
         }
         binFileReader.Close();
         RecordSet<ActorData> fileContent = new RecordSet<ActorData>();
-        fileContent.FileLength = header;
-        fileContent.FileRows = FileRows;
+        fileContent.StartOffset = header;
+        fileContent.Records = FileRows;
         return fileContent;
     }
 

@@ -29,8 +29,8 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
         }
         fileSSRBinReadder.Close();
         RecordSet<StatBlock> fileContent = new RecordSet<StatBlock>();
-        fileContent.FileLength = header;
-        fileContent.FileRows = Content;
+        fileContent.StartOffset = header;
+        fileContent.Records = Content;
         return fileContent;
     }
 

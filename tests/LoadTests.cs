@@ -22,7 +22,7 @@ public class LoadTests
         OrderAdapter store = new OrderAdapter();
         RecordSet<Player> set = store.Load(folder);
         set.GetRecords()[5].FirstNameId = -1;
-        store.SaveChanges(folder, set.GetRecords(), new List<Player>(), set.GetCount());
+        store.SaveChanges(folder, set.GetRecords(), new List<Player>(), set.GetStartOffset());
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder, true)) {
             Assert.True(File.Exists(folder + S(494010604) + MessageStrings.Label09));
@@ -134,8 +134,8 @@ public class LoadTests
         List<T> records = set.GetRecords();
         Assert.Equal(Counts[typeof(T)], records.Count);
         List<T> expected = Enumerable.Reverse(records).ToList();
-        if (Supported(() => store.Save(folder, expected, set.GetCount()))
-            | Supported(() => store.SaveChanges(folder, expected.Take(1).ToList(), expected.Skip(1).ToList(), set.GetCount()))) {
+        if (Supported(() => store.Save(folder, expected, set.GetStartOffset()))
+            | Supported(() => store.SaveChanges(folder, expected.Take(1).ToList(), expected.Skip(1).ToList(), set.GetStartOffset()))) {
             Assert.Equal(Print(expected), Print(store.Load(folder).GetRecords()));
         } else {
             expected = records;
