@@ -38,12 +38,12 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			Nationality nationality = (Nationality)axu.SelectedItem;
 			awh.CallupNationId = Convert.ToInt16(axu.SelectedValue);
-			awh.djz = nationality.NationalityName;
+			awh.CallupNationName = nationality.NationalityName;
 		}
 		else
 		{
 			awh.CallupNationId = -1;
-			awh.djz = null;
+			awh.CallupNationName = null;
 		}
 		if (axv.SelectedItem != null)
 		{

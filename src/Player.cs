@@ -136,7 +136,7 @@ public sealed class Player
 
     public string Strengths;
 
-    public string djz;
+    public string CallupNationName;
 
     public string dlb;
 
