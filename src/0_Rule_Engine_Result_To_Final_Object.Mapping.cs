@@ -88,7 +88,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
     {
         ClubContext context = new ClubContext { Person = person };
 
-        if (person.DivisionId != -1)
+        if (person.ActorDataId != -1)
         {
             person.ActorData = mainForm.Divisions.Find(context.Matches);
 
@@ -128,11 +128,11 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
             staff.Add(person);
         }
 
-        // Invoice-only people are added as staff only when no other staff link exists, so they are
+        // Badge-only people are added as staff only when no other staff link exists, so they are
         // never counted twice by this branch.
-        if (person.InvoiceId != -1 && person.CoachId == -1 && person.PhysioId == -1 && person.ScoutId == -1)
+        if (person.BadgeId != -1 && person.CoachId == -1 && person.PhysioId == -1 && person.ScoutId == -1)
         {
-            person.Invoice = mainForm.InvoiceRecords.Find(context.Matches);
+            person.Badge = mainForm.InvoiceRecords.Find(context.Matches);
 
             if (string.IsNullOrEmpty(person.ClubName))
             {
@@ -148,7 +148,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
     /// </summary>
     private static void BuildPositions(Player person)
     {
-        if (person.DivisionId != -1)
+        if (person.ActorDataId != -1)
         {
             person.Positions = FlagCodeBuilder.DescribePositions(person.ActorData);
             person.Stamina = person.ActorData.Stamina;
@@ -158,7 +158,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
     private static void CopyPhysicalData(Player person)
     {
-        if (person.DivisionId != -1)
+        if (person.ActorDataId != -1)
         {
             person.Extent = person.ActorData.Extent;
             person.Stride = person.ActorData.Stride;
@@ -186,16 +186,16 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
             person.LinkedContactName = mainForm.ContactRecords.Find(context.Matches).Name;
         }
 
-        if (person.FirstClubIndex != -1)
+        if (person.FirstRelatedPersonIndex != -1)
         {
             // The index is used directly, so it must lie within the club records or an
             // out-of-range exception follows.
-            person.FirstClubName = mainForm.ClubRecords[person.FirstClubIndex].FullName;
+            person.FirstRelatedPersonName = mainForm.ClubRecords[person.FirstRelatedPersonIndex].FullName;
         }
 
-        if (person.SecondClubIndex != -1)
+        if (person.SecondRelatedPersonIndex != -1)
         {
-            person.SecondClubName = mainForm.ClubRecords[person.SecondClubIndex].FullName;
+            person.SecondRelatedPersonName = mainForm.ClubRecords[person.SecondRelatedPersonIndex].FullName;
         }
     }
 
@@ -264,7 +264,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(Badge item)
         {
-            return item.Id == Person.InvoiceId;
+            return item.Id == Person.BadgeId;
         }
     }
 
@@ -334,7 +334,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(ActorData item)
         {
-            return item.Identifier == Person.DivisionId;
+            return item.Identifier == Person.ActorDataId;
         }
     }
 }

@@ -1,7 +1,7 @@
 using System.IO;
 
 /// <summary>
-/// Staff entry, 5 bytes: Int16 Id (the number that a person's InvoiceId points at), then the
+/// Staff entry, 5 bytes: Int16 Id (the number that a person's BadgeId points at), then the
 /// CurrentAbility, PotentialAbility and din bytes.
 /// </summary>
 public sealed class Badge

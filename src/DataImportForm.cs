@@ -842,20 +842,20 @@ public sealed class DataImportForm : Form
 					list.Coach = Coaches.Find(c => c.Id == list.CoachId);
 				}
 
-				// A set DivisionId places the person in ContractedPersons, and a set InvoiceId
+				// A set ActorDataId places the person in ContractedPersons, and a set BadgeId
 				// places them in LoanedPersons. A person can be in both lists, and FreePersons
 				// holds only those with neither.
-				if (list.DivisionId != -1)
+				if (list.ActorDataId != -1)
 				{
-					list.ActorData = Attributes.Find(x => x.Identifier == list.DivisionId);
+					list.ActorData = Attributes.Find(x => x.Identifier == list.ActorDataId);
 					if (list.ClubName == String.Empty || list.ClubName == string.Empty || list.ClubName == null)
 						list.ClubName = string.Empty;
 					ContractedPersons.Add(list);
 				}
 
-				if (list.InvoiceId != -1)
+				if (list.BadgeId != -1)
 				{
-					list.Invoice = Contracts.Find(c => c.Id == list.InvoiceId);
+					list.Badge = Contracts.Find(c => c.Id == list.BadgeId);
 					if (list.ClubName == String.Empty || list.ClubName == string.Empty || list.ClubName == null)
 						list.ClubName = string.Empty;
 					LoanedPersons.Add(list);
@@ -863,12 +863,12 @@ public sealed class DataImportForm : Form
 
 				// Strengths are only worked out when attribute data was linked above. A Find with
 				// no match passes null on to DescribeStrengths.
-				if (list.DivisionId != -1)
+				if (list.ActorDataId != -1)
 				{
 					list.Strengths = DescribeStrengths(list.ActorData);
 				}
 
-				if (list.InvoiceId == -1 && list.DivisionId == -1)
+				if (list.BadgeId == -1 && list.ActorDataId == -1)
 				{
 					FreePersons.Add(list);
 				}
@@ -930,11 +930,11 @@ public sealed class DataImportForm : Form
 					list.ThirdNationName = result3.Name;
 
 				// Contact ids are also used as positions in Persons.
-				if (list.FirstClubIndex != -1)
-					list.FirstClubName = Persons[list.FirstClubIndex].FullName;
+				if (list.FirstRelatedPersonIndex != -1)
+					list.FirstRelatedPersonName = Persons[list.FirstRelatedPersonIndex].FullName;
 
-				if (list.SecondClubIndex != -1)
-					list.SecondClubName = Persons[list.SecondClubIndex].FullName;
+				if (list.SecondRelatedPersonIndex != -1)
+					list.SecondRelatedPersonName = Persons[list.SecondRelatedPersonIndex].FullName;
 
 				// People without a club get one fixed suffix. People with a club get their name
 				// followed by the club name with one substring removed, inside the surrounding

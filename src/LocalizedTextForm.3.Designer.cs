@@ -81,14 +81,14 @@ public sealed partial class LocalizedTextForm : Form
 		axt.DisplayMember = "Pname";
 		axt.ValueMember = "PersonNameId";
 		axt.DataSource = aliases;
-		axt.SelectedValue = (int)awh.FirstClubIndex;
+		axt.SelectedValue = (int)awh.FirstRelatedPersonIndex;
 		List<PersonName> names = new List<PersonName>(mainForm.AdjustmentEntries);
 		names.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = -1 });
 		names.Sort(CompareByProductName);
 		axs.DisplayMember = "Pname";
 		axs.ValueMember = "PersonNameId";
 		axs.DataSource = names;
-		axs.SelectedValue = (int)awh.SecondClubIndex;
+		axs.SelectedValue = (int)awh.SecondRelatedPersonIndex;
 		bff.DataSource = Enum.GetValues(typeof(RoleKind.Gender));
 		bff.SelectedItem = (RoleKind.Gender)awh.Gender;
 

@@ -59,24 +59,24 @@ public sealed partial class LocalizedTextForm : Form
 		if (Convert.ToInt16(axt.SelectedValue) != -1)
 		{
 			PersonAlias personAlias = (PersonAlias)axt.SelectedItem;
-			awh.FirstClubName = personAlias.Pname;
-			awh.FirstClubIndex = Convert.ToInt16(personAlias.PersonNameId);
+			awh.FirstRelatedPersonName = personAlias.Pname;
+			awh.FirstRelatedPersonIndex = Convert.ToInt16(personAlias.PersonNameId);
 		}
 		else
 		{
-			awh.FirstClubName = null;
-			awh.FirstClubIndex = -1;
+			awh.FirstRelatedPersonName = null;
+			awh.FirstRelatedPersonIndex = -1;
 		}
 		if (Convert.ToInt16(axs.SelectedValue) != -1)
 		{
 			PersonName personName = (PersonName)axs.SelectedItem;
-			awh.SecondClubName = personName.Pname;
-			awh.SecondClubIndex = Convert.ToInt16(personName.PersonNameId);
+			awh.SecondRelatedPersonName = personName.Pname;
+			awh.SecondRelatedPersonIndex = Convert.ToInt16(personName.PersonNameId);
 		}
 		else
 		{
-			awh.SecondClubName = null;
-			awh.SecondClubIndex = -1;
+			awh.SecondRelatedPersonName = null;
+			awh.SecondRelatedPersonIndex = -1;
 		}
 		if (bef.Checked)
 		{

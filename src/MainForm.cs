@@ -530,9 +530,9 @@ public sealed partial class MainForm : Form {
         player.Rating6 = Convert.ToByte(attributeBox15.Text);
         player.Rating7 = Convert.ToByte(attributeBox16.Text);
         player.Rating8 = Convert.ToByte(attributeBox17.Text);
-        // DivisionId and the ActorData Identifier both use leagueId + 1, so the two records share
+        // ActorDataId and the ActorData Identifier both use leagueId + 1, so the two records share
         // that value.
-        player.DivisionId = Convert.ToInt16(leagueId + 1);
+        player.ActorDataId = Convert.ToInt16(leagueId + 1);
         player.LoanClubId = Convert.ToInt16(-1);
         player.FutureClubId = Convert.ToInt16(-1);
         player.PreviousClubId = Convert.ToInt16(-1);
@@ -540,8 +540,8 @@ public sealed partial class MainForm : Form {
         // BirthCountryId comes from the citizenship combo, which has no blank entry. It is -1 only
         // while nothing is selected.
         player.BirthCountryId = country == null ? Convert.ToInt16(-1) : country.GetCode();
-        player.FirstClubIndex = firstName == null ? Convert.ToInt16(-1) : Convert.ToInt16(firstName.PersonNameId);
-        player.SecondClubIndex = surName == null ? Convert.ToInt16(-1) : Convert.ToInt16(surName.PersonNameId);
+        player.FirstRelatedPersonIndex = firstName == null ? Convert.ToInt16(-1) : Convert.ToInt16(firstName.PersonNameId);
+        player.SecondRelatedPersonIndex = surName == null ? Convert.ToInt16(-1) : Convert.ToInt16(surName.PersonNameId);
         player.Gender = (byte)gender;
         newrecord.SetProfile(player);
 

@@ -455,7 +455,7 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectDkxDin(object item)
 	{
-		return ((Player)item).Invoice.din;
+		return ((Player)item).Badge.din;
 	}
 
 	private static object SelectDjpKey(object item)
@@ -483,12 +483,12 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectDkxDij(object item)
 	{
-		return ((Player)item).Invoice.CurrentAbility;
+		return ((Player)item).Badge.CurrentAbility;
 	}
 
 	private static object SelectDkxDik(object item)
 	{
-		return ((Player)item).Invoice.PotentialAbility;
+		return ((Player)item).Badge.PotentialAbility;
 	}
 
 	private static object SelectTeamDcf(object item)
@@ -901,11 +901,11 @@ public sealed partial class MainForm2 : Form
 		}
 
 		/// <summary>
-		/// Matches the player's ActorData, whose Identifier equals his DivisionId.
+		/// Matches the player's ActorData, whose Identifier equals his ActorDataId.
 		/// </summary>
 		public bool Matches(ActorData item)
 		{
-			return item.Identifier == Player.DivisionId;
+			return item.Identifier == Player.ActorDataId;
 		}
 	}
 
@@ -933,11 +933,11 @@ public sealed partial class MainForm2 : Form
 		public Player Player;
 
 		/// <summary>
-		/// Matches the Badge whose Id equals the captured person's InvoiceId.
+		/// Matches the Badge whose Id equals the captured person's BadgeId.
 		/// </summary>
 		public bool Matches(Badge item)
 		{
-			return item.Id == Player.InvoiceId;
+			return item.Id == Player.BadgeId;
 		}
 	}
 

@@ -136,7 +136,7 @@ public static class ModelFilters
         public virtual bool Filter(object modelObject)
         {
             Player person = (Player)modelObject;
-            return Matches(person, person.Invoice == null ? 0 : person.Invoice.CurrentAbility, person.Invoice == null ? 0 : person.Invoice.PotentialAbility);
+            return Matches(person, person.Badge == null ? 0 : person.Badge.CurrentAbility, person.Badge == null ? 0 : person.Badge.PotentialAbility);
         }
 
         protected bool Matches(Player person, int currentAbility, int potentialAbility)

@@ -65,7 +65,7 @@ public sealed class Player
     public byte Rating8;
 
     /// <summary>Identifier of the player's ActorData record; -1 for people who are not players.</summary>
-    public short DivisionId = -1;
+    public short ActorDataId = -1;
 
     public short LoanClubId = -1;
 
@@ -93,13 +93,13 @@ public sealed class Player
 
     public short PhysioId = -1;
 
-    public short InvoiceId = -1;
+    public short BadgeId = -1;
 
     public short LinkedContactId = -1;
 
-    public short FirstClubIndex = -1;
+    public short FirstRelatedPersonIndex = -1;
 
-    public short SecondClubIndex = -1;
+    public short SecondRelatedPersonIndex = -1;
 
     public YearDay djt = new YearDay(0, 1900);
 
@@ -128,9 +128,9 @@ public sealed class Player
 
     public string LinkedContactName;
 
-    public string FirstClubName;
+    public string FirstRelatedPersonName;
 
-    public string SecondClubName;
+    public string SecondRelatedPersonName;
 
     public string Positions;
 
@@ -158,7 +158,7 @@ public sealed class Player
 
     public TeamRecord Physio;
 
-    public Badge Invoice;
+    public Badge Badge;
 
     private string displayName;
 
@@ -208,7 +208,7 @@ public sealed class Player
         this.Rating6 = reader.ReadByte();
         this.Rating7 = reader.ReadByte();
         this.Rating8 = reader.ReadByte();
-        this.DivisionId = reader.ReadInt16();
+        this.ActorDataId = reader.ReadInt16();
         this.LoanClubId = reader.ReadInt16();
         this.FutureClubId = reader.ReadInt16();
         this.PreviousClubId = reader.ReadInt16();
@@ -222,10 +222,10 @@ public sealed class Player
         this.CoachId = reader.ReadInt16();
         this.ScoutId = reader.ReadInt16();
         this.PhysioId = reader.ReadInt16();
-        this.InvoiceId = reader.ReadInt16();
+        this.BadgeId = reader.ReadInt16();
         this.LinkedContactId = reader.ReadInt16();
-        this.FirstClubIndex = reader.ReadInt16();
-        this.SecondClubIndex = reader.ReadInt16();
+        this.FirstRelatedPersonIndex = reader.ReadInt16();
+        this.SecondRelatedPersonIndex = reader.ReadInt16();
         this.djt = new YearDay(reader);
         this.dju = reader.ReadByte();
         this.dks = reader.ReadInt16();
@@ -262,7 +262,7 @@ public sealed class Player
         writer.Write(this.Rating6);
         writer.Write(this.Rating7);
         writer.Write(this.Rating8);
-        writer.Write(this.DivisionId);
+        writer.Write(this.ActorDataId);
         writer.Write(this.LoanClubId);
         writer.Write(this.FutureClubId);
         writer.Write(this.PreviousClubId);
@@ -276,10 +276,10 @@ public sealed class Player
         writer.Write(this.CoachId);
         writer.Write(this.ScoutId);
         writer.Write(this.PhysioId);
-        writer.Write(this.InvoiceId);
+        writer.Write(this.BadgeId);
         writer.Write(this.LinkedContactId);
-        writer.Write(this.FirstClubIndex);
-        writer.Write(this.SecondClubIndex);
+        writer.Write(this.FirstRelatedPersonIndex);
+        writer.Write(this.SecondRelatedPersonIndex);
         this.djt.Save(writer);
         writer.Write(this.dju);
         writer.Write(this.dks);

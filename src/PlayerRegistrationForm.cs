@@ -112,7 +112,7 @@ public sealed class PlayerRegistrationForm : Form
 		person.NationId = nation.GetCode();
 		person.RoleId = RegistrationForm.Pick(roleCombo, (byte)RoleKind.StaffPosition.Coach);
 		RegistrationForm.ReadRatings(person, ratingBoxes);
-		person.InvoiceId = badgeId;
+		person.BadgeId = badgeId;
 		Badge badge = new Badge { Id = badgeId, CurrentAbility = Convert.ToByte(currentAbilityBox.Text), PotentialAbility = Convert.ToByte(potentialAbilityBox.Text), din = Convert.ToByte(badgeValueBox.Text) };
 
 		SaveState record = new SaveState();

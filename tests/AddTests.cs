@@ -74,7 +74,7 @@ public class AddTests
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 Player added = form.ClubRecords.Last();
                 Assert.Equal(new object[] { (short)6, 1100000000, "Southport", (short)11, 15 },
-                    new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.DivisionId).Stamina });
+                    new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.ActorDataId).Stamina });
                 Assert.Single(form.ContactRecords.Single(c => c.Name == "Southport").Links, (short)6);
                 // The second nation, and the leap-year dates read back as typed.
                 Assert.Equal(new object[] { (short)10, "Northland", new DateTime(1988, 9, 14), new DateTime(2016, 7, 1) }, new object[] { added.SecondNationId, added.SecondNationName,
@@ -125,7 +125,7 @@ public class AddTests
                 // The new person takes the next person, coach and badge ids: 6, 2 and 2.
                 Player added = form.ClubRecords.Last();
                 Assert.Equal(new object[] { (short)6, "Emil" + S(494066731) + "Clarke", (byte)RoleKind.StaffPosition.Coach, (short)10, (short)2, (short)2, (short)(new DateTime(1988, 3, 15).DayOfYear - 1) },
-                    new object[] { added.Id, added.FullName, added.RoleId, added.NationId, added.CoachId, added.InvoiceId, added.BirthDate.DayOfYear });
+                    new object[] { added.Id, added.FullName, added.RoleId, added.NationId, added.CoachId, added.BadgeId, added.BirthDate.DayOfYear });
                 Assert.Equal(2, form.CoachRecords.Last().Id);
                 Assert.Equal(new object[] { (short)2, (byte)1 }, new object[] { form.InvoiceRecords.Last().Id, form.InvoiceRecords.Last().CurrentAbility });
                 Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));

@@ -48,7 +48,7 @@ public class EditorTests
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 Player adam = reloaded.ClubSummaries.Single(p => p.Id == 0);
-                Assert.Equal(new[] { new DateTime(1988, 6, 15).DayOfYear - 1, 20, 9, 2, 0 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId, reloaded.ClubSummaries[1].FirstClubIndex });
+                Assert.Equal(new[] { new DateTime(1988, 6, 15).DayOfYear - 1, 20, 9, 2, 0 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId, reloaded.ClubSummaries[1].FirstRelatedPersonIndex });
                 // Adam's slot moved from club 1 to a free slot of club 2.
                 ClubRecord[] clubs = { reloaded.ContactRecords[0], reloaded.ContactRecords[1] };
                 Assert.Equal(new[] { "/0", "1,0/49" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1).Distinct()) + "/" + c.LinkCount));
@@ -110,7 +110,7 @@ public class EditorTests
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
                 // The rating over its cap is saved as the cap.
-                Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.InvoiceId).CurrentAbility });
+                Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.BadgeId).CurrentAbility });
                 // Opened again, the editor shows the birth date as it was typed.
                 DoubleClick(reloaded, "HistoryObjectList", felix);
                 Assert.Equal("14/07/1992", Field<TextBox>(Field<RegistrationForm>(reloaded, "exportService"), "birthDateBox").Text);

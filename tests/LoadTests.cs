@@ -33,13 +33,13 @@ public class LoadTests
             Assert.Equal("Bruno" + S(494067806) + "Brunao" + S(494067777) + "Barros", people[1].LongName);
             Assert.Equal(new[] { "Northtown Team", "Northland", "Southport", "36" },
                 new[] { people[0].ClubName, people[0].NationName, people[0].LinkedContactName, people[0].Age.ToString() });
-            Assert.Equal(people[0].FullName, people[1].FirstClubName);
+            Assert.Equal(people[0].FullName, people[1].FirstRelatedPersonName);
             Assert.Equal(15, people[0].Stamina);
             Assert.Equal(new[] { "Coach", "General", "First Team", "Rehab" },
                 new[] { people[2].ClubRoleName, people[2].Coach.CoachingTypeString, people[3].Scout.GetLabel(), people[4].Physio.GetTitle() });
             Assert.Equal(S(494066731) + "Fisher", people[5].FullName);
             Assert.Equal(people[5].FullName + S(494045753), people[5].GetDisplayName());
-            Assert.Equal(3, people[5].Invoice.din);
+            Assert.Equal(3, people[5].Badge.din);
 
             Assert.Equal(new[] { people[4].FullName, S(494069666), "Northland" },
                 new[] { form.ContactRecords[0].LinkedPlayerName, form.ContactRecords[0].StatusText, form.ContactRecords[0].ParentName });

@@ -34,12 +34,12 @@ public static class SampleData
             Person(3, 2, 2, 11, -1), Person(4, 2, 1, 10, -1), Person(5, 4, -1, 11, -1),
         };
         people[1].CommonNameId = 0;
-        people[1].FirstClubIndex = 0;
+        people[1].FirstRelatedPersonIndex = 0;
         people[0].LinkedContactId = 2;
         people[2].CoachId = 0;
         people[3].ScoutId = 0;
         people[4].PhysioId = 0;
-        people[5].InvoiceId = 0;
+        people[5].BadgeId = 0;
         RecordFile(folder + MessageStrings.Label09, people.Length, false, w => { foreach (Player p in people) p.Save(w); }, 1);
 
         ClubRecord[] clubs = {
@@ -130,7 +130,7 @@ public static class SampleData
     static Player Person(short id, byte role, short club, short nation, short division)
     {
         return new Player {
-            Id = id, PictureID = 1000 + id, RoleId = role, ClubId = club, NationId = nation, DivisionId = division,
+            Id = id, PictureID = 1000 + id, RoleId = role, ClubId = club, NationId = nation, ActorDataId = division,
             FirstNameId = id, SecondNameId = id, BirthDate = new YearDay((short)(40 + 50 * id), (short)(1980 + id)),
         };
     }
