@@ -726,7 +726,7 @@ public sealed class DataImportForm : Form
 							break;
 				}
 
-				// A TeamType of 0 marks an ordinary club. Every other club goes into ReserveClubs,
+				// A Category of 0 marks an ordinary club. Every other club goes into ReserveClubs,
 				// which also serves below as the lookup table for nations.
 				if (club.Category == 0)
 				{
@@ -740,8 +740,8 @@ public sealed class DataImportForm : Form
 
 			foreach (ClubRecord club in Clubs)
 			{
-				// National sides are looked up by Id among the clubs whose TeamType is not 0. A
-				// NationId of -1 means there is no nation.
+				// National sides are looked up by ClubId among the clubs whose Category is not 0. A
+				// ParentIndex of -1 means there is no nation.
 				ClubRecord nation = ReserveClubs.Find(c => c.ClubId == club.ParentIndex);
 
 				if (club.ParentIndex == -1)
@@ -774,7 +774,7 @@ public sealed class DataImportForm : Form
 
 			// Clubs is narrowed to regular clubs only after nation names have been filled in for
 			// every club. From here on, the ClubId and LinkedContactId lookups below search only
-			// clubs whose TeamType is 0.
+			// clubs whose Category is 0.
 			Clubs = RegularClubs;
 			ReserveClubList = ReserveClubs;
 

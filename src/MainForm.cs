@@ -329,7 +329,7 @@ public sealed partial class MainForm : Form {
 
         for (int i = 0; i < winningForm.AssistantRecords.Count; i++)
         {
-            // A record is left out of the nation list when its Codes contain any one of these four
+            // A record is left out of the nation list when its Name contains any one of these four
             // codes.
             if (!winningForm.AssistantRecords[i].Name.Contains("19531") && !winningForm.AssistantRecords[i].Name.Contains("19461") && !winningForm.AssistantRecords[i].Name.Contains("19451") && !winningForm.AssistantRecords[i].Name.Contains("19421"))
             {
