@@ -591,7 +591,7 @@ public sealed class DataImportForm : Form
 			List<FirstName> firstNames = Persons.Join(FirstNames,
 					person => person.FirstNameId,
 					name => name.Id,
-					(person, name) => new { Offset = name.NameOffset, Id = name.Id })
+					(person, name) => new { Offset = name.NameId, Id = name.Id })
 				.Join(NameEntries,
 					pair => pair.Offset,
 					entry => entry.GetOffset(),
@@ -612,7 +612,7 @@ public sealed class DataImportForm : Form
 			List<CommonName> commonNames = Persons.Join(CommonNames,
 					person => person.CommonNameId,
 					name => name.Id,
-					(person, name) => new { Id = name.Id, Offset = name.NameOffset })
+					(person, name) => new { Id = name.Id, Offset = name.NameId })
 				.Join(NameEntries,
 					pair => pair.Offset,
 					entry => entry.GetOffset(),
@@ -660,9 +660,9 @@ public sealed class DataImportForm : Form
 
 			foreach (CoachRecord list in Coaches)
 			{
-				list.CoachingTypeString = Enum.GetName(typeof(StaffEnums.CoachRoles), list.CoachRole);
-				list.SetCoachBadgeName(Enum.GetName(typeof(StaffEnums.CoachBadge), list.CoachBadgeId));
-				list.SetCoachAptitudeName(Enum.GetName(typeof(StaffEnums.CoachAptitude), list.CoachAptitudeId));
+				list.CoachingTypeString = Enum.GetName(typeof(StaffEnums.CoachRoles), list.CoachingType);
+				list.SetBadgeString(Enum.GetName(typeof(StaffEnums.CoachBadge), list.BadgeLevel));
+				list.SetAptitudeString(Enum.GetName(typeof(StaffEnums.CoachAptitude), list.AptitudeLevel));
 			}
 
 			((BackgroundWorker)sender).ReportProgress(85, resourceManager.GetString(StringResources.LookupString(494067784), CFormat));
@@ -672,63 +672,63 @@ public sealed class DataImportForm : Form
 
 			foreach (ClubRecord club in Clubs)
 			{
-				if (club.ManagerId != -1)
+				if (club.LinkedPlayerIndex != -1)
 				{
-					// ManagerId is used as a position in Persons, not matched against Person.Id as
+					// LinkedPlayerIndex is used as a position in Persons, not matched against Person.Id as
 					// the staff ids below are. It relies on the records in the people file being
 					// stored in Id order.
-					club.ManagerName = Persons[club.ManagerId].FullName;
+					club.LinkedPlayerName = Persons[club.LinkedPlayerIndex].FullName;
 				}
 
-				if (club.StaffId1 != -1)
+				if (club.MemberId1 != -1)
 				{
-					club.SetStaffName1(Persons.Where(p => p.Id == club.StaffId1).FirstOrDefault().FullName);
+					club.SetMemberName1(Persons.Where(p => p.Id == club.MemberId1).FirstOrDefault().FullName);
 				}
 
-				if (club.StaffId2 != -1)
+				if (club.MemberId2 != -1)
 				{
-					club.SetStaffName2(Persons.Where(p => p.Id == club.StaffId2).FirstOrDefault().FullName);
+					club.SetMemberName2(Persons.Where(p => p.Id == club.MemberId2).FirstOrDefault().FullName);
 				}
 
-				if (club.StaffId3 != -1)
+				if (club.MemberId3 != -1)
 				{
-					club.SetStaffName3(Persons.Where(p => p.Id == club.StaffId3).FirstOrDefault().FullName);
+					club.SetMemberName3(Persons.Where(p => p.Id == club.MemberId3).FirstOrDefault().FullName);
 				}
 
-				if (club.StaffId4 != -1)
+				if (club.MemberId4 != -1)
 				{
-					club.SetStaffName4(Persons.Where(p => p.Id == club.StaffId4).FirstOrDefault().FullName);
+					club.SetMemberName4(Persons.Where(p => p.Id == club.MemberId4).FirstOrDefault().FullName);
 				}
 
-				if (club.StaffId5 != -1)
+				if (club.MemberId5 != -1)
 				{
-					club.SetStaffName5(Persons.Where(p => p.Id == club.StaffId5).FirstOrDefault().FullName);
+					club.SetMemberName5(Persons.Where(p => p.Id == club.MemberId5).FirstOrDefault().FullName);
 				}
 
-				// Only the values -2 to 2 are mapped. Any other value leaves ClubJobSatisfaction
+				// Only the values -2 to 2 are mapped. Any other value leaves StatusText
 				// as it was.
-				switch (club.ClubJobSatisfaction1)
+				switch (club.Status)
 				{
 						case 0:
-							club.ClubJobSatisfaction = StringResources.LookupString(494043559);
+							club.StatusText = StringResources.LookupString(494043559);
 							break;
 						case 1:
-							club.ClubJobSatisfaction = StringResources.LookupString(494069666);
+							club.StatusText = StringResources.LookupString(494069666);
 							break;
 						case 2:
-							club.ClubJobSatisfaction = StringResources.LookupString(494043560);
+							club.StatusText = StringResources.LookupString(494043560);
 							break;
 						case -1:
-							club.ClubJobSatisfaction = StringResources.LookupString(494069649);
+							club.StatusText = StringResources.LookupString(494069649);
 							break;
 						case -2:
-							club.ClubJobSatisfaction = StringResources.LookupString(494069638);
+							club.StatusText = StringResources.LookupString(494069638);
 							break;
 				}
 
-				// A TeamType of 0 marks an ordinary club. Every other club goes into ReserveClubs,
+				// A Category of 0 marks an ordinary club. Every other club goes into ReserveClubs,
 				// which also serves below as the lookup table for nations.
-				if (club.TeamType == 0)
+				if (club.Category == 0)
 				{
 					RegularClubs.Add(club);
 				}
@@ -740,22 +740,22 @@ public sealed class DataImportForm : Form
 
 			foreach (ClubRecord club in Clubs)
 			{
-				// National sides are looked up by Id among the clubs whose TeamType is not 0. A
-				// NationId of -1 means there is no nation.
-				ClubRecord nation = ReserveClubs.Find(c => c.Id == club.NationId);
+				// National sides are looked up by ClubId among the clubs whose Category is not 0. A
+				// ParentIndex of -1 means there is no nation.
+				ClubRecord nation = ReserveClubs.Find(c => c.ClubId == club.ParentIndex);
 
-				if (club.NationId == -1)
+				if (club.ParentIndex == -1)
 				{
-					club.NationName = string.Empty;
+					club.ParentName = string.Empty;
 				}
 				else
 				{
-					club.NationName = nation.ClubName;
+					club.ParentName = nation.Name;
 					// When the nation's ShortName equals this resource string, the short form
 					// replaces the full club name.
 					if (nation.ShortName == StringResources.LookupString(494069751))
 					{
-						club.NationName = StringResources.LookupString(494069751);
+						club.ParentName = StringResources.LookupString(494069751);
 					}
 				}
 			}
@@ -764,9 +764,9 @@ public sealed class DataImportForm : Form
 
 			foreach (ClubStaffRecord list in Squads)
 			{
-				if (list.SquadInfoIndex != -1)
+				if (list.GroundIndex != -1)
 				{
-					list.SquadInfo = SquadInfos[list.SquadInfoIndex];
+					list.AssignedGround = SquadInfos[list.GroundIndex];
 				}
 			}
 
@@ -774,46 +774,46 @@ public sealed class DataImportForm : Form
 
 			// Clubs is narrowed to regular clubs only after nation names have been filled in for
 			// every club. From here on, the ClubId and LinkedContactId lookups below search only
-			// clubs whose TeamType is 0.
+			// clubs whose Category is 0.
 			Clubs = RegularClubs;
 			ReserveClubList = ReserveClubs;
 
 			// People are grouped by both display name and name id, so two people who share a name
 			// but have different ids stay separate.
 			PersonNames = Persons.OrderBy(item => item.FullName)
-									.GroupBy(item => new { item.FullName, PersonNameId = item.GetPersonNameId() })
+									.GroupBy(item => new { item.FullName, PersonNameId = item.Id })
 									.Select(group => new PersonAlias
 									{
 										Pname = group.First().FullName,
-										PersonNameId = group.First().GetPersonNameId()
+										PersonNameId = group.First().Id
 									}).Distinct().ToList();
 
 			PersonNameGroups = Persons.OrderBy(item => item.FullName)
-									.GroupBy(item => new { item.FullName, PersonNameId = item.GetPersonNameId() })
+									.GroupBy(item => new { item.FullName, PersonNameId = item.Id })
 									.Select(group => new PersonName
 									{
 										Pname = group.First().FullName,
-										PersonNameId = group.First().GetPersonNameId()
+										PersonNameId = group.First().Id
 									}).Distinct().ToList();
 
 			// National sides whose names contain any of these four strings are left out of the
 			// nationality list. NationCallup carries the side's club Id.
-			NationalityEntries = ReserveClubs.OrderBy(item => item.NationName)
-                                        .Where(item => !item.NationName.Contains(StringResources.LookupString(494045885))
-                                                    && !item.NationName.Contains(StringResources.LookupString(494045858))
-                                                    && !item.NationName.Contains(StringResources.LookupString(494045846))
-                                                    && !item.NationName.Contains(StringResources.LookupString(494045825)))
-                                        .GroupBy(item => new { item.NationName, item.Id })
+			NationalityEntries = ReserveClubs.OrderBy(item => item.ParentName)
+                                        .Where(item => !item.ParentName.Contains(StringResources.LookupString(494045885))
+                                                    && !item.ParentName.Contains(StringResources.LookupString(494045858))
+                                                    && !item.ParentName.Contains(StringResources.LookupString(494045846))
+                                                    && !item.ParentName.Contains(StringResources.LookupString(494045825)))
+                                        .GroupBy(item => new { item.ParentName, item.ClubId })
                                         .Select(group => new Nationality
                                         {
-                                            NationalityName = group.First().NationName,
-                                            NationCallup = group.First().Id
+                                            NationalityName = group.First().ParentName,
+                                            NationCallup = group.First().ClubId
                                         }).Distinct().ToList();
 
 			// These link lists cover every name record whose offset matches a string, not only the
 			// names used by people.
 			FirstNameLinks = FirstNames.Join(NameEntries,
-				name => name.NameOffset,
+				name => name.NameId,
 				entry => entry.GetOffset(),
 				(name, entry) => new FirstName { FirstNameId = name.Id, Fname = entry.GetName() }).ToList();
 
@@ -823,7 +823,7 @@ public sealed class DataImportForm : Form
 				(name, entry) => new SecondName { SecondNameId = name.Size, Sname = entry.GetName() }).ToList();
 
 			CommonNameLinks = CommonNames.Join(NameEntries,
-				name => name.NameOffset,
+				name => name.NameId,
 				entry => entry.GetOffset(),
 				(name, entry) => new CommonName { CommonNameID = name.Id, Cname = entry.GetName() }).ToList();
 
@@ -842,20 +842,20 @@ public sealed class DataImportForm : Form
 					list.Coach = Coaches.Find(c => c.Id == list.CoachId);
 				}
 
-				// A set AttributeId places the person in ContractedPersons, and a set ContractId
+				// A set ActorDataId places the person in ContractedPersons, and a set BadgeId
 				// places them in LoanedPersons. A person can be in both lists, and FreePersons
 				// holds only those with neither.
-				if (list.AttributeId != -1)
+				if (list.ActorDataId != -1)
 				{
-					list.AttributeData = Attributes.Find(x => x.Identifier == list.AttributeId);
+					list.ActorData = Attributes.Find(x => x.Identifier == list.ActorDataId);
 					if (list.ClubName == String.Empty || list.ClubName == string.Empty || list.ClubName == null)
 						list.ClubName = string.Empty;
 					ContractedPersons.Add(list);
 				}
 
-				if (list.ContractId != -1)
+				if (list.BadgeId != -1)
 				{
-					list.Contract = Contracts.Find(c => c.Id == list.ContractId);
+					list.Badge = Contracts.Find(c => c.Id == list.BadgeId);
 					if (list.ClubName == String.Empty || list.ClubName == string.Empty || list.ClubName == null)
 						list.ClubName = string.Empty;
 					LoanedPersons.Add(list);
@@ -863,12 +863,12 @@ public sealed class DataImportForm : Form
 
 				// Strengths are only worked out when attribute data was linked above. A Find with
 				// no match passes null on to DescribeStrengths.
-				if (list.AttributeId != -1)
+				if (list.ActorDataId != -1)
 				{
-					list.Strengths = DescribeStrengths(list.AttributeData);
+					list.Strengths = DescribeStrengths(list.ActorData);
 				}
 
-				if (list.ContractId == -1 && list.AttributeId == -1)
+				if (list.BadgeId == -1 && list.ActorDataId == -1)
 				{
 					FreePersons.Add(list);
 				}
@@ -877,12 +877,12 @@ public sealed class DataImportForm : Form
 				// name below the first thing to see the resolved club name.
 				if (list.ClubId != -1)
 				{
-					list.ClubName = Clubs.Find(c => c.Id == list.ClubId).ClubName;
+					list.ClubName = Clubs.Find(c => c.ClubId == list.ClubId).Name;
 				}
 
 				if (list.LinkedContactId != -1)
 				{
-					list.LinkedContactName = Clubs.Find(c => c.Id == list.LinkedContactId).ClubName;
+					list.LinkedContactName = Clubs.Find(c => c.ClubId == list.LinkedContactId).Name;
 				}
 
 				if (list.BirthDate.DayOfYear != -1 && list.BirthDate.Year != -1)
@@ -912,29 +912,29 @@ public sealed class DataImportForm : Form
 					list.Age = d3;
 				}
 
-				ClubRecord result1 = ReserveClubs.Find(p => p.Id == list.NationId);
-				ClubRecord result2 = ReserveClubs.Find(p => p.Id == list.SecondNationId);
-				ClubRecord result3 = ReserveClubs.Find(p => p.Id == list.ThirdNationId);
+				ClubRecord result1 = ReserveClubs.Find(p => p.ClubId == list.NationId);
+				ClubRecord result2 = ReserveClubs.Find(p => p.ClubId == list.SecondNationId);
+				ClubRecord result3 = ReserveClubs.Find(p => p.ClubId == list.ThirdNationId);
 
 				// NationId is read without a -1 check, so every person is expected to have a
 				// primary nation found in ReserveClubs.
-				list.NationName = result1.ClubName;
+				list.NationName = result1.Name;
 				if (list.SecondNationId != -1) 
-					list.SecondNationName = result2.ClubName;
+					list.SecondNationName = result2.Name;
 				else
 					list.SecondNationName = string.Empty;
 
 				// When ThirdNationId is -1, ThirdNationName keeps whatever value the record
 				// already had.
 				if (list.ThirdNationId != -1)
-					list.ThirdNationName = result3.ClubName;
+					list.ThirdNationName = result3.Name;
 
 				// Contact ids are also used as positions in Persons.
-				if (list.FirstClubIndex != -1)
-					list.FirstClubName = Persons[list.FirstClubIndex].FullName;
+				if (list.FirstRelatedPersonIndex != -1)
+					list.FirstRelatedPersonName = Persons[list.FirstRelatedPersonIndex].FullName;
 
-				if (list.SecondClubIndex != -1)
-					list.SecondClubName = Persons[list.SecondClubIndex].FullName;
+				if (list.SecondRelatedPersonIndex != -1)
+					list.SecondRelatedPersonName = Persons[list.SecondRelatedPersonIndex].FullName;
 
 				// People without a club get one fixed suffix. People with a club get their name
 				// followed by the club name with one substring removed, inside the surrounding

@@ -49,14 +49,14 @@ public sealed class EditorForm : Form
 
       // The linked player's name and the club's original name are kept in static fields. They are
       // shared by every open instance of this form, and ApplyChanges reads them later.
-      LinkedPlayerName = this.sourceRecord.ddu;
-      OriginalName = this.sourceRecord.dcg;
+      LinkedPlayerName = this.sourceRecord.LinkedPlayerName;
+      OriginalName = this.sourceRecord.Name;
 
-      this.tlbxId.Text = System.Convert.ToString(clubRecord.dcf);
-      this.tlbxName.Text = System.Convert.ToString(clubRecord.dcg);
-      this.tlbxShortName.Text = System.Convert.ToString(clubRecord.dci);
-      this.tlbxStaffCode.Text = System.Convert.ToString(staffRecord.dhd);
-      this.tlbxStaffName.Text = System.Convert.ToString(staffRecord.dhc);
+      this.tlbxId.Text = System.Convert.ToString(clubRecord.Code);
+      this.tlbxName.Text = System.Convert.ToString(clubRecord.Name);
+      this.tlbxShortName.Text = System.Convert.ToString(clubRecord.ShortName);
+      this.tlbxStaffCode.Text = System.Convert.ToString(staffRecord.StaffCode);
+      this.tlbxStaffName.Text = System.Convert.ToString(staffRecord.StaffName);
       this.tlbxRating.Text = System.Convert.ToString(clubRecord.ddc);
       this.tlbxStatA.Text = System.Convert.ToString(clubRecord.dcr);
       this.tlbxStatB.Text = System.Convert.ToString(clubRecord.dct);
@@ -81,9 +81,9 @@ public sealed class EditorForm : Form
       foreach (ClubRecord club in mainForm.AssistantRecords)
       {
          // The linked-club box is never sorted, so its item index stays equal to the record's
-         // position in AssistantRecords. The index saved in dht relies on this.
-         this.cbxSwapClub.Items.Add(new TaggedCode(club.dcg, club.dce));
-         this.cbxLinkedClub.Items.Add(new TaggedCode(club.dcg, club.dce));
+         // position in AssistantRecords. The index saved in LinkedClubIndex relies on this.
+         this.cbxSwapClub.Items.Add(new TaggedCode(club.Name, club.ClubId));
+         this.cbxLinkedClub.Items.Add(new TaggedCode(club.Name, club.ClubId));
       }
 
       // The blank entry stays at index 0 after sorting, because an empty string sorts first. Index
@@ -91,8 +91,8 @@ public sealed class EditorForm : Form
       this.cbxSwapClub.Items.Insert(0, string.Empty);
       this.cbxSwapClub.Sorted = true;
       this.cbxSwapClub.SelectedIndex = 0;
-      // dht must be a valid index into the club list, or this assignment throws.
-      this.cbxLinkedClub.SelectedIndex = this.staffRecord.dht;
+      // LinkedClubIndex must be a valid index into the club list, or this assignment throws.
+      this.cbxLinkedClub.SelectedIndex = this.staffRecord.LinkedClubIndex;
 
       //Adds every named player to the player combo box
       foreach (Player player in mainForm.ClubDetails)
@@ -100,7 +100,7 @@ public sealed class EditorForm : Form
          // Players with no name are left out, so every listed entry can be found again by name.
          if (player.FullName != null)
          {
-            this.cbxPlayer.Items.Add(new TaggedCode(player.FullName, player.dlu()));
+            this.cbxPlayer.Items.Add(new TaggedCode(player.FullName, player.Id));
          }
       }
 
@@ -111,19 +111,19 @@ public sealed class EditorForm : Form
       this.cbxPlayer.SelectedIndex = 0;
 
       //Sets starting colors for colour settings
-      this.lblColorBox1.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcm);
-      this.lblColorBox2.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcn);
-      this.lblColorBox3.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dco);
-      this.lblColorBox4.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcp);
+      this.lblColorBox1.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour1);
+      this.lblColorBox2.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour2);
+      this.lblColorBox3.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour3);
+      this.lblColorBox4.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour4);
 
-      this.lblPreview1.ForeColor = System.Drawing.Color.FromArgb(255, clubRecord.dcm);
-      this.lblPreview1.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcn);
-      this.lblPreview2.ForeColor = System.Drawing.Color.FromArgb(255, clubRecord.dco);
-      this.lblPreview2.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.dcp);
+      this.lblPreview1.ForeColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour1);
+      this.lblPreview1.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour2);
+      this.lblPreview2.ForeColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour3);
+      this.lblPreview2.BackColor = System.Drawing.Color.FromArgb(255, clubRecord.KitColour4);
    }
 
    /// <summary>
-   /// Writes the picked colour to the club record, to its encoded slot in ddw and to the matching
+   /// Writes the picked colour to the club record, to its encoded slot in KitColourValues and to the matching
    /// staff colour, then repaints every swatch and both previews from the record.
    /// </summary>
    private void ColorBox_Click(object sender, EventArgs e)
@@ -146,43 +146,43 @@ public sealed class EditorForm : Form
          {
             if (name == StringResources.LookupString(494066496))
             {
-               this.sourceRecord.dcm = dlgColor.Color;
-               this.sourceRecord.ddw[0] = ColorCodec.Encode(converter, dlgColor.Color);
-               this.staffRecord.dhl = dlgColor.Color;
-               this.staffRecord.dhp[0] = ColorCodec.Encode(converter, dlgColor.Color);
+               this.sourceRecord.KitColour1 = dlgColor.Color;
+               this.sourceRecord.KitColourValues[0] = ColorCodec.Encode(converter, dlgColor.Color);
+               this.staffRecord.KitColour1 = dlgColor.Color;
+               this.staffRecord.KitColourValues[0] = ColorCodec.Encode(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066341))
             {
-               this.sourceRecord.dcn = dlgColor.Color;
-               this.sourceRecord.ddw[1] = ColorCodec.Encode(converter, dlgColor.Color);
-               this.staffRecord.dhm = dlgColor.Color;
-               this.staffRecord.dhp[1] = ColorCodec.Encode(converter, dlgColor.Color);
+               this.sourceRecord.KitColour2 = dlgColor.Color;
+               this.sourceRecord.KitColourValues[1] = ColorCodec.Encode(converter, dlgColor.Color);
+               this.staffRecord.KitColour2 = dlgColor.Color;
+               this.staffRecord.KitColourValues[1] = ColorCodec.Encode(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066334))
             {
-               this.sourceRecord.dco = dlgColor.Color;
-               this.sourceRecord.ddw[2] = ColorCodec.Encode(converter, dlgColor.Color);
-               this.staffRecord.dhn = dlgColor.Color;
-               this.staffRecord.dhp[2] = ColorCodec.Encode(converter, dlgColor.Color);
+               this.sourceRecord.KitColour3 = dlgColor.Color;
+               this.sourceRecord.KitColourValues[2] = ColorCodec.Encode(converter, dlgColor.Color);
+               this.staffRecord.KitColour3 = dlgColor.Color;
+               this.staffRecord.KitColourValues[2] = ColorCodec.Encode(converter, dlgColor.Color);
             }
             else if (name == StringResources.LookupString(494066419))
             {
-               this.sourceRecord.dcp = dlgColor.Color;
-               this.sourceRecord.ddw[3] = ColorCodec.Encode(converter, dlgColor.Color);
-               this.staffRecord.dho = dlgColor.Color;
-               this.staffRecord.dhp[3] = ColorCodec.Encode(converter, dlgColor.Color);
+               this.sourceRecord.KitColour4 = dlgColor.Color;
+               this.sourceRecord.KitColourValues[3] = ColorCodec.Encode(converter, dlgColor.Color);
+               this.staffRecord.KitColour4 = dlgColor.Color;
+               this.staffRecord.KitColourValues[3] = ColorCodec.Encode(converter, dlgColor.Color);
             }
          }
 
-         this.lblColorBox1.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcm);
-         this.lblColorBox2.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcn);
-         this.lblColorBox3.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dco);
-         this.lblColorBox4.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcp);
+         this.lblColorBox1.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour1);
+         this.lblColorBox2.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour2);
+         this.lblColorBox3.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour3);
+         this.lblColorBox4.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour4);
 
-         this.lblPreview1.ForeColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcm);
-         this.lblPreview1.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcn);
-         this.lblPreview2.ForeColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dco);
-         this.lblPreview2.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.dcp);
+         this.lblPreview1.ForeColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour1);
+         this.lblPreview1.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour2);
+         this.lblPreview2.ForeColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour3);
+         this.lblPreview2.BackColor = System.Drawing.Color.FromArgb(255, this.sourceRecord.KitColour4);
          this.Refresh();
       }
 
@@ -228,7 +228,7 @@ public sealed class EditorForm : Form
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066388), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
             MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
-         this.tlbxName.Text = this.sourceRecord.dcg.ToString();
+         this.tlbxName.Text = this.sourceRecord.Name.ToString();
       }
 
       if (!Conversions.MatchesPattern(this.tlbxName.Text))
@@ -250,7 +250,7 @@ public sealed class EditorForm : Form
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066382), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
             MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
-         this.tlbxStaffName.Text = this.staffRecord.dhc.ToString();
+         this.tlbxStaffName.Text = this.staffRecord.StaffName.ToString();
       }
 
       if (!Conversions.MatchesPattern(this.tlbxStaffName.Text))
@@ -272,7 +272,7 @@ public sealed class EditorForm : Form
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066223), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
             MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
-         this.tlbxShortName.Text = this.sourceRecord.dci.ToString();
+         this.tlbxShortName.Text = this.sourceRecord.ShortName.ToString();
       }
 
       if (!Conversions.MatchesPattern(this.tlbxShortName.Text))
@@ -294,7 +294,7 @@ public sealed class EditorForm : Form
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494060900), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
             MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
-         this.tlbxStaffCode.Text = this.staffRecord.dhd.ToString();
+         this.tlbxStaffCode.Text = this.staffRecord.StaffCode.ToString();
       }
 
       if (!Conversions.MatchesPattern(this.tlbxStaffCode.Text))
@@ -330,7 +330,7 @@ public sealed class EditorForm : Form
             this.sourceRecord.dcu = System.Convert.ToInt32(this.tlbxStatC.Text);
             this.sourceRecord.dcv = System.Convert.ToInt32(this.tlbxStatD.Text);
 
-            int recordNameLength = this.sourceRecord.dcg.Length;
+            int recordNameLength = this.sourceRecord.Name.Length;
             int textNameLength = this.tlbxName.Text.Length;
             int paddingName = recordNameLength - textNameLength;
             int lengthName = textNameLength + paddingName;
@@ -344,9 +344,9 @@ public sealed class EditorForm : Form
                .GetBytes(this.tlbxName.Text.PadRight(lengthName, '\0'));
             // Passing through code page 1252 turns any character that page cannot hold into its
             // replacement character before the name is stored.
-            this.sourceRecord.dcg = System.Text.Encoding.GetEncoding(1252).GetString(nameBytes);
+            this.sourceRecord.Name = System.Text.Encoding.GetEncoding(1252).GetString(nameBytes);
 
-            int recordShortNameLength = this.sourceRecord.dci.Length;
+            int recordShortNameLength = this.sourceRecord.ShortName.Length;
             int textShortNameLength = this.tlbxShortName.Text.Length;
             int paddingShortName = recordShortNameLength - textShortNameLength;
             int lengthShortName = textShortNameLength + paddingShortName;
@@ -354,13 +354,13 @@ public sealed class EditorForm : Form
             byte[] shortNameBytes =
                System.Text.Encoding.GetEncoding(1252)
                .GetBytes(this.tlbxShortName.Text.PadRight(lengthShortName, '\0'));
-            this.sourceRecord.dci = System.Text.Encoding.GetEncoding(1252).GetString(shortNameBytes);
-            // dcl always takes the same value as the short name.
-            this.sourceRecord.dcl = this.sourceRecord.dci;
+            this.sourceRecord.ShortName = System.Text.Encoding.GetEncoding(1252).GetString(shortNameBytes);
+            // KitLabel always takes the same value as the short name.
+            this.sourceRecord.KitLabel = this.sourceRecord.ShortName;
 
             // The staff record's club text is built from the main name box, so it always follows
             // the club name.
-            int recordStaffClubLength = this.staffRecord.dhb.Length;
+            int recordStaffClubLength = this.staffRecord.ClubName.Length;
             int textStaffClubLength = this.tlbxName.Text.Length;
             int paddingStaffClub = recordStaffClubLength - textStaffClubLength;
             int lengthStaffClub = textStaffClubLength + paddingStaffClub;
@@ -368,9 +368,9 @@ public sealed class EditorForm : Form
             byte[] staffClubBytes =
                System.Text.Encoding.GetEncoding(1252)
                .GetBytes(this.tlbxName.Text.PadRight(lengthStaffClub, '\0'));
-            this.staffRecord.dhb = System.Text.Encoding.GetEncoding(1252).GetString(staffClubBytes);
+            this.staffRecord.ClubName = System.Text.Encoding.GetEncoding(1252).GetString(staffClubBytes);
 
-            int recordStaffNameLength = this.staffRecord.dhc.Length;
+            int recordStaffNameLength = this.staffRecord.StaffName.Length;
             int textStaffNameLength = this.tlbxStaffName.Text.Length;
             int paddingStaffName = recordStaffNameLength - textStaffNameLength;
             int lengthStaffName = textStaffNameLength + paddingStaffName;
@@ -378,9 +378,9 @@ public sealed class EditorForm : Form
             byte[] staffNameBytes =
                System.Text.Encoding.GetEncoding(1252)
                .GetBytes(this.tlbxStaffName.Text.PadRight(lengthStaffName, '\0'));
-            this.staffRecord.dhc = System.Text.Encoding.GetEncoding(1252).GetString(staffNameBytes);
+            this.staffRecord.StaffName = System.Text.Encoding.GetEncoding(1252).GetString(staffNameBytes);
 
-            int recordStaffCodeLength = this.staffRecord.dhd.Length;
+            int recordStaffCodeLength = this.staffRecord.StaffCode.Length;
             int textStaffCodeLength = this.tlbxStaffCode.Text.Length;
             int paddingStaffCode = recordStaffCodeLength - textStaffCodeLength;
             int lengthStaffCode = textStaffCodeLength + paddingStaffCode;
@@ -388,7 +388,7 @@ public sealed class EditorForm : Form
             byte[] staffCodeBytes =
                System.Text.Encoding.GetEncoding(1252)
                .GetBytes(this.tlbxStaffCode.Text.PadRight(lengthStaffCode, '\0'));
-            this.staffRecord.dhd = System.Text.Encoding.GetEncoding(1252).GetString(staffCodeBytes);
+            this.staffRecord.StaffCode = System.Text.Encoding.GetEncoding(1252).GetString(staffCodeBytes);
          }
          else
          {
@@ -408,7 +408,7 @@ public sealed class EditorForm : Form
          // Any conversion failure above leaves every later assignment in this block unapplied,
          // including the linked-club index. Field order decides how much of an edit is saved
          // before a bad value stops it.
-         this.staffRecord.dht = System.Convert.ToInt16(this.cbxLinkedClub.SelectedIndex);
+         this.staffRecord.LinkedClubIndex = System.Convert.ToInt16(this.cbxLinkedClub.SelectedIndex);
       }
       catch (Exception)
       {
@@ -427,8 +427,8 @@ public sealed class EditorForm : Form
 
             // Both lookups match on name, so two clubs with the same name resolve to the first
             // match.
-            ClubRecord originalClub = mainForm.AssistantRecords.Find(club => club.dcg == OriginalName);
-            ClubRecord selectedClub = mainForm.AssistantRecords.Find(club => club.dcg == selectedClubName);
+            ClubRecord originalClub = mainForm.AssistantRecords.Find(club => club.Name == OriginalName);
+            ClubRecord selectedClub = mainForm.AssistantRecords.Find(club => club.Name == selectedClubName);
 
             OriginalX = originalClub.dcy;
             OriginalY = originalClub.dda;
@@ -449,10 +449,10 @@ public sealed class EditorForm : Form
             selectedClub.dcz = System.Convert.ToInt16(OriginalZ);
             selectedClub.ddf = System.Convert.ToByte(OriginalFlags);
 
-            // Staff records are indexed by each club's dck value, so these two records are the
+            // Staff records are indexed by each club's StaffIndex value, so these two records are the
             // ones swapped alongside the clubs.
-            ClubStaffRecord currentStaff = mainForm.ClubStaffRecords[this.sourceRecord.dck];
-            ClubStaffRecord selectedStaff = mainForm.ClubStaffRecords[selectedClub.dck];
+            ClubStaffRecord currentStaff = mainForm.ClubStaffRecords[this.sourceRecord.StaffIndex];
+            ClubStaffRecord selectedStaff = mainForm.ClubStaffRecords[selectedClub.StaffIndex];
 
             int currentStaffId = 0;
             int selectedStaffId = 0;
@@ -460,60 +460,60 @@ public sealed class EditorForm : Form
             string selectedSecond = string.Empty;
             string selectedThird = string.Empty;
 
-            // Four cases follow. If only one side has a dig object, it moves across and the other
-            // side is set to null. If neither has one, only the dhw cross-references are swapped.
+            // Four cases follow. If only one side has an AssignedGround object, it moves across and the other
+            // side is set to null. If neither has one, only the LinkedStaffId cross-references are swapped.
             // If both have one, the three strings are exchanged field by field and each object
             // stays where it is.
-            if (currentStaff.dig == null && selectedStaff.dig != null)
+            if (currentStaff.AssignedGround == null && selectedStaff.AssignedGround != null)
             {
-               selectedStaffId = selectedStaff.dhf;
-               currentStaffId = currentStaff.dhf;
-               selectedStaff.dhw = (short) currentStaffId;
-               currentStaff.dhw = (short) selectedStaffId;
-               currentStaff.dig = selectedStaff.dig;
-               selectedStaff.dig = null;
+               selectedStaffId = selectedStaff.Id;
+               currentStaffId = currentStaff.Id;
+               selectedStaff.LinkedStaffId = (short) currentStaffId;
+               currentStaff.LinkedStaffId = (short) selectedStaffId;
+               currentStaff.AssignedGround = selectedStaff.AssignedGround;
+               selectedStaff.AssignedGround = null;
             }
-            else if (selectedStaff.dig == null && currentStaff.dig != null)
+            else if (selectedStaff.AssignedGround == null && currentStaff.AssignedGround != null)
             {
-               selectedStaffId = selectedStaff.dhf;
-               currentStaffId = currentStaff.dhf;
-               selectedStaff.dhw = (short) currentStaffId;
-               currentStaff.dhw = (short) selectedStaffId;
-               selectedStaff.dig = currentStaff.dig;
-               currentStaff.dig = null;
+               selectedStaffId = selectedStaff.Id;
+               currentStaffId = currentStaff.Id;
+               selectedStaff.LinkedStaffId = (short) currentStaffId;
+               currentStaff.LinkedStaffId = (short) selectedStaffId;
+               selectedStaff.AssignedGround = currentStaff.AssignedGround;
+               currentStaff.AssignedGround = null;
             }
-            else if (selectedStaff.dig == null && currentStaff.dig == null)
+            else if (selectedStaff.AssignedGround == null && currentStaff.AssignedGround == null)
             {
-               selectedStaffId = selectedStaff.dhf;
-               currentStaffId = currentStaff.dhf;
-               selectedStaff.dhw = (short) currentStaffId;
-               currentStaff.dhw = (short) selectedStaffId;
+               selectedStaffId = selectedStaff.Id;
+               currentStaffId = currentStaff.Id;
+               selectedStaff.LinkedStaffId = (short) currentStaffId;
+               currentStaff.LinkedStaffId = (short) selectedStaffId;
             }
             else
             {
                // The current strings are read before any write, because the selected side's
                // strings overwrite them next.
-               currentStaffId = currentStaff.dhf;
+               currentStaffId = currentStaff.Id;
 
-               string currentFirst = currentStaff.dig.dgg;
-               string currentSecond = currentStaff.dig.dgi;
-               string currentThird = currentStaff.dig.dgh;
+               string currentFirst = currentStaff.AssignedGround.Name;
+               string currentSecond = currentStaff.AssignedGround.dgi;
+               string currentThird = currentStaff.AssignedGround.dgh;
 
-               selectedStaff.dhw = (short) currentStaffId;
-               selectedStaffId = selectedStaff.dhf;
+               selectedStaff.LinkedStaffId = (short) currentStaffId;
+               selectedStaffId = selectedStaff.Id;
 
-               selectedFirst = selectedStaff.dig.dgg;
-               selectedSecond = selectedStaff.dig.dgi;
-               selectedThird = selectedStaff.dig.dgh;
+               selectedFirst = selectedStaff.AssignedGround.Name;
+               selectedSecond = selectedStaff.AssignedGround.dgi;
+               selectedThird = selectedStaff.AssignedGround.dgh;
 
-               currentStaff.dhw = (short) selectedStaffId;
-               currentStaff.dig.dgg = selectedFirst;
-               currentStaff.dig.dgi = selectedSecond;
-               currentStaff.dig.dgh = selectedThird;
+               currentStaff.LinkedStaffId = (short) selectedStaffId;
+               currentStaff.AssignedGround.Name = selectedFirst;
+               currentStaff.AssignedGround.dgi = selectedSecond;
+               currentStaff.AssignedGround.dgh = selectedThird;
 
-               selectedStaff.dig.dgg = currentFirst;
-               selectedStaff.dig.dgi = currentSecond;
-               selectedStaff.dig.dgh = currentThird;
+               selectedStaff.AssignedGround.Name = currentFirst;
+               selectedStaff.AssignedGround.dgi = currentSecond;
+               selectedStaff.AssignedGround.dgh = currentThird;
             }
          }
          else if (answer == DialogResult.No)
@@ -546,23 +546,23 @@ public sealed class EditorForm : Form
 
                MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-               ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
+               ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.Name == this.sourceRecord.Name);
                Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
 
                //Frees the club the player is linked to
-               if (selectedPlayer.djy != -1)
+               if (selectedPlayer.CallupNationId != -1)
                {
-                  // The occupied club is found by the player's name in ddu, not by the player's
-                  // djy.
-                  ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.ddu == playerName);
-                  occupiedClub.ddv = -1;
-                  occupiedClub.ddu = null;
+                  // The occupied club is found by the player's name in LinkedPlayerName, not by the player's
+                  // CallupNationId.
+                  ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.LinkedPlayerName == playerName);
+                  occupiedClub.LinkedPlayerIndex = -1;
+                  occupiedClub.LinkedPlayerName = null;
                }
 
-               selectedPlayer.djy = currentClub.dce;
-               selectedPlayer.djp = currentClub.dcg;
-               currentClub.ddu = selectedPlayer.FullName;
-               currentClub.ddv = selectedPlayer.dlu();
+               selectedPlayer.CallupNationId = currentClub.ClubId;
+               selectedPlayer.NationName = currentClub.Name;
+               currentClub.LinkedPlayerName = selectedPlayer.FullName;
+               currentClub.LinkedPlayerIndex = selectedPlayer.Id;
             }
          }
       }
@@ -585,39 +585,39 @@ public sealed class EditorForm : Form
 
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
+            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.Name == this.sourceRecord.Name);
             Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == LinkedPlayerName);
             Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
             // This lookup runs before any change, so the occupied club is the one holding the
             // chosen player when the dialog confirms.
-            ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.ddu == playerName);
+            ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.LinkedPlayerName == playerName);
 
-            if (selectedPlayer.djy != -1)
+            if (selectedPlayer.CallupNationId != -1)
             {
                string selectedPlayerName = selectedPlayer.FullName;
-               int selectedPlayerCode = selectedPlayer.dlu();
+               int selectedPlayerCode = selectedPlayer.Id;
 
                string currentPlayerName = currentPlayer.FullName;
-               int currentPlayerCode = currentPlayer.dlu();
+               int currentPlayerCode = currentPlayer.Id;
 
-               string occupiedClubName = occupiedClub.dcg;
-               int occupiedClubId = occupiedClub.dce;
-               string currentClubName = currentClub.dcg;
-               int currentClubId = currentClub.dce;
+               string occupiedClubName = occupiedClub.Name;
+               int occupiedClubId = occupiedClub.ClubId;
+               string currentClubName = currentClub.Name;
+               int currentClubId = currentClub.ClubId;
 
-               currentClub.ddu = selectedPlayerName;
+               currentClub.LinkedPlayerName = selectedPlayerName;
                // Player codes are narrowed to short here. A code outside the short range cannot be
                // stored without loss.
-               currentClub.ddv = (short) selectedPlayerCode;
+               currentClub.LinkedPlayerIndex = (short) selectedPlayerCode;
 
-               occupiedClub.ddu = currentPlayerName;
-               occupiedClub.ddv = (short) currentPlayerCode;
+               occupiedClub.LinkedPlayerName = currentPlayerName;
+               occupiedClub.LinkedPlayerIndex = (short) currentPlayerCode;
 
-               currentPlayer.djy = (short) occupiedClubId;
-               currentPlayer.djp = occupiedClubName;
+               currentPlayer.CallupNationId = (short) occupiedClubId;
+               currentPlayer.NationName = occupiedClubName;
 
-               selectedPlayer.djy = (short) currentClubId;
-               selectedPlayer.djp = currentClubName;
+               selectedPlayer.CallupNationId = (short) currentClubId;
+               selectedPlayer.NationName = currentClubName;
             }
             else
             {
@@ -643,14 +643,14 @@ public sealed class EditorForm : Form
 
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
+            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.Name == this.sourceRecord.Name);
             Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == LinkedPlayerName);
 
-            currentClub.ddu = null;
+            currentClub.LinkedPlayerName = null;
             // -1 on both sides means not linked, which matches the checks used when linking.
-            currentClub.ddv = -1;
-            currentPlayer.djy = -1;
-            currentPlayer.djp = null;
+            currentClub.LinkedPlayerIndex = -1;
+            currentPlayer.CallupNationId = -1;
+            currentPlayer.NationName = null;
          }
       }
    }

@@ -10,8 +10,8 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		awh.PictureID = Convert.ToInt32(bec.Text);
 		DateTime dateTime = DateTime.ParseExact(axk.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		awh.djm = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
-		DateTime dateTime2 = new DateTime(awh.djm.pv, 1, 1).AddDays(awh.djm.pu);
+		awh.BirthDate = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
+		DateTime dateTime2 = new DateTime(awh.BirthDate.Year, 1, 1).AddDays(awh.BirthDate.DayOfYear);
 		string text = dateTime2.ToString(StringResources.LookupString(494045670));
 		DateTime dateTime3 = DateTime.ParseExact(text, StringResources.LookupString(494045670), CultureInfo.CurrentCulture);
 		DateTime dateTime4 = Convert.ToDateTime(MessageStrings.Label01);
@@ -20,35 +20,35 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			num--;
 		}
-		awh.dle = num;
+		awh.Age = num;
 		Enum.TryParse<RoleKind.Gender>(bff.SelectedValue.ToString(), out var result);
-		awh.dkv = (byte)result;
+		awh.Gender = (byte)result;
 		DateTime dateTime5 = DateTime.ParseExact(bcc.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		awh.djv = new YearDay((short)(dateTime5.DayOfYear - 1), (short)dateTime5.Year);
+		awh.JoinDate = new YearDay((short)(dateTime5.DayOfYear - 1), (short)dateTime5.Year);
 		DateTime dateTime6 = DateTime.ParseExact(bci.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
 		awh.djt = new YearDay((short)(dateTime6.DayOfYear - 1), (short)dateTime6.Year);
 		awh.dju = ((!bfh.Checked) ? ((byte)0) : ((byte)1));
 		string[] array = axl.Text.Split(new char[1] { '/' });
-		awh.dkd = Convert.ToByte(array[0]);
-		awh.dke = Convert.ToByte(array[1]);
+		awh.LeftFoot = Convert.ToByte(array[0]);
+		awh.RightFoot = Convert.ToByte(array[1]);
 		TaggedCode taggedCode = (TaggedCode)axw.SelectedItem;
-		awh.djn = taggedCode.GetCode();
-		awh.djp = taggedCode.GetLabel();
+		awh.NationId = taggedCode.GetCode();
+		awh.NationName = taggedCode.GetLabel();
 		if (Convert.ToInt16(axu.SelectedValue) != 0)
 		{
 			Nationality nationality = (Nationality)axu.SelectedItem;
-			awh.djy = Convert.ToInt16(axu.SelectedValue);
-			awh.djz = nationality.NationalityName;
+			awh.CallupNationId = Convert.ToInt16(axu.SelectedValue);
+			awh.CallupNationName = nationality.NationalityName;
 		}
 		else
 		{
-			awh.djy = -1;
-			awh.djz = null;
+			awh.CallupNationId = -1;
+			awh.CallupNationName = null;
 		}
 		if (axv.SelectedItem != null)
 		{
 			TagCode tagCode = (TagCode)axv.SelectedItem;
-			awh.djo = tagCode.GetCode();
+			awh.SecondNationId = tagCode.GetCode();
 		}
 		if (axr.SelectedItem != null)
 		{
@@ -59,30 +59,30 @@ public sealed partial class LocalizedTextForm : Form
 		if (Convert.ToInt16(axt.SelectedValue) != -1)
 		{
 			PersonAlias personAlias = (PersonAlias)axt.SelectedItem;
-			awh.dlc = personAlias.Pname;
-			awh.dkt = Convert.ToInt16(personAlias.PersonNameId);
+			awh.FirstRelatedPersonName = personAlias.Pname;
+			awh.FirstRelatedPersonIndex = Convert.ToInt16(personAlias.PersonNameId);
 		}
 		else
 		{
-			awh.dlc = null;
-			awh.dkt = -1;
+			awh.FirstRelatedPersonName = null;
+			awh.FirstRelatedPersonIndex = -1;
 		}
 		if (Convert.ToInt16(axs.SelectedValue) != -1)
 		{
 			PersonName personName = (PersonName)axs.SelectedItem;
-			awh.dld = personName.Pname;
-			awh.dku = Convert.ToInt16(personName.PersonNameId);
+			awh.SecondRelatedPersonName = personName.Pname;
+			awh.SecondRelatedPersonIndex = Convert.ToInt16(personName.PersonNameId);
 		}
 		else
 		{
-			awh.dld = null;
-			awh.dku = -1;
+			awh.SecondRelatedPersonName = null;
+			awh.SecondRelatedPersonIndex = -1;
 		}
 		if (bef.Checked)
 		{
-			awh.dkw.Counter = -1;
+			awh.ActorData.Counter = -1;
 		}
-		if (awh.djj == -1)
+		if (awh.CommonNameId == -1)
 		{
 			awh.FullName = axy.Text + StringResources.LookupString(494066731) + axx.Text;
 		}
@@ -90,16 +90,16 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			awh.FullName = bdf.Text;
 		}
-		awh.djh = Convert.ToInt16(axy.SelectedValue);
-		awh.dji = Convert.ToInt16(axx.SelectedValue);
-		awh.djj = Convert.ToInt16(bdf.SelectedValue);
-		awh.dkw.Extent = Convert.ToInt16(axp.Text);
-		awh.dkw.Stride = Convert.ToInt16(axq.Text);
+		awh.FirstNameId = Convert.ToInt16(axy.SelectedValue);
+		awh.SecondNameId = Convert.ToInt16(axx.SelectedValue);
+		awh.CommonNameId = Convert.ToInt16(bdf.SelectedValue);
+		awh.ActorData.Extent = Convert.ToInt16(axp.Text);
+		awh.ActorData.Stride = Convert.ToInt16(axq.Text);
 		awh.djw = Convert.ToInt32(bcg.Text);
 		awh.djx = Convert.ToInt32(bce.Text);
-		awh.dkw.OffsetY = Convert.ToInt16(axo.Text);
-		awh.dkw.OffsetX = Convert.ToInt16(axm.Text);
-		awh.dkw.Span = Convert.ToInt16(axn.Text);
+		awh.ActorData.OffsetY = Convert.ToInt16(axo.Text);
+		awh.ActorData.OffsetX = Convert.ToInt16(axm.Text);
+		awh.ActorData.Span = Convert.ToInt16(axn.Text);
 		if (bca.SelectedIndex != 0 && awl != -1)
 		{
 			ClubFilterHolderA leftHolder = new ClubFilterHolderA();
@@ -108,22 +108,22 @@ public sealed partial class LocalizedTextForm : Form
 			{
 				MainForm2 mainForm = (MainForm2)awk;
 				ClubRecord currentClub = mainForm.ContactRecords.Find(MatchesFirstIndex);
-				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == leftHolder.LeftDetail.GetCode());
-				int num2 = targetClub.dde.Count(IsMissing);
-				if (targetClub.dde.Contains(-1) && num2 > 1)
+				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == leftHolder.LeftDetail.GetCode());
+				int num2 = targetClub.Links.Count(IsMissing);
+				if (targetClub.Links.Contains(-1) && num2 > 1)
 				{
-					awh.djr = leftHolder.LeftDetail.GetCode();
+					awh.ClubId = leftHolder.LeftDetail.GetCode();
 					awh.ClubName = leftHolder.LeftDetail.GetLabel();
-					targetClub.ddd++;
-					targetClub.dde.Remove(-1);
-					targetClub.dde.Add(awh.dlu());
-					if (currentClub.dde.Any(MatchesCurrentValue))
+					targetClub.LinkCount++;
+					targetClub.Links.Remove(-1);
+					targetClub.Links.Add(awh.Id);
+					if (currentClub.Links.Any(MatchesCurrentValue))
 					{
-						currentClub.ddd--;
-						currentClub.dde.Remove(awh.dlu());
-						currentClub.dde.Add(-1);
+						currentClub.LinkCount--;
+						currentClub.Links.Remove(awh.Id);
+						currentClub.Links.Add(-1);
 					}
-					awl = awh.djr;
+					awl = awh.ClubId;
 					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num2 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
@@ -139,17 +139,17 @@ public sealed partial class LocalizedTextForm : Form
 			if (awl != rightHolder.RightDetail.GetCode())
 			{
 				MainForm2 mainForm2 = (MainForm2)awk;
-				ClubRecord club2 = mainForm2.ContactRecords.Find((ClubRecord club) => club.dcj == rightHolder.RightDetail.GetCode());
-				int num3 = club2.dde.Count(IsUnset);
-				if (club2.dde.Contains(-1) && num3 > 1)
+				ClubRecord club2 = mainForm2.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == rightHolder.RightDetail.GetCode());
+				int num3 = club2.Links.Count(IsUnset);
+				if (club2.Links.Contains(-1) && num3 > 1)
 				{
-					awh.djr = rightHolder.RightDetail.GetCode();
+					awh.ClubId = rightHolder.RightDetail.GetCode();
 					awh.ClubName = rightHolder.RightDetail.GetLabel();
 					ClubRecord club3 = club2;
-					club3.ddd++;
-					club2.dde.Remove(-1);
-					club2.dde.Add(awh.dlu());
-					awl = awh.djr;
+					club3.LinkCount++;
+					club2.Links.Remove(-1);
+					club2.Links.Add(awh.Id);
+					awl = awh.ClubId;
 					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num3 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
@@ -160,26 +160,26 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		if (bca.SelectedIndex == 0 && awl != -1)
 		{
-			awh.djr = -1;
+			awh.ClubId = -1;
 			awh.ClubName = string.Empty;
 			if (awl != -1)
 			{
 				MainForm2 mainForm3 = (MainForm2)awk;
 				ClubRecord club4 = mainForm3.ContactRecords.Find(IsFirstIndexSlot);
 				ClubRecord club5 = club4;
-				if (club4.dde.Any(MatchesDataValue))
+				if (club4.Links.Any(MatchesDataValue))
 				{
-					club5.ddd--;
-					club4.dde.Remove(awh.dlu());
-					club4.dde.Add(-1);
+					club5.LinkCount--;
+					club4.Links.Remove(awh.Id);
+					club4.Links.Add(-1);
 				}
-				awl = awh.djr;
+				awl = awh.ClubId;
 				MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066764), culture), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 			}
 		}
 		if (bck.Checked)
 		{
-			if (bcl.SelectedIndex != 0 && awm != -1 && awm != awh.djr)
+			if (bcl.SelectedIndex != 0 && awm != -1 && awm != awh.ClubId)
 			{
 				ClubFilterHolderD fourthHolder = new ClubFilterHolderD();
 				fourthHolder.FourthDetail = (TaggedCode)bcl.SelectedItem;
@@ -187,18 +187,18 @@ public sealed partial class LocalizedTextForm : Form
 				{
 					MainForm2 mainForm4 = (MainForm2)awk;
 					ClubRecord club6 = mainForm4.ContactRecords.Find(MatchesSortIndex);
-					ClubRecord club7 = mainForm4.ContactRecords.Find((ClubRecord club) => club.dcj == fourthHolder.FourthDetail.GetCode());
-					int num4 = club7.dde.Count(IsAbsentValue);
-					if (club7.dde.Contains(-1) && num4 > 1)
+					ClubRecord club7 = mainForm4.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == fourthHolder.FourthDetail.GetCode());
+					int num4 = club7.Links.Count(IsAbsentValue);
+					if (club7.Links.Contains(-1) && num4 > 1)
 					{
 						ClubRecord club8 = club7;
-						club8.ddd++;
-						club7.dde.Remove(-1);
-						club7.dde.Add(awh.dlu());
+						club8.LinkCount++;
+						club7.Links.Remove(-1);
+						club7.Links.Add(awh.Id);
 						ClubRecord club9 = club6;
-						club9.ddd--;
-						club6.dde.Remove(awh.dlu());
-						club6.dde.Add(-1);
+						club9.LinkCount--;
+						club6.Links.Remove(awh.Id);
+						club6.Links.Add(-1);
 						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num4 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
@@ -207,21 +207,21 @@ public sealed partial class LocalizedTextForm : Form
 					}
 				}
 			}
-			if (bcl.SelectedIndex != 0 && (awm == -1 || awm == awh.djr))
+			if (bcl.SelectedIndex != 0 && (awm == -1 || awm == awh.ClubId))
 			{
 				ClubFilterHolderC thirdHolder = new ClubFilterHolderC();
 				thirdHolder.ThirdDetail = (TaggedCode)bcl.SelectedItem;
 				if (thirdHolder.ThirdDetail.GetCode() != awl && awl != thirdHolder.ThirdDetail.GetCode())
 				{
 					MainForm2 mainForm5 = (MainForm2)awk;
-					ClubRecord club10 = mainForm5.ContactRecords.Find((ClubRecord club) => club.dcj == thirdHolder.ThirdDetail.GetCode());
-					int num5 = club10.dde.Count(IsBlankValue);
-					if (club10.dde.Contains(-1) && num5 > 1)
+					ClubRecord club10 = mainForm5.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == thirdHolder.ThirdDetail.GetCode());
+					int num5 = club10.Links.Count(IsBlankValue);
+					if (club10.Links.Contains(-1) && num5 > 1)
 					{
 						ClubRecord club11 = club10;
-						club11.ddd++;
-						club10.dde.Remove(-1);
-						club10.dde.Add(awh.dlu());
+						club11.LinkCount++;
+						club10.Links.Remove(-1);
+						club10.Links.Add(awh.Id);
 						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num5 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
@@ -235,76 +235,76 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			MainForm2 mainForm6 = (MainForm2)awk;
 			ClubRecord club12 = mainForm6.ContactRecords.Find(IsSortIndexSlot);
-			if (club12.dde.Any(MatchesDataValue))
+			if (club12.Links.Any(MatchesDataValue))
 			{
-				club12.ddd--;
-				club12.dde.Remove(awh.dlu());
-				club12.dde.Add(-1);
+				club12.LinkCount--;
+				club12.Links.Remove(awh.Id);
+				club12.Links.Add(-1);
 			}
 		}
 		if (beh.Checked)
 		{
-			awh.dkw.Enabled = true;
+			awh.ActorData.Enabled = true;
 		}
-		awh.dkw.Tier = Convert.ToByte(ays.Text);
-		awh.dkw.Grade = Convert.ToByte(ayr.Text);
-		awh.dkw.Slot = Convert.ToByte(bez.Text);
-		awh.dkw.Bonus = Convert.ToByte(ayq.Text);
-		awh.dkw.Guard = Convert.ToByte(bex.Text);
-		awh.dkw.Major = Convert.ToByte(bfb.Text);
-		awh.dkw.Focus = Convert.ToByte(bfd.Text);
-		awh.dkw.Minor = Convert.ToByte(ayp.Text);
-		awh.dkw.Haste = Convert.ToByte(bev.Text);
-		awh.dkw.Luck = Convert.ToByte(ayo.Text);
-		awh.dkw.Reach = Convert.ToByte(bet.Text);
-		awh.dkw.Ward = Convert.ToByte(ber.Text);
-		awh.dkw.Aura = Convert.ToByte(ayn.Text);
-		awh.dkw.Morale = Convert.ToByte(bep.Text);
-		awh.dkw.Ferocity = Convert.ToByte(aym.Text);
-		awh.dkw.Stamina = Convert.ToByte(ayk.Text);
-		awh.dkw.Vigor = Convert.ToByte(ayl.Text);
-		awh.dkw.Dial = Convert.ToByte(azn.Text);
-		awh.dkw.Screw = Convert.ToByte(azx.Text);
-		awh.dkw.Knob = Convert.ToByte(azw.Text);
-		awh.dkw.Lever = Convert.ToByte(azv.Text);
-		awh.dkh = Convert.ToByte(azu.Text);
-		awh.dkw.Peg = Convert.ToByte(azt.Text);
-		awh.dkw.Bolt = Convert.ToByte(azs.Text);
-		awh.dkw.Switch = Convert.ToByte(azr.Text);
-		awh.dkw.Latch = Convert.ToByte(azq.Text);
-		awh.dkw.Stud = Convert.ToByte(azp.Text);
-		awh.dkw.Spike = Convert.ToByte(azo.Text);
-		awh.dkw.Tint = Convert.ToByte(baf.Text);
-		awh.dkw.Clasp = Convert.ToByte(bai.Text);
-		awh.dkw.Pin = Convert.ToByte(baj.Text);
-		awh.dkw.Hook = Convert.ToByte(bah.Text);
-		awh.dkw.Rivet = Convert.ToByte(bag.Text);
-		awh.dkw.Mode = Convert.ToByte(baw.Text);
-		awh.dkw.Phase = Convert.ToByte(bax.Text);
-		awh.dkw.Dowel = Convert.ToByte(bay.Text);
-		awh.dkw.Groove = Convert.ToByte(bfj.Text);
-		awh.dkw.Tempo = Convert.ToByte(bba.Text);
-		awh.dkw.Notch = Convert.ToByte(bej.Text);
-		awh.dkw.Toggle = Convert.ToByte(baz.Text);
-		awh.dkw.Cadence = Convert.ToByte(bbb.Text);
-		awh.dkw.Ridge = Convert.ToByte(bbc.Text);
-		awh.dkw.Wedge = Convert.ToByte(bel.Text);
-		awh.dkw.Kind = Convert.ToByte(bbd.Text);
-		awh.dkw.Sign = Convert.ToByte(bbe.Text);
-		awh.dkw.Nail = Convert.ToByte(bbf.Text);
-		awh.dkf = Convert.ToByte(bbp.Text);
-		awh.dkg = Convert.ToByte(bbq.Text);
-		awh.dki = Convert.ToByte(bbr.Text);
-		awh.dkj = Convert.ToByte(bbs.Text);
-		awh.dkk = Convert.ToByte(bbt.Text);
-		awh.dkl = Convert.ToByte(bbu.Text);
-		awh.dkm = Convert.ToByte(bbv.Text);
-		awh.dkw.Glow = Convert.ToByte(bcy.Text);
-		awh.dkw.Gloss = Convert.ToByte(bcz.Text);
-		awh.dkw.Shade = Convert.ToByte(bda.Text);
-		awh.dkw.Hue = Convert.ToByte(bdb.Text);
-		awh.dkw.Shine = Convert.ToByte(bdc.Text);
-		awh.dkw.Sheen = Convert.ToByte(bdd.Text);
+		awh.ActorData.Tier = Convert.ToByte(ays.Text);
+		awh.ActorData.Grade = Convert.ToByte(ayr.Text);
+		awh.ActorData.Slot = Convert.ToByte(bez.Text);
+		awh.ActorData.Bonus = Convert.ToByte(ayq.Text);
+		awh.ActorData.Guard = Convert.ToByte(bex.Text);
+		awh.ActorData.Major = Convert.ToByte(bfb.Text);
+		awh.ActorData.Focus = Convert.ToByte(bfd.Text);
+		awh.ActorData.Minor = Convert.ToByte(ayp.Text);
+		awh.ActorData.Haste = Convert.ToByte(bev.Text);
+		awh.ActorData.Luck = Convert.ToByte(ayo.Text);
+		awh.ActorData.Reach = Convert.ToByte(bet.Text);
+		awh.ActorData.Ward = Convert.ToByte(ber.Text);
+		awh.ActorData.Aura = Convert.ToByte(ayn.Text);
+		awh.ActorData.Morale = Convert.ToByte(bep.Text);
+		awh.ActorData.Ferocity = Convert.ToByte(aym.Text);
+		awh.ActorData.Stamina = Convert.ToByte(ayk.Text);
+		awh.ActorData.Vigor = Convert.ToByte(ayl.Text);
+		awh.ActorData.Dial = Convert.ToByte(azn.Text);
+		awh.ActorData.Screw = Convert.ToByte(azx.Text);
+		awh.ActorData.Knob = Convert.ToByte(azw.Text);
+		awh.ActorData.Lever = Convert.ToByte(azv.Text);
+		awh.Rating3 = Convert.ToByte(azu.Text);
+		awh.ActorData.Peg = Convert.ToByte(azt.Text);
+		awh.ActorData.Bolt = Convert.ToByte(azs.Text);
+		awh.ActorData.Switch = Convert.ToByte(azr.Text);
+		awh.ActorData.Latch = Convert.ToByte(azq.Text);
+		awh.ActorData.Stud = Convert.ToByte(azp.Text);
+		awh.ActorData.Spike = Convert.ToByte(azo.Text);
+		awh.ActorData.Tint = Convert.ToByte(baf.Text);
+		awh.ActorData.Clasp = Convert.ToByte(bai.Text);
+		awh.ActorData.Pin = Convert.ToByte(baj.Text);
+		awh.ActorData.Hook = Convert.ToByte(bah.Text);
+		awh.ActorData.Rivet = Convert.ToByte(bag.Text);
+		awh.ActorData.Mode = Convert.ToByte(baw.Text);
+		awh.ActorData.Phase = Convert.ToByte(bax.Text);
+		awh.ActorData.Dowel = Convert.ToByte(bay.Text);
+		awh.ActorData.Groove = Convert.ToByte(bfj.Text);
+		awh.ActorData.Tempo = Convert.ToByte(bba.Text);
+		awh.ActorData.Notch = Convert.ToByte(bej.Text);
+		awh.ActorData.Toggle = Convert.ToByte(baz.Text);
+		awh.ActorData.Cadence = Convert.ToByte(bbb.Text);
+		awh.ActorData.Ridge = Convert.ToByte(bbc.Text);
+		awh.ActorData.Wedge = Convert.ToByte(bel.Text);
+		awh.ActorData.Kind = Convert.ToByte(bbd.Text);
+		awh.ActorData.Sign = Convert.ToByte(bbe.Text);
+		awh.ActorData.Nail = Convert.ToByte(bbf.Text);
+		awh.Rating1 = Convert.ToByte(bbp.Text);
+		awh.Rating2 = Convert.ToByte(bbq.Text);
+		awh.Rating4 = Convert.ToByte(bbr.Text);
+		awh.Rating5 = Convert.ToByte(bbs.Text);
+		awh.Rating6 = Convert.ToByte(bbt.Text);
+		awh.Rating7 = Convert.ToByte(bbu.Text);
+		awh.Rating8 = Convert.ToByte(bbv.Text);
+		awh.ActorData.Glow = Convert.ToByte(bcy.Text);
+		awh.ActorData.Gloss = Convert.ToByte(bcz.Text);
+		awh.ActorData.Shade = Convert.ToByte(bda.Text);
+		awh.ActorData.Hue = Convert.ToByte(bdb.Text);
+		awh.ActorData.Shine = Convert.ToByte(bdc.Text);
+		awh.ActorData.Sheen = Convert.ToByte(bdd.Text);
 	}
 
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)
@@ -322,7 +322,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		catch (FormatException)
 		{
-			axk.Text = Conversions.DayOfYearToDate(awh.djm.pu, awh.djm.pv).ToString(StringResources.LookupString(494066744));
+			axk.Text = Conversions.DayOfYearToDate(awh.BirthDate.DayOfYear, awh.BirthDate.Year).ToString(StringResources.LookupString(494066744));
 		}
 	}
 
@@ -335,7 +335,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		catch (FormatException)
 		{
-			bcc.Text = Conversions.DayOfYearToDate(awh.djv.pu, awh.djv.pv).ToString(StringResources.LookupString(494066744));
+			bcc.Text = Conversions.DayOfYearToDate(awh.JoinDate.DayOfYear, awh.JoinDate.Year).ToString(StringResources.LookupString(494066744));
 		}
 	}
 
@@ -343,17 +343,17 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		if (!axl.Text.Contains('/'))
 		{
-			axl.Text = axl.Text = awh.dkd + "/" + awh.dke;
+			axl.Text = axl.Text = awh.LeftFoot + "/" + awh.RightFoot;
 			return;
 		}
 		string[] array = axl.Text.Split(new char[1] { '/' });
 		if (array.Length != 2)
 		{
-			axl.Text = axl.Text = awh.dkd + "/" + awh.dke;
+			axl.Text = axl.Text = awh.LeftFoot + "/" + awh.RightFoot;
 		}
 		else if (!int.TryParse(array[0], out var result) || !int.TryParse(array[1], out var result2))
 		{
-			axl.Text = awh.dkd + "/" + awh.dke;
+			axl.Text = awh.LeftFoot + "/" + awh.RightFoot;
 		}
 		else
 		{
@@ -427,7 +427,7 @@ public sealed partial class LocalizedTextForm : Form
 
 	private void ToggleSecondClub(object sender, EventArgs e)
 	{
-		if (awh.djr != -1 && bca.Text != string.Empty)
+		if (awh.ClubId != -1 && bca.Text != string.Empty)
 		{
 			MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
 			if (!bck.Checked)
@@ -440,7 +440,7 @@ public sealed partial class LocalizedTextForm : Form
 			bcl.Items.Clear();
 			foreach (ClubRecord item in mainForm.ContactRecords)
 			{
-				bcl.Items.Add(new TaggedCode(item.dci, item.dce));
+				bcl.Items.Add(new TaggedCode(item.ShortName, item.ClubId));
 			}
 			bcl.Sorted = true;
 			bcl.Items.Insert(0, string.Empty);
@@ -476,8 +476,8 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			MainForm2 mainForm = (MainForm2)awk;
 			ClubRecord club = mainForm.ContactRecords.Find(HasSortIndex);
-			club.dde.Remove(awh.dlu());
-			club.dde.Add(-1);
+			club.Links.Remove(awh.Id);
+			club.Links.Add(-1);
 			bck.Checked = false;
 		}
 		if (!(bca.SelectedText == string.Empty) && bca.SelectedIndex != 0)

@@ -321,7 +321,7 @@ public sealed partial class MainForm : Form {
 
         foreach (ClubRecord language in winningForm.ContactRecords)
         {
-            birthCountryCombo.Items.Add(new TaggedCode(language.Name, language.Id));
+            birthCountryCombo.Items.Add(new TaggedCode(language.Name, language.ClubId));
         }
         // The blank entry is inserted after filling and this combo is not Sorted, so the empty
         // choice stays at index 0. An empty selection later means no birth-country record.
@@ -329,12 +329,12 @@ public sealed partial class MainForm : Form {
 
         for (int i = 0; i < winningForm.AssistantRecords.Count; i++)
         {
-            // A record is left out of the nation list when its Codes contain any one of these four
+            // A record is left out of the nation list when its Name contains any one of these four
             // codes.
-            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") && !winningForm.AssistantRecords[i].Codes.Contains("19461") && !winningForm.AssistantRecords[i].Codes.Contains("19451") && !winningForm.AssistantRecords[i].Codes.Contains("19421"))
+            if (!winningForm.AssistantRecords[i].Name.Contains("19531") && !winningForm.AssistantRecords[i].Name.Contains("19461") && !winningForm.AssistantRecords[i].Name.Contains("19451") && !winningForm.AssistantRecords[i].Name.Contains("19421"))
             {
-                // The tag holds CallupId, which AddPlayer later writes as NationId.
-                teamCombo.Items.Add(new TaggedCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
+                // The tag holds ClubId, which AddPlayer later writes as NationId.
+                teamCombo.Items.Add(new TaggedCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].ClubId));
             }
         }
         teamCombo.Sorted = true;
@@ -343,10 +343,10 @@ public sealed partial class MainForm : Form {
 
         for (int i = 0; i < winningForm.AssistantRecords.Count; i++)
         {
-            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") && !winningForm.AssistantRecords[i].Codes.Contains("19461") && !winningForm.AssistantRecords[i].Codes.Contains("19451") && !winningForm.AssistantRecords[i].Codes.Contains("19421"))
+            if (!winningForm.AssistantRecords[i].Name.Contains("19531") && !winningForm.AssistantRecords[i].Name.Contains("19461") && !winningForm.AssistantRecords[i].Name.Contains("19451") && !winningForm.AssistantRecords[i].Name.Contains("19421"))
             {
-                // The tag holds CallupId, as the first nationality's does; it becomes SecondNationId.
-                playerCombo.Items.Add(new TagCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
+                // The tag holds ClubId, as the first nationality's does; it becomes SecondNationId.
+                playerCombo.Items.Add(new TagCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].ClubId));
             }
         }
         playerCombo.Sorted = true;
@@ -361,7 +361,7 @@ public sealed partial class MainForm : Form {
 
         foreach (ClubRecord country in winningForm.ContactRecords)
         {
-            citizenshipCombo.Items.Add(new TaggedCode(country.Name, country.Id));
+            citizenshipCombo.Items.Add(new TaggedCode(country.Name, country.ClubId));
         }
 
         citizenshipCombo.Sorted = true;
@@ -497,13 +497,13 @@ public sealed partial class MainForm : Form {
         // editor.
         SlotEntry newrecord = new SlotEntry();
         Player player = new Player();
-        player.SetTeamId(teamId);
+        player.Id = teamId;
         player.PictureID = Convert.ToInt32(generalTextBox1.Text);
         player.FirstNameId = Convert.ToInt16(clubCombo.SelectedValue);
-        player.LeagueId = Convert.ToInt16(leagueCombo.SelectedValue);
+        player.SecondNameId = Convert.ToInt16(leagueCombo.SelectedValue);
         player.CommonNameId = Convert.ToInt16(commonNameCombo.SelectedValue);
         player.BirthDate = birthDate;
-        // NationId is the CallupId tag from teamCombo, which cannot be null by this point.
+        // NationId is the ClubId tag from teamCombo, which cannot be null by this point.
         player.NationId = selectednationality.GetCode();
         player.SecondNationId = secondNationality == null ? Convert.ToInt16(-1) : secondNationality.GetCode();
         // Nationality value 0 is the blank entry and is written as -1, the same "none" marker used
@@ -514,8 +514,8 @@ public sealed partial class MainForm : Form {
         player.FirstGoalDate = defaultDate;
         player.LeftFoot = Convert.ToByte(parts2[0]);
         player.RightFoot = Convert.ToByte(parts2[1]);
-        // LanguageId takes the birth-country record's code, or -1 when none is chosen.
-        player.LanguageId = filter.Record == null ? Convert.ToInt16(-1) : filter.Record.GetCode();
+        // ClubId takes the birth-country record's code, or -1 when none is chosen.
+        player.ClubId = filter.Record == null ? Convert.ToInt16(-1) : filter.Record.GetCode();
         player.ContractType = Convert.ToByte(1);
         player.ContractStart = defaultDate;
         player.Wage = 0;
@@ -530,9 +530,9 @@ public sealed partial class MainForm : Form {
         player.Rating6 = Convert.ToByte(attributeBox15.Text);
         player.Rating7 = Convert.ToByte(attributeBox16.Text);
         player.Rating8 = Convert.ToByte(attributeBox17.Text);
-        // SquadId and the ActorData Identifier both use leagueId + 1, so the two records share
+        // ActorDataId and the ActorData Identifier both use leagueId + 1, so the two records share
         // that value.
-        player.SquadId = Convert.ToInt16(leagueId + 1);
+        player.ActorDataId = Convert.ToInt16(leagueId + 1);
         player.LoanClubId = Convert.ToInt16(-1);
         player.FutureClubId = Convert.ToInt16(-1);
         player.PreviousClubId = Convert.ToInt16(-1);
@@ -540,14 +540,14 @@ public sealed partial class MainForm : Form {
         // BirthCountryId comes from the citizenship combo, which has no blank entry. It is -1 only
         // while nothing is selected.
         player.BirthCountryId = country == null ? Convert.ToInt16(-1) : country.GetCode();
-        player.FirstClubIndex = firstName == null ? Convert.ToInt16(-1) : Convert.ToInt16(firstName.PersonNameId);
-        player.SurnameId = surName == null ? Convert.ToInt16(-1) : Convert.ToInt16(surName.PersonNameId);
+        player.FirstRelatedPersonIndex = firstName == null ? Convert.ToInt16(-1) : Convert.ToInt16(firstName.PersonNameId);
+        player.SecondRelatedPersonIndex = surName == null ? Convert.ToInt16(-1) : Convert.ToInt16(surName.PersonNameId);
         player.Gender = (byte)gender;
         newrecord.SetProfile(player);
 
         // Every field converts its text box directly. An empty value or one out of range for its
         // type throws, and nothing is added.
-        newrecord.SetRecord(new ActorData
+        newrecord.SetActor(new ActorData
         {
             Identifier = Convert.ToInt16(leagueId + 1),
             Counter = Convert.ToInt32(-1),

@@ -344,10 +344,10 @@ public sealed partial class MainForm2 : Form
 		{
 			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016868) + num);
 			// The list is iterated through a ToList copy because the loop body removes from and
-			// adds to dde. Enumerating dde directly while changing it would throw.
-			foreach (short code in item.dde.ToList<short>())
+			// adds to Links. Enumerating Links directly while changing it would throw.
+			foreach (short code in item.Links.ToList<short>())
 			{
-				// Each occupied slot is swapped for a -1 entry rather than just removed, so dde
+				// Each occupied slot is swapped for a -1 entry rather than just removed, so Links
 				// keeps its original count. For example {12, -1, 7} becomes {-1, -1, -1}. Entries
 				// already -1 are left alone.
 				if (code != -1)
@@ -355,12 +355,12 @@ public sealed partial class MainForm2 : Form
 					// Remove takes out the first entry equal to code. Duplicate codes are still
 					// handled, because each copy is a separate item in the snapshot and each one
 					// triggers its own Remove and Add.
-					item.dde.Remove(code);
-					item.dde.Add((short)-1);
+					item.Links.Remove(code);
+					item.Links.Add((short)-1);
 				}
 			}
-			// The club's ddd count is reset to zero once its list holds only -1 entries.
-			item.ddd = Convert.ToByte(0);
+			// The club's LinkCount is reset to zero once its list holds only -1 entries.
+			item.LinkCount = Convert.ToByte(0);
 			num++;
 		}
 		// The second pass continues from the club count, so the progress value keeps rising
@@ -368,15 +368,15 @@ public sealed partial class MainForm2 : Form
 		foreach (Player item2 in ClubSummaries)
 		{
 			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016858) + num);
-			// djr is the value that ClubCodeFilter compares with ClubRecord.dce. Setting it to -1
-			// detaches the player from any club with a positive dce, which is the only kind
+			// ClubId is the value that ClubCodeFilter compares with ClubRecord.ClubId. Setting it to -1
+			// detaches the player from any club with a positive ClubId, which is the only kind
 			// HasTeamDce accepts.
-			item2.djr = -1;
+			item2.ClubId = -1;
 			item2.ClubName = string.Empty;
 			// Both YearDay fields go back to day 1 of 1900, which is used here as the empty value
 			// rather than null.
 			item2.djt = new YearDay(1, 1900);
-			item2.djv = new YearDay(1, 1900);
+			item2.JoinDate = new YearDay(1, 1900);
 			item2.djw = 0;
 			item2.djx = 0;
 			num++;
@@ -415,12 +415,12 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectLinkedDle(object item)
 	{
-		return ((Player)item).dle;
+		return ((Player)item).Age;
 	}
 
 	private static object SelectDjp(object item)
 	{
-		return ((Player)item).djp;
+		return ((Player)item).NationName;
 	}
 
 	private static object SelectClubName(object item)
@@ -430,12 +430,12 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectDlj(object item)
 	{
-		return ((Player)item).dlj;
+		return ((Player)item).Stamina;
 	}
 
 	private static object SelectDlk(object item)
 	{
-		return ((Player)item).dlk;
+		return ((Player)item).Vigor;
 	}
 
 	private static object SelectPictureIdKey(object item)
@@ -450,29 +450,29 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectDlwValue(object item)
 	{
-		return ((Player)item).dlw();
+		return ((Player)item).ClubRoleName;
 	}
 
 	private static object SelectDkxDin(object item)
 	{
-		return ((Player)item).dkx.din;
+		return ((Player)item).Badge.din;
 	}
 
 	private static object SelectDjpKey(object item)
 	{
-		return ((Player)item).djp;
+		return ((Player)item).NationName;
 	}
 
 	/// <summary>
-	/// A player with no dky gives a null cell value rather than throwing.
+	/// A player with no Coach gives a null cell value rather than throwing.
 	/// </summary>
 	private static object SelectCoachingType(object item)
 	{
 		Player player = (Player)item;
 		object result;
-		if (player.dky != null)
+		if (player.Coach != null)
 		{
-			result = player.dky.CoachingTypeString;
+			result = player.Coach.CoachingTypeString;
 		}
 		else
 		{
@@ -483,27 +483,27 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectDkxDij(object item)
 	{
-		return ((Player)item).dkx.dij;
+		return ((Player)item).Badge.CurrentAbility;
 	}
 
 	private static object SelectDkxDik(object item)
 	{
-		return ((Player)item).dkx.dik;
+		return ((Player)item).Badge.PotentialAbility;
 	}
 
 	private static object SelectTeamDcf(object item)
 	{
-		return ((ClubRecord)item).dcf;
+		return ((ClubRecord)item).Code;
 	}
 
 	private static object SelectTeamDci(object item)
 	{
-		return ((ClubRecord)item).dci;
+		return ((ClubRecord)item).ShortName;
 	}
 
 	private static object SelectTeamDcl(object item)
 	{
-		return ((ClubRecord)item).dcl;
+		return ((ClubRecord)item).KitLabel;
 	}
 
 	private static object SelectTeamDdc(object item)
@@ -513,7 +513,7 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectTeamDdu(object item)
 	{
-		return ((ClubRecord)item).ddu;
+		return ((ClubRecord)item).LinkedPlayerName;
 	}
 
 	private static object SelectTeamDcx(object item)
@@ -538,17 +538,17 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectTeamDcfKey(object item)
 	{
-		return ((ClubRecord)item).dcf;
+		return ((ClubRecord)item).Code;
 	}
 
 	private static object SelectTeamDclKey(object item)
 	{
-		return ((ClubRecord)item).dcl;
+		return ((ClubRecord)item).KitLabel;
 	}
 
 	private static object SelectTeamDduKey(object item)
 	{
-		return ((ClubRecord)item).ddu;
+		return ((ClubRecord)item).LinkedPlayerName;
 	}
 
 	private static object SelectTeamDdcKey(object item)
@@ -558,27 +558,27 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectMatchDfi(object item)
 	{
-		return ((CharacterData)item).dfi;
+		return ((CharacterData)item).Name;
 	}
 
 	private static object SelectMatchDge(object item)
 	{
-		return ((CharacterData)item).dge();
+		return ((CharacterData)item).GetFirst();
 	}
 
 	private static object SelectMatchDgf(object item)
 	{
-		return ((CharacterData)item).dgf();
+		return ((CharacterData)item).GetSecond();
 	}
 
 	private static object SelectMatchDfr(object item)
 	{
-		return ((CharacterData)item).dfr;
+		return ((CharacterData)item).Value;
 	}
 
 	private static object SelectVenueDgg(object item)
 	{
-		return ((Ground)item).dgg;
+		return ((Ground)item).Name;
 	}
 
 	private static object SelectVenueDgh(object item)
@@ -627,11 +627,11 @@ public sealed partial class MainForm2 : Form
 
 	private static int GetTeamCode(ClubRecord item)
 	{
-		return item.dcf;
+		return item.Code;
 	}
 
 	/// <summary>
-	/// Does the same for clubs grouped by dcf.
+	/// Does the same for clubs grouped by Code.
 	/// </summary>
 	private static IEnumerable<ClubRecord> SkipFirstPlayer(IGrouping<int, ClubRecord> group)
 	{
@@ -640,12 +640,12 @@ public sealed partial class MainForm2 : Form
 
 	private static int GetTeamCodeValue(ClubRecord item)
 	{
-		return item.dcf;
+		return item.Code;
 	}
 
 	private static int GetTeamCodeKey(ClubRecord item)
 	{
-		return item.dcf;
+		return item.Code;
 	}
 
 	private static FirstSecondPair<ClubRecord, ClubRecord> PairTeams(ClubRecord first, ClubRecord second)
@@ -655,7 +655,7 @@ public sealed partial class MainForm2 : Form
 
 	private static int GetPairedPlayerId(FirstSecondPair<ClubRecord, ClubRecord> pair)
 	{
-		return pair.GetFirstItem().dcf;
+		return pair.GetFirstItem().Code;
 	}
 
 	private static ClubRecord GetPairedTeam(FirstSecondPair<ClubRecord, ClubRecord> pair)
@@ -689,12 +689,12 @@ public sealed partial class MainForm2 : Form
 
 	private static bool HasRound(Badge item)
 	{
-		return item.dii > 0;
+		return item.Id > 0;
 	}
 
 	private static short GetRoundValue(Badge item)
 	{
-		return item.dii;
+		return item.Id;
 	}
 
 	private static bool HasPictureIdFlag(Player item)
@@ -709,12 +709,12 @@ public sealed partial class MainForm2 : Form
 
 	private static bool HasStage(CoachRecord item)
 	{
-		return item.dey > 0;
+		return item.Id > 0;
 	}
 
 	private static short GetStage(CoachRecord item)
 	{
-		return item.dey;
+		return item.Id;
 	}
 
 	private static bool HasGrade(RankRecord item)
@@ -769,22 +769,22 @@ public sealed partial class MainForm2 : Form
 
 	private static bool HasTeamCode(ClubRecord item)
 	{
-		return item.dcf > 0;
+		return item.Code > 0;
 	}
 
 	private static int GetTeamCodeIndex(ClubRecord item)
 	{
-		return item.dcf;
+		return item.Code;
 	}
 
 	private static bool HasTeamDce(ClubRecord item)
 	{
-		return item.dce > 0;
+		return item.ClubId > 0;
 	}
 
 	private static short GetTeamDce(ClubRecord item)
 	{
-		return item.dce;
+		return item.ClubId;
 	}
 
 	private sealed class StaffRowContext
@@ -901,11 +901,11 @@ public sealed partial class MainForm2 : Form
 		}
 
 		/// <summary>
-		/// Matches the player's ActorData, whose Identifier equals his DivisionId.
+		/// Matches the player's ActorData, whose Identifier equals his ActorDataId.
 		/// </summary>
 		public bool Matches(ActorData item)
 		{
-			return item.Identifier == Player.DivisionId;
+			return item.Identifier == Player.ActorDataId;
 		}
 	}
 
@@ -933,11 +933,11 @@ public sealed partial class MainForm2 : Form
 		public Player Player;
 
 		/// <summary>
-		/// Matches the Badge whose Id equals the captured person's InvoiceId.
+		/// Matches the Badge whose Id equals the captured person's BadgeId.
 		/// </summary>
 		public bool Matches(Badge item)
 		{
-			return item.Id == Player.InvoiceId;
+			return item.Id == Player.BadgeId;
 		}
 	}
 
@@ -974,12 +974,12 @@ public sealed partial class MainForm2 : Form
 		public Player Player;
 
 		/// <summary>
-		/// Matches clubs whose dce equals the captured player's djr. After the release pass djr is
-		/// -1, so no club with a positive dce matches.
+		/// Matches clubs whose ClubId equals the captured player's ClubId. After the release pass ClubId is
+		/// -1, so no club with a positive ClubId matches.
 		/// </summary>
 		public bool MatchesTeamDce(ClubRecord item)
 		{
-			return item.dce == Player.djr;
+			return item.ClubId == Player.ClubId;
 		}
 	}
 
@@ -989,7 +989,7 @@ public sealed partial class MainForm2 : Form
 
 		public bool MatchesTeamDceAlt(ClubRecord item)
 		{
-			return item.dce == Player.djr;
+			return item.ClubId == Player.ClubId;
 		}
 	}
 }

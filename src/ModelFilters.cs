@@ -45,7 +45,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             ClubRecord team = (ClubRecord)modelObject;
-            return new object[] { team.dcf, team.dci, team.dcl, team.ddc, team.ddu };
+            return new object[] { team.Code, team.ShortName, team.KitLabel, team.ddc, team.LinkedPlayerName };
         }
     }
 
@@ -57,7 +57,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             ClubRecord team = (ClubRecord)modelObject;
-            return new object[] { team.dcf, team.dcl, team.ddu, team.ddc };
+            return new object[] { team.Code, team.KitLabel, team.LinkedPlayerName, team.ddc };
         }
     }
 
@@ -69,7 +69,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             CharacterData fixture = (CharacterData)modelObject;
-            return new object[] { fixture.dfi, fixture.dge(), fixture.dgf(), fixture.dfr };
+            return new object[] { fixture.Name, fixture.GetFirst(), fixture.GetSecond(), fixture.Value };
         }
     }
 
@@ -81,7 +81,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             Player player = (Player)modelObject;
-            return new object[] { player.PictureID, player.FullName, player.dle, player.djp, player.ClubName, player.dlj, player.dlk };
+            return new object[] { player.PictureID, player.FullName, player.Age, player.NationName, player.ClubName, player.Stamina, player.Vigor };
         }
     }
 
@@ -93,7 +93,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             Player player = (Player)modelObject;
-            return new object[] { player.PictureID, player.FullName, player.dlw(), player.dky == null ? null : player.dky.CoachingTypeString };
+            return new object[] { player.PictureID, player.FullName, player.ClubRoleName, player.Coach == null ? null : player.Coach.CoachingTypeString };
         }
     }
 
@@ -136,7 +136,7 @@ public static class ModelFilters
         public virtual bool Filter(object modelObject)
         {
             Player person = (Player)modelObject;
-            return Matches(person, person.dkx == null ? 0 : person.dkx.dij, person.dkx == null ? 0 : person.dkx.dik);
+            return Matches(person, person.Badge == null ? 0 : person.Badge.CurrentAbility, person.Badge == null ? 0 : person.Badge.PotentialAbility);
         }
 
         protected bool Matches(Player person, int currentAbility, int potentialAbility)

@@ -88,7 +88,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
     {
         ClubContext context = new ClubContext { Person = person };
 
-        if (person.DivisionId != -1)
+        if (person.ActorDataId != -1)
         {
             person.ActorData = mainForm.Divisions.Find(context.Matches);
 
@@ -128,11 +128,11 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
             staff.Add(person);
         }
 
-        // Invoice-only people are added as staff only when no other staff link exists, so they are
+        // Badge-only people are added as staff only when no other staff link exists, so they are
         // never counted twice by this branch.
-        if (person.InvoiceId != -1 && person.CoachId == -1 && person.PhysioId == -1 && person.ScoutId == -1)
+        if (person.BadgeId != -1 && person.CoachId == -1 && person.PhysioId == -1 && person.ScoutId == -1)
         {
-            person.Invoice = mainForm.InvoiceRecords.Find(context.Matches);
+            person.Badge = mainForm.InvoiceRecords.Find(context.Matches);
 
             if (string.IsNullOrEmpty(person.ClubName))
             {
@@ -148,7 +148,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
     /// </summary>
     private static void BuildPositions(Player person)
     {
-        if (person.DivisionId != -1)
+        if (person.ActorDataId != -1)
         {
             person.Positions = FlagCodeBuilder.DescribePositions(person.ActorData);
             person.Stamina = person.ActorData.Stamina;
@@ -158,7 +158,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
     private static void CopyPhysicalData(Player person)
     {
-        if (person.DivisionId != -1)
+        if (person.ActorDataId != -1)
         {
             person.Extent = person.ActorData.Extent;
             person.Stride = person.ActorData.Stride;
@@ -169,7 +169,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
     {
         ClubNameContext context = new ClubNameContext { Person = person };
 
-        if (person.ClubContactId != -1)
+        if (person.ClubId != -1)
         {
             // Find returning null here throws, so every contact id other than -1 must have a
             // matching contact record.
@@ -186,16 +186,16 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
             person.LinkedContactName = mainForm.ContactRecords.Find(context.Matches).Name;
         }
 
-        if (person.FirstClubIndex != -1)
+        if (person.FirstRelatedPersonIndex != -1)
         {
             // The index is used directly, so it must lie within the club records or an
             // out-of-range exception follows.
-            person.FirstClubName = mainForm.ClubRecords[person.FirstClubIndex].FullName;
+            person.FirstRelatedPersonName = mainForm.ClubRecords[person.FirstRelatedPersonIndex].FullName;
         }
 
-        if (person.SecondClubIndex != -1)
+        if (person.SecondRelatedPersonIndex != -1)
         {
-            person.SecondClubName = mainForm.ClubRecords[person.SecondClubIndex].FullName;
+            person.SecondRelatedPersonName = mainForm.ClubRecords[person.SecondRelatedPersonIndex].FullName;
         }
     }
 
@@ -232,14 +232,14 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         ContactContext context = new ContactContext { Person = person };
 
         // The first contact is looked up without an id check, so a missing match throws here.
-        person.FirstContactName = mainForm.ContactRecordsTertiary.Find(context.MatchesFirstContact).Name;
-        person.SecondContactName = person.SecondContactId != -1
+        person.NationName = mainForm.ContactRecordsTertiary.Find(context.MatchesFirstContact).Name;
+        person.SecondNationName = person.SecondNationId != -1
             ? mainForm.ContactRecordsTertiary.Find(context.MatchesSecondContact).Name
             : string.Empty;
 
-        if (person.ThirdContactId != -1)
+        if (person.ThirdNationId != -1)
         {
-            person.ThirdContactName = mainForm.ContactRecordsTertiary.Find(context.MatchesThirdContact).Name;
+            person.ThirdNationName = mainForm.ContactRecordsTertiary.Find(context.MatchesThirdContact).Name;
         }
     }
 
@@ -249,7 +249,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(CoachRecord item)
         {
-            return item.Stage == Person.CoachId;
+            return item.Id == Person.CoachId;
         }
 
         public bool Matches(RankRecord item)
@@ -264,7 +264,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(Badge item)
         {
-            return item.Id == Person.InvoiceId;
+            return item.Id == Person.BadgeId;
         }
     }
 
@@ -274,7 +274,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(ClubRecord item)
         {
-            return item.ClubId == Person.ClubContactId;
+            return item.ClubId == Person.ClubId;
         }
     }
 
@@ -294,7 +294,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(CoachRecord item)
         {
-            return item.Stage == Person.CoachId;
+            return item.Id == Person.CoachId;
         }
 
         public bool Matches(RankRecord item)
@@ -314,17 +314,17 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool MatchesFirstContact(ClubRecord item)
         {
-            return item.ClubId == Person.FirstContactId;
+            return item.ClubId == Person.NationId;
         }
 
         public bool MatchesSecondContact(ClubRecord item)
         {
-            return item.ClubId == Person.SecondContactId;
+            return item.ClubId == Person.SecondNationId;
         }
 
         public bool MatchesThirdContact(ClubRecord item)
         {
-            return item.ClubId == Person.ThirdContactId;
+            return item.ClubId == Person.ThirdNationId;
         }
     }
 
@@ -334,7 +334,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(ActorData item)
         {
-            return item.Identifier == Person.DivisionId;
+            return item.Identifier == Person.ActorDataId;
         }
     }
 }

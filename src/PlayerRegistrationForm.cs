@@ -101,7 +101,7 @@ public sealed class PlayerRegistrationForm : Form
 			return;
 		}
 		Player person = new Player();
-		person.SetTeamId(personId);
+		person.Id = personId;
 		person.PictureID = Convert.ToInt32(pictureIdBox.Text);
 		person.FirstNameId = Convert.ToInt16(((FirstName)firstNameCombo.SelectedItem).FirstNameId);
 		person.SecondNameId = Convert.ToInt16(((SecondName)secondNameCombo.SelectedItem).SecondNameId);
@@ -112,31 +112,31 @@ public sealed class PlayerRegistrationForm : Form
 		person.NationId = nation.GetCode();
 		person.RoleId = RegistrationForm.Pick(roleCombo, (byte)RoleKind.StaffPosition.Coach);
 		RegistrationForm.ReadRatings(person, ratingBoxes);
-		person.InvoiceId = badgeId;
-		Badge badge = new Badge { Id = badgeId, dij = Convert.ToByte(currentAbilityBox.Text), dik = Convert.ToByte(potentialAbilityBox.Text), din = Convert.ToByte(badgeValueBox.Text) };
+		person.BadgeId = badgeId;
+		Badge badge = new Badge { Id = badgeId, CurrentAbility = Convert.ToByte(currentAbilityBox.Text), PotentialAbility = Convert.ToByte(potentialAbilityBox.Text), din = Convert.ToByte(badgeValueBox.Text) };
 
 		SaveState record = new SaveState();
 		record.SetProfile(person);
-		record.SetRoster(badge);
+		record.SetBadge(badge);
 		byte badgeLevel = RegistrationForm.Pick(badgeCombo, 0);
 		// A scout gets a scout record and a physio a physio record; every other role is a coach.
 		if (person.RoleId == (byte)RoleKind.StaffPosition.Scout)
 		{
 			person.ScoutId = scoutId;
-			record.SetKit(new RankRecord(scoutId, RegistrationForm.Pick(scoutRoleCombo, 0), badgeLevel));
-			record.SetLocked(true);
+			record.SetScout(new RankRecord(scoutId, RegistrationForm.Pick(scoutRoleCombo, 0), badgeLevel));
+			record.SetHasScout(true);
 		}
 		else if (person.RoleId == (byte)RoleKind.StaffPosition.Physio)
 		{
 			person.PhysioId = physioId;
-			record.SetTeam(new TeamRecord(physioId, RegistrationForm.Pick(physioRoleCombo, 0), badgeLevel));
-			record.SetHidden(true);
+			record.SetPhysio(new TeamRecord(physioId, RegistrationForm.Pick(physioRoleCombo, 0), badgeLevel));
+			record.SetHasPhysio(true);
 		}
 		else
 		{
 			person.CoachId = coachId;
-			record.SetSquad(new CoachRecord(coachId, RegistrationForm.Pick(coachTypeCombo, 0), badgeLevel, RegistrationForm.Pick(aptitudeCombo, 0)));
-			record.SetActive(true);
+			record.SetCoach(new CoachRecord(coachId, RegistrationForm.Pick(coachTypeCombo, 0), badgeLevel, RegistrationForm.Pick(aptitudeCombo, 0)));
+			record.SetHasCoach(true);
 		}
 		pendingRecords = new List<SaveState> { record };
 		((MainForm2)owner).ApplyPendingRecords();

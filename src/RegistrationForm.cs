@@ -56,16 +56,16 @@ public sealed class RegistrationForm : Form
 		currentAbilityBox.Enabled = potentialAbilityBox.Enabled = badgeValueBox.Enabled = badge != null;
 		if (badge != null)
 		{
-			currentAbilityBox.Text = Convert.ToString(badge.dij);
-			potentialAbilityBox.Text = Convert.ToString(badge.dik);
+			currentAbilityBox.Text = Convert.ToString(badge.CurrentAbility);
+			potentialAbilityBox.Text = Convert.ToString(badge.PotentialAbility);
 			badgeValueBox.Text = Convert.ToString(badge.din);
 		}
 		coachTypeCombo.Enabled = coachBadgeCombo.Enabled = coachAptitudeCombo.Enabled = person.Coach != null;
 		if (person.Coach != null)
 		{
-			Fill(coachTypeCombo, typeof(CoachRoles), (CoachRoles)person.Coach.Kind);
-			Fill(coachBadgeCombo, typeof(CoachBadge), (CoachBadge)person.Coach.ValueA);
-			Fill(coachAptitudeCombo, typeof(CoachAptitude), (CoachAptitude)person.Coach.ValueB);
+			Fill(coachTypeCombo, typeof(CoachRoles), (CoachRoles)person.Coach.CoachingType);
+			Fill(coachBadgeCombo, typeof(CoachBadge), (CoachBadge)person.Coach.BadgeLevel);
+			Fill(coachAptitudeCombo, typeof(CoachAptitude), (CoachAptitude)person.Coach.AptitudeLevel);
 		}
 		scoutRoleCombo.Enabled = scoutBadgeCombo.Enabled = person.Scout != null;
 		if (person.Scout != null)
@@ -106,7 +106,7 @@ public sealed class RegistrationForm : Form
 	{
 		foreach (ClubRecord nation in mainForm.AssistantRecords)
 		{
-			box.Items.Add(new TaggedCode(nation.dcg, nation.dce));
+			box.Items.Add(new TaggedCode(nation.Name, nation.ClubId));
 		}
 		box.Sorted = true;
 	}
@@ -149,15 +149,15 @@ public sealed class RegistrationForm : Form
 		ReadRatings(person, ratingBoxes);
 		if (badge != null)
 		{
-			badge.dij = Convert.ToByte(currentAbilityBox.Text);
-			badge.dik = Convert.ToByte(potentialAbilityBox.Text);
+			badge.CurrentAbility = Convert.ToByte(currentAbilityBox.Text);
+			badge.PotentialAbility = Convert.ToByte(potentialAbilityBox.Text);
 			badge.din = Convert.ToByte(badgeValueBox.Text);
 		}
 		if (person.Coach != null)
 		{
-			person.Coach.Kind = Pick(coachTypeCombo, person.Coach.Kind);
-			person.Coach.ValueA = Pick(coachBadgeCombo, person.Coach.ValueA);
-			person.Coach.ValueB = Pick(coachAptitudeCombo, person.Coach.ValueB);
+			person.Coach.CoachingType = Pick(coachTypeCombo, person.Coach.CoachingType);
+			person.Coach.BadgeLevel = Pick(coachBadgeCombo, person.Coach.BadgeLevel);
+			person.Coach.AptitudeLevel = Pick(coachAptitudeCombo, person.Coach.AptitudeLevel);
 			// The names the staff list shows, as the main window's load gives them.
 			((MainForm2)owner).ResolveCoachingNames();
 		}

@@ -1502,45 +1502,45 @@ public sealed class StaffEditorForm : Form
     /// </summary>
     private void StoreKitInit(ClubRecord selectedClub)
     {
-        originalClubId = selectedClub.dcf;
+        originalClubId = selectedClub.Code;
         // The league level combo is never enabled or read anywhere in this form.
         cmbLeagueLevel.Enabled = false;
         savedStrength = initClubRecord.dcy;
         savedSpeed = initClubRecord.dda;
         savedStamina = initClubRecord.dcz;
-        savedStaffIndex = initClubRecord.dck;
-        savedKitLabel = initClubRecord.dcl;
+        savedStaffIndex = initClubRecord.StaffIndex;
+        savedKitLabel = initClubRecord.KitLabel;
         savedAge = initClubRecord.ddf;
-        savedPersonName = initClubRecord.ddu;
-        savedClubName = initClubRecord.dcg;
+        savedPersonName = initClubRecord.LinkedPlayerName;
+        savedClubName = initClubRecord.Name;
     }
 
     private void ClubRecordInit(ClubRecord selectedClub)
     {
-        txtClubID.Text = Convert.ToString(selectedClub.dcf);
-        txtName.Text = Convert.ToString(selectedClub.dcg);
-        txtAbbrev.Text = Convert.ToString(selectedClub.dci);
+        txtClubID.Text = Convert.ToString(selectedClub.Code);
+        txtName.Text = Convert.ToString(selectedClub.Name);
+        txtAbbrev.Text = Convert.ToString(selectedClub.ShortName);
         txtRating.Text = Convert.ToString(selectedClub.ddc);
         txtMaxTransAcc.Text = Convert.ToString(selectedClub.dcr);
         txtMaxForeign.Text = Convert.ToString(selectedClub.dcs);
         // The stored league is 1 to 3 and maps to combo index 0 to 2. A stored 0 gives -1, which
         // leaves the combo empty.
-        cmbLeague.SelectedIndex = selectedClub.dcq - 1;
+        cmbLeague.SelectedIndex = selectedClub.League - 1;
     }
 
     /// <summary>
-    /// Collects the Player objects for every filled slot of dde. A value of -1 marks an empty slot.
+    /// Collects the Player objects for every filled slot of Links. A value of -1 marks an empty slot.
     /// </summary>
     private void SquadInit(MainForm2 mainForm)
     {
         squadPeople = new List<Player>();
-        foreach (short personId in initClubRecord.dde)
+        foreach (short personId in initClubRecord.Links)
         {
             if (personId != -1)
             {
                 // Find returns null when no summary has this id, and that null is still added to
                 // the list.
-                Player person = mainForm.ClubSummaries.Find(p => p.dlu() == personId);
+                Player person = mainForm.ClubSummaries.Find(p => p.Id == personId);
                 squadPeople.Add(person);
             }
         }
@@ -1570,27 +1570,27 @@ public sealed class StaffEditorForm : Form
         for (int index = 0; index < mainForm.AssistantRecords.Count; index++)
         {
             var record = mainForm.AssistantRecords[index];
-            // Records whose dcg contains any of these four markers are left out of the kit style
+            // Records whose Name contains any of these four markers are left out of the kit style
             // list.
-            if (!record.dcg.Contains(StringResources.LookupString(494045885)) &&
-                !record.dcg.Contains(StringResources.LookupString(494045858)) &&
-                !record.dcg.Contains(StringResources.LookupString(494045846)) &&
-                !record.dcg.Contains(StringResources.LookupString(494045825)))
+            if (!record.Name.Contains(StringResources.LookupString(494045885)) &&
+                !record.Name.Contains(StringResources.LookupString(494045858)) &&
+                !record.Name.Contains(StringResources.LookupString(494045846)) &&
+                !record.Name.Contains(StringResources.LookupString(494045825)))
             {
-                cmbKitStyle.Items.Add(new TaggedCode(record.dci, record.dck));
+                cmbKitStyle.Items.Add(new TaggedCode(record.ShortName, record.StaffIndex));
             }
         }
         // Sorting must happen before FindString, because the selected index refers to the sorted
         // order.
         cmbKitStyle.Sorted = true;
-        cmbKitStyle.SelectedIndex = cmbKitStyle.FindString(selectedClub.dcl);
+        cmbKitStyle.SelectedIndex = cmbKitStyle.FindString(selectedClub.KitLabel);
     }
 
     private void KitSwapInit(MainForm2 mainForm)
     {
         foreach (ClubRecord club in mainForm.ContactRecords)
         {
-            cmbKitSwap.Items.Add(new TaggedCode(club.dcg, club.dce));
+            cmbKitSwap.Items.Add(new TaggedCode(club.Name, club.ClubId));
         }
         // The empty entry means "no swap". Once sorted, the empty string stays at index 0, and
         // SwapKits acts only on an index above 0.
@@ -1605,7 +1605,7 @@ public sealed class StaffEditorForm : Form
         {
             if (person.FullName != null)
             {
-                cmbPerson.Items.Add(new TaggedCode(person.FullName, person.dlu()));
+                cmbPerson.Items.Add(new TaggedCode(person.FullName, person.Id));
             }
         }
         cmbPerson.Items.Insert(0, string.Empty);
@@ -1622,7 +1622,7 @@ public sealed class StaffEditorForm : Form
         var rivals = new List<TaggedCode>();
         foreach (ClubRecord club in mainForm.ContactRecords)
         {
-            rivals.Add(new TaggedCode(club.dcg, club.dce));
+            rivals.Add(new TaggedCode(club.Name, club.ClubId));
         }
         cmbRival.Sorted = true;
         cmbRival.DisplayMember = StringResources.LookupString(494049793);
@@ -1631,11 +1631,11 @@ public sealed class StaffEditorForm : Form
         // a rival shows no selection.
         cmbRival.DataSource = rivals;
         cmbRival.SelectedIndex = -1;
-        // A positive ddr means a rival is set. The rival is located by its code, then selected by
+        // A positive RivalId means a rival is set. The rival is located by its code, then selected by
         // label because the combo is sorted.
-        if (selectedClub.ddr > 0)
+        if (selectedClub.RivalId > 0)
         {
-            TaggedCode rival = rivals.Find(r => r.GetCode() == selectedClub.ddr);
+            TaggedCode rival = rivals.Find(r => r.GetCode() == selectedClub.RivalId);
             chkRival.Checked = true;
             cmbRival.Enabled = true;
             cmbRival.SelectedIndex = cmbRival.FindString(rival.GetLabel());
@@ -1646,17 +1646,17 @@ public sealed class StaffEditorForm : Form
     {
         // The stored colours are used with alpha forced to 255, so the boxes are always drawn
         // opaque.
-        colourBoxOne.BackColor = Color.FromArgb(255, selectedClub.dcm);
-        colourBoxTwo.BackColor = Color.FromArgb(255, selectedClub.dcn);
-        colourBoxThree.BackColor = Color.FromArgb(255, selectedClub.dco);
-        colourBoxFour.BackColor = Color.FromArgb(255, selectedClub.dcp);
+        colourBoxOne.BackColor = Color.FromArgb(255, selectedClub.KitColour1);
+        colourBoxTwo.BackColor = Color.FromArgb(255, selectedClub.KitColour2);
+        colourBoxThree.BackColor = Color.FromArgb(255, selectedClub.KitColour3);
+        colourBoxFour.BackColor = Color.FromArgb(255, selectedClub.KitColour4);
 
         // The first preview uses colour one on colour two. The second preview uses colour three on
         // colour four.
-        previewFirst.ForeColor = Color.FromArgb(255, selectedClub.dcm);
-        previewFirst.BackColor = Color.FromArgb(255, selectedClub.dcn);
-        previewSecond.ForeColor = Color.FromArgb(255, selectedClub.dco);
-        previewSecond.BackColor = Color.FromArgb(255, selectedClub.dcp);
+        previewFirst.ForeColor = Color.FromArgb(255, selectedClub.KitColour1);
+        previewFirst.BackColor = Color.FromArgb(255, selectedClub.KitColour2);
+        previewSecond.ForeColor = Color.FromArgb(255, selectedClub.KitColour3);
+        previewSecond.BackColor = Color.FromArgb(255, selectedClub.KitColour4);
     }
 
     private void CityInit()
@@ -1685,10 +1685,10 @@ public sealed class StaffEditorForm : Form
         choices.Add(new CodedLabel(string.Empty, -1));
         foreach (Player person in mainForm.ClubDetails)
         {
-            // People whose djs is Manager or PlayerManager are never offered as staff.
-            if (person.djs != (byte)StaffRole.Manager && person.djs != (byte)StaffRole.PlayerManager)
+            // People whose RoleId is Manager or PlayerManager are never offered as staff.
+            if (person.RoleId != (byte)StaffRole.Manager && person.RoleId != (byte)StaffRole.PlayerManager)
             {
-                choices.Add(new CodedLabel(person.dxw(), person.dlu()));
+                choices.Add(new CodedLabel(person.GetDisplayName(), person.Id));
             }
         }
         return choices;
@@ -1696,24 +1696,24 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// An id of -1 leaves the combo at its bound default. Any other id is matched by display text,
-    /// so two people with the same dxw text resolve to the first one found.
+    /// so two people with the same display name resolve to the first one found.
     /// </summary>
     private static void SelectStaff(ComboBox combo, MainForm2 mainForm, short personId)
     {
         if (personId != -1)
         {
-            Player person = mainForm.ClubDetails.Find(p => p.dlu() == personId);
-            combo.SelectedIndex = combo.FindString(person.dxw());
+            Player person = mainForm.ClubDetails.Find(p => p.Id == personId);
+            combo.SelectedIndex = combo.FindString(person.GetDisplayName());
         }
     }
 
     private void StaffCombosInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
-        savedManagerId = selectedClub.ddg;
-        savedAssistantId = selectedClub.ddh;
-        savedCoachId = selectedClub.ddi;
-        savedFitnessId = selectedClub.ddj;
-        savedMedicalId = selectedClub.ddk;
+        savedManagerId = selectedClub.MemberId1;
+        savedAssistantId = selectedClub.MemberId2;
+        savedCoachId = selectedClub.MemberId3;
+        savedFitnessId = selectedClub.MemberId4;
+        savedMedicalId = selectedClub.MemberId5;
 
         // Each combo gets its own list copy. Combos bound to the same list instance share one
         // currency manager and would all move together.
@@ -1729,18 +1729,18 @@ public sealed class StaffEditorForm : Form
         cmbMedical.Sorted = true;
         cmbMedical.DataSource = new List<CodedLabel>(choices);
 
-        SelectStaff(cmbManager, mainForm, selectedClub.ddg);
-        SelectStaff(cmbAssistant, mainForm, selectedClub.ddh);
-        SelectStaff(cmbCoach, mainForm, selectedClub.ddi);
-        SelectStaff(cmbFitness, mainForm, selectedClub.ddj);
-        SelectStaff(cmbMedical, mainForm, selectedClub.ddk);
+        SelectStaff(cmbManager, mainForm, selectedClub.MemberId1);
+        SelectStaff(cmbAssistant, mainForm, selectedClub.MemberId2);
+        SelectStaff(cmbCoach, mainForm, selectedClub.MemberId3);
+        SelectStaff(cmbFitness, mainForm, selectedClub.MemberId4);
+        SelectStaff(cmbMedical, mainForm, selectedClub.MemberId5);
     }
 
     private void ScoutCombosInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
-        savedScoutOneId = selectedClub.ddl;
-        savedScoutTwoId = selectedClub.ddm;
-        savedScoutThreeId = selectedClub.ddn;
+        savedScoutOneId = selectedClub.MemberId6;
+        savedScoutTwoId = selectedClub.MemberId7;
+        savedScoutThreeId = selectedClub.MemberId8;
 
         var choices = StaffChoices(mainForm);
         cmbScoutOne.Sorted = true;
@@ -1750,16 +1750,16 @@ public sealed class StaffEditorForm : Form
         cmbScoutThree.Sorted = true;
         cmbScoutThree.DataSource = new List<CodedLabel>(choices);
 
-        SelectStaff(cmbScoutOne, mainForm, selectedClub.ddl);
-        SelectStaff(cmbScoutTwo, mainForm, selectedClub.ddm);
-        SelectStaff(cmbScoutThree, mainForm, selectedClub.ddn);
+        SelectStaff(cmbScoutOne, mainForm, selectedClub.MemberId6);
+        SelectStaff(cmbScoutTwo, mainForm, selectedClub.MemberId7);
+        SelectStaff(cmbScoutThree, mainForm, selectedClub.MemberId8);
     }
 
     private void PhysioCombosInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
-        savedPhysioOneId = selectedClub.ddo;
-        savedPhysioTwoId = selectedClub.ddp;
-        savedPhysioThreeId = selectedClub.ddq;
+        savedPhysioOneId = selectedClub.MemberId9;
+        savedPhysioTwoId = selectedClub.MemberId10;
+        savedPhysioThreeId = selectedClub.MemberId11;
 
         var choices = StaffChoices(mainForm);
         cmbPhysioOne.Sorted = true;
@@ -1769,53 +1769,53 @@ public sealed class StaffEditorForm : Form
         cmbPhysioThree.Sorted = true;
         cmbPhysioThree.DataSource = new List<CodedLabel>(choices);
 
-        SelectStaff(cmbPhysioOne, mainForm, selectedClub.ddo);
-        SelectStaff(cmbPhysioTwo, mainForm, selectedClub.ddp);
-        SelectStaff(cmbPhysioThree, mainForm, selectedClub.ddq);
+        SelectStaff(cmbPhysioOne, mainForm, selectedClub.MemberId9);
+        SelectStaff(cmbPhysioTwo, mainForm, selectedClub.MemberId10);
+        SelectStaff(cmbPhysioThree, mainForm, selectedClub.MemberId11);
     }
 
     /// <summary>
     /// Clears the squad first through btnCleanSquad_Click, which shows its own message. It then
-    /// empties every slot of this club, sets its count ddd to 0 and detaches every player whose
-    /// djr points at it.
+    /// empties every slot of this club, sets its LinkCount to 0 and detaches every player whose
+    /// ClubId points at it.
     /// </summary>
     private void btnReleaseSquad_Click(object sender, EventArgs e)
     {
         btnCleanSquad_Click(null, null);
         // Slots are overwritten with -1 rather than removed, so the list keeps its length.
-        for (int index = initClubRecord.dde.Count - 1; index >= 0; index--)
+        for (int index = initClubRecord.Links.Count - 1; index >= 0; index--)
         {
-            if (initClubRecord.dde[index] != -1)
+            if (initClubRecord.Links[index] != -1)
             {
-                initClubRecord.dde[index] = -1;
+                initClubRecord.Links[index] = -1;
             }
         }
-        initClubRecord.ddd = 0;
+        initClubRecord.LinkCount = 0;
         var mainForm = (MainForm2)main;
-        List<Player> clubPlayers = mainForm.ClubSummaries.Where(p => p.djr == initClubRecord.dce).ToList();
+        List<Player> clubPlayers = mainForm.ClubSummaries.Where(p => p.ClubId == initClubRecord.ClubId).ToList();
         foreach (Player player in clubPlayers)
         {
             foreach (ClubRecord club in mainForm.ContactRecords)
             {
                 // Removing the id and appending -1 keeps each club's slot list at a constant
-                // length. ddd is counted down to match.
-                if (club.dde.Contains(player.dlu()))
+                // length. LinkCount is counted down to match.
+                if (club.Links.Contains(player.Id))
                 {
-                    club.ddd--;
-                    club.dde.Remove(player.dlu());
-                    club.dde.Add(-1);
+                    club.LinkCount--;
+                    club.Links.Remove(player.Id);
+                    club.Links.Add(-1);
                 }
             }
         }
         foreach (Player player in mainForm.ClubSummaries)
         {
-            if (player.djr == initClubRecord.dce)
+            if (player.ClubId == initClubRecord.ClubId)
             {
-                player.djr = -1;
+                player.ClubId = -1;
                 player.ClubName = string.Empty;
                 // YearDay(0, 1900) is the value used for a cleared date.
                 player.djt = new YearDay(0, 1900);
-                player.djv = new YearDay(0, 1900);
+                player.JoinDate = new YearDay(0, 1900);
             }
         }
         MessageDialog.ShowAnimated(GetText(494060530), GetText(494045300), MessageDialog.ButtonSet.OK,
@@ -1823,18 +1823,18 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// Drops from this club's slot list every squad person still in it whose djr no longer
+    /// Drops from this club's slot list every squad person still in it whose ClubId no longer
     /// points at this club. Each dropped slot is replaced with -1, so the list length is unchanged.
     /// </summary>
     private void btnCleanSquad_Click(object sender, EventArgs e)
     {
         foreach (Player person in squadPeople)
         {
-            if (person.djr != initClubRecord.dce && initClubRecord.dde.Contains(person.dlu()))
+            if (person.ClubId != initClubRecord.ClubId && initClubRecord.Links.Contains(person.Id))
             {
-                initClubRecord.ddd--;
-                initClubRecord.dde.Remove(person.dlu());
-                initClubRecord.dde.Add(-1);
+                initClubRecord.LinkCount--;
+                initClubRecord.Links.Remove(person.Id);
+                initClubRecord.Links.Add(-1);
             }
         }
         MessageDialog.ShowAnimated(GetText(494060502), GetText(494045300), MessageDialog.ButtonSet.OK,
@@ -1858,24 +1858,24 @@ public sealed class StaffEditorForm : Form
             string name = ((Label)sender).Name;
             if (name == StringResources.LookupString(494045439))
             {
-                initClubRecord.dcm = colorDialog.Color;
-                // The ddw index follows the box order, 0 to 3, alongside the matching Color field.
-                initClubRecord.ddw[0] = ColorCodec.Encode(converter, colorDialog.Color);
+                initClubRecord.KitColour1 = colorDialog.Color;
+                // The KitColourValues index follows the box order, 0 to 3, alongside the matching Color field.
+                initClubRecord.KitColourValues[0] = ColorCodec.Encode(converter, colorDialog.Color);
             }
             else if (name == StringResources.LookupString(494045398))
             {
-                initClubRecord.dcn = colorDialog.Color;
-                initClubRecord.ddw[1] = ColorCodec.Encode(converter, colorDialog.Color);
+                initClubRecord.KitColour2 = colorDialog.Color;
+                initClubRecord.KitColourValues[1] = ColorCodec.Encode(converter, colorDialog.Color);
             }
             else if (name == StringResources.LookupString(494045385))
             {
-                initClubRecord.dco = colorDialog.Color;
-                initClubRecord.ddw[2] = ColorCodec.Encode(converter, colorDialog.Color);
+                initClubRecord.KitColour3 = colorDialog.Color;
+                initClubRecord.KitColourValues[2] = ColorCodec.Encode(converter, colorDialog.Color);
             }
             else if (name == StringResources.LookupString(494045216))
             {
-                initClubRecord.dcp = colorDialog.Color;
-                initClubRecord.ddw[3] = ColorCodec.Encode(converter, colorDialog.Color);
+                initClubRecord.KitColour4 = colorDialog.Color;
+                initClubRecord.KitColourValues[3] = ColorCodec.Encode(converter, colorDialog.Color);
             }
             ShowClubColours(initClubRecord);
         }
@@ -1940,7 +1940,7 @@ public sealed class StaffEditorForm : Form
         {
             MessageDialog.ShowAnimated(GetText(494060488), GetText(494045485), MessageDialog.ButtonSet.OK,
                                        MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-            txtName.Text = initClubRecord.dcg.ToString();
+            txtName.Text = initClubRecord.Name.ToString();
         }
         // A failed pattern check only warns the user. The text is kept as typed.
         if (!Conversions.MatchesPattern(txtName.Text))
@@ -1958,7 +1958,7 @@ public sealed class StaffEditorForm : Form
         {
             MessageDialog.ShowAnimated(GetText(494060323), GetText(494045485), MessageDialog.ButtonSet.OK,
                                        MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
-            txtAbbrev.Text = initClubRecord.dci.ToString();
+            txtAbbrev.Text = initClubRecord.ShortName.ToString();
         }
         if (!Conversions.MatchesPattern(txtAbbrev.Text))
         {
@@ -2000,8 +2000,8 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// The order matters. SaveNames rewrites dcg, and the later steps find this club in
-    /// ContactRecords by dcg. Each step catches its own errors, so one failure does not stop the
+    /// The order matters. SaveNames rewrites Name, and the later steps find this club in
+    /// ContactRecords by Name. Each step catches its own errors, so one failure does not stop the
     /// steps after it.
     /// </summary>
     private void SaveChanges()
@@ -2044,18 +2044,18 @@ public sealed class StaffEditorForm : Form
     {
         try
         {
-            int storedNameLength = initClubRecord.dcg.Length;
+            int storedNameLength = initClubRecord.Name.Length;
             int namePadding = 51 - storedNameLength;
             int paddedNameLength = storedNameLength + namePadding;
             // The round trip through code page 1252 replaces characters that page cannot hold, so
             // the stored string matches the bytes that will be written.
             var nameBytes = Encoding.GetEncoding(1252).GetBytes(txtName.Text.PadRight(paddedNameLength, '\0'));
-            initClubRecord.dcg = Encoding.GetEncoding(1252).GetString(nameBytes);
-            int storedAbbrevLength = initClubRecord.dci.Length;
+            initClubRecord.Name = Encoding.GetEncoding(1252).GetString(nameBytes);
+            int storedAbbrevLength = initClubRecord.ShortName.Length;
             int abbrevPadding = 26 - storedAbbrevLength;
             int paddedAbbrevLength = storedAbbrevLength + abbrevPadding;
             var abbrevBytes = Encoding.GetEncoding(1252).GetBytes(txtAbbrev.Text.PadRight(paddedAbbrevLength, '\0'));
-            initClubRecord.dci = Encoding.GetEncoding(1252).GetString(abbrevBytes);
+            initClubRecord.ShortName = Encoding.GetEncoding(1252).GetString(abbrevBytes);
         }
         catch (Exception ex)
         {
@@ -2107,7 +2107,7 @@ public sealed class StaffEditorForm : Form
         {
             // The club id is written even when chkEditClubID is unchecked. In that case the box
             // holds the original id.
-            initClubRecord.dcf = Convert.ToInt32(txtClubID.Text);
+            initClubRecord.Code = Convert.ToInt32(txtClubID.Text);
             initClubRecord.ddc = Convert.ToInt16(txtRating.Text);
             initClubRecord.dcr = Convert.ToByte(txtMaxTransAcc.Text);
             initClubRecord.dcs = Convert.ToByte(txtMaxForeign.Text);
@@ -2130,7 +2130,7 @@ public sealed class StaffEditorForm : Form
             {
                 leagueNumber = 0;
             }
-            initClubRecord.dcq = leagueNumber;
+            initClubRecord.League = leagueNumber;
         }
         catch (Exception ex)
         {
@@ -2144,8 +2144,8 @@ public sealed class StaffEditorForm : Form
         {
             // With no kit style selected, kit is null. The exception is caught and reported.
             var kit = (TaggedCode)cmbKitStyle.SelectedItem;
-            initClubRecord.dck = kit.GetCode();
-            initClubRecord.dcl = kit.GetLabel();
+            initClubRecord.StaffIndex = kit.GetCode();
+            initClubRecord.KitLabel = kit.GetLabel();
         }
         catch (Exception ex)
         {
@@ -2157,18 +2157,18 @@ public sealed class StaffEditorForm : Form
     {
         try
         {
-            // A checked box with an empty combo leaves ddr as it is. Unchecking the box of a club
-            // that had a rival (ddr above 0, as RivalInit reads it) clears it to -1.
+            // A checked box with an empty combo leaves RivalId as it is. Unchecking the box of a club
+            // that had a rival (RivalId above 0, as RivalInit reads it) clears it to -1.
             if (chkRival.Checked && cmbRival.SelectedIndex != -1)
             {
                 var rival = (TaggedCode)cmbRival.SelectedItem;
-                initClubRecord.ddr = rival.GetCode();
+                initClubRecord.RivalId = rival.GetCode();
                 // ddt is reset to 0 whenever a rival is saved.
                 initClubRecord.ddt = 0;
             }
-            else if (!chkRival.Checked && initClubRecord.ddr > 0)
+            else if (!chkRival.Checked && initClubRecord.RivalId > 0)
             {
-                initClubRecord.ddr = -1;
+                initClubRecord.RivalId = -1;
             }
         }
         catch (Exception ex)
@@ -2190,32 +2190,32 @@ public sealed class StaffEditorForm : Form
                 {
                     var mainForm = (MainForm2)main;
                     string otherName = cmbKitSwap.SelectedItem.ToString();
-                    // Clubs are matched by dcg text. The swap uses the snapshot taken in
+                    // Clubs are matched by Name text. The swap uses the snapshot taken in
                     // StoreKitInit, so kit edits made on this form do not travel to the other
                     // club.
-                    ClubRecord other = mainForm.ContactRecords.Find(c => c.dcg == otherName);
+                    ClubRecord other = mainForm.ContactRecords.Find(c => c.Name == otherName);
                     pendingStrength = other.dcy;
                     pendingSpeed = other.dda;
                     pendingStamina = other.dcz;
-                    pendingStaffIndex = other.dck;
-                    pendingKitLabel = other.dcl;
+                    pendingStaffIndex = other.StaffIndex;
+                    pendingKitLabel = other.KitLabel;
                     pendingAge = other.ddf;
                     // The values are copied through the pending fields, so each club receives the
                     // other's kit.
-                    ClubRecord current = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
-                    ClubRecord target = mainForm.ContactRecords.Find(c => c.dcg == otherName);
+                    ClubRecord current = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
+                    ClubRecord target = mainForm.ContactRecords.Find(c => c.Name == otherName);
                     current.dcy = Convert.ToInt16(pendingStrength);
                     current.dda = Convert.ToInt16(pendingSpeed);
                     current.dcz = Convert.ToInt16(pendingStamina);
-                    current.dck = Convert.ToInt16(pendingStaffIndex);
+                    current.StaffIndex = Convert.ToInt16(pendingStaffIndex);
                     current.ddf = Convert.ToByte(pendingAge);
-                    current.dcl = pendingKitLabel;
+                    current.KitLabel = pendingKitLabel;
                     target.dcy = Convert.ToInt16(savedStrength);
                     target.dda = Convert.ToInt16(savedSpeed);
                     target.dcz = Convert.ToInt16(savedStamina);
-                    target.dck = Convert.ToInt16(savedStaffIndex);
+                    target.StaffIndex = Convert.ToInt16(savedStaffIndex);
                     target.ddf = Convert.ToByte(savedAge);
-                    target.dcl = savedKitLabel;
+                    target.KitLabel = savedKitLabel;
                 }
                 else if (answer == DialogResult.No)
                 {
@@ -2248,20 +2248,20 @@ public sealed class StaffEditorForm : Form
                     var chosen = (TaggedCode)cmbPerson.SelectedItem;
                     string personName = chosen.GetLabel();
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+                    ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
                     Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
                     // If the chosen person belonged to another club, that club's person slot is
                     // emptied first, so no two clubs point at the same person.
-                    if (person.djr != -1)
+                    if (person.ClubId != -1)
                     {
-                        ClubRecord previousClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
-                        previousClub.ddv = -1;
-                        previousClub.ddu = string.Empty;
+                        ClubRecord previousClub = mainForm.ContactRecords.Find(c => c.ClubId == person.ClubId);
+                        previousClub.LinkedPlayerIndex = -1;
+                        previousClub.LinkedPlayerName = string.Empty;
                     }
-                    person.djr = club.dce;
-                    person.ClubName = club.dcg;
-                    club.ddu = person.FullName;
-                    club.ddv = person.dlu();
+                    person.ClubId = club.ClubId;
+                    person.ClubName = club.Name;
+                    club.LinkedPlayerName = person.FullName;
+                    club.LinkedPlayerIndex = person.Id;
                 }
             }
         }
@@ -2289,46 +2289,46 @@ public sealed class StaffEditorForm : Form
                     var chosen = (TaggedCode)cmbPerson.SelectedItem;
                     string personName = chosen.GetLabel();
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+                    ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
                     Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
                     Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
-                    // Find returns null when person.djr is -1. otherClub is only used inside the
-                    // branch where djr is not -1.
-                    ClubRecord otherClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
+                    // Find returns null when person.ClubId is -1. otherClub is only used inside the
+                    // branch where ClubId is not -1.
+                    ClubRecord otherClub = mainForm.ContactRecords.Find(c => c.ClubId == person.ClubId);
                     // The incoming person is at another club, so the two clubs exchange people.
-                    if (person.djr != -1)
+                    if (person.ClubId != -1)
                     {
                         string incomingName = person.FullName;
-                        int incomingId = person.dlu();
+                        int incomingId = person.Id;
                         string outgoingName = current.FullName;
-                        int outgoingId = current.dlu();
-                        string otherClubName = otherClub.dcg;
-                        int otherClubId = otherClub.dce;
-                        string clubName = club.dcg;
-                        int clubId = club.dce;
-                        club.ddu = incomingName;
-                        club.ddv = (short)incomingId;
-                        otherClub.ddu = outgoingName;
-                        otherClub.ddv = (short)outgoingId;
-                        current.djr = (short)otherClubId;
+                        int outgoingId = current.Id;
+                        string otherClubName = otherClub.Name;
+                        int otherClubId = otherClub.ClubId;
+                        string clubName = club.Name;
+                        int clubId = club.ClubId;
+                        club.LinkedPlayerName = incomingName;
+                        club.LinkedPlayerIndex = (short)incomingId;
+                        otherClub.LinkedPlayerName = outgoingName;
+                        otherClub.LinkedPlayerIndex = (short)outgoingId;
+                        current.ClubId = (short)otherClubId;
                         current.ClubName = otherClubName;
-                        person.djr = (short)clubId;
+                        person.ClubId = (short)clubId;
                         person.ClubName = clubName;
                     }
                     // The incoming person is unattached, so the outgoing person becomes
-                    // unattached. After the swap branch above, person.djr equals this club's dce,
+                    // unattached. After the swap branch above, person.ClubId equals this club's ClubId,
                     // so this branch does not also run for the same pick.
-                    if (person.djr == -1 && current.djr > -1)
+                    if (person.ClubId == -1 && current.ClubId > -1)
                     {
                         string newName = person.FullName;
-                        int newId = person.dlu();
-                        string ownName = club.dcg;
-                        int ownId = club.dce;
-                        club.ddu = newName;
-                        club.ddv = (short)newId;
-                        current.djr = -1;
+                        int newId = person.Id;
+                        string ownName = club.Name;
+                        int ownId = club.ClubId;
+                        club.LinkedPlayerName = newName;
+                        club.LinkedPlayerIndex = (short)newId;
+                        current.ClubId = -1;
                         current.ClubName = string.Empty;
-                        person.djr = (short)ownId;
+                        person.ClubId = (short)ownId;
                         person.ClubName = ownName;
                     }
                 }
@@ -2355,11 +2355,11 @@ public sealed class StaffEditorForm : Form
                 if (answer == DialogResult.Yes)
                 {
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+                    ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
                     Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
-                    club.ddu = string.Empty;
-                    club.ddv = -1;
-                    current.djr = -1;
+                    club.LinkedPlayerName = string.Empty;
+                    club.LinkedPlayerIndex = -1;
+                    current.ClubId = -1;
                     current.ClubName = string.Empty;
                 }
             }
@@ -2371,15 +2371,15 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// Detaches a staff member and sets djv to YearDay(1, 1900). The person's dlu value is set from
+    /// Detaches a staff member and sets JoinDate to YearDay(1, 1900). The person's display name is set from
     /// FullName plus a fixed suffix.
     /// </summary>
     private static void ReleaseStaffMember(Player previous)
     {
-        previous.djr = -1;
+        previous.ClubId = -1;
         previous.ClubName = string.Empty;
-        previous.djv = new YearDay(1, 1900);
-        previous.dlu(previous.FullName + StringResources.LookupString(494045753));
+        previous.JoinDate = new YearDay(1, 1900);
+        previous.SetDisplayName(previous.FullName + StringResources.LookupString(494045753));
     }
 
     /// <summary>
@@ -2398,8 +2398,8 @@ public sealed class StaffEditorForm : Form
             return;
         }
         var mainForm = (MainForm2)main;
-        Player previous = mainForm.ClubDetails.Find(p => p.dlu() == savedId);
-        ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+        Player previous = mainForm.ClubDetails.Find(p => p.Id == savedId);
+        ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
         // Code -1 is the empty entry, so the slot's previous holder is released and the slot
         // emptied.
         if (selection.GetCode() == -1)
@@ -2411,7 +2411,7 @@ public sealed class StaffEditorForm : Form
         }
         short personId = selection.GetCode();
         string label = selection.GetLabel();
-        Player person = mainForm.ClubDetails.Find(p => p.dlu() == personId);
+        Player person = mainForm.ClubDetails.Find(p => p.Id == personId);
         // The previous holder is released before the new one is attached. An id of -1 means the
         // slot was empty.
         if (savedId != -1)
@@ -2419,7 +2419,7 @@ public sealed class StaffEditorForm : Form
             ReleaseStaffMember(previous);
         }
         // The new person's former club has whichever slot he held there cleared.
-        ClubRecord formerClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
+        ClubRecord formerClub = mainForm.ContactRecords.Find(c => c.ClubId == person.ClubId);
         if (formerClub != null)
         {
             formerClub.ReleaseMember(personId);
@@ -2429,11 +2429,11 @@ public sealed class StaffEditorForm : Form
         // is registered below and becomes the base, so the next new id in this save is one more.
         // For example, idBase 40 gives 41, then 42.
         setCounter(person, counter != -1 ? counter : (short)(idBase + 1));
-        person.djr = initClubRecord.dce;
-        person.ClubName = initClubRecord.dcg;
-        person.djs = roleId;
+        person.ClubId = initClubRecord.ClubId;
+        person.ClubName = initClubRecord.Name;
+        person.RoleId = roleId;
         person.ClubRoleName = roleName;
-        person.dlu(person.FullName + StringResources.LookupString(494045897) +
+        person.SetDisplayName(person.FullName + StringResources.LookupString(494045897) +
                    person.ClubName.Replace(StringResources.LookupString(494045908), string.Empty) +
                    StringResources.LookupString(494045745));
         setSlot(club, personId);
@@ -2446,14 +2446,14 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// The manager slot uses role 20. The other four backroom slots use role 2, and all five share
-    /// managerIdBase and dkp.
+    /// managerIdBase and CoachId.
     /// </summary>
     public void AssignManager(CodedLabel selection)
     {
         AssignStaffMember(selection, managerChanged, savedManagerId, ref managerIdBase, (byte)StaffRole.AssistantManager,
                           StaffRole.AssistantManager.ToString(),
-                          (club, id) => club.ddg = id, (club, name) => club.dei(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          (club, id) => club.MemberId1 = id, (club, name) => club.SetMemberName1(name),
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, 1));
     }
 
@@ -2461,8 +2461,8 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, assistantChanged, savedAssistantId, ref managerIdBase, (byte)StaffRole.Coach,
                           StaffRole.Coach.ToString(),
-                          (club, id) => club.ddh = id, (club, name) => club.dej(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          (club, id) => club.MemberId2 = id, (club, name) => club.SetMemberName2(name),
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, 1));
     }
 
@@ -2470,8 +2470,8 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, coachChanged, savedCoachId, ref managerIdBase, (byte)StaffRole.Coach,
                           StaffRole.Coach.ToString(),
-                          (club, id) => club.ddi = id, (club, name) => club.dek(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          (club, id) => club.MemberId3 = id, (club, name) => club.SetMemberName3(name),
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, 1));
     }
 
@@ -2479,8 +2479,8 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, fitnessChanged, savedFitnessId, ref managerIdBase, (byte)StaffRole.Coach,
                           StaffRole.Coach.ToString(),
-                          (club, id) => club.ddj = id, (club, name) => club.del(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          (club, id) => club.MemberId4 = id, (club, name) => club.SetMemberName4(name),
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, 1));
     }
 
@@ -2488,20 +2488,20 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, medicalChanged, savedMedicalId, ref managerIdBase, (byte)StaffRole.Coach,
                           StaffRole.Coach.ToString(),
-                          (club, id) => club.ddk = id, (club, name) => club.dem(name),
-                          person => person.dkp, (person, value) => person.dkp = value,
+                          (club, id) => club.MemberId5 = id, (club, name) => club.SetMemberName5(name),
+                          person => person.CoachId, (person, value) => person.CoachId = value,
                           (form, id) => form.AddCoachRecord(id, 1));
     }
 
     /// <summary>
-    /// The scout slots use role 14, scoutIdBase and the dkq counter.
+    /// The scout slots use role 14, scoutIdBase and the ScoutId counter.
     /// </summary>
     public void AssignScoutOne(CodedLabel selection)
     {
         AssignStaffMember(selection, scoutOneChanged, savedScoutOneId, ref scoutIdBase, (byte)RoleKind.StaffPosition.Scout,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
-                          (club, id) => club.ddl = id, (club, name) => club.den(name),
-                          person => person.dkq, (person, value) => person.dkq = value,
+                          (club, id) => club.MemberId6 = id, (club, name) => club.SetMemberName6(name),
+                          person => person.ScoutId, (person, value) => person.ScoutId = value,
                           (form, id) => form.AddRankRecord(id, 14));
     }
 
@@ -2509,8 +2509,8 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, scoutTwoChanged, savedScoutTwoId, ref scoutIdBase, (byte)RoleKind.StaffPosition.Scout,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
-                          (club, id) => club.ddm = id, (club, name) => club.deo(name),
-                          person => person.dkq, (person, value) => person.dkq = value,
+                          (club, id) => club.MemberId7 = id, (club, name) => club.SetMemberName7(name),
+                          person => person.ScoutId, (person, value) => person.ScoutId = value,
                           (form, id) => form.AddRankRecord(id, 14));
     }
 
@@ -2518,20 +2518,20 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, scoutThreeChanged, savedScoutThreeId, ref scoutIdBase, (byte)RoleKind.StaffPosition.Scout,
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
-                          (club, id) => club.ddn = id, (club, name) => club.dep(name),
-                          person => person.dkq, (person, value) => person.dkq = value,
+                          (club, id) => club.MemberId8 = id, (club, name) => club.SetMemberName8(name),
+                          person => person.ScoutId, (person, value) => person.ScoutId = value,
                           (form, id) => form.AddRankRecord(id, 14));
     }
 
     /// <summary>
-    /// The physio slots use role 12, physioIdBase and the dkr counter.
+    /// The physio slots use role 12, physioIdBase and the PhysioId counter.
     /// </summary>
     private void AssignPhysioOne(CodedLabel selection)
     {
         AssignStaffMember(selection, physioOneChanged, savedPhysioOneId, ref physioIdBase, (byte)RoleKind.StaffPosition.Physio,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
-                          (club, id) => club.ddo = id, (club, name) => club.deq(name),
-                          person => person.dkr, (person, value) => person.dkr = value,
+                          (club, id) => club.MemberId9 = id, (club, name) => club.SetMemberName9(name),
+                          person => person.PhysioId, (person, value) => person.PhysioId = value,
                           (form, id) => form.AddTeamRecord(id, 12));
     }
 
@@ -2539,8 +2539,8 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, physioTwoChanged, savedPhysioTwoId, ref physioIdBase, (byte)RoleKind.StaffPosition.Physio,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
-                          (club, id) => club.ddp = id, (club, name) => club.der(name),
-                          person => person.dkr, (person, value) => person.dkr = value,
+                          (club, id) => club.MemberId10 = id, (club, name) => club.SetMemberName10(name),
+                          person => person.PhysioId, (person, value) => person.PhysioId = value,
                           (form, id) => form.AddTeamRecord(id, 12));
     }
 
@@ -2548,8 +2548,8 @@ public sealed class StaffEditorForm : Form
     {
         AssignStaffMember(selection, physioThreeChanged, savedPhysioThreeId, ref physioIdBase, (byte)RoleKind.StaffPosition.Physio,
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
-                          (club, id) => club.ddq = id, (club, name) => club.des(name),
-                          person => person.dkr, (person, value) => person.dkr = value,
+                          (club, id) => club.MemberId11 = id, (club, name) => club.SetMemberName11(name),
+                          person => person.PhysioId, (person, value) => person.PhysioId = value,
                           (form, id) => form.AddTeamRecord(id, 12));
     }
 
@@ -2565,7 +2565,7 @@ public sealed class StaffEditorForm : Form
 
     private void chkRival_CheckedChanged(object sender, EventArgs e)
     {
-        // Unchecking only clears the combo; SaveRival clears ddr, so Cancel keeps the rival.
+        // Unchecking only clears the combo; SaveRival clears RivalId, so Cancel keeps the rival.
         if (chkRival.Checked)
         {
             cmbRival.Enabled = true;

@@ -30,8 +30,8 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
         }
         binFileReader.Close();
         RecordSet<ActorData> fileContent = new RecordSet<ActorData>();
-        fileContent.FileLength = header;
-        fileContent.FileRows = fileRows;
+        fileContent.StartOffset = header;
+        fileContent.Records = fileRows;
         return fileContent;
     }
 

@@ -29,8 +29,8 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
         }
         fileSSRBinReader.Close();
         RecordSet<StatBlock> fileContent = new RecordSet<StatBlock>();
-        fileContent.FileLength = header;
-        fileContent.FileRows = content;
+        fileContent.StartOffset = header;
+        fileContent.Records = content;
         return fileContent;
     }
 

@@ -22,7 +22,7 @@ public class LoadTests
         OrderAdapter store = new OrderAdapter();
         RecordSet<Player> set = store.Load(folder);
         set.GetRecords()[5].FirstNameId = -1;
-        store.SaveChanges(folder, set.GetRecords(), new List<Player>(), set.GetCount());
+        store.SaveChanges(folder, set.GetRecords(), new List<Player>(), set.GetStartOffset());
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder, true)) {
             Assert.True(File.Exists(folder + S(494010604) + MessageStrings.Label09));
@@ -30,21 +30,21 @@ public class LoadTests
             List<Player> people = form.ClubRecords;
             Assert.Equal("Adam" + S(494066731) + "Ashford", people[0].FullName);
             Assert.Equal("Brunao", people[1].FullName);
-            Assert.Equal("Bruno" + S(494067806) + "Brunao" + S(494067777) + "Barros", people[1].DisplayName);
+            Assert.Equal("Bruno" + S(494067806) + "Brunao" + S(494067777) + "Barros", people[1].LongName);
             Assert.Equal(new[] { "Northtown Team", "Northland", "Southport", "36" },
                 new[] { people[0].ClubName, people[0].NationName, people[0].LinkedContactName, people[0].Age.ToString() });
-            Assert.Equal(people[0].FullName, people[1].FirstClubName);
+            Assert.Equal(people[0].FullName, people[1].FirstRelatedPersonName);
             Assert.Equal(15, people[0].Stamina);
             Assert.Equal(new[] { "Coach", "General", "First Team", "Rehab" },
                 new[] { people[2].ClubRoleName, people[2].Coach.CoachingTypeString, people[3].Scout.GetLabel(), people[4].Physio.GetTitle() });
             Assert.Equal(S(494066731) + "Fisher", people[5].FullName);
-            Assert.Equal(people[5].FullName + S(494045753), people[5].dxw());
-            Assert.Equal(3, people[5].Invoice.din);
+            Assert.Equal(people[5].FullName + S(494045753), people[5].GetDisplayName());
+            Assert.Equal(3, people[5].Badge.din);
 
             Assert.Equal(new[] { people[4].FullName, S(494069666), "Northland" },
                 new[] { form.ContactRecords[0].LinkedPlayerName, form.ContactRecords[0].StatusText, form.ContactRecords[0].ParentName });
             Assert.Equal(new[] { "Northland", "Southland" }, form.LedgerEntries.Select(n => n.NationalityName));
-            Assert.Equal("South Arena", form.ClubStaffRecords[0].AssignedGround.dgg);
+            Assert.Equal("South Arena", form.ClubStaffRecords[0].AssignedGround.Name);
             Assert.Null(form.ClubStaffRecords[1].AssignedGround);
             Assert.Contains(people[0].FullName + " (Northtown )", form.ClubOverviews.Select(c => c.FNameClub));
             Assert.Equal(new[] { "London", "Manchester" }, form.PlayerSubset.Select(c => c.cityName));
@@ -134,8 +134,8 @@ public class LoadTests
         List<T> records = set.GetRecords();
         Assert.Equal(Counts[typeof(T)], records.Count);
         List<T> expected = Enumerable.Reverse(records).ToList();
-        if (Supported(() => store.Save(folder, expected, set.GetCount()))
-            | Supported(() => store.SaveChanges(folder, expected.Take(1).ToList(), expected.Skip(1).ToList(), set.GetCount()))) {
+        if (Supported(() => store.Save(folder, expected, set.GetStartOffset()))
+            | Supported(() => store.SaveChanges(folder, expected.Take(1).ToList(), expected.Skip(1).ToList(), set.GetStartOffset()))) {
             Assert.Equal(Print(expected), Print(store.Load(folder).GetRecords()));
         } else {
             expected = records;

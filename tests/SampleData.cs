@@ -34,12 +34,12 @@ public static class SampleData
             Person(3, 2, 2, 11, -1), Person(4, 2, 1, 10, -1), Person(5, 4, -1, 11, -1),
         };
         people[1].CommonNameId = 0;
-        people[1].FirstClubIndex = 0;
+        people[1].FirstRelatedPersonIndex = 0;
         people[0].LinkedContactId = 2;
         people[2].CoachId = 0;
         people[3].ScoutId = 0;
         people[4].PhysioId = 0;
-        people[5].InvoiceId = 0;
+        people[5].BadgeId = 0;
         RecordFile(folder + MessageStrings.Label09, people.Length, false, w => { foreach (Player p in people) p.Save(w); }, 1);
 
         ClubRecord[] clubs = {
@@ -50,7 +50,7 @@ public static class SampleData
         };
         // The boards (header Idents) of the clubs and of Northland; a club's kit style is a nation's short name.
         clubs[0].ddb = 1; clubs[1].ddb = 2; clubs[2].ddb = 2;
-        clubs[0].dcl = "Northland"; clubs[1].dcl = "Southland";
+        clubs[0].KitLabel = "Northland"; clubs[1].KitLabel = "Southland";
         RecordFile(folder + MessageStrings.Label04, clubs.Length, false, w => { foreach (ClubRecord c in clubs) c.Save(w); });
 
         RecordFile(folder + MessageStrings.Label10, 2, false, w => { Actor(0).Save(w); Actor(1).Save(w); });
@@ -58,7 +58,7 @@ public static class SampleData
         RecordFile(folder + MessageStrings.Label02, 2, false, w => { new CoachRecord(0, 1, 2, 3).Save(w); new CoachRecord(1, 5, 1, 4).Save(w); });
         RecordFile(folder + MessageStrings.Label13, 2, false, w => { new RankRecord(0, 1, 3).Save(w); new RankRecord(1, 3, 1).Save(w); });
         RecordFile(folder + MessageStrings.Label12, 2, false, w => { new TeamRecord(0, 1, 2).Save(w); new TeamRecord(1, 2, 3).Save(w); });
-        RecordFile(folder + MessageStrings.Label08, 2, false, w => { new Badge { Id = 0, dij = 1, dik = 2, din = 3 }.Save(w); new Badge { Id = 1, dij = 4 }.Save(w); });
+        RecordFile(folder + MessageStrings.Label08, 2, false, w => { new Badge { Id = 0, CurrentAbility = 1, PotentialAbility = 2, din = 3 }.Save(w); new Badge { Id = 1, CurrentAbility = 4 }.Save(w); });
         RecordFile(folder + MessageStrings.Label14, 2, false, w => {
             new HeaderRecord { Ident = 1, Seed = 7, Total = 20, Name = "North League" }.Save(w);
             new HeaderRecord { Ident = 2, Seed = 9, Total = 16, Name = "South Cup" }.Save(w);
@@ -130,7 +130,7 @@ public static class SampleData
     static Player Person(short id, byte role, short club, short nation, short division)
     {
         return new Player {
-            Id = id, PictureID = 1000 + id, RoleId = role, ClubId = club, NationId = nation, DivisionId = division,
+            Id = id, PictureID = 1000 + id, RoleId = role, ClubId = club, NationId = nation, ActorDataId = division,
             FirstNameId = id, SecondNameId = id, BirthDate = new YearDay((short)(40 + 50 * id), (short)(1980 + id)),
         };
     }
@@ -138,7 +138,7 @@ public static class SampleData
     static ClubRecord Club(short id, string name, byte category, sbyte status, short linkedPlayer, short parent, short[] links, params short[] members)
     {
         ClubRecord club = new ClubRecord {
-            ClubId = id, FlagTeamID = id, Code = 500 + id, Name = name, ShortName = name.Split(' ')[0], dcl = "Kit", Category = category,
+            ClubId = id, FlagTeamID = id, Code = 500 + id, Name = name, ShortName = name.Split(' ')[0], KitLabel = "Kit", Category = category,
             Status = status, LinkedPlayerIndex = linkedPlayer, ParentIndex = parent, LinkCount = (byte)links.Length,
             Links = Enumerable.Range(0, ClubRecord.SquadSize).Select(i => i < links.Length ? links[i] : (short)-1).ToList(),
         };

@@ -298,13 +298,13 @@ public sealed class TeamRecord
 
     public byte Tier;
 
-    private string _Language;
+    private string title;
 
-    private string _Lname;
+    private string summary;
 
-    private string _WidPerName;
+    private string notes;
 
-    private string _WidName;
+    private string footer;
 
     /// <summary>Konstruktor</summary>
     public TeamRecord()
@@ -312,14 +312,14 @@ public sealed class TeamRecord
     }
 
     /// <summary>Konstruktor za dodavanje podataka</summary>
-    /// <param name="ID">Vrednost Code</param>
-    /// <param name="xt">Vrednost Rank</param>
-    /// <param name="yt">Vrednost Tier</param>
-    public TeamRecord(short ID, byte xt, byte yt)
+    /// <param name="code">Vrednost Code</param>
+    /// <param name="rank">Vrednost Rank</param>
+    /// <param name="tier">Vrednost Tier</param>
+    public TeamRecord(short code, byte rank, byte tier)
     {
-        this.Code = ID;
-        this.Rank = xt;
-        this.Tier = yt;
+        this.Code = code;
+        this.Rank = rank;
+        this.Tier = tier;
     }
 
     /// <summary>Konstruktor za primanje podataka</summary>
@@ -334,42 +334,42 @@ public sealed class TeamRecord
 
     public string GetTitle()
     {
-        return _Language;
+        return title;
     }
 
-    public void SetTitle(string Languages)
+    public void SetTitle(string title)
     {
-        _Language = Languages;
+        this.title = title;
     }
 
     public string GetSummary()
     {
-        return _Lname;
+        return summary;
     }
 
-    public void SetSummary(string PersLangName)
+    public void SetSummary(string summary)
     {
-        _Lname = PersLangName;
+        this.summary = summary;
     }
 
     public string GetNotes()
     {
-        return _WidPerName;
+        return notes;
     }
 
-    public void SetNotes(string WidPerNames)
+    public void SetNotes(string notes)
     {
-        _WidPerName = WidPerNames;
+        this.notes = notes;
     }
 
     public string GetFooter()
     {
-        return _WidName;
+        return footer;
     }
 
-    public void SetFooter(string WidWName)
+    public void SetFooter(string footer)
     {
-        _WidName = WidWName;
+        this.footer = footer;
     }
 
     /// <summary>Metoda za zapisivanje u stream</summary>
@@ -453,13 +453,13 @@ public sealed class RankRecord
 
     public byte Stage;
 
-    private string _Name;
+    private string label;
 
-    private string _Nickname;
+    private string heading;
 
-    private string _SurnameName;
+    private string notice;
 
-    private string _Ref;
+    private string tag;
 
     /// <summary>Prazan konstruktor</summary>
     public RankRecord()
@@ -467,14 +467,14 @@ public sealed class RankRecord
     }
 
     /// <summary>Konstruktor</summary>
-    /// <param name="ID">Vrednost Id</param>
-    /// <param name="xt">Vrednost Level</param>
-    /// <param name="yt">Vrednost Stage</param>
-    public RankRecord(short ID, byte xt, byte yt)
+    /// <param name="id">Vrednost Id</param>
+    /// <param name="level">Vrednost Level</param>
+    /// <param name="stage">Vrednost Stage</param>
+    public RankRecord(short id, byte level, byte stage)
     {
-        this.Id = ID;
-        this.Level = xt;
-        this.Stage = yt;
+        this.Id = id;
+        this.Level = level;
+        this.Stage = stage;
     }
 
     /// <summary>Konstruktor za citanje</summary>
@@ -489,42 +489,42 @@ public sealed class RankRecord
 
     public string GetLabel()
     {
-        return _Name;
+        return label;
     }
 
-    public void SetLabel(string PersName)
+    public void SetLabel(string label)
     {
-        _Name = PersName;
+        this.label = label;
     }
 
     public string GetHeading()
     {
-        return _Nickname;
+        return heading;
     }
 
-    public void SetHeading(string Snick)
+    public void SetHeading(string heading)
     {
-        _Nickname = Snick;
+        this.heading = heading;
     }
 
     public string GetNotice()
     {
-        return _SurnameName;
+        return notice;
     }
 
-    public void SetNotice(string Sname)
+    public void SetNotice(string notice)
     {
-        _SurnameName = Sname;
+        this.notice = notice;
     }
 
     public string GetTag()
     {
-        return _Ref;
+        return tag;
     }
 
-    public void SetTag(string Ref)
+    public void SetTag(string tag)
     {
-        _Ref = Ref;
+        this.tag = tag;
     }
 
     /// <summary>Metoda za zapisivanje u stream</summary>
@@ -681,44 +681,43 @@ public sealed class MessageStrings
 
 /// <summary>
 /// Holder that groups one NameEntry, ContractRecord, OptionalRecord and AccountRecord with a
-/// caption string. Setter names differ from getter names: SetMain pairs with GetRoster,
-/// SetSecondary with GetLedger, and SetFooter with GetCrest.
+/// kind string.
 /// </summary>
 public sealed class ResultContainer
 {
-    private NameEntry roster;
+    private NameEntry nameEntry;
 
-    private ContractRecord ledger;
+    private ContractRecord firstNameRecord;
 
     private OptionalRecord option;
 
-    private AccountRecord crest;
+    private AccountRecord commonNameRecord;
 
-    private string caption;
+    private string kind;
 
     /// <summary>Konstruktor</summary>
     public ResultContainer()
     {
     }
 
-    public NameEntry GetRoster()
+    public NameEntry GetNameEntry()
     {
-        return this.roster;
+        return this.nameEntry;
     }
 
-    public void SetMain(NameEntry person_fix)
+    public void SetNameEntry(NameEntry nameEntry)
     {
-        this.roster = person_fix;
+        this.nameEntry = nameEntry;
     }
 
-    public ContractRecord GetLedger()
+    public ContractRecord GetFirstNameRecord()
     {
-        return this.ledger;
+        return this.firstNameRecord;
     }
 
-    public void SetSecondary(ContractRecord person_multilings)
+    public void SetFirstNameRecord(ContractRecord firstNameRecord)
     {
-        this.ledger = person_multilings;
+        this.firstNameRecord = firstNameRecord;
     }
 
     public OptionalRecord GetOption()
@@ -726,57 +725,56 @@ public sealed class ResultContainer
         return this.option;
     }
 
-    public void SetOption(OptionalRecord person_tp)
+    public void SetOption(OptionalRecord option)
     {
-        this.option = person_tp;
+        this.option = option;
     }
 
-    public AccountRecord GetCrest()
+    public AccountRecord GetCommonNameRecord()
     {
-        return this.crest;
+        return this.commonNameRecord;
     }
 
-    public void SetFooter(AccountRecord person_sk)
+    public void SetCommonNameRecord(AccountRecord commonNameRecord)
     {
-        this.crest = person_sk;
+        this.commonNameRecord = commonNameRecord;
     }
 
-    public string GetCaption()
+    public string GetKind()
     {
-        return this.caption;
+        return this.kind;
     }
 
-    public void SetCaption(string person_auto)
+    public void SetKind(string kind)
     {
-        this.caption = person_auto;
+        this.kind = kind;
     }
 }
 
 /// <summary>
-/// Holder for one CityInfo, HeaderRecord and ClubRecord. SetIndex pairs with GetTally, SetRecord
-/// with GetHeader, and SetEntry with GetShield.
+/// Holder for one CityInfo, HeaderRecord and ClubRecord.
 /// </summary>
 public sealed class PackageSet
 {
-    private CityInfo tally;
+    private CityInfo city;
 
     private HeaderRecord header;
 
-    private ClubRecord shield;
+    private ClubRecord club;
 
     /// <summary>Konstruktor</summary>
     public PackageSet()
     {
     }
 
-    public CityInfo GetTally()
+    public CityInfo GetCity()
     {
-        return this.tally;
+        return this.city;
     }
 
-    public void SetIndex(CityInfo db_str_war)
+    public void SetCity(CityInfo city)
     {
-        this.tally = db_str_war;
+        this.city = city;
     }
 
     public HeaderRecord GetHeader()
@@ -784,24 +782,24 @@ public sealed class PackageSet
         return this.header;
     }
 
-    public void SetRecord(HeaderRecord db_str_key)
+    public void SetHeader(HeaderRecord header)
     {
-        this.header = db_str_key;
+        this.header = header;
     }
 
-    public ClubRecord GetShield()
+    public ClubRecord GetClub()
     {
-        return this.shield;
+        return this.club;
     }
 
-    public void SetEntry(ClubRecord db_str_sc)
+    public void SetClub(ClubRecord club)
     {
-        this.shield = db_str_sc;
+        this.club = club;
     }
 }
 
 /// <summary>
-/// Pairs a Player with its 70-byte ActorData record and a mode byte. SetRecord pairs with GetActor.
+/// Pairs a Player with its 70-byte ActorData record and a mode byte.
 /// </summary>
 public sealed class SlotEntry
 {
@@ -821,9 +819,9 @@ public sealed class SlotEntry
         return this.profile;
     }
 
-    public void SetProfile(Player person_cpd)
+    public void SetProfile(Player profile)
     {
-        this.profile = person_cpd;
+        this.profile = profile;
     }
 
     public ActorData GetActor()
@@ -831,9 +829,9 @@ public sealed class SlotEntry
         return this.actor;
     }
 
-    public void SetRecord(ActorData person_fixed)
+    public void SetActor(ActorData actor)
     {
-        this.actor = person_fixed;
+        this.actor = actor;
     }
 
     public byte GetMode()
@@ -841,16 +839,14 @@ public sealed class SlotEntry
         return this.mode;
     }
 
-    public void SetMode(byte person_bco)
+    public void SetMode(byte mode)
     {
-        this.mode = person_bco;
+        this.mode = mode;
     }
 }
 
 /// <summary>
 /// Groups a Player with its Badge, CoachRecord, RankRecord and TeamRecord, plus three flags.
-/// SetRoster pairs with GetBadge, SetSquad with GetEmblem, SetKit with GetRank, and SetTeam with
-/// GetRecord.
 /// </summary>
 public sealed class SaveState
 {
@@ -858,17 +854,17 @@ public sealed class SaveState
 
     private Badge badge;
 
-    private CoachRecord emblem;
+    private CoachRecord coach;
 
-    private RankRecord rank;
+    private RankRecord scout;
 
-    private TeamRecord record;
+    private TeamRecord physio;
 
-    private bool active;
+    private bool hasCoach;
 
-    private bool locked;
+    private bool hasScout;
 
-    private bool hidden;
+    private bool hasPhysio;
 
     /// <summary>Konstruktor</summary>
     public SaveState()
@@ -880,9 +876,9 @@ public sealed class SaveState
         return this.profile;
     }
 
-    public void SetProfile(Player person_cpd)
+    public void SetProfile(Player profile)
     {
-        this.profile = person_cpd;
+        this.profile = profile;
     }
 
     public Badge GetBadge()
@@ -890,69 +886,69 @@ public sealed class SaveState
         return this.badge;
     }
 
-    public void SetRoster(Badge person_up)
+    public void SetBadge(Badge badge)
     {
-        this.badge = person_up;
+        this.badge = badge;
     }
 
-    public CoachRecord GetEmblem()
+    public CoachRecord GetCoach()
     {
-        return this.emblem;
+        return this.coach;
     }
 
-    public void SetSquad(CoachRecord person_fix)
+    public void SetCoach(CoachRecord coach)
     {
-        this.emblem = person_fix;
+        this.coach = coach;
     }
 
-    public RankRecord GetRank()
+    public RankRecord GetScout()
     {
-        return this.rank;
+        return this.scout;
     }
 
-    public void SetKit(RankRecord person_rotation)
+    public void SetScout(RankRecord scout)
     {
-        this.rank = person_rotation;
+        this.scout = scout;
     }
 
-    public TeamRecord GetRecord()
+    public TeamRecord GetPhysio()
     {
-        return this.record;
+        return this.physio;
     }
 
-    public void SetTeam(TeamRecord person_language)
+    public void SetPhysio(TeamRecord physio)
     {
-        this.record = person_language;
+        this.physio = physio;
     }
 
-    public bool GetActive()
+    public bool HasCoach()
     {
-        return this.active;
+        return this.hasCoach;
     }
 
-    public void SetActive(bool person_da)
+    public void SetHasCoach(bool hasCoach)
     {
-        this.active = person_da;
+        this.hasCoach = hasCoach;
     }
 
-    public bool GetLocked()
+    public bool HasScout()
     {
-        return this.locked;
+        return this.hasScout;
     }
 
-    public void SetLocked(bool person_laba)
+    public void SetHasScout(bool hasScout)
     {
-        this.locked = person_laba;
+        this.hasScout = hasScout;
     }
 
-    public bool GetHidden()
+    public bool HasPhysio()
     {
-        return this.hidden;
+        return this.hasPhysio;
     }
 
-    public void SetHidden(bool person_szns)
+    public void SetHasPhysio(bool hasPhysio)
     {
-        this.hidden = person_szns;
+        this.hasPhysio = hasPhysio;
     }
 }
 
@@ -1022,9 +1018,9 @@ public sealed class Weight
         return this.weight;
     }
 
-    public void SetWeight(short stadium_capacity)
+    public void SetWeight(short weight)
     {
-        this.weight = stadium_capacity;
+        this.weight = weight;
     }
 }
 
@@ -1042,9 +1038,9 @@ public sealed class Ratio
         return this.ratio;
     }
 
-    public void SetRatio(float penalty_defend)
+    public void SetRatio(float ratio)
     {
-        this.ratio = penalty_defend;
+        this.ratio = ratio;
     }
 }
 
@@ -1121,9 +1117,9 @@ public sealed class Triplet
         return this.first;
     }
 
-    public void SetFirst(short Xfield)
+    public void SetFirst(short first)
     {
-        this.first = Xfield;
+        this.first = first;
     }
 
     public byte GetSecond()
@@ -1131,9 +1127,9 @@ public sealed class Triplet
         return this.second;
     }
 
-    public void SetSecond(byte YParam)
+    public void SetSecond(byte second)
     {
-        this.second = YParam;
+        this.second = second;
     }
 
     public short GetThird()
@@ -1141,9 +1137,9 @@ public sealed class Triplet
         return this.third;
     }
 
-    public void SetThird(short SpecValParam)
+    public void SetThird(short third)
     {
-        this.third = SpecValParam;
+        this.third = third;
     }
 
     /// <summary>Metoda za zapisivanje u stream</summary>
@@ -1165,12 +1161,12 @@ public sealed class TaggedCode
     private short code;
 
     /// <summary>Konstruktor</summary>
-    /// <param name="country">Opis</param>
-    /// <param name="index">2 bajtni index</param>
-    public TaggedCode(string country, short index)
+    /// <param name="label">Opis</param>
+    /// <param name="code">2 bajtni index</param>
+    public TaggedCode(string label, short code)
     {
-        this.label = country;
-        this.code = index;
+        this.label = label;
+        this.code = code;
     }
 
     public string GetLabel()
@@ -1223,12 +1219,12 @@ public sealed class CodedLabel
     private short code;
 
     /// <summary>Konstruktor</summary>
-    /// <param name="foot">Opis</param>
-    /// <param name="index">Index</param>
-    public CodedLabel(string foot, short index)
+    /// <param name="label">Opis</param>
+    /// <param name="code">Index</param>
+    public CodedLabel(string label, short code)
     {
-        this.label = foot;
-        this.code = index;
+        this.label = label;
+        this.code = code;
     }
 
     /// <summary>Prazan constructor za instanciranje objekta</summary>
@@ -1339,12 +1335,12 @@ public sealed class TagCode
     private short code;
 
     /// <summary>Konstruktor</summary>
-    /// <param name="country">Opis</param>
-    /// <param name="index">2 bajtni identifikator</param>
-    public TagCode(string country, short index)
+    /// <param name="label">Opis</param>
+    /// <param name="code">2 bajtni identifikator</param>
+    public TagCode(string label, short code)
     {
-        this.label = country;
-        this.code = index;
+        this.label = label;
+        this.code = code;
     }
 
     public string GetLabel()
