@@ -10,7 +10,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     /// above 32767, so only parsable values reach the cap. Anything above 200 is replaced with a
     /// text from the resource table rather than being clamped arithmetically.
     /// </summary>
-    private void ETempoE(object sender, System.EventArgs e) {
+    private void LimitTo200(object sender, System.EventArgs e) {
         System.Windows.Forms.TextBox tb = sender as System.Windows.Forms.TextBox;
         if ((System.Convert.ToInt16(tb.Text) > 200)) {
             tb.Text = StringResources.LookupString(494051192);
@@ -21,7 +21,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     /// The zero check must come before the cap. Text is parsed again afterwards, so a default from
     /// the provider is also held to 20, and a non-numeric default makes the second parse throw.
     /// </summary>
-    private void EZoomE(object sender, System.EventArgs e) {
+    private void LimitTo20(object sender, System.EventArgs e) {
         System.Windows.Forms.TextBox tb = sender as System.Windows.Forms.TextBox;
         if ((System.Convert.ToInt16(tb.Text) == 0)) {
             DefaultValueProvider provider = new DefaultValueProvider();
@@ -33,10 +33,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
 
     /// <summary>
-    /// Same order as EZoomE: zero becomes the provider default, then anything above 255 is
+    /// Same order as LimitTo20: zero becomes the provider default, then anything above 255 is
     /// replaced.
     /// </summary>
-    private void EGBIE(object sender, System.EventArgs e) {
+    private void LimitTo255(object sender, System.EventArgs e) {
         System.Windows.Forms.TextBox tb = sender as System.Windows.Forms.TextBox;
         if ((System.Convert.ToInt16(tb.Text) == 0)) {
             DefaultValueProvider provider = new DefaultValueProvider();
@@ -50,7 +50,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     /// <summary>
     /// This uses Int64 because the cap of 300000 is beyond Int16. Negative values pass unchanged.
     /// </summary>
-    private void LTBE(object sender, System.EventArgs e) {
+    private void LimitCurrentAbility(object sender, System.EventArgs e) {
         System.Windows.Forms.TextBox tb = sender as System.Windows.Forms.TextBox;
         if ((System.Convert.ToInt64(tb.Text) > 300000)) {
             tb.Text = StringResources.LookupString(494051156);
@@ -60,7 +60,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     /// <summary>
     /// The cap is 31000000. Parsing fails only beyond the Int64 range or on non-numeric text.
     /// </summary>
-    private void LRSE(object sender, System.EventArgs e) {
+    private void LimitPotentialAbility(object sender, System.EventArgs e) {
         System.Windows.Forms.TextBox tb = sender as System.Windows.Forms.TextBox;
         if ((System.Convert.ToInt64(tb.Text) > 31000000)) {
             tb.Text = StringResources.LookupString(494051163);
@@ -70,45 +70,45 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     /// <summary>
     /// Método búsqueda
     /// </summary>
-    private void SearchSearch(object sender, System.EventArgs e) {
+    private void SearchPlayers(object sender, System.EventArgs e) {
         // The predicate reads the search text from the holder, so the text is captured once,
         // before filtering starts.
         MainForm.LabelHolder holder = new MainForm.LabelHolder();
-        holder.Label = searchBox.Text;
-        // The cast throws if the named open form is not a MainForm2, and fr is null if no form of
+        holder.SearchText = searchBox.Text;
+        // The cast throws if the named open form is not a MainForm2, and mainWindow is null if no form of
         // that name is open.
-        MainForm2 fr = ((MainForm2)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494045916)]);
+        MainForm2 mainWindow = ((MainForm2)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494045916)]);
         // ToList takes a snapshot, so later changes to ClubOverviews don't show in the list until
         // the search runs again.
-        List<ClubEntry> result = fr.ClubOverviews.Where(new Func<ClubEntry, bool>(holder.bom)).ToList();
-        recordComboBox.DataSource = result;
-        recordComboBox.DisplayMember = StringResources.LookupString(494051144);
-        recordComboBox.ValueMember = StringResources.LookupString(494051000);
-        // The result list and clearButton become usable only after a search, and detailsComboBox is
+        List<ClubEntry> result = mainWindow.ClubOverviews.Where(new Func<ClubEntry, bool>(holder.Matches)).ToList();
+        searchResultCombo.DataSource = result;
+        searchResultCombo.DisplayMember = StringResources.LookupString(494051144);
+        searchResultCombo.ValueMember = StringResources.LookupString(494051000);
+        // The result list and copyButton become usable only after a search, and positionCombo is
         // locked out from then on.
-        recordComboBox.Enabled = true;
-        clearButton.Enabled = true;
-        detailsComboBox.Enabled = false;
+        searchResultCombo.Enabled = true;
+        copyButton.Enabled = true;
+        positionCombo.Enabled = false;
     }
 
-    private void SearchList(object sender, System.EventArgs e) {
+    private void CopySearchedPlayer(object sender, System.EventArgs e) {
         // With no selection, every field keeps its previous values.
-        if ((recordComboBox.SelectedItem != null)) {
+        if ((searchResultCombo.SelectedItem != null)) {
             MainForm.IdFilter filter = new MainForm.IdFilter();
-            // SelectedValue is the member named by ValueMember in SearchSearch, so both must refer
+            // SelectedValue is the member named by ValueMember in SearchPlayers, so both must refer
             // to the same id.
-            filter.Position = System.Convert.ToInt32(recordComboBox.SelectedValue);
-            MainForm2 fr = ((MainForm2)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494045916)]);
+            filter.PictureId = System.Convert.ToInt32(searchResultCombo.SelectedValue);
+            MainForm2 mainWindow = ((MainForm2)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494045916)]);
             // List.Find returns the type's default when nothing matches, and the dereference below
             // then throws for a reference type.
-            Player player = fr.ClubSummaries.Find(new Predicate<Player>(filter.boo));
+            Player player = mainWindow.ClubSummaries.Find(new Predicate<Player>(filter.Matches));
             var details = player.dkw;
             generalTextBox7.Text = System.Convert.ToString(details.Extent);
             generalTextBox8.Text = System.Convert.ToString(details.Stride);
             // The two values are joined with a slash, e.g. 12 and 34 show as "12/34".
-            generalTextBox3.Text = player.dkd.ToString() + '/' + player.dke.ToString();
-            contractBox.Text = System.Convert.ToString(player.djx);
-            generalTextBox10.Text = System.Convert.ToString(player.djw);
+            feetBox.Text = player.dkd.ToString() + '/' + player.dke.ToString();
+            potentialAbilityBox.Text = System.Convert.ToString(player.djx);
+            currentAbilityBox.Text = System.Convert.ToString(player.djw);
             generalTextBox6.Text = System.Convert.ToString(details.OffsetY);
             generalTextBox4.Text = System.Convert.ToString(details.OffsetX);
             generalTextBox5.Text = System.Convert.ToString(details.Span);
@@ -162,33 +162,33 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             extrasTextBox3.Text = System.Convert.ToString(details.Ferocity);
             extrasTextBox1.Text = System.Convert.ToString(details.Stamina);
             extrasTextBox2.Text = System.Convert.ToString(details.Vigor);
-            attributeBox12.Text = System.Convert.ToString(player.dkf);
-            attributeBox13.Text = System.Convert.ToString(player.dkg);
-            attributeBox8.Text = System.Convert.ToString(player.dkh);
-            extraBox1.Text = System.Convert.ToString(player.dki);
-            attributeBox14.Text = System.Convert.ToString(player.dkj);
-            attributeBox15.Text = System.Convert.ToString(player.dkk);
-            attributeBox16.Text = System.Convert.ToString(player.dkl);
-            attributeBox17.Text = System.Convert.ToString(player.dkm);
+            playerRating1Box.Text = System.Convert.ToString(player.dkf);
+            playerRating2Box.Text = System.Convert.ToString(player.dkg);
+            playerRating3Box.Text = System.Convert.ToString(player.dkh);
+            playerRating4Box.Text = System.Convert.ToString(player.dki);
+            playerRating5Box.Text = System.Convert.ToString(player.dkj);
+            playerRating6Box.Text = System.Convert.ToString(player.dkk);
+            playerRating7Box.Text = System.Convert.ToString(player.dkl);
+            playerRating8Box.Text = System.Convert.ToString(player.dkm);
             string dateFormat = StringResources.LookupString(494045670);
             // Both dates use the same format string from the resource table, and each is built
             // from the two parts of a date field.
             birthDateBox.Text = Conversions.DayOfYearToDate((int)player.djm.pu, (int)player.djm.pv).ToString(dateFormat);
-            generalTextBox11.Text = Conversions.DayOfYearToDate((int)player.djv.pu, (int)player.djv.pv).ToString(dateFormat);
+            joinDateBox.Text = Conversions.DayOfYearToDate((int)player.djv.pu, (int)player.djv.pv).ToString(dateFormat);
             RecordKind = details.Marker;
-            extrasTextBox10.Text = this.FormatPlayerName(player);
+            playerNameBox.Text = this.FormatPlayerName(player);
         }
     }
 
     private void LimitOverrideChanged(object sender, System.EventArgs e) {
-        // Unchecking resets the box to DefaultLimit, so an override survives only while activeCheck stays
+        // Unchecking resets the box to DefaultPictureId, so an override survives only while pictureIdCheck stays
         // checked.
-        if (activeCheck.Checked) {
-            generalTextBox1.Enabled = true;
+        if (pictureIdCheck.Checked) {
+            pictureIdBox.Enabled = true;
         }
-        if (!activeCheck.Checked) {
-            generalTextBox1.Enabled = false;
-            generalTextBox1.Text = System.Convert.ToString(DefaultLimit);
+        if (!pictureIdCheck.Checked) {
+            pictureIdBox.Enabled = false;
+            pictureIdBox.Text = System.Convert.ToString(DefaultPictureId);
         }
     }
 
@@ -200,39 +200,39 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             // captions. Indices outside 0 to 6 are ignored.
             switch (selectnumber) {
                 case 0:
-                    this.settings.SelectedTab = this.GeneralTab;
+                    this.pageTabs.SelectedTab = this.GeneralTab;
                     break;
                 case 1:
-                    this.settings.SelectedTab = this.DetailsTab;
+                    this.pageTabs.SelectedTab = this.DetailsTab;
                     break;
                 case 2:
-                    this.settings.SelectedTab = this.StatsTab;
+                    this.pageTabs.SelectedTab = this.StatsTab;
                     break;
                 case 3:
-                    this.settings.SelectedTab = this.ExtrasTab;
+                    this.pageTabs.SelectedTab = this.ExtrasTab;
                     break;
                 case 4:
-                    this.settings.SelectedTab = this.SkillsTab;
+                    this.pageTabs.SelectedTab = this.SkillsTab;
                     break;
                 case 5:
-                    this.settings.SelectedTab = this.NotesTab;
+                    this.pageTabs.SelectedTab = this.NotesTab;
                     break;
                 case 6:
-                    this.settings.SelectedTab = this.SummaryTab;
+                    this.pageTabs.SelectedTab = this.SummaryTab;
                     break;
             }
         }
     }
 
     private void ApplyResources() {
-        MainForm2 fr = ((MainForm2)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494045916)]);
-        string vn = fr.CultureName;
+        MainForm2 mainWindow = ((MainForm2)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494045916)]);
+        string cultureName = mainWindow.CultureName;
         // The resource base name and culture are kept in fields; every caption below is looked up
         // through them.
         this.resourceManager = new System.Resources.ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
         // CreateSpecificCulture turns a neutral name into a specific culture and throws on a name
         // it does not know.
-        this.culture = System.Globalization.CultureInfo.CreateSpecificCulture(vn);
+        this.culture = System.Globalization.CultureInfo.CreateSpecificCulture(cultureName);
         // ResourceManager.GetString returns null for a missing key, which leaves that control's
         // caption empty.
         Func<int, string> text = key => this.resourceManager.GetString(StringResources.LookupString(key), this.culture);
@@ -256,9 +256,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         basicLabel17.Text = text(494050707);
         basicLabel18.Text = text(494050689);
         basicLabel19.Text = text(494050813);
-        clubLabel.Text = text(494050792);
+        firstNameLabel.Text = text(494050792);
         this.findButton.Text = text(494049417);
-        generalLabel21.Text = text(494050782);
+        commonNameLabel.Text = text(494050782);
         attributesLabel1.Text = text(494050615);
         attributesLabel2.Text = text(494050601);
         attributesLabel3.Text = text(494050565);
@@ -297,13 +297,13 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         extraLabel72.Text = text(494048089);
         extraLabel82.Text = text(494047927);
         generalGroup.Caption = text(494050978);
-        contractGroup.Caption = text(494047911);
+        searchGroup.Caption = text(494047911);
         contractLabel1.Text = text(494047911);
         contractLabel2.Text = text(494047892);
-        clearButton.Text = text(494047876);
-        detailsGroup.Caption = text(494047991);
-        detailsComboLabel.Text = text(494047991);
-        detailsComboLabel2.Text = text(494047971);
+        copyButton.Text = text(494047876);
+        positionGroup.Caption = text(494047991);
+        positionLabel.Text = text(494047991);
+        positionLabel2.Text = text(494047971);
         contractTabLabel1.Text = text(494047953);
         contractTabLabel2.Text = text(494047951);
         contractTabLabel3.Text = text(494047780);
@@ -321,7 +321,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         extraLabel6.Text = text(494047705);
         extraLabel7.Text = text(494047690);
         extraLabel8.Text = text(494047524);
-        extraButton1.Text = text(494049417);
+        addButton.Text = text(494049417);
         cancelButton.Text = text(494046642);
         extraLabel9.Text = text(494047507);
         extraLabel10.Text = text(494047490);

@@ -11,7 +11,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
         return left.Sname.CompareTo(right.Sname);
     }
     
-    private static int CompareByCountryName(CommonName left, CommonName right) {
+    private static int CompareByCommonName(CommonName left, CommonName right) {
         return left.Cname.CompareTo(right.Cname);
     }
     
@@ -26,7 +26,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     /// <summary>
     /// Compares by Pname, not by any team field.
     /// </summary>
-    private static int CompareByTeamName(PersonName left, PersonName right) {
+    private static int CompareByPersonName(PersonName left, PersonName right) {
         return left.Pname.CompareTo(right.Pname);
     }
     
@@ -39,35 +39,35 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     }
     
     private sealed class PlayerFilter {
-        public TaggedCode Record;
+        public TaggedCode Club;
 
         /// <summary>
-        /// Matches the club whose Id is the code of the chosen birth-country entry.
+        /// Matches the club whose Id is the code of the chosen club entry.
         /// </summary>
         public bool Matches(ClubRecord item) {
-            return item.Id == Record.GetCode();
+            return item.Id == Club.GetCode();
         }
     }
     
     private sealed class LabelHolder {
-        public string Label;
+        public string SearchText;
 
         /// <summary>
         /// Matches entries whose name holds the search text, ignoring case.
         /// </summary>
-        public bool bom(ClubEntry item) {
-            return item.FNameClub.ToLower().Contains(Label.ToLower());
+        public bool Matches(ClubEntry item) {
+            return item.FNameClub.ToLower().Contains(SearchText.ToLower());
         }
     }
     
     private sealed class IdFilter {
-        public int Position;
+        public int PictureId;
 
         /// <summary>
         /// Matches the player whose PictureID is the id chosen in the search results.
         /// </summary>
-        public bool boo(Player item) {
-            return item.PictureID == Position;
+        public bool Matches(Player item) {
+            return item.PictureID == PictureId;
         }
     }
 }

@@ -13,9 +13,9 @@ public sealed partial class MainForm : Form {
     ResourceManager resourceManager;
     CultureInfo culture;
 
-    public short teamId;
-    public short leagueId;
-    public Int32 DefaultLimit;
+    public short playerId;
+    public short maxDivisionId;
+    public Int32 DefaultPictureId;
     //used to decide if to create new player
     public bool playerAdded = false;
     public UInt16 RecordKind;
@@ -27,17 +27,17 @@ public sealed partial class MainForm : Form {
     public bool isSpecialMode;
 
     private IContainer components;
-    private MainTabControl settings;
+    private MainTabControl pageTabs;
     private TabPage GeneralTab;
     private TableLayoutPanel basicLayout;
-    private ComboBox citizenshipCombo;
-    private ComboBox lastNameCombo;
-    private ComboBox firstNameCombo;
-    private ComboBox nationalityCombo;
-    private ComboBox playerCombo;
-    private ComboBox teamCombo;
     private ComboBox birthCountryCombo;
-    private ComboBox leagueCombo;
+    private ComboBox secondLinkedPersonCombo;
+    private ComboBox firstLinkedPersonCombo;
+    private ComboBox callupNationCombo;
+    private ComboBox secondNationCombo;
+    private ComboBox nationCombo;
+    private ComboBox clubCombo;
+    private ComboBox secondNameCombo;
     private Label basicLabel1;
     private Label basicLabel2;
     private Label basicLabel3;
@@ -57,21 +57,21 @@ public sealed partial class MainForm : Form {
     private Label basicLabel17;
     private Label basicLabel18;
     private Label basicLabel19;
-    private TextBox generalTextBox1;
+    private TextBox pictureIdBox;
     private TextBox birthDateBox;
-    private TextBox generalTextBox3;
+    private TextBox feetBox;
     private TextBox generalTextBox4;
     private TextBox generalTextBox5;
     private TextBox generalTextBox6;
     private TextBox generalTextBox7;
     private TextBox generalTextBox8;
-    private TextBox contractBox;
-    private TextBox generalTextBox10;
-    private TextBox generalTextBox11;
-    private Label clubLabel;
-    private ComboBox clubCombo;
+    private TextBox potentialAbilityBox;
+    private TextBox currentAbilityBox;
+    private TextBox joinDateBox;
+    private Label firstNameLabel;
+    private ComboBox firstNameCombo;
     private Button findButton;
-    private Label generalLabel21;
+    private Label commonNameLabel;
     private TabPage DetailsTab;
     private TableLayoutPanel attributesLayout;
     private Label attributesLabel1;
@@ -93,7 +93,7 @@ public sealed partial class MainForm : Form {
     private TextBox attributeBox5;
     private TextBox attributeBox6;
     private TextBox attributeBox7;
-    private TextBox attributeBox8;
+    private TextBox playerRating3Box;
     private TextBox attributeBox9;
     private TextBox attributeBox10;
     private TextBox attributeBox11;
@@ -119,7 +119,7 @@ public sealed partial class MainForm : Form {
     private TextBox extrasTextBox9;
     private Label extrasLabel10;
     private Label extrasLabel11;
-    private TextBox extrasTextBox10;
+    private TextBox playerNameBox;
     private TabPage SkillsTab;
     private TableLayoutPanel ratingsLayout;
     private Label ratingsLabel1;
@@ -144,27 +144,27 @@ public sealed partial class MainForm : Form {
     private Label extraLabel62;
     private Label extraLabel72;
     private Label extraLabel82;
-    private TextBox attributeBox12;
-    private TextBox attributeBox13;
-    private TextBox extraBox1;
-    private TextBox attributeBox14;
-    private TextBox attributeBox15;
-    private TextBox attributeBox16;
-    private TextBox attributeBox17;
+    private TextBox playerRating1Box;
+    private TextBox playerRating2Box;
+    private TextBox playerRating4Box;
+    private TextBox playerRating5Box;
+    private TextBox playerRating6Box;
+    private TextBox playerRating7Box;
+    private TextBox playerRating8Box;
     private RoundedGroupBoxesVB.RoundedGroupBox generalGroup;
     private ListView navigationList;
-    private ColumnHeader notesColumn;
-    private RoundedGroupBoxesVB.RoundedGroupBox contractGroup;
-    private TableLayoutPanel contractLayout;
+    private ColumnHeader navigationColumn;
+    private RoundedGroupBoxesVB.RoundedGroupBox searchGroup;
+    private TableLayoutPanel searchLayout;
     private Label contractLabel1;
     private Label contractLabel2;
-    private ComboBox recordComboBox;
-    private Button clearButton;
-    private RoundedGroupBoxesVB.RoundedGroupBox detailsGroup;
-    private TableLayoutPanel historyLayout;
-    private Label detailsComboLabel;
-    private Label detailsComboLabel2;
-    private ComboBox detailsComboBox;
+    private ComboBox searchResultCombo;
+    private Button copyButton;
+    private RoundedGroupBoxesVB.RoundedGroupBox positionGroup;
+    private TableLayoutPanel positionLayout;
+    private Label positionLabel;
+    private Label positionLabel2;
+    private ComboBox positionCombo;
     private TabPage SummaryTab;
     private TableLayoutPanel contractTabLayout;
     private Label contractTabLabel1;
@@ -185,7 +185,7 @@ public sealed partial class MainForm : Form {
     private TextBox searchBox;
     private Button browseButton;
     private SplitContainer mainSplit;
-    private CheckBox activeCheck;
+    private CheckBox pictureIdCheck;
     private SplitContainer detailSplit;
     private ComboBox commonNameCombo;
     private ImageList imageList;
@@ -208,7 +208,7 @@ public sealed partial class MainForm : Form {
     private TextBox extraTextBox8;
     private TextBox extraTextBox9;
     private FlowLayoutPanel buttonPanel;
-    private Button extraButton1;
+    private Button addButton;
     private Button cancelButton;
     private TextBox extraTextBox10;
     private TextBox extraTextBox11;
@@ -241,27 +241,27 @@ public sealed partial class MainForm : Form {
     private Label genderLabel;
     private TextBox notesBox;
 
-    public MainForm(Control callingform, short teamId, short leagueId, Int32 playerID)
+    public MainForm(Control callingform, short playerId, short maxDivisionId, Int32 maxPictureId)
     {
         InitializeComponent();
         formatter = new FlagCodeBuilder();
         this.ApplyResources();
 
-        this.leagueId = leagueId;
-        DefaultLimit = playerID;
+        this.maxDivisionId = maxDivisionId;
+        DefaultPictureId = maxPictureId;
         // Identifiers below 1100000000 are raised to that floor, and anything at or above it gets
         // the next number. For example, 500 becomes 1100000000 and 1100000005 becomes 1100000006.
-        // The result is shown in generalTextBox1 and later becomes the player's PictureID.
-        if (DefaultLimit < 1100000000)
+        // The result is shown in pictureIdBox and later becomes the player's PictureID.
+        if (DefaultPictureId < 1100000000)
         {
-            DefaultLimit = 1100000000;
+            DefaultPictureId = 1100000000;
         }
         else
         {
-            DefaultLimit++;
+            DefaultPictureId++;
         }
 
-        this.teamId = teamId;
+        this.playerId = playerId;
 
         positionOptions = new List<PositionInfo>();
         // The first entry has an empty label, so the combo can start with no position chosen. It
@@ -280,108 +280,108 @@ public sealed partial class MainForm : Form {
         positionOptions.Add(new PositionInfo() { Position = "FWR", PositionMask = 38915 });
         positionOptions.Add(new PositionInfo() { Position = "GK/CENTRAL", PositionMask = 55306 });
 
-        detailsComboBox.DisplayMember = "Position";
-        // ValueMember is resolved through the string table, so detailsComboBox.SelectedValue
+        positionCombo.DisplayMember = "Position";
+        // ValueMember is resolved through the string table, so positionCombo.SelectedValue
         // yields whichever PositionInfo member that name refers to.
-        detailsComboBox.ValueMember = StringResources.LookupString(494049498);
-        detailsComboBox.DataSource = positionOptions;
+        positionCombo.ValueMember = StringResources.LookupString(494049498);
+        positionCombo.DataSource = positionOptions;
 
-        generalTextBox1.Text = Convert.ToString(DefaultLimit);
+        pictureIdBox.Text = Convert.ToString(DefaultPictureId);
 
-        //load nations into the boxes
-        MainForm2 winningForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
+        //load firstNames into the boxes
+        MainForm2 mainWindow = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         // The editor window is looked up by its form name and cast directly. The creator
         // therefore has to be opened while that window is open.
-        isSpecialMode = winningForm.ShowDetails;
+        isSpecialMode = mainWindow.ShowDetails;
 
 
-        List<FirstName> nations = winningForm.BatchEntriesSecondary;
+        List<FirstName> firstNames = mainWindow.BatchEntriesSecondary;
         // List.Sort reorders the editor's own list in place, so the editor sees the new order too.
-        nations.Sort(CompareByFirstName);
-        clubCombo.DataSource = nations;
-        clubCombo.DisplayMember = "Fname";
-        clubCombo.ValueMember = "FirstNameId";
+        firstNames.Sort(CompareByFirstName);
+        firstNameCombo.DataSource = firstNames;
+        firstNameCombo.DisplayMember = "Fname";
+        firstNameCombo.ValueMember = "FirstNameId";
 
-        List<SecondName> leagues = winningForm.AuditEntriesSecondary;
-        leagues.Sort(CompareBySurname);
-        leagueCombo.DataSource = leagues;
-        leagueCombo.DisplayMember = StringResources.LookupString(494049301);
-        leagueCombo.ValueMember = StringResources.LookupString(494049305);
+        List<SecondName> secondNames = mainWindow.AuditEntriesSecondary;
+        secondNames.Sort(CompareBySurname);
+        secondNameCombo.DataSource = secondNames;
+        secondNameCombo.DisplayMember = StringResources.LookupString(494049301);
+        secondNameCombo.ValueMember = StringResources.LookupString(494049305);
 
-        List<CommonName> commonNames = winningForm.CostEntriesSecondary;
+        List<CommonName> commonNames = mainWindow.CostEntriesSecondary;
         // The blank entry with id -1 is inserted into the editor's list itself, not into a copy
         // made by this form.
         commonNames.Insert(0, new CommonName { CommonNameID = -1, Cname = string.Empty });
-        commonNames.Sort(CompareByCountryName);
+        commonNames.Sort(CompareByCommonName);
         commonNameCombo.DataSource = commonNames;
         commonNameCombo.DisplayMember = StringResources.LookupString(494049290);
         commonNameCombo.ValueMember = StringResources.LookupString(494049406);
 
         genderCombo.DataSource = Enum.GetValues(typeof(RoleKind.Gender));
 
-        foreach (ClubRecord language in winningForm.ContactRecords)
+        foreach (ClubRecord club in mainWindow.ContactRecords)
         {
-            birthCountryCombo.Items.Add(new TaggedCode(language.Name, language.Id));
+            clubCombo.Items.Add(new TaggedCode(club.Name, club.Id));
         }
         // The blank entry is inserted after filling and this combo is not Sorted, so the empty
-        // choice stays at index 0. An empty selection later means no birth-country record.
-        birthCountryCombo.Items.Insert(0, string.Empty);
+        // choice stays at index 0. An empty selection later means no club record.
+        clubCombo.Items.Insert(0, string.Empty);
 
-        for (int i = 0; i < winningForm.AssistantRecords.Count; i++)
+        for (int i = 0; i < mainWindow.AssistantRecords.Count; i++)
         {
             // A record is left out of the nation list when its Codes contain any one of these four
             // codes.
-            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") && !winningForm.AssistantRecords[i].Codes.Contains("19461") && !winningForm.AssistantRecords[i].Codes.Contains("19451") && !winningForm.AssistantRecords[i].Codes.Contains("19421"))
+            if (!mainWindow.AssistantRecords[i].Codes.Contains("19531") && !mainWindow.AssistantRecords[i].Codes.Contains("19461") && !mainWindow.AssistantRecords[i].Codes.Contains("19451") && !mainWindow.AssistantRecords[i].Codes.Contains("19421"))
             {
                 // The tag holds CallupId, which AddPlayer later writes as NationId.
-                teamCombo.Items.Add(new TaggedCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
+                nationCombo.Items.Add(new TaggedCode(mainWindow.AssistantRecords[i].Name, mainWindow.AssistantRecords[i].CallupId));
             }
         }
-        teamCombo.Sorted = true;
+        nationCombo.Sorted = true;
 
 
 
-        for (int i = 0; i < winningForm.AssistantRecords.Count; i++)
+        for (int i = 0; i < mainWindow.AssistantRecords.Count; i++)
         {
-            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") && !winningForm.AssistantRecords[i].Codes.Contains("19461") && !winningForm.AssistantRecords[i].Codes.Contains("19451") && !winningForm.AssistantRecords[i].Codes.Contains("19421"))
+            if (!mainWindow.AssistantRecords[i].Codes.Contains("19531") && !mainWindow.AssistantRecords[i].Codes.Contains("19461") && !mainWindow.AssistantRecords[i].Codes.Contains("19451") && !mainWindow.AssistantRecords[i].Codes.Contains("19421"))
             {
                 // The tag holds CallupId, as the first nationality's does; it becomes SecondNationId.
-                playerCombo.Items.Add(new TagCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
+                secondNationCombo.Items.Add(new TagCode(mainWindow.AssistantRecords[i].Name, mainWindow.AssistantRecords[i].CallupId));
             }
         }
-        playerCombo.Sorted = true;
+        secondNationCombo.Sorted = true;
 
-        List<Nationality> unat = winningForm.LedgerEntries;
+        List<Nationality> nationalities = mainWindow.LedgerEntries;
         // Callup value 0 marks the blank choice. AddPlayer turns 0 into -1.
-        unat.Insert(0, new Nationality { NationalityName = string.Empty, NationCallup = 0 });
-        unat.Sort(CompareByNationality);
-        nationalityCombo.DataSource = unat;
-        nationalityCombo.DisplayMember = "NationalityName";
-        nationalityCombo.ValueMember = "NationCallup";
+        nationalities.Insert(0, new Nationality { NationalityName = string.Empty, NationCallup = 0 });
+        nationalities.Sort(CompareByNationality);
+        callupNationCombo.DataSource = nationalities;
+        callupNationCombo.DisplayMember = "NationalityName";
+        callupNationCombo.ValueMember = "NationCallup";
 
-        foreach (ClubRecord country in winningForm.ContactRecords)
+        foreach (ClubRecord club in mainWindow.ContactRecords)
         {
-            citizenshipCombo.Items.Add(new TaggedCode(country.Name, country.Id));
+            birthCountryCombo.Items.Add(new TaggedCode(club.Name, club.Id));
         }
 
-        citizenshipCombo.Sorted = true;
+        birthCountryCombo.Sorted = true;
 
-        List<PersonAlias> person = new List<PersonAlias>(winningForm.ClubViews);
+        List<PersonAlias> personAliases = new List<PersonAlias>(mainWindow.ClubViews);
         // The blank entry sits at index 0 after sorting, which AddPlayer relies on to mean "no
         // first name". This assumes the comparer keeps the empty name first.
-        person.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = 0 });
-        person.Sort(CompareByPlayerName);
-        firstNameCombo.DataSource = person;
-        firstNameCombo.DisplayMember = "Pname";
-        firstNameCombo.ValueMember = "PersonNameId";
+        personAliases.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = 0 });
+        personAliases.Sort(CompareByPlayerName);
+        firstLinkedPersonCombo.DataSource = personAliases;
+        firstLinkedPersonCombo.DisplayMember = "Pname";
+        firstLinkedPersonCombo.ValueMember = "PersonNameId";
 
-        List<PersonName> surname = new List<PersonName>(winningForm.AdjustmentEntries);
+        List<PersonName> personNames = new List<PersonName>(mainWindow.AdjustmentEntries);
         // Same rule as the first names: index 0 must be the blank entry.
-        surname.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = 0 });
-        surname.Sort(CompareByTeamName);
-        lastNameCombo.DataSource = surname;
-        lastNameCombo.DisplayMember = "Pname";
-        lastNameCombo.ValueMember = "PersonNameId";
+        personNames.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = 0 });
+        personNames.Sort(CompareByPersonName);
+        secondLinkedPersonCombo.DataSource = personNames;
+        secondLinkedPersonCombo.DisplayMember = "Pname";
+        secondLinkedPersonCombo.ValueMember = "PersonNameId";
     }
 
     /// <summary>
@@ -393,8 +393,8 @@ public sealed partial class MainForm : Form {
     {
         PlayerFilter filter = new PlayerFilter();
 
-        TaggedCode selectednationality = (TaggedCode)teamCombo.SelectedItem;
-        if (selectednationality == null)
+        TaggedCode nation = (TaggedCode)nationCombo.SelectedItem;
+        if (nation == null)
         {
             MessageDialog.ShowAnimated(resourceManager.GetString("Warning_PC7", culture), resourceManager.GetString("Error_PC1", culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
             return;
@@ -419,49 +419,49 @@ public sealed partial class MainForm : Form {
         // enum's default.
         Enum.TryParse(genderCombo.SelectedValue.ToString(), out gender);
 
-        TagCode secondNationality = (TagCode)playerCombo.SelectedItem;
+        TagCode secondNationality = (TagCode)secondNationCombo.SelectedItem;
 
         defaultDate = new YearDay(0, 1900);
 
         // The text is expected as "left/right", for example "20/15". Both parts must exist and fit
         // in a byte, or the conversions to LeftFoot and RightFoot throw.
-        string[] parts2 = generalTextBox3.Text.Split('/');
-        if (birthCountryCombo.Text == string.Empty)
+        string[] feet = feetBox.Text.Split('/');
+        if (clubCombo.Text == string.Empty)
         {
-            // Clearing the selection makes an empty text count as no birth country, so
-            // filter.Record becomes null.
-            birthCountryCombo.SelectedItem = null;
+            // Clearing the selection makes an empty text count as no club, so
+            // filter.Club becomes null.
+            clubCombo.SelectedItem = null;
         }
 
-        filter.Record = (TaggedCode)birthCountryCombo.SelectedItem;
+        filter.Club = (TaggedCode)clubCombo.SelectedItem;
 
         //First Team Appearance
 
 
 
-        Boolean isvalidFTdate;
-        DateTime firstteam;
-        // Debut-date rules, checked in this order. Year 1900 is allowed only without a birth
-        // country. A later year requires one.
-        isvalidFTdate = DateTime.TryParseExact(generalTextBox11.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out firstteam);
-        if (isvalidFTdate == true && firstteam.Year == 1900 && filter.Record != null)
+        Boolean isValidJoinDate;
+        DateTime joinDay;
+        // Debut-date rules, checked in this order. Year 1900 is allowed only without a
+        // club. A later year requires one.
+        isValidJoinDate = DateTime.TryParseExact(joinDateBox.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out joinDay);
+        if (isValidJoinDate == true && joinDay.Year == 1900 && filter.Club != null)
         {
             MessageDialog.ShowAnimated(resourceManager.GetString("Warning_PC3", culture), resourceManager.GetString("Error_PC1", culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
             return;
         }
 
-        if (isvalidFTdate == true && filter.Record == null && firstteam.Year > 1900)
+        if (isValidJoinDate == true && filter.Club == null && joinDay.Year > 1900)
         {
             MessageDialog.ShowAnimated(resourceManager.GetString("Warning_PC4", culture), resourceManager.GetString("Error_PC1", culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
             return;
         }
 
-        // A debut in 1900 goes with no birth country, or one comes after 2013; the day of year is
+        // A debut in 1900 goes with no club, or one comes after 2013; the day of year is
         // stored zero-based, as the birth date.
-        if (isvalidFTdate == true && ((filter.Record == null && firstteam.Year == 1900) || firstteam.Year > 2013))
+        if (isValidJoinDate == true && ((filter.Club == null && joinDay.Year == 1900) || joinDay.Year > 2013))
         {
-            DateTime valuedate = DateTime.ParseExact(generalTextBox11.Text, "dd/MM/yyyy", new CultureInfo("en-GB"));
-            joinDate = new YearDay((Int16)(valuedate.DayOfYear - 1), (Int16)valuedate.Year);
+            DateTime joinDateValue = DateTime.ParseExact(joinDateBox.Text, "dd/MM/yyyy", new CultureInfo("en-GB"));
+            joinDate = new YearDay((Int16)(joinDateValue.DayOfYear - 1), (Int16)joinDateValue.Year);
         }
         else
         {
@@ -470,26 +470,26 @@ public sealed partial class MainForm : Form {
         }
         //End First Team Appearance
 
-        TaggedCode country = (TaggedCode)citizenshipCombo.SelectedItem;
+        TaggedCode birthCountry = (TaggedCode)birthCountryCombo.SelectedItem;
 
-        PersonAlias firstName = null;
+        PersonAlias firstLinkedPerson = null;
         // Index 0 is the blank entry inserted by the constructor, so it maps to no name and is
         // stored as -1 below.
-        if (Convert.ToInt16(firstNameCombo.SelectedIndex) != 0)
+        if (Convert.ToInt16(firstLinkedPersonCombo.SelectedIndex) != 0)
         {
-            firstName = (PersonAlias)firstNameCombo.SelectedItem;
+            firstLinkedPerson = (PersonAlias)firstLinkedPersonCombo.SelectedItem;
         }
 
-        PersonName surName = null;
-        if (Convert.ToInt16(lastNameCombo.SelectedIndex) != 0)
+        PersonName secondLinkedPerson = null;
+        if (Convert.ToInt16(secondLinkedPersonCombo.SelectedIndex) != 0)
         {
-            surName = (PersonName)lastNameCombo.SelectedItem;
+            secondLinkedPerson = (PersonName)secondLinkedPersonCombo.SelectedItem;
         }
         // Integer division truncates the entered values. A current ability of 1234 becomes 123,
         // and a potential of 150000 becomes 150. Text that is not numeric throws here.
-        int currentAbilityRaw = Convert.ToInt32(generalTextBox10.Text);
+        int currentAbilityRaw = Convert.ToInt32(currentAbilityBox.Text);
         Int16 currentAbility = Convert.ToInt16(currentAbilityRaw / 10);
-        int potentialAbilityRaw = Convert.ToInt32(contractBox.Text);
+        int potentialAbilityRaw = Convert.ToInt32(potentialAbilityBox.Text);
         UInt16 potentialAbility = Convert.ToUInt16(potentialAbilityRaw / 1000);
 
 
@@ -497,51 +497,51 @@ public sealed partial class MainForm : Form {
         // editor.
         SlotEntry newrecord = new SlotEntry();
         Player player = new Player();
-        player.SetTeamId(teamId);
-        player.PictureID = Convert.ToInt32(generalTextBox1.Text);
-        player.FirstNameId = Convert.ToInt16(clubCombo.SelectedValue);
-        player.LeagueId = Convert.ToInt16(leagueCombo.SelectedValue);
+        player.SetTeamId(playerId);
+        player.PictureID = Convert.ToInt32(pictureIdBox.Text);
+        player.FirstNameId = Convert.ToInt16(firstNameCombo.SelectedValue);
+        player.LeagueId = Convert.ToInt16(secondNameCombo.SelectedValue);
         player.CommonNameId = Convert.ToInt16(commonNameCombo.SelectedValue);
         player.BirthDate = birthDate;
-        // NationId is the CallupId tag from teamCombo, which cannot be null by this point.
-        player.NationId = selectednationality.GetCode();
+        // NationId is the CallupId tag from nationCombo, which cannot be null by this point.
+        player.NationId = nation.GetCode();
         player.SecondNationId = secondNationality == null ? Convert.ToInt16(-1) : secondNationality.GetCode();
         // Nationality value 0 is the blank entry and is written as -1, the same "none" marker used
         // for the other ids.
-        player.CallupNationId = Convert.ToInt16(nationalityCombo.SelectedValue) == 0 ? Convert.ToInt16(-1) : Convert.ToInt16(nationalityCombo.SelectedValue);
+        player.CallupNationId = Convert.ToInt16(callupNationCombo.SelectedValue) == 0 ? Convert.ToInt16(-1) : Convert.ToInt16(callupNationCombo.SelectedValue);
         player.InternationalStatus = Convert.ToByte(0);
         player.FirstCapDate = defaultDate;
         player.FirstGoalDate = defaultDate;
-        player.LeftFoot = Convert.ToByte(parts2[0]);
-        player.RightFoot = Convert.ToByte(parts2[1]);
-        // LanguageId takes the birth-country record's code, or -1 when none is chosen.
-        player.LanguageId = filter.Record == null ? Convert.ToInt16(-1) : filter.Record.GetCode();
+        player.LeftFoot = Convert.ToByte(feet[0]);
+        player.RightFoot = Convert.ToByte(feet[1]);
+        // LanguageId takes the club record's code, or -1 when none is chosen.
+        player.LanguageId = filter.Club == null ? Convert.ToInt16(-1) : filter.Club.GetCode();
         player.ContractType = Convert.ToByte(1);
         player.ContractStart = defaultDate;
         player.Wage = 0;
         player.JoinDate = joinDate;
         player.CurrentAbility = currentAbility;
         player.PotentialAbility = potentialAbility;
-        player.Rating1 = Convert.ToByte(attributeBox12.Text);
-        player.Rating2 = Convert.ToByte(attributeBox13.Text);
-        player.Rating3 = Convert.ToByte(attributeBox8.Text);
-        player.Rating4 = Convert.ToByte(extraBox1.Text);
-        player.Rating5 = Convert.ToByte(attributeBox14.Text);
-        player.Rating6 = Convert.ToByte(attributeBox15.Text);
-        player.Rating7 = Convert.ToByte(attributeBox16.Text);
-        player.Rating8 = Convert.ToByte(attributeBox17.Text);
-        // SquadId and the ActorData Identifier both use leagueId + 1, so the two records share
+        player.Rating1 = Convert.ToByte(playerRating1Box.Text);
+        player.Rating2 = Convert.ToByte(playerRating2Box.Text);
+        player.Rating3 = Convert.ToByte(playerRating3Box.Text);
+        player.Rating4 = Convert.ToByte(playerRating4Box.Text);
+        player.Rating5 = Convert.ToByte(playerRating5Box.Text);
+        player.Rating6 = Convert.ToByte(playerRating6Box.Text);
+        player.Rating7 = Convert.ToByte(playerRating7Box.Text);
+        player.Rating8 = Convert.ToByte(playerRating8Box.Text);
+        // SquadId and the ActorData Identifier both use maxDivisionId + 1, so the two records share
         // that value.
-        player.SquadId = Convert.ToInt16(leagueId + 1);
+        player.SquadId = Convert.ToInt16(maxDivisionId + 1);
         player.LoanClubId = Convert.ToInt16(-1);
         player.FutureClubId = Convert.ToInt16(-1);
         player.PreviousClubId = Convert.ToInt16(-1);
         player.ParentClubId = Convert.ToInt16(-1);
-        // BirthCountryId comes from the citizenship combo, which has no blank entry. It is -1 only
+        // BirthCountryId comes from the birth-country combo, which has no blank entry. It is -1 only
         // while nothing is selected.
-        player.BirthCountryId = country == null ? Convert.ToInt16(-1) : country.GetCode();
-        player.FirstClubIndex = firstName == null ? Convert.ToInt16(-1) : Convert.ToInt16(firstName.PersonNameId);
-        player.SurnameId = surName == null ? Convert.ToInt16(-1) : Convert.ToInt16(surName.PersonNameId);
+        player.BirthCountryId = birthCountry == null ? Convert.ToInt16(-1) : birthCountry.GetCode();
+        player.FirstClubIndex = firstLinkedPerson == null ? Convert.ToInt16(-1) : Convert.ToInt16(firstLinkedPerson.PersonNameId);
+        player.SurnameId = secondLinkedPerson == null ? Convert.ToInt16(-1) : Convert.ToInt16(secondLinkedPerson.PersonNameId);
         player.Gender = (byte)gender;
         newrecord.SetProfile(player);
 
@@ -549,7 +549,7 @@ public sealed partial class MainForm : Form {
         // type throws, and nothing is added.
         newrecord.SetRecord(new ActorData
         {
-            Identifier = Convert.ToInt16(leagueId + 1),
+            Identifier = Convert.ToInt16(maxDivisionId + 1),
             Counter = Convert.ToInt32(-1),
             Mode = Convert.ToByte(extraTextBox1.Text),
             Phase = Convert.ToByte(extraTextBox2.Text),
@@ -607,25 +607,25 @@ public sealed partial class MainForm : Form {
             OffsetY = Convert.ToInt16(generalTextBox6.Text),
             Span = Convert.ToInt16(generalTextBox5.Text),
             Enabled = false,
-            Marker = recordComboBox.Enabled ? RecordKind : Convert.ToUInt16(detailsComboBox.SelectedValue)
+            Marker = searchResultCombo.Enabled ? RecordKind : Convert.ToUInt16(positionCombo.SelectedValue)
         });
         newrecord.SetMode(Convert.ToByte(1));
 
-        // When a birth country is chosen, this form's team is added to that country's links. This
+        // When a club is chosen, this form's player is added to that club's links. This
         // happens only if a -1 slot exists and more than one link passes IsUnset. One -1 is
-        // swapped for teamId and LinkCount rises by one. It comes after every box is converted, so
+        // swapped for playerId and LinkCount rises by one. It comes after every box is converted, so
         // a box that throws leaves the links as they were.
-        if (filter.Record != null)
+        if (filter.Club != null)
         {
-            MainForm2 winningForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-            List<ClubRecord> countries = winningForm.ContactRecordsSecondary;
-            var selectedVal = countries.Find(filter.Matches);
-            var foo = selectedVal.Links.Count(IsUnset);
-            if (selectedVal.Links.Contains(-1) && foo > 1)
+            MainForm2 mainWindow = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
+            List<ClubRecord> clubs = mainWindow.ContactRecordsSecondary;
+            var club = clubs.Find(filter.Matches);
+            var unsetLinks = club.Links.Count(IsUnset);
+            if (club.Links.Contains(-1) && unsetLinks > 1)
             {
-                selectedVal.LinkCount++;
-                selectedVal.Links.Remove(-1);
-                selectedVal.Links.Add(teamId);
+                club.LinkCount++;
+                club.Links.Remove(-1);
+                club.Links.Add(playerId);
             }
             else
             {
@@ -636,9 +636,9 @@ public sealed partial class MainForm : Form {
         }
 
         this.currentBatch = newrecord;
-        MainForm2 winningForm2 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
+        MainForm2 editor = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         // The batch is handed to the editor window found by name, like in the constructor.
-        winningForm2.ApplySlot(currentBatch);
+        editor.ApplySlot(currentBatch);
 
         // This is set only after the editor has accepted the batch. The click handler uses it to
         // decide whether to close.

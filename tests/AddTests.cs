@@ -54,20 +54,20 @@ public class AddTests
                 AddThrough<MainForm>(form, closer, "SecondCopyMenuItem", add => {
                     // The search fills every box from the chosen player; the user picks the rest.
                     Field<TextBox>(add, "searchBox").Text = "adam";
-                    Field<Button>(add, "clearButton").PerformClick();
-                    Pick(add, "teamCombo", "Southland");
-                    Pick(add, "birthCountryCombo", "Southport");
-                    Pick(add, "playerCombo", "Northland");
-                    Assert.Equal(-1, Field<ComboBox>(add, "playerCombo").FindStringExact(nation.Name));
+                    Field<Button>(add, "copyButton").PerformClick();
+                    Pick(add, "nationCombo", "Southland");
+                    Pick(add, "clubCombo", "Southport");
+                    Pick(add, "secondNationCombo", "Northland");
+                    Assert.Equal(-1, Field<ComboBox>(add, "secondNationCombo").FindStringExact(nation.Name));
                     Field<TextBox>(add, "birthDateBox").Text = "14/09/1988";
-                    Field<TextBox>(add, "generalTextBox11").Text = "01/07/2016";
+                    Field<TextBox>(add, "joinDateBox").Text = "01/07/2016";
                     // An emptied box stops the add; the birth country gains its link with the add that goes through.
                     TextBox box = Field<TextBox>(add, "extraTextBox1");
                     string typed = box.Text;
                     box.Text = string.Empty;
-                    Assert.Throws<FormatException>(() => Field<Button>(add, "extraButton1").PerformClick());
+                    Assert.Throws<FormatException>(() => Field<Button>(add, "addButton").PerformClick());
                     box.Text = typed;
-                    Field<Button>(add, "extraButton1").PerformClick();
+                    Field<Button>(add, "addButton").PerformClick();
                 });
                 Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
             }
@@ -92,8 +92,8 @@ public class AddTests
         using (MainForm2 form = LoadedMainWindow(folder)) {
             AddThrough<MainForm>(form, closer, "SecondCopyMenuItem", add => {
                 Field<TextBox>(add, "searchBox").Text = "adam";
-                Field<Button>(add, "clearButton").PerformClick();
-                Field<Button>(add, "extraButton1").PerformClick();
+                Field<Button>(add, "copyButton").PerformClick();
+                Field<Button>(add, "addButton").PerformClick();
                 Assert.False(add.playerAdded);
                 Field<Button>(add, "cancelButton").PerformClick();
             });
