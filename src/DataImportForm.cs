@@ -17,7 +17,7 @@ public sealed class DataImportForm : Form
 		private System.ComponentModel.IContainer components = null;
 
 		public int CoachOffset;
-		public int AptitudeOffset;
+		public int CityOffset;
 		public int ClubOffset;
 		public int SquadInfoOffset;
 		public int CompetitionOffset;
@@ -38,7 +38,7 @@ public sealed class DataImportForm : Form
 		public List<Badge> Contracts;
 		public List<HeaderRecord> Rosters;
 		public List<CharacterData> Competitions;
-		public List<CityInfo> AptitudeRecords;
+		public List<CityInfo> CityRecords;
 		public List<ClubStaffRecord> Squads;
 		public List<Ground> SquadInfos;
 		public List<NameEntry> NameEntries;
@@ -62,14 +62,14 @@ public sealed class DataImportForm : Form
 		public List<PersonName> PersonNameGroups;
 		public List<SlotEntry> ExtraRecords;
 		public List<ClubEntry> FullNameClubs;
-		public List<CityInfo> AptitudeSummaries;
+		public List<CityInfo> CitySummaries;
 		public List<cityLocations> Cities;
 		public string ReferenceDate;
 		public string FolderPath;
 		public string FolderName;
 
 		private System.Resources.ResourceManager resourceManager;
-		private System.Globalization.CultureInfo CFormat;
+		private System.Globalization.CultureInfo culture;
 		public string CultureName = "en-US";
 
 
@@ -79,7 +79,7 @@ public sealed class DataImportForm : Form
 		public List<IntShortRecord> StatRecords;
 
 
-        public DataImportForm(List<Player> P, List<ClubRecord> OC)
+        public DataImportForm(List<Player> persons, List<ClubRecord> clubs)
         {
            
             ReferenceDate = MessageStrings.Label01;
@@ -95,82 +95,82 @@ public sealed class DataImportForm : Form
 			Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
 
 			resourceManager = new ResourceManager(StringResources.LookupString(494047224), Assembly.GetExecutingAssembly());
-			CFormat = CultureInfo.CreateSpecificCulture(CultureName);
+			culture = CultureInfo.CreateSpecificCulture(CultureName);
 
 			InitializeComponent();
 
-			InitialPersons = P;
-			InitialClubs = OC;
+			InitialPersons = persons;
+			InitialClubs = clubs;
 			backgroundWorker1 = new BackgroundWorker();
 			backgroundWorker1.WorkerReportsProgress = true;
 			backgroundWorker1.DoWork += new DoWorkEventHandler(backgroundWorker1_DoWork);
 
-			DialogResult Login = folderBrowserDialog1.ShowDialog();
-			if (Login == DialogResult.OK)
+			DialogResult folderChoice = folderBrowserDialog1.ShowDialog();
+			if (folderChoice == DialogResult.OK)
 			{
 				FolderPath = folderBrowserDialog1.SelectedPath;
 				// FolderName is the last part of the selected path, everything after the final
 				// backslash.
 				FolderName = FolderPath.Substring(FolderPath.LastIndexOf('\\') + 1);
 
-				List<string> items_n = new List<string>();
-				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494070966), CFormat), resourceManager.GetString(StringResources.LookupString(494070933), CFormat), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+				List<string> missingFiles = new List<string>();
+				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494070966), culture), resourceManager.GetString(StringResources.LookupString(494070933), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 
 				// Each required file name is checked in the chosen folder. A missing file adds its
 				// message to the list shown to the user.
 				Boolean files_1 = FileExists(FolderPath + StringResources.LookupString(494070914));
-				if (!files_1) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494071039), CFormat)); }
+				if (!files_1) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494071039), culture)); }
 
 				Boolean files_2 = FileExists(FolderPath + StringResources.LookupString(494070999));
-				if (!files_2) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494070983), CFormat)); }
+				if (!files_2) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494070983), culture)); }
 
 				Boolean files_3 = FileExists(FolderPath + StringResources.LookupString(494070844));
-				if (!files_3) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494070828), CFormat)); }
+				if (!files_3) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494070828), culture)); }
 
 				Boolean files_4 = FileExists(FolderPath + StringResources.LookupString(494070789));
-				if (!files_4) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494070896), CFormat)); }
+				if (!files_4) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494070896), culture)); }
 
 				Boolean files_5 = FileExists(FolderPath + StringResources.LookupString(494070868));
-				if (!files_5) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494070861), CFormat)); }
+				if (!files_5) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494070861), culture)); }
 
 				Boolean files_6 = FileExists(FolderPath + StringResources.LookupString(494068666));
-				if (!files_6) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068628), CFormat)); }
+				if (!files_6) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068628), culture)); }
 
 				Boolean files_7 = FileExists(FolderPath + StringResources.LookupString(494068623));
-				if (!files_7) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068708), CFormat)); }
+				if (!files_7) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068708), culture)); }
 
 				Boolean files_8 = FileExists(FolderPath + StringResources.LookupString(494068696));
-				if (!files_8) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068682), CFormat)); }
+				if (!files_8) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068682), culture)); }
 
 				Boolean files_9 = FileExists(FolderPath + StringResources.LookupString(494068525));
-				if (!files_9) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068510), CFormat)); }
+				if (!files_9) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068510), culture)); }
 
 				Boolean files_10 = FileExists(FolderPath + StringResources.LookupString(494068593));
-				if (!files_10) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068587), CFormat)); }
+				if (!files_10) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068587), culture)); }
 
 				Boolean files_11 = FileExists(FolderPath + StringResources.LookupString(494068555));
-				if (!files_11) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068388), CFormat)); }
+				if (!files_11) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068388), culture)); }
 
 				Boolean files_12 = FileExists(FolderPath + StringResources.LookupString(494068382));
-				if (!files_12) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068471), CFormat)); }
+				if (!files_12) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068471), culture)); }
 				Boolean files_13 = FileExists(FolderPath + StringResources.LookupString(494068459));
-				if (!files_13) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068419), CFormat)); }
+				if (!files_13) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068419), culture)); }
 
 				Boolean files_14 = FileExists(FolderPath + StringResources.LookupString(494068262));
-				if (!files_14) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068254), CFormat)); }
+				if (!files_14) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068254), culture)); }
 
 				Boolean files_15 = FileExists(FolderPath + StringResources.LookupString(494068349));
-				if (!files_15) { items_n.Add(resourceManager.GetString(StringResources.LookupString(494068333), CFormat)); }
+				if (!files_15) { missingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068333), culture)); }
 
 
-				string elements = string.Join(Environment.NewLine, items_n);
+				string missingList = string.Join(Environment.NewLine, missingFiles);
 
 				// The import goes ahead only when all fifteen files are present. Otherwise the
 				// user sees which ones are missing and the constructor returns.
 				if (files_1 && files_2 && files_3 && files_4 && files_5 && files_6 && files_7 && files_8
 					&& files_9 && files_10 && files_11 && files_12 && files_13 && files_14 && files_15)
 				{
-					MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068158), CFormat), resourceManager.GetString(StringResources.LookupString(494045300), CFormat), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+					MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068158), culture), resourceManager.GetString(StringResources.LookupString(494045300), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 
 					if (backgroundWorker1.IsBusy != true)
 					{
@@ -179,11 +179,11 @@ public sealed class DataImportForm : Form
 						return;
 					}
 
-					MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068113), CFormat), resourceManager.GetString(StringResources.LookupString(494045485), CFormat), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+					MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068113), culture), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 				}
 				else
 				{
-					MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068314), CFormat) + Environment.NewLine + elements, resourceManager.GetString(StringResources.LookupString(494060294), CFormat), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.Fade);
+					MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068314), culture) + Environment.NewLine + missingList, resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.Fade);
 					return;
 				}
 
@@ -272,254 +272,254 @@ public sealed class DataImportForm : Form
 		System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
 		System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
 
-			((BackgroundWorker)sender).ReportProgress(25, resourceManager.GetString(StringResources.LookupString(494068020), CFormat));
+			((BackgroundWorker)sender).ReportProgress(25, resourceManager.GetString(StringResources.LookupString(494068020), culture));
 
-			FileStream f_xml_1_FS = File.Open(FolderPath + StringResources.LookupString(494070914), FileMode.Open);
-			BinaryReader f_xml_1_BR = new BinaryReader(f_xml_1_FS);
+			FileStream coachStream = File.Open(FolderPath + StringResources.LookupString(494070914), FileMode.Open);
+			BinaryReader coachReader = new BinaryReader(coachStream);
 			//read the header here
-			f_xml_1_BR.ReadBytes(9);
-			int f_xml_1_Count = f_xml_1_BR.ReadInt16();
+			coachReader.ReadBytes(9);
+			int coachCount = coachReader.ReadInt16();
 			// The offset is taken right after the header, where the first record begins. A record
 			// that reads the wrong number of bytes shifts every record after it.
-			CoachOffset = (int)f_xml_1_BR.BaseStream.Position;
+			CoachOffset = (int)coachReader.BaseStream.Position;
 			//read header complete
 
 			Coaches = new List<CoachRecord>();
-			for (int i = 0; i < f_xml_1_Count; i++)
+			for (int i = 0; i < coachCount; i++)
 			{
-				CoachRecord coachTraits = new CoachRecord(f_xml_1_BR);
+				CoachRecord coachTraits = new CoachRecord(coachReader);
 				Coaches.Add(coachTraits);
 			}
 
-			f_xml_1_BR.Close();
+			coachReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(25, resourceManager.GetString(StringResources.LookupString(494068012), CFormat));
+			((BackgroundWorker)sender).ReportProgress(25, resourceManager.GetString(StringResources.LookupString(494068012), culture));
 
-			FileStream f_xml_2_FS = File.Open(FolderPath + StringResources.LookupString(494070999), FileMode.Open);
-			BinaryReader f_xml_2_BR = new BinaryReader(f_xml_2_FS);
+			FileStream cityStream = File.Open(FolderPath + StringResources.LookupString(494070999), FileMode.Open);
+			BinaryReader cityReader = new BinaryReader(cityStream);
 			//read the header here
-			f_xml_2_BR.ReadBytes(9);
-			Int32 f_xml_2_Count = f_xml_2_BR.ReadInt32();
-			AptitudeOffset = (int)f_xml_2_BR.BaseStream.Position;
+			cityReader.ReadBytes(9);
+			Int32 cityCount = cityReader.ReadInt32();
+			CityOffset = (int)cityReader.BaseStream.Position;
 			//read header complete
 
-			AptitudeRecords = new List<CityInfo>();
-			for (int i = 0; i < f_xml_2_Count; i++)
+			CityRecords = new List<CityInfo>();
+			for (int i = 0; i < cityCount; i++)
 			{
-				CityInfo aptitudeTraits = new CityInfo(f_xml_2_BR);
-				AptitudeRecords.Add(aptitudeTraits);
+				CityInfo cityTraits = new CityInfo(cityReader);
+				CityRecords.Add(cityTraits);
 			}
 
-			f_xml_2_BR.Close();
+			cityReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(30, resourceManager.GetString(StringResources.LookupString(494067973), CFormat));
+			((BackgroundWorker)sender).ReportProgress(30, resourceManager.GetString(StringResources.LookupString(494067973), culture));
 
-			FileStream f_xml_3_FS = File.Open(FolderPath + StringResources.LookupString(494070844), FileMode.Open);
-			BinaryReader f_xml_3_BR = new BinaryReader(f_xml_3_FS);
+			FileStream clubStream = File.Open(FolderPath + StringResources.LookupString(494070844), FileMode.Open);
+			BinaryReader clubReader = new BinaryReader(clubStream);
 			//read the header here
-			f_xml_3_BR.ReadBytes(9);
-			Int16 f_xml_3_Count = f_xml_3_BR.ReadInt16();
+			clubReader.ReadBytes(9);
+			Int16 clubCount = clubReader.ReadInt16();
 			int l = 0;
 			Clubs = new List<ClubRecord>();
-			ClubOffset = (int)f_xml_3_BR.BaseStream.Position;
+			ClubOffset = (int)clubReader.BaseStream.Position;
 
 			//read header complete
-			for (l = 0; l < f_xml_3_Count; l++)
+			for (l = 0; l < clubCount; l++)
 			{
-				ClubRecord clubTraits = new ClubRecord(f_xml_3_BR);
+				ClubRecord clubTraits = new ClubRecord(clubReader);
 				Clubs.Add(clubTraits);
 			}
 
-			f_xml_3_BR.Close();
+			clubReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(35, resourceManager.GetString(StringResources.LookupString(494068083), CFormat));
+			((BackgroundWorker)sender).ReportProgress(35, resourceManager.GetString(StringResources.LookupString(494068083), culture));
 
-			FileStream f_xml_4_FS = File.Open(FolderPath + StringResources.LookupString(494070789), FileMode.Open);
-			BinaryReader f_xml_4_BR = new BinaryReader(f_xml_4_FS);
+			FileStream squadInfoStream = File.Open(FolderPath + StringResources.LookupString(494070789), FileMode.Open);
+			BinaryReader squadInfoReader = new BinaryReader(squadInfoStream);
 			//read the header here
-			f_xml_4_BR.ReadBytes(9); 
-			Int32 f_xml_4_Count = f_xml_4_BR.ReadInt32();
-			SquadInfoOffset = (int)f_xml_4_BR.BaseStream.Position;
+			squadInfoReader.ReadBytes(9); 
+			Int32 squadInfoCount = squadInfoReader.ReadInt32();
+			SquadInfoOffset = (int)squadInfoReader.BaseStream.Position;
 			//read header complete
 
 			SquadInfos = new List<Ground>();
-			for (l = 0; l < (int)f_xml_4_Count; l++)
+			for (l = 0; l < squadInfoCount; l++)
 			{
-				Ground squadInfoTraits = new Ground(f_xml_4_BR);
+				Ground squadInfoTraits = new Ground(squadInfoReader);
 				SquadInfos.Add(squadInfoTraits);
 			}
 
-			f_xml_4_BR.Close();
+			squadInfoReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(40, resourceManager.GetString(StringResources.LookupString(494068052), CFormat));
+			((BackgroundWorker)sender).ReportProgress(40, resourceManager.GetString(StringResources.LookupString(494068052), culture));
 
-			FileStream f_xml_5_FS = File.Open(FolderPath + StringResources.LookupString(494070868), FileMode.Open);
-			BinaryReader f_xml_5_BR = new BinaryReader(f_xml_5_FS);
+			FileStream competitionStream = File.Open(FolderPath + StringResources.LookupString(494070868), FileMode.Open);
+			BinaryReader competitionReader = new BinaryReader(competitionStream);
 			//read the header here
-			f_xml_5_BR.ReadBytes(9);
-			Int32 f_xml_5_Count = f_xml_5_BR.ReadInt32();
-			CompetitionOffset = (int)f_xml_5_BR.BaseStream.Position;
+			competitionReader.ReadBytes(9);
+			Int32 competitionCount = competitionReader.ReadInt32();
+			CompetitionOffset = (int)competitionReader.BaseStream.Position;
 			//read header complete
 
 			Competitions = new List<CharacterData>();
-			for (l = 0; l < (int)f_xml_5_Count; l++)
+			for (l = 0; l < competitionCount; l++)
 			{
-				CharacterData CompTraits = new CharacterData(f_xml_5_BR);
-				Competitions.Add(CompTraits);
+				CharacterData competitionTraits = new CharacterData(competitionReader);
+				Competitions.Add(competitionTraits);
 			}
 
-			f_xml_5_BR.Close();
+			competitionReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(45, resourceManager.GetString(StringResources.LookupString(494068043), CFormat));
+			((BackgroundWorker)sender).ReportProgress(45, resourceManager.GetString(StringResources.LookupString(494068043), culture));
 
-			FileStream f_xml_6_FS = File.Open(FolderPath + StringResources.LookupString(494068666), FileMode.Open);
-			BinaryReader f_xml_6_BR = new BinaryReader(f_xml_6_FS);
+			FileStream squadStream = File.Open(FolderPath + StringResources.LookupString(494068666), FileMode.Open);
+			BinaryReader squadReader = new BinaryReader(squadStream);
 			//read the header here
-			f_xml_6_BR.ReadBytes(9);
-			Int32 f_xml_6_Count = f_xml_6_BR.ReadInt32();
-			SquadOffset = (int)f_xml_6_BR.BaseStream.Position;
+			squadReader.ReadBytes(9);
+			Int32 squadCount = squadReader.ReadInt32();
+			SquadOffset = (int)squadReader.BaseStream.Position;
 			//read header complete
 
 			Squads = new List<ClubStaffRecord>();
-			for (l = 0; l < (int)f_xml_6_Count; l++)
+			for (l = 0; l < squadCount; l++)
 			{
-				ClubStaffRecord squadTraits = new ClubStaffRecord(f_xml_6_BR);
+				ClubStaffRecord squadTraits = new ClubStaffRecord(squadReader);
 				Squads.Add(squadTraits);
 			}
 
-			f_xml_6_BR.Close();
+			squadReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(50, resourceManager.GetString(StringResources.LookupString(494067875), CFormat));
+			((BackgroundWorker)sender).ReportProgress(50, resourceManager.GetString(StringResources.LookupString(494067875), culture));
 
-			FileStream f_xml_7_FS = File.Open(FolderPath + StringResources.LookupString(494068623), FileMode.Open);
-			BinaryReader f_xml_7_BR = new BinaryReader(f_xml_7_FS);
+			FileStream contractStream = File.Open(FolderPath + StringResources.LookupString(494068623), FileMode.Open);
+			BinaryReader contractReader = new BinaryReader(contractStream);
 			//read the header here
-			f_xml_7_BR.ReadBytes(9);
-			Int16 f_xml_7_Count = f_xml_7_BR.ReadInt16();
+			contractReader.ReadBytes(9);
+			Int16 contractCount = contractReader.ReadInt16();
 			Contracts = new List<Badge>();
-			ContractOffset = (int)f_xml_7_BR.BaseStream.Position;
+			ContractOffset = (int)contractReader.BaseStream.Position;
 
-			for (l = 0; l < f_xml_7_Count; l++)
+			for (l = 0; l < contractCount; l++)
 			{
-				Badge contractTraits = new Badge(f_xml_7_BR);
+				Badge contractTraits = new Badge(contractReader);
 				Contracts.Add(contractTraits);
 			}
 			
-			f_xml_7_BR.Close();
+			contractReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(55, resourceManager.GetString(StringResources.LookupString(494067865), CFormat));
+			((BackgroundWorker)sender).ReportProgress(55, resourceManager.GetString(StringResources.LookupString(494067865), culture));
 
-			FileStream f_xml_8_FS = File.Open(FolderPath + StringResources.LookupString(494068696), FileMode.Open);
-			BinaryReader f_xml_8_BR = new BinaryReader(f_xml_8_FS);
+			FileStream personStream = File.Open(FolderPath + StringResources.LookupString(494068696), FileMode.Open);
+			BinaryReader personReader = new BinaryReader(personStream);
 			//read the header here
-			f_xml_8_BR.ReadBytes(9);
-			Int16 f_xml_8_Count = f_xml_8_BR.ReadInt16();
+			personReader.ReadBytes(9);
+			Int16 personCount = personReader.ReadInt16();
 
-			PersonCount = f_xml_8_Count;
+			PersonCount = personCount;
 			// The people file has one extra byte after the count. It is skipped so that
 			// PersonOffset and the first record start at the right place.
-			f_xml_8_BR.ReadByte();
-			PersonOffset = (int)f_xml_8_BR.BaseStream.Position;
+			personReader.ReadByte();
+			PersonOffset = (int)personReader.BaseStream.Position;
 			//read header complete
 
 			Persons = new List<Player>();
-			for (l = 0; l < f_xml_8_Count; l++)
+			for (l = 0; l < personCount; l++)
 			{
-				Player personTraits = new Player(f_xml_8_BR);
+				Player personTraits = new Player(personReader);
 				Persons.Add(personTraits);
 			}
 
-			f_xml_8_BR.Close();
+			personReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(60, resourceManager.GetString(StringResources.LookupString(494067964), CFormat));
+			((BackgroundWorker)sender).ReportProgress(60, resourceManager.GetString(StringResources.LookupString(494067964), culture));
 
-			FileStream f_xml_9_FS = File.Open(FolderPath + StringResources.LookupString(494068525), FileMode.Open);
-			BinaryReader f_xml_9_BR = new BinaryReader(f_xml_9_FS);
+			FileStream attributeStream = File.Open(FolderPath + StringResources.LookupString(494068525), FileMode.Open);
+			BinaryReader attributeReader = new BinaryReader(attributeStream);
 			//read the header here
-			f_xml_9_BR.ReadBytes(9);
-			Int16 f_xml_9_Count = f_xml_9_BR.ReadInt16();
+			attributeReader.ReadBytes(9);
+			Int16 attributeCount = attributeReader.ReadInt16();
 
 			Attributes = new List<ActorData>();
-			AttributeOffset = (int)f_xml_9_BR.BaseStream.Position;
+			AttributeOffset = (int)attributeReader.BaseStream.Position;
 
-			for (l = 0; l < f_xml_9_Count; l++)
+			for (l = 0; l < attributeCount; l++)
 			{
-				ActorData attributeTraits = new ActorData(f_xml_9_BR);
+				ActorData attributeTraits = new ActorData(attributeReader);
 				Attributes.Add(attributeTraits);
 			}
 
-			f_xml_9_BR.Close();
+			attributeReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(63, resourceManager.GetString(StringResources.LookupString(494067924), CFormat));
+			((BackgroundWorker)sender).ReportProgress(63, resourceManager.GetString(StringResources.LookupString(494067924), culture));
 
-			FileStream f_xml_10_FS = File.Open(FolderPath + StringResources.LookupString(494068593), FileMode.Open);
-			BinaryReader f_xml_10_BR = new BinaryReader(f_xml_10_FS);
+			FileStream trophyStream = File.Open(FolderPath + StringResources.LookupString(494068593), FileMode.Open);
+			BinaryReader trophyReader = new BinaryReader(trophyStream);
 			//read the header here
-			f_xml_10_BR.ReadBytes(9);
-			Int32 f_xml_10_Count = f_xml_10_BR.ReadInt32();
+			trophyReader.ReadBytes(9);
+			Int32 trophyCount = trophyReader.ReadInt32();
 
 			Trophies = new List<StatBlock>();
-			TrophyOffset = (int)f_xml_10_BR.BaseStream.Position;
+			TrophyOffset = (int)trophyReader.BaseStream.Position;
 
-			for (l = 0; l < f_xml_10_Count; l++)
+			for (l = 0; l < trophyCount; l++)
 			{
-				StatBlock trophyTraits = new StatBlock(f_xml_10_BR);
+				StatBlock trophyTraits = new StatBlock(trophyReader);
 				Trophies.Add(trophyTraits);
 			}
 
-			f_xml_10_BR.Close();
+			trophyReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(65, resourceManager.GetString(StringResources.LookupString(494067765), CFormat));
+			((BackgroundWorker)sender).ReportProgress(65, resourceManager.GetString(StringResources.LookupString(494067765), culture));
 
-			FileStream f_xml_11_FS = File.Open(FolderPath + StringResources.LookupString(494068555), FileMode.Open);
-			BinaryReader f_xml_11_BR = new BinaryReader(f_xml_11_FS);
+			FileStream rosterStream = File.Open(FolderPath + StringResources.LookupString(494068555), FileMode.Open);
+			BinaryReader rosterReader = new BinaryReader(rosterStream);
 			//read the header here
-			f_xml_11_BR.ReadBytes(9);
-			Int16 f_xml_11_Count = f_xml_11_BR.ReadInt16();
+			rosterReader.ReadBytes(9);
+			Int16 rosterCount = rosterReader.ReadInt16();
 
 			Rosters = new List<HeaderRecord>();
-			RosterOffset = (int)f_xml_11_BR.BaseStream.Position;
+			RosterOffset = (int)rosterReader.BaseStream.Position;
 
-			for (l = 0; l < f_xml_11_Count; l++)
+			for (l = 0; l < rosterCount; l++)
 			{
-				HeaderRecord rosterTraits = new HeaderRecord(f_xml_11_BR);
+				HeaderRecord rosterTraits = new HeaderRecord(rosterReader);
 				Rosters.Add(rosterTraits);
 			}
 
-			f_xml_11_BR.Close();
+			rosterReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(70, resourceManager.GetString(StringResources.LookupString(494067756), CFormat));
+			((BackgroundWorker)sender).ReportProgress(70, resourceManager.GetString(StringResources.LookupString(494067756), culture));
 
-			FileStream f_xml_12_FS = File.Open(FolderPath + StringResources.LookupString(494068349), FileMode.Open);
-			BinaryReader f_xml_12_BR = new BinaryReader(f_xml_12_FS);
+			FileStream nameTableStream = File.Open(FolderPath + StringResources.LookupString(494068349), FileMode.Open);
+			BinaryReader nameTableReader = new BinaryReader(nameTableStream);
 			// The name table has no 9-byte header, only a 4-byte length of the string data that
 			// follows.
-			int f_xml_12_size = f_xml_12_BR.ReadInt32();
+			int nameTableSize = nameTableReader.ReadInt32();
 
-			NameTableOffset = (int)f_xml_12_BR.BaseStream.Position;
-			int f_xml_12 = 0;
-			int startFIdx = 0;
-			string bytes = string.Empty;
+			NameTableOffset = (int)nameTableReader.BaseStream.Position;
+			int position = 0;
+			int zeroPosition = 0;
+			string currentName = string.Empty;
 
 			NameEntries = new List<NameEntry>();
 
 			// The size field bounds the loop, so bytes after the last zero within that size never
 			// form an entry. Two zeros in a row add an entry with an empty name at the second
 			// zero's position.
-			while (f_xml_12 < f_xml_12_size)
+			while (position < nameTableSize)
 			{
-				byte b = f_xml_12_BR.ReadByte();
+				byte b = nameTableReader.ReadByte();
 
 				if (b == 0)
 				{
-					startFIdx = f_xml_12;
+					zeroPosition = position;
 				}
 
 				if (b != 0)
 				{
 					// Each byte is cast straight to a char, so only single-byte characters come
 					// through unchanged. Multi-byte text is split into separate chars.
-					bytes = bytes + (char)b;
+					currentName = currentName + (char)b;
 				}
 				else
 				{
@@ -527,65 +527,65 @@ public sealed class DataImportForm : Form
 					// offset is where its first byte sits, counted from just after the leading
 					// size field. For example, "Ab\0Cde\0" gives offsets 0 and 3, because the
 					// zeros at 2 and 6 minus the lengths 2 and 3 give 0 and 3.
-					int index = startFIdx - bytes.Length;
+					int index = zeroPosition - currentName.Length;
 					NameEntry nameTraits = new NameEntry();
-					nameTraits.SetName(bytes);
+					nameTraits.SetName(currentName);
 					nameTraits.SetOffset(index);
 					NameEntries.Add(nameTraits);
 
-					bytes = string.Empty;
+					currentName = string.Empty;
 				}
-				f_xml_12++;
+				position++;
 			}
 
-			f_xml_12_BR.Close();
+			nameTableReader.Close();
 
-			((BackgroundWorker)sender).ReportProgress(75, resourceManager.GetString(StringResources.LookupString(494067719), CFormat));
+			((BackgroundWorker)sender).ReportProgress(75, resourceManager.GetString(StringResources.LookupString(494067719), culture));
 
-			FileStream f_xml_13_FS = File.Open(FolderPath + StringResources.LookupString(494068382), FileMode.Open);
-			BinaryReader f_xml_13_BR = new BinaryReader(f_xml_13_FS);
-			f_xml_13_BR.ReadBytes(9);
-			Int16 f_xml_13_Count = f_xml_13_BR.ReadInt16();
+			FileStream firstNameStream = File.Open(FolderPath + StringResources.LookupString(494068382), FileMode.Open);
+			BinaryReader firstNameReader = new BinaryReader(firstNameStream);
+			firstNameReader.ReadBytes(9);
+			Int16 firstNameCount = firstNameReader.ReadInt16();
 
 			FirstNames = new List<ContractRecord>();
-			for (l = 0; l < f_xml_13_Count; l++)
+			for (l = 0; l < firstNameCount; l++)
 			{
-				ContractRecord firstNameTraits = new ContractRecord(f_xml_13_BR);
+				ContractRecord firstNameTraits = new ContractRecord(firstNameReader);
 				FirstNames.Add(firstNameTraits);
 			}
 
-			f_xml_13_BR.Close();
+			firstNameReader.Close();
 
-			FileStream f_xml_14_FS = File.Open(FolderPath + StringResources.LookupString(494068459), FileMode.Open);
-			BinaryReader f_xml_14_BR = new BinaryReader(f_xml_14_FS);
-			f_xml_14_BR.ReadBytes(9);
-			Int16 f_xml_14_Count = f_xml_14_BR.ReadInt16();
+			FileStream secondNameStream = File.Open(FolderPath + StringResources.LookupString(494068459), FileMode.Open);
+			BinaryReader secondNameReader = new BinaryReader(secondNameStream);
+			secondNameReader.ReadBytes(9);
+			Int16 secondNameCount = secondNameReader.ReadInt16();
 
 			SecondNames = new List<OptionalRecord>();
-			for (l = 0; l < f_xml_14_Count; l++)
+			for (l = 0; l < secondNameCount; l++)
 			{
-				OptionalRecord secondNameTraits = new OptionalRecord(f_xml_14_BR);
+				OptionalRecord secondNameTraits = new OptionalRecord(secondNameReader);
 				SecondNames.Add(secondNameTraits);
 			}
 
-			f_xml_14_BR.Close();
+			secondNameReader.Close();
 
-			FileStream f_xml_15_FS = File.Open(FolderPath + StringResources.LookupString(494068262), FileMode.Open);
-			BinaryReader f_xml_15_BR = new BinaryReader(f_xml_15_FS);
-			f_xml_15_BR.ReadBytes(9);
-			Int16 f_xml_15_Count = f_xml_15_BR.ReadInt16();
+			FileStream commonNameStream = File.Open(FolderPath + StringResources.LookupString(494068262), FileMode.Open);
+			BinaryReader commonNameReader = new BinaryReader(commonNameStream);
+			commonNameReader.ReadBytes(9);
+			Int16 commonNameCount = commonNameReader.ReadInt16();
 
 			CommonNames = new List<AccountRecord>();
-			for (l = 0; l < f_xml_15_Count; l++)
+			for (l = 0; l < commonNameCount; l++)
 			{
-				AccountRecord commonNameTraits = new AccountRecord(f_xml_15_BR);
+				AccountRecord commonNameTraits = new AccountRecord(commonNameReader);
 				CommonNames.Add(commonNameTraits);
 			}
 
-			f_xml_15_BR.Close();
+			commonNameReader.Close();
 			//Finished Reading the Files
 
-			((BackgroundWorker)sender).ReportProgress(80, resourceManager.GetString(StringResources.LookupString(494067835), CFormat));
+			((BackgroundWorker)sender).ReportProgress(80, resourceManager.GetString(StringResources.LookupString(494067835), culture));
 
 			// Resolve the first, second and common names used by the people
 			List<FirstName> firstNames = Persons.Join(FirstNames,
@@ -658,14 +658,14 @@ public sealed class DataImportForm : Form
 				}
 			}
 
-			foreach (CoachRecord list in Coaches)
+			foreach (CoachRecord coach in Coaches)
 			{
-				list.CoachingTypeString = Enum.GetName(typeof(StaffEnums.CoachRoles), list.CoachRole);
-				list.SetCoachBadgeName(Enum.GetName(typeof(StaffEnums.CoachBadge), list.CoachBadgeId));
-				list.SetCoachAptitudeName(Enum.GetName(typeof(StaffEnums.CoachAptitude), list.CoachAptitudeId));
+				coach.CoachingTypeString = Enum.GetName(typeof(StaffEnums.CoachRoles), coach.CoachRole);
+				coach.SetCoachBadgeName(Enum.GetName(typeof(StaffEnums.CoachBadge), coach.CoachBadgeId));
+				coach.SetCoachAptitudeName(Enum.GetName(typeof(StaffEnums.CoachAptitude), coach.CoachAptitudeId));
 			}
 
-			((BackgroundWorker)sender).ReportProgress(85, resourceManager.GetString(StringResources.LookupString(494067784), CFormat));
+			((BackgroundWorker)sender).ReportProgress(85, resourceManager.GetString(StringResources.LookupString(494067784), culture));
 
 			RegularClubs = new List<ClubRecord>();
 			ReserveClubs = new List<ClubRecord>();
@@ -762,15 +762,15 @@ public sealed class DataImportForm : Form
 
 			((BackgroundWorker)sender).ReportProgress(88, StringResources.LookupString(494069737));
 
-			foreach (ClubStaffRecord list in Squads)
+			foreach (ClubStaffRecord squad in Squads)
 			{
-				if (list.SquadInfoIndex != -1)
+				if (squad.SquadInfoIndex != -1)
 				{
-					list.SquadInfo = SquadInfos[list.SquadInfoIndex];
+					squad.SquadInfo = SquadInfos[squad.SquadInfoIndex];
 				}
 			}
 
-			((BackgroundWorker)sender).ReportProgress(90, resourceManager.GetString(StringResources.LookupString(494069704), CFormat));
+			((BackgroundWorker)sender).ReportProgress(90, resourceManager.GetString(StringResources.LookupString(494069704), culture));
 
 			// Clubs is narrowed to regular clubs only after nation names have been filled in for
 			// every club. From here on, the ClubId and LinkedContactId lookups below search only
@@ -827,126 +827,126 @@ public sealed class DataImportForm : Form
 				entry => entry.GetOffset(),
 				(name, entry) => new CommonName { CommonNameID = name.Id, Cname = entry.GetName() }).ToList();
 
-			((BackgroundWorker)sender).ReportProgress(95, resourceManager.GetString(StringResources.LookupString(494069551), CFormat));
+			((BackgroundWorker)sender).ReportProgress(95, resourceManager.GetString(StringResources.LookupString(494069551), culture));
 
 			ContractedPersons = new List<Player>();
 			LoanedPersons = new List<Player>();
 			FreePersons = new List<Player>();
 
-			foreach (Player list in Persons)
+			foreach (Player person in Persons)
 			{
-				list.ClubRoleName = Conversions.GetDescription((StaffEnums.StaffRole)list.RoleId);
+				person.ClubRoleName = Conversions.GetDescription((StaffEnums.StaffRole)person.RoleId);
 
-				if (list.CoachId != -1)
+				if (person.CoachId != -1)
 				{
-					list.Coach = Coaches.Find(c => c.Id == list.CoachId);
+					person.Coach = Coaches.Find(c => c.Id == person.CoachId);
 				}
 
 				// A set AttributeId places the person in ContractedPersons, and a set ContractId
 				// places them in LoanedPersons. A person can be in both lists, and FreePersons
 				// holds only those with neither.
-				if (list.AttributeId != -1)
+				if (person.AttributeId != -1)
 				{
-					list.AttributeData = Attributes.Find(x => x.Identifier == list.AttributeId);
-					if (list.ClubName == String.Empty || list.ClubName == string.Empty || list.ClubName == null)
-						list.ClubName = string.Empty;
-					ContractedPersons.Add(list);
+					person.AttributeData = Attributes.Find(x => x.Identifier == person.AttributeId);
+					if (person.ClubName == String.Empty || person.ClubName == string.Empty || person.ClubName == null)
+						person.ClubName = string.Empty;
+					ContractedPersons.Add(person);
 				}
 
-				if (list.ContractId != -1)
+				if (person.ContractId != -1)
 				{
-					list.Contract = Contracts.Find(c => c.Id == list.ContractId);
-					if (list.ClubName == String.Empty || list.ClubName == string.Empty || list.ClubName == null)
-						list.ClubName = string.Empty;
-					LoanedPersons.Add(list);
+					person.Contract = Contracts.Find(c => c.Id == person.ContractId);
+					if (person.ClubName == String.Empty || person.ClubName == string.Empty || person.ClubName == null)
+						person.ClubName = string.Empty;
+					LoanedPersons.Add(person);
 				}
 
 				// Strengths are only worked out when attribute data was linked above. A Find with
 				// no match passes null on to DescribeStrengths.
-				if (list.AttributeId != -1)
+				if (person.AttributeId != -1)
 				{
-					list.Strengths = DescribeStrengths(list.AttributeData);
+					person.Strengths = DescribeStrengths(person.AttributeData);
 				}
 
-				if (list.ContractId == -1 && list.AttributeId == -1)
+				if (person.ContractId == -1 && person.AttributeId == -1)
 				{
-					FreePersons.Add(list);
+					FreePersons.Add(person);
 				}
 
 				// ClubName is assigned after the ClubName checks above. That makes the display
 				// name below the first thing to see the resolved club name.
-				if (list.ClubId != -1)
+				if (person.ClubId != -1)
 				{
-					list.ClubName = Clubs.Find(c => c.Id == list.ClubId).ClubName;
+					person.ClubName = Clubs.Find(c => c.Id == person.ClubId).ClubName;
 				}
 
-				if (list.LinkedContactId != -1)
+				if (person.LinkedContactId != -1)
 				{
-					list.LinkedContactName = Clubs.Find(c => c.Id == list.LinkedContactId).ClubName;
+					person.LinkedContactName = Clubs.Find(c => c.Id == person.LinkedContactId).ClubName;
 				}
 
-				if (list.BirthDate.DayOfYear != -1 && list.BirthDate.Year != -1)
+				if (person.BirthDate.DayOfYear != -1 && person.BirthDate.Year != -1)
 				{
 					// The birth date is stored as a year plus a 0-based day of the year, so day 0
 					// is 1 January. For example, year 2000 with day 59 gives 29 February 2000,
 					// because the year is a leap year.
-					DateTime dt1 = new DateTime((int)list.BirthDate.Year, 1, 1).AddDays((double)list.BirthDate.DayOfYear);
-					string outputStringToDateTimeData = dt1.ToString("MM/dd/yyyy");
+					DateTime birthday = new DateTime((int)person.BirthDate.Year, 1, 1).AddDays((double)person.BirthDate.DayOfYear);
+					string birthdayText = birthday.ToString("MM/dd/yyyy");
 
 					// The date is formatted to text and parsed back with the same pattern and
-					// culture, so d1 holds the same calendar day as dt1.
-					DateTime d1 = DateTime.ParseExact(outputStringToDateTimeData, "MM/dd/yyyy", System.Globalization.CultureInfo.CurrentCulture);
+					// culture, so birthDate holds the same calendar day as birthday.
+					DateTime birthDate = DateTime.ParseExact(birthdayText, "MM/dd/yyyy", System.Globalization.CultureInfo.CurrentCulture);
 
 					// ReferenceDate is parsed with the thread culture, which is set to en-US at
 					// the top of this method. The string must therefore be in a form that culture
 					// accepts.
-					DateTime d2 = Convert.ToDateTime(ReferenceDate);
+					DateTime referenceDate = Convert.ToDateTime(ReferenceDate);
 
 					// This takes the difference in years, then subtracts one if the birthday has
 					// not yet come in the reference year. For example, a birth date of 10
 					// September 2000 against a reference of 1 July 2016 gives 16, then 15.
-					Int32 d3 = d2.Year - d1.Year;
+					Int32 age = referenceDate.Year - birthDate.Year;
 
-					if (d1 > d2.AddYears(-d3)) d3--;
+					if (birthDate > referenceDate.AddYears(-age)) age--;
 
-					list.Age = d3;
+					person.Age = age;
 				}
 
-				ClubRecord result1 = ReserveClubs.Find(p => p.Id == list.NationId);
-				ClubRecord result2 = ReserveClubs.Find(p => p.Id == list.SecondNationId);
-				ClubRecord result3 = ReserveClubs.Find(p => p.Id == list.ThirdNationId);
+				ClubRecord nation = ReserveClubs.Find(p => p.Id == person.NationId);
+				ClubRecord secondNation = ReserveClubs.Find(p => p.Id == person.SecondNationId);
+				ClubRecord thirdNation = ReserveClubs.Find(p => p.Id == person.ThirdNationId);
 
 				// NationId is read without a -1 check, so every person is expected to have a
 				// primary nation found in ReserveClubs.
-				list.NationName = result1.ClubName;
-				if (list.SecondNationId != -1) 
-					list.SecondNationName = result2.ClubName;
+				person.NationName = nation.ClubName;
+				if (person.SecondNationId != -1) 
+					person.SecondNationName = secondNation.ClubName;
 				else
-					list.SecondNationName = string.Empty;
+					person.SecondNationName = string.Empty;
 
 				// When ThirdNationId is -1, ThirdNationName keeps whatever value the record
 				// already had.
-				if (list.ThirdNationId != -1)
-					list.ThirdNationName = result3.ClubName;
+				if (person.ThirdNationId != -1)
+					person.ThirdNationName = thirdNation.ClubName;
 
 				// Contact ids are also used as positions in Persons.
-				if (list.FirstClubIndex != -1)
-					list.FirstClubName = Persons[list.FirstClubIndex].FullName;
+				if (person.FirstClubIndex != -1)
+					person.FirstClubName = Persons[person.FirstClubIndex].FullName;
 
-				if (list.SecondClubIndex != -1)
-					list.SecondClubName = Persons[list.SecondClubIndex].FullName;
+				if (person.SecondClubIndex != -1)
+					person.SecondClubName = Persons[person.SecondClubIndex].FullName;
 
 				// People without a club get one fixed suffix. People with a club get their name
 				// followed by the club name with one substring removed, inside the surrounding
 				// resource strings.
-				list.SetDisplayName(string.IsNullOrEmpty(list.ClubName)
-					? list.FullName + StringResources.LookupString(494045753)
-					: list.FullName + StringResources.LookupString(494045897) + list.ClubName.Replace(StringResources.LookupString(494045908), string.Empty).ToString() + StringResources.LookupString(494045745));
+				person.SetDisplayName(string.IsNullOrEmpty(person.ClubName)
+					? person.FullName + StringResources.LookupString(494045753)
+					: person.FullName + StringResources.LookupString(494045897) + person.ClubName.Replace(StringResources.LookupString(494045908), string.Empty).ToString() + StringResources.LookupString(494045745));
 			}
 
 			// Full names with a club are keyed on PictureID. Periods are removed from the club
 			// name shown in brackets.
-			var listOf_3 = ContractedPersons.OrderBy(item => item.FullName)
+			var clubEntries = ContractedPersons.OrderBy(item => item.FullName)
 									 .GroupBy(item => new { item.FullName, item.PictureID })
 									 .Select(group => new ClubEntry
 											 {
@@ -954,7 +954,7 @@ public sealed class DataImportForm : Form
 												 UId = group.First().PictureID
 											 }).Distinct().ToList();
 
-			FullNameClubs = listOf_3;
+			FullNameClubs = clubEntries;
 		}
 
 	/// <summary>
