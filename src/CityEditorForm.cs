@@ -17,29 +17,29 @@ public sealed class CityEditorForm : Form
 	private CultureInfo culture;
 	private Control owner;
 	private short maxCityId;
-	private int competitionId;
+	private int maxHeaderId;
 	private int maxCodeIndex;
-	private short maxDce;
-	private int nextCityDbv;
-	private int nextCompetitionDpz;
+	private short maxClubId;
+	private int nextCityPopulation;
+	private int nextHeaderSeed;
 	private TextBox nameBox, shortNameBox, ratingBox, tierBox, flagsBox, groundNameBox, totalBox, sumBox;
 	private ComboBox nationCombo, locationCombo;
 	private Button saveButton, cancelButton;
 
 	/// <summary>
-	/// competitionId is the largest header id in use; nextCityDbv and nextCompetitionDpz are
+	/// maxHeaderId is the largest header id in use; nextCityPopulation and nextHeaderSeed are
 	/// already the next free values. The owner must be the main window, with its city locations
 	/// loaded.
 	/// </summary>
-	public CityEditorForm(Control owner, short maxCityId, int competitionId, int maxCodeIndex, short maxDce, int nextCityDbv, int nextCompetitionDpz)
+	public CityEditorForm(Control owner, short maxCityId, int maxHeaderId, int maxCodeIndex, short maxClubId, int nextCityPopulation, int nextHeaderSeed)
 	{
 		this.owner = owner;
 		this.maxCityId = maxCityId;
-		this.competitionId = competitionId;
+		this.maxHeaderId = maxHeaderId;
 		this.maxCodeIndex = maxCodeIndex;
-		this.maxDce = maxDce;
-		this.nextCityDbv = nextCityDbv;
-		this.nextCompetitionDpz = nextCompetitionDpz;
+		this.maxClubId = maxClubId;
+		this.nextCityPopulation = nextCityPopulation;
+		this.nextHeaderSeed = nextHeaderSeed;
 		MainForm2 mainForm = (MainForm2)owner;
 		resources = new ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
 		culture = CultureInfo.CreateSpecificCulture(mainForm.CultureName);
@@ -131,7 +131,7 @@ public sealed class CityEditorForm : Form
 		{
 			cityID = (short)(maxCityId + 1),
 			cityName = location.cityName,
-			Population = nextCityDbv,
+			Population = nextCityPopulation,
 			Region = nation.dce,
 			// PosX is the latitude and PosY the longitude, as the nearest-city lookup reads them.
 			PosX = (float)location.latitude,
@@ -143,8 +143,8 @@ public sealed class CityEditorForm : Form
 		// appended.
 		HeaderRecord header = new HeaderRecord
 		{
-			Ident = competitionId + 1,
-			Seed = nextCompetitionDpz,
+			Ident = maxHeaderId + 1,
+			Seed = nextHeaderSeed,
 			Flag = (short)mainForm.PlayerRecords.Count,
 			Total = Convert.ToInt32(totalBox.Text),
 			Sum = Convert.ToInt32(sumBox.Text),
@@ -154,11 +154,11 @@ public sealed class CityEditorForm : Form
 		// offers the kit styles.
 		ClubRecord club = new ClubRecord
 		{
-			ClubId = (short)(maxDce + 1),
+			ClubId = (short)(maxClubId + 1),
 			Code = maxCodeIndex + 1,
 			Name = nameBox.Text,
 			ShortName = shortNameBox.Text,
-			FlagTeamID = (short)(maxDce + 1),
+			FlagTeamID = (short)(maxClubId + 1),
 			StaffIndex = nation.dck,
 			dcl = nation.dci,
 			ddb = header.Ident,

@@ -7,34 +7,34 @@ public sealed class NearestCityFinder : ICityDataSource<CityInfo>
 {
     public ListHolder<CityInfo> GetCities(List<CityInfo> content)
     {
-        List<cityLocations> myCityLocations = LoadCityLocations(); // from xml loads all the locations.
-        List<double> l_shortDistance = new List<double>(); // temp collection of shortest distance to city. inserted only one elemnet. 
-        List<cityLocations> shortCity = new List<cityLocations>(); //temp collection of shortest city. to be compared against cityLocations.
+        List<cityLocations> locations = LoadCityLocations(); // from xml loads all the locations.
+        List<double> shortestDistance = new List<double>(); // temp collection of shortest distance to city. inserted only one elemnet. 
+        List<cityLocations> nearestCity = new List<cityLocations>(); //temp collection of shortest city. to be compared against cityLocations.
         List<CityInfo> calculatedContent = new List<CityInfo>(); 
-        l_shortDistance.Add(50000000);
-        foreach (var line in content)
+        shortestDistance.Add(50000000);
+        foreach (var cityInfo in content)
         {
-            foreach (cityLocations city in myCityLocations)
+            foreach (cityLocations location in locations)
             {
-                double dist = line.PosY - (double)city.longitude; //lontitude difference.
-                double val = Math.Sin(Conversions.ToRadians(line.PosX)) * Math.Sin(Conversions.ToRadians((double)city.latitude)) + Math.Cos(Conversions.ToRadians(line.PosX)) * Math.Cos(Conversions.ToRadians((double)city.latitude)) * Math.Cos(Conversions.ToRadians(dist));
-                val = Math.Acos(Math.Min(1, val)); //inverse cos; rounding can lift an exact match above 1
-                val = Conversions.ToDegrees(val);
-                val = val * 60 * 1.1515; // calculating the distance in miles
-                if (val < l_shortDistance[0])
+                double longitudeDifference = cityInfo.PosY - (double)location.longitude; //lontitude difference.
+                double distance = Math.Sin(Conversions.ToRadians(cityInfo.PosX)) * Math.Sin(Conversions.ToRadians((double)location.latitude)) + Math.Cos(Conversions.ToRadians(cityInfo.PosX)) * Math.Cos(Conversions.ToRadians((double)location.latitude)) * Math.Cos(Conversions.ToRadians(longitudeDifference));
+                distance = Math.Acos(Math.Min(1, distance)); //inverse cos; rounding can lift an exact match above 1
+                distance = Conversions.ToDegrees(distance);
+                distance = distance * 60 * 1.1515; // calculating the distance in miles
+                if (distance < shortestDistance[0])
                 {
-                    l_shortDistance.RemoveAt(0);
-                    l_shortDistance.Add(val);
-                    if(shortCity.Count > 0)
+                    shortestDistance.RemoveAt(0);
+                    shortestDistance.Add(distance);
+                    if(nearestCity.Count > 0)
                     {        
-                        shortCity.RemoveAt(0);
+                        nearestCity.RemoveAt(0);
                     }
-                    shortCity.Add(new cityLocations
+                    nearestCity.Add(new cityLocations
                     {
-                        cityName = city.cityName,
-                        latitude = city.latitude,
-                        longitude = city.longitude,
-                        country = city.country,
+                        cityName = location.cityName,
+                        latitude = location.latitude,
+                        longitude = location.longitude,
+                        country = location.country,
                         
                     });
                 }
@@ -44,17 +44,17 @@ public sealed class NearestCityFinder : ICityDataSource<CityInfo>
             {
                 calculatedContent.Add(new CityInfo//add a new calculated row.
                 {
-                    Tier = line.Tier,
-                    cityID = line.cityID,
-                    cityName = shortCity[0].cityName,
-                    PosX = line.PosX,
-                    PosY = line.PosY,
-                    Region = line.Region,
-                    Flags = line.Flags,
+                    Tier = cityInfo.Tier,
+                    cityID = cityInfo.cityID,
+                    cityName = nearestCity[0].cityName,
+                    PosX = cityInfo.PosX,
+                    PosY = cityInfo.PosY,
+                    Region = cityInfo.Region,
+                    Flags = cityInfo.Flags,
                 });
-                shortCity.RemoveAt(0);
-                l_shortDistance.RemoveAt(0);
-                l_shortDistance.Add(50000000);
+                nearestCity.RemoveAt(0);
+                shortestDistance.RemoveAt(0);
+                shortestDistance.Add(50000000);
             }
             catch ( Exception )
             {
@@ -71,7 +71,7 @@ public sealed class NearestCityFinder : ICityDataSource<CityInfo>
     }
     public List<cityLocations> LoadCityLocations( )
     {
-        XmlSerializer xmlSorializer = new XmlSerializer(typeof(List<cityLocations>));
+        XmlSerializer xmlSerializer = new XmlSerializer(typeof(List<cityLocations>));
         TextReader reader = null;
         List<cityLocations> content = new List<cityLocations>();
         String path = AppDomain.CurrentDomain.BaseDirectory;
@@ -84,7 +84,7 @@ public sealed class NearestCityFinder : ICityDataSource<CityInfo>
            
             System.Xml.XmlTextReader xmlReader = new System.Xml.XmlTextReader(reader);
             xmlReader.XmlResolver = null;
-            content = (List<cityLocations>)xmlSorializer.Deserialize(xmlReader);
+            content = (List<cityLocations>)xmlSerializer.Deserialize(xmlReader);
         }
         return content;
     }

@@ -33,17 +33,17 @@ public sealed class PlayerRegistrationForm : Form
 	private Button saveButton, cancelButton;
 
 	/// <summary>
-	/// ClubCode is the people file's record count, which is the id the new person gets; the other
+	/// newPersonId is the people file's record count, which is the id the new person gets; the other
 	/// values are the highest ids in use. The owner must be the main window.
 	/// </summary>
-	public PlayerRegistrationForm(Control owner, short ClubCode, short maxRound, int maxPictureId, short maxStage, short maxGrade, short maxTier)
+	public PlayerRegistrationForm(Control owner, short newPersonId, short maxBadgeId, int maxPictureId, short maxCoachId, short maxScoutId, short maxPhysioId)
 	{
 		this.owner = owner;
-		personId = ClubCode;
-		badgeId = (short)(maxRound + 1);
-		coachId = (short)(maxStage + 1);
-		scoutId = (short)(maxGrade + 1);
-		physioId = (short)(maxTier + 1);
+		personId = newPersonId;
+		badgeId = (short)(maxBadgeId + 1);
+		coachId = (short)(maxCoachId + 1);
+		scoutId = (short)(maxScoutId + 1);
+		physioId = (short)(maxPhysioId + 1);
 		// The add-player window's rule: a picture id below 1100000000 is raised to it, any other
 		// gets the next number.
 		pictureId = maxPictureId < 1100000000 ? 1100000000 : maxPictureId + 1;
