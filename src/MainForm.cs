@@ -24,7 +24,7 @@ public sealed partial class MainForm : Form {
     public YearDay joinDate;
     public SlotEntry currentBatch;
     public List<PositionInfo> positionOptions;
-    public bool isSpecialMode;
+    public bool showDetails;
 
     private IContainer components;
     private MainTabControl pageTabs;
@@ -292,7 +292,7 @@ public sealed partial class MainForm : Form {
         MainForm2 mainWindow = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         // The editor window is looked up by its form name and cast directly. The creator
         // therefore has to be opened while that window is open.
-        isSpecialMode = mainWindow.ShowDetails;
+        showDetails = mainWindow.ShowDetails;
 
 
         List<FirstName> firstNames = mainWindow.BatchEntriesSecondary;
