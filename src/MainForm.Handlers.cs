@@ -195,10 +195,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     private void ListSelect(object sender, System.EventArgs e) {
         // A selection of none or of several items leaves the current tab unchanged.
         if ((this.navigationList.SelectedItems.Count == 1)) {
-            int selectnumber = this.navigationList.SelectedIndices[0];
+            int selectedIndex = this.navigationList.SelectedIndices[0];
             // These indices must match the order of itemKeys in ApplyResources, which sets the item
             // captions. Indices outside 0 to 6 are ignored.
-            switch (selectnumber) {
+            switch (selectedIndex) {
                 case 0:
                     this.pageTabs.SelectedTab = this.GeneralTab;
                     break;
