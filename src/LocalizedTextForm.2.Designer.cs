@@ -27,7 +27,7 @@ public sealed partial class LocalizedTextForm : System.Windows.Forms.Form {
         this.generalLabel16.Text = this.resources.GetString(StringResources.LookupString(494050689), this.culture);
         this.localizedLabel68.Text = this.resources.GetString(StringResources.LookupString(494050813), this.culture);
         this.localizedLabel67.Text = this.resources.GetString(StringResources.LookupString(494050792), this.culture);
-        this.generalBrowseButton.Text = this.resources.GetString(StringResources.LookupString(494049417), this.culture);
+        this.saveButton1.Text = this.resources.GetString(StringResources.LookupString(494049417), this.culture);
         this.addressLabel12.Text = this.resources.GetString(StringResources.LookupString(494050782), this.culture);
 
         this.contactLabel1.Text = this.resources.GetString(StringResources.LookupString(494050615), this.culture);
@@ -86,8 +86,8 @@ public sealed partial class LocalizedTextForm : System.Windows.Forms.Form {
         this.extraLabel14.Text = this.resources.GetString(StringResources.LookupString(494047705), this.culture);
         this.extraLabel16.Text = this.resources.GetString(StringResources.LookupString(494047690), this.culture);
         this.extraLabel17.Text = this.resources.GetString(StringResources.LookupString(494047524), this.culture);
-        this.generalBrowseButton.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
-        this.localizedButton02.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
+        this.saveButton1.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
+        this.exitButton1.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
         this.extraLabel12.Text = this.resources.GetString(StringResources.LookupString(494047507), this.culture);
         this.localizedLabel84.Text = this.resources.GetString(StringResources.LookupString(494047490), this.culture);
         this.localizedLabel85.Text = this.resources.GetString(StringResources.LookupString(494047613), this.culture);
@@ -102,21 +102,21 @@ public sealed partial class LocalizedTextForm : System.Windows.Forms.Form {
         this.localizedLabel82.Text = this.resources.GetString(StringResources.LookupString(494064411), this.culture);
         this.localizedLabel83.Text = this.resources.GetString(StringResources.LookupString(494064499), this.culture);
 
-        this.localizedButton04.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
-        this.localizedButton06.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
-        this.localizedButton08.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
-        this.localizedButton10.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
-        this.localizedButton12.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
-        this.localizedButton14.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
-        this.localizedButton16.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
+        this.exitButton2.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
+        this.exitButton3.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
+        this.exitButton4.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
+        this.exitButton5.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
+        this.exitButton6.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
+        this.exitButton7.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
+        this.exitButton8.Text = this.resources.GetString(StringResources.LookupString(494046642), this.culture);
 
-        this.localizedButton03.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
-        this.localizedButton05.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
-        this.localizedButton07.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
-        this.localizedButton09.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
-        this.localizedButton11.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
-        this.localizedButton13.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
-        this.localizedButton15.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
+        this.saveButton2.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
+        this.saveButton3.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
+        this.saveButton4.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
+        this.saveButton5.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
+        this.saveButton6.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
+        this.saveButton7.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
+        this.saveButton8.Text = this.resources.GetString(StringResources.LookupString(494046796), this.culture);
     }
 
     protected override void Dispose(bool disposing) {

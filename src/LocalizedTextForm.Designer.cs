@@ -8,10 +8,10 @@ public sealed partial class LocalizedTextForm : Form
 {
 	private void ApplyPlayerChanges()
 	{
-		awh.PictureID = Convert.ToInt32(bec.Text);
-		DateTime dateTime = DateTime.ParseExact(axk.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		awh.djm = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
-		DateTime dateTime2 = new DateTime(awh.djm.pv, 1, 1).AddDays(awh.djm.pu);
+		editedPlayer.PictureID = Convert.ToInt32(pictureIdBox.Text);
+		DateTime dateTime = DateTime.ParseExact(birthDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
+		editedPlayer.djm = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
+		DateTime dateTime2 = new DateTime(editedPlayer.djm.pv, 1, 1).AddDays(editedPlayer.djm.pu);
 		string text = dateTime2.ToString(StringResources.LookupString(494045670));
 		DateTime dateTime3 = DateTime.ParseExact(text, StringResources.LookupString(494045670), CultureInfo.CurrentCulture);
 		DateTime dateTime4 = Convert.ToDateTime(MessageStrings.Label01);
@@ -20,110 +20,110 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			num--;
 		}
-		awh.dle = num;
-		Enum.TryParse<RoleKind.Gender>(bff.SelectedValue.ToString(), out var result);
-		awh.dkv = (byte)result;
-		DateTime dateTime5 = DateTime.ParseExact(bcc.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		awh.djv = new YearDay((short)(dateTime5.DayOfYear - 1), (short)dateTime5.Year);
-		DateTime dateTime6 = DateTime.ParseExact(bci.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		awh.djt = new YearDay((short)(dateTime6.DayOfYear - 1), (short)dateTime6.Year);
-		awh.dju = ((!bfh.Checked) ? ((byte)0) : ((byte)1));
-		string[] array = axl.Text.Split(new char[1] { '/' });
-		awh.dkd = Convert.ToByte(array[0]);
-		awh.dke = Convert.ToByte(array[1]);
-		TaggedCode taggedCode = (TaggedCode)axw.SelectedItem;
-		awh.djn = taggedCode.GetCode();
-		awh.djp = taggedCode.GetLabel();
-		if (Convert.ToInt16(axu.SelectedValue) != 0)
+		editedPlayer.dle = num;
+		Enum.TryParse<RoleKind.Gender>(genderCombo.SelectedValue.ToString(), out var result);
+		editedPlayer.dkv = (byte)result;
+		DateTime dateTime5 = DateTime.ParseExact(joinDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
+		editedPlayer.djv = new YearDay((short)(dateTime5.DayOfYear - 1), (short)dateTime5.Year);
+		DateTime dateTime6 = DateTime.ParseExact(extraDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
+		editedPlayer.djt = new YearDay((short)(dateTime6.DayOfYear - 1), (short)dateTime6.Year);
+		editedPlayer.dju = ((!extraFlagCheck.Checked) ? ((byte)0) : ((byte)1));
+		string[] array = feetBox.Text.Split(new char[1] { '/' });
+		editedPlayer.dkd = Convert.ToByte(array[0]);
+		editedPlayer.dke = Convert.ToByte(array[1]);
+		TaggedCode taggedCode = (TaggedCode)nationCombo.SelectedItem;
+		editedPlayer.djn = taggedCode.GetCode();
+		editedPlayer.djp = taggedCode.GetLabel();
+		if (Convert.ToInt16(callupNationCombo.SelectedValue) != 0)
 		{
-			Nationality nationality = (Nationality)axu.SelectedItem;
-			awh.djy = Convert.ToInt16(axu.SelectedValue);
-			awh.djz = nationality.NationalityName;
+			Nationality nationality = (Nationality)callupNationCombo.SelectedItem;
+			editedPlayer.djy = Convert.ToInt16(callupNationCombo.SelectedValue);
+			editedPlayer.djz = nationality.NationalityName;
 		}
 		else
 		{
-			awh.djy = -1;
-			awh.djz = null;
+			editedPlayer.djy = -1;
+			editedPlayer.djz = null;
 		}
-		if (axv.SelectedItem != null)
+		if (secondNationCombo.SelectedItem != null)
 		{
-			TagCode tagCode = (TagCode)axv.SelectedItem;
-			awh.djo = tagCode.GetCode();
+			TagCode tagCode = (TagCode)secondNationCombo.SelectedItem;
+			editedPlayer.djo = tagCode.GetCode();
 		}
-		if (axr.SelectedItem != null)
+		if (extraClubCombo.SelectedItem != null)
 		{
-			TaggedCode taggedCode2 = (TaggedCode)axr.SelectedItem;
-			awh.dks = taggedCode2.GetCode();
-			awh.dlb = taggedCode2.GetLabel();
+			TaggedCode taggedCode2 = (TaggedCode)extraClubCombo.SelectedItem;
+			editedPlayer.dks = taggedCode2.GetCode();
+			editedPlayer.dlb = taggedCode2.GetLabel();
 		}
-		if (Convert.ToInt16(axt.SelectedValue) != -1)
+		if (Convert.ToInt16(personAliasCombo.SelectedValue) != -1)
 		{
-			PersonAlias personAlias = (PersonAlias)axt.SelectedItem;
-			awh.dlc = personAlias.Pname;
-			awh.dkt = Convert.ToInt16(personAlias.PersonNameId);
+			PersonAlias personAlias = (PersonAlias)personAliasCombo.SelectedItem;
+			editedPlayer.dlc = personAlias.Pname;
+			editedPlayer.dkt = Convert.ToInt16(personAlias.PersonNameId);
 		}
 		else
 		{
-			awh.dlc = null;
-			awh.dkt = -1;
+			editedPlayer.dlc = null;
+			editedPlayer.dkt = -1;
 		}
-		if (Convert.ToInt16(axs.SelectedValue) != -1)
+		if (Convert.ToInt16(personNameCombo.SelectedValue) != -1)
 		{
-			PersonName personName = (PersonName)axs.SelectedItem;
-			awh.dld = personName.Pname;
-			awh.dku = Convert.ToInt16(personName.PersonNameId);
+			PersonName personName = (PersonName)personNameCombo.SelectedItem;
+			editedPlayer.dld = personName.Pname;
+			editedPlayer.dku = Convert.ToInt16(personName.PersonNameId);
 		}
 		else
 		{
-			awh.dld = null;
-			awh.dku = -1;
+			editedPlayer.dld = null;
+			editedPlayer.dku = -1;
 		}
-		if (bef.Checked)
+		if (resetCounterCheck.Checked)
 		{
-			awh.dkw.Counter = -1;
+			editedPlayer.dkw.Counter = -1;
 		}
-		if (awh.djj == -1)
+		if (editedPlayer.djj == -1)
 		{
-			awh.FullName = axy.Text + StringResources.LookupString(494066731) + axx.Text;
+			editedPlayer.FullName = firstNameCombo.Text + StringResources.LookupString(494066731) + secondNameCombo.Text;
 		}
 		else
 		{
-			awh.FullName = bdf.Text;
+			editedPlayer.FullName = commonNameCombo.Text;
 		}
-		awh.djh = Convert.ToInt16(axy.SelectedValue);
-		awh.dji = Convert.ToInt16(axx.SelectedValue);
-		awh.djj = Convert.ToInt16(bdf.SelectedValue);
-		awh.dkw.Extent = Convert.ToInt16(axp.Text);
-		awh.dkw.Stride = Convert.ToInt16(axq.Text);
-		awh.djw = Convert.ToInt32(bcg.Text);
-		awh.djx = Convert.ToInt32(bce.Text);
-		awh.dkw.OffsetY = Convert.ToInt16(axo.Text);
-		awh.dkw.OffsetX = Convert.ToInt16(axm.Text);
-		awh.dkw.Span = Convert.ToInt16(axn.Text);
-		if (bca.SelectedIndex != 0 && awl != -1)
+		editedPlayer.djh = Convert.ToInt16(firstNameCombo.SelectedValue);
+		editedPlayer.dji = Convert.ToInt16(secondNameCombo.SelectedValue);
+		editedPlayer.djj = Convert.ToInt16(commonNameCombo.SelectedValue);
+		editedPlayer.dkw.Extent = Convert.ToInt16(extentBox.Text);
+		editedPlayer.dkw.Stride = Convert.ToInt16(strideBox.Text);
+		editedPlayer.djw = Convert.ToInt32(wageBox.Text);
+		editedPlayer.djx = Convert.ToInt32(valueBox.Text);
+		editedPlayer.dkw.OffsetY = Convert.ToInt16(currentReputationBox.Text);
+		editedPlayer.dkw.OffsetX = Convert.ToInt16(homeReputationBox.Text);
+		editedPlayer.dkw.Span = Convert.ToInt16(worldReputationBox.Text);
+		if (clubCombo.SelectedIndex != 0 && clubId != -1)
 		{
 			ClubFilterHolderA leftHolder = new ClubFilterHolderA();
-			leftHolder.LeftDetail = (TaggedCode)bca.SelectedItem;
-			if (awl != leftHolder.LeftDetail.GetCode())
+			leftHolder.LeftDetail = (TaggedCode)clubCombo.SelectedItem;
+			if (clubId != leftHolder.LeftDetail.GetCode())
 			{
-				MainForm2 mainForm = (MainForm2)awk;
+				MainForm2 mainForm = (MainForm2)ownerWindow;
 				ClubRecord currentClub = mainForm.ContactRecords.Find(MatchesFirstIndex);
 				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == leftHolder.LeftDetail.GetCode());
 				int num2 = targetClub.dde.Count(IsMissing);
 				if (targetClub.dde.Contains(-1) && num2 > 1)
 				{
-					awh.djr = leftHolder.LeftDetail.GetCode();
-					awh.ClubName = leftHolder.LeftDetail.GetLabel();
+					editedPlayer.djr = leftHolder.LeftDetail.GetCode();
+					editedPlayer.ClubName = leftHolder.LeftDetail.GetLabel();
 					targetClub.ddd++;
 					targetClub.dde.Remove(-1);
-					targetClub.dde.Add(awh.dlu());
+					targetClub.dde.Add(editedPlayer.dlu());
 					if (currentClub.dde.Any(MatchesCurrentValue))
 					{
 						currentClub.ddd--;
-						currentClub.dde.Remove(awh.dlu());
+						currentClub.dde.Remove(editedPlayer.dlu());
 						currentClub.dde.Add(-1);
 					}
-					awl = awh.djr;
+					clubId = editedPlayer.djr;
 					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num2 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
@@ -132,24 +132,24 @@ public sealed partial class LocalizedTextForm : Form
 				}
 			}
 		}
-		if (bca.SelectedIndex != 0 && awl == -1)
+		if (clubCombo.SelectedIndex != 0 && clubId == -1)
 		{
 			ClubFilterHolderB rightHolder = new ClubFilterHolderB();
-			rightHolder.RightDetail = (TaggedCode)bca.SelectedItem;
-			if (awl != rightHolder.RightDetail.GetCode())
+			rightHolder.RightDetail = (TaggedCode)clubCombo.SelectedItem;
+			if (clubId != rightHolder.RightDetail.GetCode())
 			{
-				MainForm2 mainForm2 = (MainForm2)awk;
+				MainForm2 mainForm2 = (MainForm2)ownerWindow;
 				ClubRecord club2 = mainForm2.ContactRecords.Find((ClubRecord club) => club.dcj == rightHolder.RightDetail.GetCode());
 				int num3 = club2.dde.Count(IsUnset);
 				if (club2.dde.Contains(-1) && num3 > 1)
 				{
-					awh.djr = rightHolder.RightDetail.GetCode();
-					awh.ClubName = rightHolder.RightDetail.GetLabel();
+					editedPlayer.djr = rightHolder.RightDetail.GetCode();
+					editedPlayer.ClubName = rightHolder.RightDetail.GetLabel();
 					ClubRecord club3 = club2;
 					club3.ddd++;
 					club2.dde.Remove(-1);
-					club2.dde.Add(awh.dlu());
-					awl = awh.djr;
+					club2.dde.Add(editedPlayer.dlu());
+					clubId = editedPlayer.djr;
 					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num3 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
@@ -158,34 +158,34 @@ public sealed partial class LocalizedTextForm : Form
 				}
 			}
 		}
-		if (bca.SelectedIndex == 0 && awl != -1)
+		if (clubCombo.SelectedIndex == 0 && clubId != -1)
 		{
-			awh.djr = -1;
-			awh.ClubName = string.Empty;
-			if (awl != -1)
+			editedPlayer.djr = -1;
+			editedPlayer.ClubName = string.Empty;
+			if (clubId != -1)
 			{
-				MainForm2 mainForm3 = (MainForm2)awk;
+				MainForm2 mainForm3 = (MainForm2)ownerWindow;
 				ClubRecord club4 = mainForm3.ContactRecords.Find(IsFirstIndexSlot);
 				ClubRecord club5 = club4;
 				if (club4.dde.Any(MatchesDataValue))
 				{
 					club5.ddd--;
-					club4.dde.Remove(awh.dlu());
+					club4.dde.Remove(editedPlayer.dlu());
 					club4.dde.Add(-1);
 				}
-				awl = awh.djr;
+				clubId = editedPlayer.djr;
 				MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066764), culture), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 			}
 		}
-		if (bck.Checked)
+		if (secondClubCheck.Checked)
 		{
-			if (bcl.SelectedIndex != 0 && awm != -1 && awm != awh.djr)
+			if (secondClubCombo.SelectedIndex != 0 && secondClubId != -1 && secondClubId != editedPlayer.djr)
 			{
 				ClubFilterHolderD fourthHolder = new ClubFilterHolderD();
-				fourthHolder.FourthDetail = (TaggedCode)bcl.SelectedItem;
-				if (fourthHolder.FourthDetail.GetCode() != awl && awm != fourthHolder.FourthDetail.GetCode())
+				fourthHolder.FourthDetail = (TaggedCode)secondClubCombo.SelectedItem;
+				if (fourthHolder.FourthDetail.GetCode() != clubId && secondClubId != fourthHolder.FourthDetail.GetCode())
 				{
-					MainForm2 mainForm4 = (MainForm2)awk;
+					MainForm2 mainForm4 = (MainForm2)ownerWindow;
 					ClubRecord club6 = mainForm4.ContactRecords.Find(MatchesSortIndex);
 					ClubRecord club7 = mainForm4.ContactRecords.Find((ClubRecord club) => club.dcj == fourthHolder.FourthDetail.GetCode());
 					int num4 = club7.dde.Count(IsAbsentValue);
@@ -194,10 +194,10 @@ public sealed partial class LocalizedTextForm : Form
 						ClubRecord club8 = club7;
 						club8.ddd++;
 						club7.dde.Remove(-1);
-						club7.dde.Add(awh.dlu());
+						club7.dde.Add(editedPlayer.dlu());
 						ClubRecord club9 = club6;
 						club9.ddd--;
-						club6.dde.Remove(awh.dlu());
+						club6.dde.Remove(editedPlayer.dlu());
 						club6.dde.Add(-1);
 						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num4 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
@@ -207,13 +207,13 @@ public sealed partial class LocalizedTextForm : Form
 					}
 				}
 			}
-			if (bcl.SelectedIndex != 0 && (awm == -1 || awm == awh.djr))
+			if (secondClubCombo.SelectedIndex != 0 && (secondClubId == -1 || secondClubId == editedPlayer.djr))
 			{
 				ClubFilterHolderC thirdHolder = new ClubFilterHolderC();
-				thirdHolder.ThirdDetail = (TaggedCode)bcl.SelectedItem;
-				if (thirdHolder.ThirdDetail.GetCode() != awl && awl != thirdHolder.ThirdDetail.GetCode())
+				thirdHolder.ThirdDetail = (TaggedCode)secondClubCombo.SelectedItem;
+				if (thirdHolder.ThirdDetail.GetCode() != clubId && clubId != thirdHolder.ThirdDetail.GetCode())
 				{
-					MainForm2 mainForm5 = (MainForm2)awk;
+					MainForm2 mainForm5 = (MainForm2)ownerWindow;
 					ClubRecord club10 = mainForm5.ContactRecords.Find((ClubRecord club) => club.dcj == thirdHolder.ThirdDetail.GetCode());
 					int num5 = club10.dde.Count(IsBlankValue);
 					if (club10.dde.Contains(-1) && num5 > 1)
@@ -221,7 +221,7 @@ public sealed partial class LocalizedTextForm : Form
 						ClubRecord club11 = club10;
 						club11.ddd++;
 						club10.dde.Remove(-1);
-						club10.dde.Add(awh.dlu());
+						club10.dde.Add(editedPlayer.dlu());
 						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num5 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
@@ -231,80 +231,80 @@ public sealed partial class LocalizedTextForm : Form
 				}
 			}
 		}
-		if (!bck.Checked && awl != awm && awm != -1)
+		if (!secondClubCheck.Checked && clubId != secondClubId && secondClubId != -1)
 		{
-			MainForm2 mainForm6 = (MainForm2)awk;
+			MainForm2 mainForm6 = (MainForm2)ownerWindow;
 			ClubRecord club12 = mainForm6.ContactRecords.Find(IsSortIndexSlot);
 			if (club12.dde.Any(MatchesDataValue))
 			{
 				club12.ddd--;
-				club12.dde.Remove(awh.dlu());
+				club12.dde.Remove(editedPlayer.dlu());
 				club12.dde.Add(-1);
 			}
 		}
-		if (beh.Checked)
+		if (actorEnabledCheck.Checked)
 		{
-			awh.dkw.Enabled = true;
+			editedPlayer.dkw.Enabled = true;
 		}
-		awh.dkw.Tier = Convert.ToByte(ays.Text);
-		awh.dkw.Grade = Convert.ToByte(ayr.Text);
-		awh.dkw.Slot = Convert.ToByte(bez.Text);
-		awh.dkw.Bonus = Convert.ToByte(ayq.Text);
-		awh.dkw.Guard = Convert.ToByte(bex.Text);
-		awh.dkw.Major = Convert.ToByte(bfb.Text);
-		awh.dkw.Focus = Convert.ToByte(bfd.Text);
-		awh.dkw.Minor = Convert.ToByte(ayp.Text);
-		awh.dkw.Haste = Convert.ToByte(bev.Text);
-		awh.dkw.Luck = Convert.ToByte(ayo.Text);
-		awh.dkw.Reach = Convert.ToByte(bet.Text);
-		awh.dkw.Ward = Convert.ToByte(ber.Text);
-		awh.dkw.Aura = Convert.ToByte(ayn.Text);
-		awh.dkw.Morale = Convert.ToByte(bep.Text);
-		awh.dkw.Ferocity = Convert.ToByte(aym.Text);
-		awh.dkw.Stamina = Convert.ToByte(ayk.Text);
-		awh.dkw.Vigor = Convert.ToByte(ayl.Text);
-		awh.dkw.Dial = Convert.ToByte(azn.Text);
-		awh.dkw.Screw = Convert.ToByte(azx.Text);
-		awh.dkw.Knob = Convert.ToByte(azw.Text);
-		awh.dkw.Lever = Convert.ToByte(azv.Text);
-		awh.dkh = Convert.ToByte(azu.Text);
-		awh.dkw.Peg = Convert.ToByte(azt.Text);
-		awh.dkw.Bolt = Convert.ToByte(azs.Text);
-		awh.dkw.Switch = Convert.ToByte(azr.Text);
-		awh.dkw.Latch = Convert.ToByte(azq.Text);
-		awh.dkw.Stud = Convert.ToByte(azp.Text);
-		awh.dkw.Spike = Convert.ToByte(azo.Text);
-		awh.dkw.Tint = Convert.ToByte(baf.Text);
-		awh.dkw.Clasp = Convert.ToByte(bai.Text);
-		awh.dkw.Pin = Convert.ToByte(baj.Text);
-		awh.dkw.Hook = Convert.ToByte(bah.Text);
-		awh.dkw.Rivet = Convert.ToByte(bag.Text);
-		awh.dkw.Mode = Convert.ToByte(baw.Text);
-		awh.dkw.Phase = Convert.ToByte(bax.Text);
-		awh.dkw.Dowel = Convert.ToByte(bay.Text);
-		awh.dkw.Groove = Convert.ToByte(bfj.Text);
-		awh.dkw.Tempo = Convert.ToByte(bba.Text);
-		awh.dkw.Notch = Convert.ToByte(bej.Text);
-		awh.dkw.Toggle = Convert.ToByte(baz.Text);
-		awh.dkw.Cadence = Convert.ToByte(bbb.Text);
-		awh.dkw.Ridge = Convert.ToByte(bbc.Text);
-		awh.dkw.Wedge = Convert.ToByte(bel.Text);
-		awh.dkw.Kind = Convert.ToByte(bbd.Text);
-		awh.dkw.Sign = Convert.ToByte(bbe.Text);
-		awh.dkw.Nail = Convert.ToByte(bbf.Text);
-		awh.dkf = Convert.ToByte(bbp.Text);
-		awh.dkg = Convert.ToByte(bbq.Text);
-		awh.dki = Convert.ToByte(bbr.Text);
-		awh.dkj = Convert.ToByte(bbs.Text);
-		awh.dkk = Convert.ToByte(bbt.Text);
-		awh.dkl = Convert.ToByte(bbu.Text);
-		awh.dkm = Convert.ToByte(bbv.Text);
-		awh.dkw.Glow = Convert.ToByte(bcy.Text);
-		awh.dkw.Gloss = Convert.ToByte(bcz.Text);
-		awh.dkw.Shade = Convert.ToByte(bda.Text);
-		awh.dkw.Hue = Convert.ToByte(bdb.Text);
-		awh.dkw.Shine = Convert.ToByte(bdc.Text);
-		awh.dkw.Sheen = Convert.ToByte(bdd.Text);
+		editedPlayer.dkw.Tier = Convert.ToByte(tierBox.Text);
+		editedPlayer.dkw.Grade = Convert.ToByte(gradeBox.Text);
+		editedPlayer.dkw.Slot = Convert.ToByte(slotBox.Text);
+		editedPlayer.dkw.Bonus = Convert.ToByte(bonusBox.Text);
+		editedPlayer.dkw.Guard = Convert.ToByte(guardBox.Text);
+		editedPlayer.dkw.Major = Convert.ToByte(majorBox.Text);
+		editedPlayer.dkw.Focus = Convert.ToByte(focusBox.Text);
+		editedPlayer.dkw.Minor = Convert.ToByte(minorBox.Text);
+		editedPlayer.dkw.Haste = Convert.ToByte(hasteBox.Text);
+		editedPlayer.dkw.Luck = Convert.ToByte(luckBox.Text);
+		editedPlayer.dkw.Reach = Convert.ToByte(reachBox.Text);
+		editedPlayer.dkw.Ward = Convert.ToByte(wardBox.Text);
+		editedPlayer.dkw.Aura = Convert.ToByte(auraBox.Text);
+		editedPlayer.dkw.Morale = Convert.ToByte(moraleBox.Text);
+		editedPlayer.dkw.Ferocity = Convert.ToByte(ferocityBox.Text);
+		editedPlayer.dkw.Stamina = Convert.ToByte(staminaBox.Text);
+		editedPlayer.dkw.Vigor = Convert.ToByte(vigorBox.Text);
+		editedPlayer.dkw.Dial = Convert.ToByte(dialBox.Text);
+		editedPlayer.dkw.Screw = Convert.ToByte(screwBox.Text);
+		editedPlayer.dkw.Knob = Convert.ToByte(knobBox.Text);
+		editedPlayer.dkw.Lever = Convert.ToByte(leverBox.Text);
+		editedPlayer.dkh = Convert.ToByte(rating3Box.Text);
+		editedPlayer.dkw.Peg = Convert.ToByte(pegBox.Text);
+		editedPlayer.dkw.Bolt = Convert.ToByte(boltBox.Text);
+		editedPlayer.dkw.Switch = Convert.ToByte(switchBox.Text);
+		editedPlayer.dkw.Latch = Convert.ToByte(latchBox.Text);
+		editedPlayer.dkw.Stud = Convert.ToByte(studBox.Text);
+		editedPlayer.dkw.Spike = Convert.ToByte(spikeBox.Text);
+		editedPlayer.dkw.Tint = Convert.ToByte(tintBox.Text);
+		editedPlayer.dkw.Clasp = Convert.ToByte(claspBox.Text);
+		editedPlayer.dkw.Pin = Convert.ToByte(pinBox.Text);
+		editedPlayer.dkw.Hook = Convert.ToByte(hookBox.Text);
+		editedPlayer.dkw.Rivet = Convert.ToByte(rivetBox.Text);
+		editedPlayer.dkw.Mode = Convert.ToByte(modeBox.Text);
+		editedPlayer.dkw.Phase = Convert.ToByte(phaseBox.Text);
+		editedPlayer.dkw.Dowel = Convert.ToByte(dowelBox.Text);
+		editedPlayer.dkw.Groove = Convert.ToByte(grooveBox.Text);
+		editedPlayer.dkw.Tempo = Convert.ToByte(tempoBox.Text);
+		editedPlayer.dkw.Notch = Convert.ToByte(notchBox.Text);
+		editedPlayer.dkw.Toggle = Convert.ToByte(toggleBox.Text);
+		editedPlayer.dkw.Cadence = Convert.ToByte(cadenceBox.Text);
+		editedPlayer.dkw.Ridge = Convert.ToByte(ridgeBox.Text);
+		editedPlayer.dkw.Wedge = Convert.ToByte(wedgeBox.Text);
+		editedPlayer.dkw.Kind = Convert.ToByte(kindBox.Text);
+		editedPlayer.dkw.Sign = Convert.ToByte(signBox.Text);
+		editedPlayer.dkw.Nail = Convert.ToByte(nailBox.Text);
+		editedPlayer.dkf = Convert.ToByte(rating1Box.Text);
+		editedPlayer.dkg = Convert.ToByte(rating2Box.Text);
+		editedPlayer.dki = Convert.ToByte(rating4Box.Text);
+		editedPlayer.dkj = Convert.ToByte(rating5Box.Text);
+		editedPlayer.dkk = Convert.ToByte(rating6Box.Text);
+		editedPlayer.dkl = Convert.ToByte(rating7Box.Text);
+		editedPlayer.dkm = Convert.ToByte(rating8Box.Text);
+		editedPlayer.dkw.Glow = Convert.ToByte(glowBox.Text);
+		editedPlayer.dkw.Gloss = Convert.ToByte(glossBox.Text);
+		editedPlayer.dkw.Shade = Convert.ToByte(shadeBox.Text);
+		editedPlayer.dkw.Hue = Convert.ToByte(hueBox.Text);
+		editedPlayer.dkw.Shine = Convert.ToByte(shineBox.Text);
+		editedPlayer.dkw.Sheen = Convert.ToByte(sheenBox.Text);
 	}
 
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)
@@ -317,12 +317,12 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		try
 		{
-			DateTime dateTime = DateTime.ParseExact(axk.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-			axk.Text = dateTime.ToString(StringResources.LookupString(494066744));
+			DateTime dateTime = DateTime.ParseExact(birthDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
+			birthDateBox.Text = dateTime.ToString(StringResources.LookupString(494066744));
 		}
 		catch (FormatException)
 		{
-			axk.Text = Conversions.DayOfYearToDate(awh.djm.pu, awh.djm.pv).ToString(StringResources.LookupString(494066744));
+			birthDateBox.Text = Conversions.DayOfYearToDate(editedPlayer.djm.pu, editedPlayer.djm.pv).ToString(StringResources.LookupString(494066744));
 		}
 	}
 
@@ -330,30 +330,30 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		try
 		{
-			DateTime dateTime = DateTime.ParseExact(bcc.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-			bcc.Text = dateTime.ToString(StringResources.LookupString(494066744));
+			DateTime dateTime = DateTime.ParseExact(joinDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
+			joinDateBox.Text = dateTime.ToString(StringResources.LookupString(494066744));
 		}
 		catch (FormatException)
 		{
-			bcc.Text = Conversions.DayOfYearToDate(awh.djv.pu, awh.djv.pv).ToString(StringResources.LookupString(494066744));
+			joinDateBox.Text = Conversions.DayOfYearToDate(editedPlayer.djv.pu, editedPlayer.djv.pv).ToString(StringResources.LookupString(494066744));
 		}
 	}
 
 	private void ValidateSplitValue(object sender, EventArgs e)
 	{
-		if (!axl.Text.Contains('/'))
+		if (!feetBox.Text.Contains('/'))
 		{
-			axl.Text = axl.Text = awh.dkd + "/" + awh.dke;
+			feetBox.Text = feetBox.Text = editedPlayer.dkd + "/" + editedPlayer.dke;
 			return;
 		}
-		string[] array = axl.Text.Split(new char[1] { '/' });
+		string[] array = feetBox.Text.Split(new char[1] { '/' });
 		if (array.Length != 2)
 		{
-			axl.Text = axl.Text = awh.dkd + "/" + awh.dke;
+			feetBox.Text = feetBox.Text = editedPlayer.dkd + "/" + editedPlayer.dke;
 		}
 		else if (!int.TryParse(array[0], out var result) || !int.TryParse(array[1], out var result2))
 		{
-			axl.Text = awh.dkd + "/" + awh.dke;
+			feetBox.Text = editedPlayer.dkd + "/" + editedPlayer.dke;
 		}
 		else
 		{
@@ -373,7 +373,7 @@ public sealed partial class LocalizedTextForm : Form
 			{
 				result2 = 0;
 			}
-			axl.Text = result + StringResources.LookupString(494045687) + result2;
+			feetBox.Text = result + StringResources.LookupString(494045687) + result2;
 		}
 	}
 
@@ -427,27 +427,27 @@ public sealed partial class LocalizedTextForm : Form
 
 	private void ToggleSecondClub(object sender, EventArgs e)
 	{
-		if (awh.djr != -1 && bca.Text != string.Empty)
+		if (editedPlayer.djr != -1 && clubCombo.Text != string.Empty)
 		{
 			MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-			if (!bck.Checked)
+			if (!secondClubCheck.Checked)
 			{
-				bcl.Items.Clear();
-				bcl.Enabled = false;
+				secondClubCombo.Items.Clear();
+				secondClubCombo.Enabled = false;
 				return;
 			}
-			bcl.Enabled = true;
-			bcl.Items.Clear();
+			secondClubCombo.Enabled = true;
+			secondClubCombo.Items.Clear();
 			foreach (ClubRecord item in mainForm.ContactRecords)
 			{
-				bcl.Items.Add(new TaggedCode(item.dci, item.dce));
+				secondClubCombo.Items.Add(new TaggedCode(item.dci, item.dce));
 			}
-			bcl.Sorted = true;
-			bcl.Items.Insert(0, string.Empty);
+			secondClubCombo.Sorted = true;
+			secondClubCombo.Items.Insert(0, string.Empty);
 			return;
 		}
 		MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064543), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
-		bck.Checked = false;
+		secondClubCheck.Checked = false;
 	}
 
 	private void HandleExitClick(object sender, EventArgs e)
@@ -458,42 +458,42 @@ public sealed partial class LocalizedTextForm : Form
 
 	private void TogglePictureIdEditing(object sender, EventArgs e)
 	{
-		if (bed.Checked)
+		if (editPictureIdCheck.Checked)
 		{
 			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494059995), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Button2);
-			bec.Enabled = true;
+			pictureIdBox.Enabled = true;
 		}
-		if (!bed.Checked)
+		if (!editPictureIdCheck.Checked)
 		{
-			bec.Enabled = false;
-			bec.Text = Convert.ToString(awn);
+			pictureIdBox.Enabled = false;
+			pictureIdBox.Text = Convert.ToString(pictureId);
 		}
 	}
 
 	private void HandleClubSelectionChanged(object sender, EventArgs e)
 	{
-		if (bck.Checked && awl != awm)
+		if (secondClubCheck.Checked && clubId != secondClubId)
 		{
-			MainForm2 mainForm = (MainForm2)awk;
+			MainForm2 mainForm = (MainForm2)ownerWindow;
 			ClubRecord club = mainForm.ContactRecords.Find(HasSortIndex);
-			club.dde.Remove(awh.dlu());
+			club.dde.Remove(editedPlayer.dlu());
 			club.dde.Add(-1);
-			bck.Checked = false;
+			secondClubCheck.Checked = false;
 		}
-		if (!(bca.SelectedText == string.Empty) && bca.SelectedIndex != 0)
+		if (!(clubCombo.SelectedText == string.Empty) && clubCombo.SelectedIndex != 0)
 		{
-			TaggedCode taggedCode = (TaggedCode)bca.SelectedItem;
-			awm = taggedCode.GetCode();
+			TaggedCode taggedCode = (TaggedCode)clubCombo.SelectedItem;
+			secondClubId = taggedCode.GetCode();
 		}
 		else
 		{
-			awm = -1;
+			secondClubId = -1;
 		}
 	}
 
 	private void WarnOnResetCheck(object sender, EventArgs e)
 	{
-		if (bef.Checked)
+		if (resetCounterCheck.Checked)
 		{
 			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064522), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Button2);
 		}

@@ -4,9 +4,9 @@ using System.Xml.Serialization;
 
 public sealed partial class LocalizedTextForm : Form
 {
-    private Player awh;
-    private int awl; // The club ID number that is currently being looked at
-    private int awm;
+    private Player editedPlayer;
+    private int clubId; // The club ID number that is currently being looked at
+    private int secondClubId;
 
     // The methods below are used by the ObjectListView controls in the form
     // and tell them the "default" way that items should be sorted in their list
@@ -42,7 +42,7 @@ public sealed partial class LocalizedTextForm : Form
     /// </summary>
     private bool MatchesFirstIndex(ClubRecord obj)
     {
-        return obj.FlagTeamID == awl;
+        return obj.FlagTeamID == clubId;
     }
     /// <summary>
     /// -1 marks a field with no value. IsUnset, IsAbsentValue and IsBlankValue apply the same test.
@@ -52,12 +52,12 @@ public sealed partial class LocalizedTextForm : Form
         return iMask == -1;
     }
     /// <summary>
-    /// This reads the player's key from awh on every call, the key that the club's list holds.
-    /// awh must be assigned before the filter runs.
+    /// This reads the player's key from editedPlayer on every call, the key that the club's list holds.
+    /// editedPlayer must be assigned before the filter runs.
     /// </summary>
     private bool MatchesCurrentValue(short iMask)
     {
-        return iMask == awh.dlu();
+        return iMask == editedPlayer.dlu();
     }
     private static bool IsUnset(short iMask)
     {
@@ -65,19 +65,19 @@ public sealed partial class LocalizedTextForm : Form
     }
     private bool IsFirstIndexSlot(ClubRecord obj)
     {
-        return obj.FlagTeamID == awl;
+        return obj.FlagTeamID == clubId;
     }
     private bool MatchesDataValue(short iMask)
     {
-        return iMask == awh.dlu();
+        return iMask == editedPlayer.dlu();
     }
     /// <summary>
-    /// This compares against awm, not awl. The two fields are set separately, so these
+    /// This compares against secondClubId, not clubId. The two fields are set separately, so these
     /// filters and the FirstIndex ones can match different records.
     /// </summary>
     private bool MatchesSortIndex(ClubRecord obj)
     {
-        return obj.FlagTeamID == awm;
+        return obj.FlagTeamID == secondClubId;
     }
     private static bool IsAbsentValue(short iMask)
     {
@@ -89,11 +89,11 @@ public sealed partial class LocalizedTextForm : Form
     }
     private bool IsSortIndexSlot(ClubRecord obj)
     {
-        return obj.FlagTeamID == awm;
+        return obj.FlagTeamID == secondClubId;
     }
     private bool HasSortIndex(ClubRecord obj)
     {
-        return obj.FlagTeamID == awm;
+        return obj.FlagTeamID == secondClubId;
     }
 
     private sealed class RowIndexes

@@ -101,7 +101,7 @@ public class AddTests
             Assert.Equal(6, new OrderAdapter().Load(folder).GetRecords().Count);
             // The window's blank names stay its own: the player editor still shows Bruno's link to Adam.
             DoubleClick(form, "FifthObjectList", form.ClubSummaries[1]);
-            Assert.StartsWith("Adam", Field<ComboBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "axt").Text);
+            Assert.StartsWith("Adam", Field<ComboBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "personAliasCombo").Text);
         }
     }
 

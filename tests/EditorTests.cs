@@ -23,15 +23,15 @@ public class EditorTests
                 LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Adam", "Ashford", "10/02/1980", "Male", "Northland", "Northtown", "20" },
-                    new[] { "axy", "axx", "axk", "bff", "axw", "bca", "ays" }.Select(name => box(name).Text));
+                    new[] { "firstNameCombo", "secondNameCombo", "birthDateBox", "genderCombo", "nationCombo", "clubCombo", "tierBox" }.Select(name => box(name).Text));
                 // Leap-year dates after February, and a rating over its cap of 20.
-                box("axk").Text = "15/06/1988";
-                box("bci").Text = "31/12/2020";
-                Type((TextBox)box("bbp"), "25");
-                box("ays").Text = "9";
-                ComboBox club = (ComboBox)box("bca");
+                box("birthDateBox").Text = "15/06/1988";
+                box("extraDateBox").Text = "31/12/2020";
+                Type((TextBox)box("rating1Box"), "25");
+                box("tierBox").Text = "9";
+                ComboBox club = (ComboBox)box("clubCombo");
                 club.SelectedItem = club.Items.OfType<TaggedCode>().Single(c => c.GetCode() == 2);
-                Button save = Field<Button>(editor, "generalBrowseButton");
+                Button save = Field<Button>(editor, "saveButton1");
                 ShowPages(save);
                 save.PerformClick();
                 Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
@@ -42,8 +42,8 @@ public class EditorTests
                 form.ContactRecords[0].Links[0] = 1;
                 form.ContactRecords[0].LinkCount = 1;
                 DoubleClick(form, "FifthObjectList", form.ClubSummaries[1]);
-                Field<CheckBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "bck").Checked = false;
-                Field<Button>(Field<LocalizedTextForm>(form, "reportBuilder"), "generalBrowseButton").PerformClick();
+                Field<CheckBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "secondClubCheck").Checked = false;
+                Field<Button>(Field<LocalizedTextForm>(form, "reportBuilder"), "saveButton1").PerformClick();
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
@@ -55,7 +55,7 @@ public class EditorTests
                 // Opened again, the editor shows the dates as they were typed.
                 DoubleClick(reloaded, "FifthObjectList", adam);
                 LocalizedTextForm editor = Field<LocalizedTextForm>(reloaded, "reportBuilder");
-                Assert.Equal(new[] { "15/06/1988", "31/12/2020" }, new[] { "axk", "bci" }.Select(name => Field<TextBox>(editor, name).Text));
+                Assert.Equal(new[] { "15/06/1988", "31/12/2020" }, new[] { "birthDateBox", "extraDateBox" }.Select(name => Field<TextBox>(editor, name).Text));
             }
         }
     }
@@ -68,17 +68,17 @@ public class EditorTests
             Player adam = form.ClubSummaries[0];
             DoubleClick(form, "FifthObjectList", adam);
             LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
-            TextBox birthDate = Field<TextBox>(editor, "axk");
+            TextBox birthDate = Field<TextBox>(editor, "birthDateBox");
             birthDate.Focus();
             birthDate.Text = "31/02/1985";
-            Field<TextBox>(editor, "axl").Focus();
+            Field<TextBox>(editor, "feetBox").Focus();
             Assert.Equal("10/02/1980", birthDate.Text);
             // A number box left empty raises no error.
-            Type(Field<TextBox>(editor, "axm"), "");
-            Assert.Equal("", Field<TextBox>(editor, "axm").Text);
+            Type(Field<TextBox>(editor, "homeReputationBox"), "");
+            Assert.Equal("", Field<TextBox>(editor, "homeReputationBox").Text);
 
-            Field<TextBox>(editor, "bbp").Text = "7";
-            Field<Button>(editor, "localizedButton02").PerformClick();
+            Field<TextBox>(editor, "rating1Box").Text = "7";
+            Field<Button>(editor, "exitButton1").PerformClick();
             Assert.Equal(0, adam.Rating1);
             Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
         }
