@@ -63,7 +63,7 @@ public sealed partial class LocalizedTextForm : Form
 		// The blank entries go into copies, so the main window's lists stay as they are.
 		List<CommonName> commonNames = new List<CommonName>(mainForm.CostEntriesSecondary);
 		commonNames.Insert(0, new CommonName { CommonNameID = -1, Cname = string.Empty });
-		commonNames.Sort(CompareByCountry);
+		commonNames.Sort(CompareByCommonName);
 		commonNameCombo.DisplayMember = "Cname";
 		commonNameCombo.ValueMember = "CommonNameID";
 		commonNameCombo.DataSource = commonNames;
@@ -77,14 +77,14 @@ public sealed partial class LocalizedTextForm : Form
 		callupNationCombo.SelectedValue = (int)editedPlayer.djy;
 		List<PersonAlias> aliases = new List<PersonAlias>(mainForm.ClubViews);
 		aliases.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = -1 });
-		aliases.Sort(CompareByProfileName);
+		aliases.Sort(CompareByAlias);
 		personAliasCombo.DisplayMember = "Pname";
 		personAliasCombo.ValueMember = "PersonNameId";
 		personAliasCombo.DataSource = aliases;
 		personAliasCombo.SelectedValue = (int)editedPlayer.dkt;
 		List<PersonName> names = new List<PersonName>(mainForm.AdjustmentEntries);
 		names.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = -1 });
-		names.Sort(CompareByProductName);
+		names.Sort(CompareByPersonName);
 		personNameCombo.DisplayMember = "Pname";
 		personNameCombo.ValueMember = "PersonNameId";
 		personNameCombo.DataSource = names;
@@ -268,8 +268,8 @@ public sealed partial class LocalizedTextForm : Form
 		secondClubCombo.Enabled = false;
 
 		birthDateBox.Leave += ValidateBirthDate;
-		joinDateBox.Leave += ValidateSecondDate;
-		feetBox.Leave += ValidateSplitValue;
+		joinDateBox.Leave += ValidateJoinDate;
+		feetBox.Leave += ValidateFeet;
 		homeReputationBox.Leave += LimitTo10000;
 		currentReputationBox.Leave += LimitTo10000;
 		worldReputationBox.Leave += LimitTo10000;

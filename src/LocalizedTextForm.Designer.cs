@@ -9,31 +9,31 @@ public sealed partial class LocalizedTextForm : Form
 	private void ApplyPlayerChanges()
 	{
 		editedPlayer.PictureID = Convert.ToInt32(pictureIdBox.Text);
-		DateTime dateTime = DateTime.ParseExact(birthDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		editedPlayer.djm = new YearDay((short)(dateTime.DayOfYear - 1), (short)dateTime.Year);
-		DateTime dateTime2 = new DateTime(editedPlayer.djm.pv, 1, 1).AddDays(editedPlayer.djm.pu);
-		string text = dateTime2.ToString(StringResources.LookupString(494045670));
-		DateTime dateTime3 = DateTime.ParseExact(text, StringResources.LookupString(494045670), CultureInfo.CurrentCulture);
-		DateTime dateTime4 = Convert.ToDateTime(MessageStrings.Label01);
-		int num = dateTime4.Year - dateTime3.Year;
-		if (dateTime3 > dateTime4.AddYears(-num))
+		DateTime enteredBirthDate = DateTime.ParseExact(birthDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
+		editedPlayer.djm = new YearDay((short)(enteredBirthDate.DayOfYear - 1), (short)enteredBirthDate.Year);
+		DateTime storedBirthDate = new DateTime(editedPlayer.djm.pv, 1, 1).AddDays(editedPlayer.djm.pu);
+		string storedBirthDateText = storedBirthDate.ToString(StringResources.LookupString(494045670));
+		DateTime birthDate = DateTime.ParseExact(storedBirthDateText, StringResources.LookupString(494045670), CultureInfo.CurrentCulture);
+		DateTime referenceDate = Convert.ToDateTime(MessageStrings.Label01);
+		int age = referenceDate.Year - birthDate.Year;
+		if (birthDate > referenceDate.AddYears(-age))
 		{
-			num--;
+			age--;
 		}
-		editedPlayer.dle = num;
-		Enum.TryParse<RoleKind.Gender>(genderCombo.SelectedValue.ToString(), out var result);
-		editedPlayer.dkv = (byte)result;
-		DateTime dateTime5 = DateTime.ParseExact(joinDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		editedPlayer.djv = new YearDay((short)(dateTime5.DayOfYear - 1), (short)dateTime5.Year);
-		DateTime dateTime6 = DateTime.ParseExact(extraDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
-		editedPlayer.djt = new YearDay((short)(dateTime6.DayOfYear - 1), (short)dateTime6.Year);
+		editedPlayer.dle = age;
+		Enum.TryParse<RoleKind.Gender>(genderCombo.SelectedValue.ToString(), out var gender);
+		editedPlayer.dkv = (byte)gender;
+		DateTime joinDate = DateTime.ParseExact(joinDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
+		editedPlayer.djv = new YearDay((short)(joinDate.DayOfYear - 1), (short)joinDate.Year);
+		DateTime extraDate = DateTime.ParseExact(extraDateBox.Text, StringResources.LookupString(494066744), new CultureInfo(StringResources.LookupString(494051324)));
+		editedPlayer.djt = new YearDay((short)(extraDate.DayOfYear - 1), (short)extraDate.Year);
 		editedPlayer.dju = ((!extraFlagCheck.Checked) ? ((byte)0) : ((byte)1));
-		string[] array = feetBox.Text.Split(new char[1] { '/' });
-		editedPlayer.dkd = Convert.ToByte(array[0]);
-		editedPlayer.dke = Convert.ToByte(array[1]);
-		TaggedCode taggedCode = (TaggedCode)nationCombo.SelectedItem;
-		editedPlayer.djn = taggedCode.GetCode();
-		editedPlayer.djp = taggedCode.GetLabel();
+		string[] feet = feetBox.Text.Split(new char[1] { '/' });
+		editedPlayer.dkd = Convert.ToByte(feet[0]);
+		editedPlayer.dke = Convert.ToByte(feet[1]);
+		TaggedCode nation = (TaggedCode)nationCombo.SelectedItem;
+		editedPlayer.djn = nation.GetCode();
+		editedPlayer.djp = nation.GetLabel();
 		if (Convert.ToInt16(callupNationCombo.SelectedValue) != 0)
 		{
 			Nationality nationality = (Nationality)callupNationCombo.SelectedItem;
@@ -52,9 +52,9 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		if (extraClubCombo.SelectedItem != null)
 		{
-			TaggedCode taggedCode2 = (TaggedCode)extraClubCombo.SelectedItem;
-			editedPlayer.dks = taggedCode2.GetCode();
-			editedPlayer.dlb = taggedCode2.GetLabel();
+			TaggedCode extraClub = (TaggedCode)extraClubCombo.SelectedItem;
+			editedPlayer.dks = extraClub.GetCode();
+			editedPlayer.dlb = extraClub.GetLabel();
 		}
 		if (Convert.ToInt16(personAliasCombo.SelectedValue) != -1)
 		{
@@ -107,24 +107,24 @@ public sealed partial class LocalizedTextForm : Form
 			if (clubId != leftHolder.LeftDetail.GetCode())
 			{
 				MainForm2 mainForm = (MainForm2)ownerWindow;
-				ClubRecord currentClub = mainForm.ContactRecords.Find(MatchesFirstIndex);
+				ClubRecord currentClub = mainForm.ContactRecords.Find(IsCurrentClub);
 				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == leftHolder.LeftDetail.GetCode());
-				int num2 = targetClub.dde.Count(IsMissing);
-				if (targetClub.dde.Contains(-1) && num2 > 1)
+				int freeSlots = targetClub.dde.Count(IsMissing);
+				if (targetClub.dde.Contains(-1) && freeSlots > 1)
 				{
 					editedPlayer.djr = leftHolder.LeftDetail.GetCode();
 					editedPlayer.ClubName = leftHolder.LeftDetail.GetLabel();
 					targetClub.ddd++;
 					targetClub.dde.Remove(-1);
 					targetClub.dde.Add(editedPlayer.dlu());
-					if (currentClub.dde.Any(MatchesCurrentValue))
+					if (currentClub.dde.Any(IsEditedPlayer))
 					{
 						currentClub.ddd--;
 						currentClub.dde.Remove(editedPlayer.dlu());
 						currentClub.dde.Add(-1);
 					}
 					clubId = editedPlayer.djr;
-					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num2 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
 				{
@@ -138,19 +138,18 @@ public sealed partial class LocalizedTextForm : Form
 			rightHolder.RightDetail = (TaggedCode)clubCombo.SelectedItem;
 			if (clubId != rightHolder.RightDetail.GetCode())
 			{
-				MainForm2 mainForm2 = (MainForm2)ownerWindow;
-				ClubRecord club2 = mainForm2.ContactRecords.Find((ClubRecord club) => club.dcj == rightHolder.RightDetail.GetCode());
-				int num3 = club2.dde.Count(IsUnset);
-				if (club2.dde.Contains(-1) && num3 > 1)
+				MainForm2 mainForm = (MainForm2)ownerWindow;
+				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == rightHolder.RightDetail.GetCode());
+				int freeSlots = targetClub.dde.Count(IsMissing);
+				if (targetClub.dde.Contains(-1) && freeSlots > 1)
 				{
 					editedPlayer.djr = rightHolder.RightDetail.GetCode();
 					editedPlayer.ClubName = rightHolder.RightDetail.GetLabel();
-					ClubRecord club3 = club2;
-					club3.ddd++;
-					club2.dde.Remove(-1);
-					club2.dde.Add(editedPlayer.dlu());
+					targetClub.ddd++;
+					targetClub.dde.Remove(-1);
+					targetClub.dde.Add(editedPlayer.dlu());
 					clubId = editedPlayer.djr;
-					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num3 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 				}
 				else
 				{
@@ -164,14 +163,13 @@ public sealed partial class LocalizedTextForm : Form
 			editedPlayer.ClubName = string.Empty;
 			if (clubId != -1)
 			{
-				MainForm2 mainForm3 = (MainForm2)ownerWindow;
-				ClubRecord club4 = mainForm3.ContactRecords.Find(IsFirstIndexSlot);
-				ClubRecord club5 = club4;
-				if (club4.dde.Any(MatchesDataValue))
+				MainForm2 mainForm = (MainForm2)ownerWindow;
+				ClubRecord currentClub = mainForm.ContactRecords.Find(IsCurrentClub);
+				if (currentClub.dde.Any(IsEditedPlayer))
 				{
-					club5.ddd--;
-					club4.dde.Remove(editedPlayer.dlu());
-					club4.dde.Add(-1);
+					currentClub.ddd--;
+					currentClub.dde.Remove(editedPlayer.dlu());
+					currentClub.dde.Add(-1);
 				}
 				clubId = editedPlayer.djr;
 				MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066764), culture), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
@@ -185,21 +183,19 @@ public sealed partial class LocalizedTextForm : Form
 				fourthHolder.FourthDetail = (TaggedCode)secondClubCombo.SelectedItem;
 				if (fourthHolder.FourthDetail.GetCode() != clubId && secondClubId != fourthHolder.FourthDetail.GetCode())
 				{
-					MainForm2 mainForm4 = (MainForm2)ownerWindow;
-					ClubRecord club6 = mainForm4.ContactRecords.Find(MatchesSortIndex);
-					ClubRecord club7 = mainForm4.ContactRecords.Find((ClubRecord club) => club.dcj == fourthHolder.FourthDetail.GetCode());
-					int num4 = club7.dde.Count(IsAbsentValue);
-					if (club7.dde.Contains(-1) && num4 > 1)
+					MainForm2 mainForm = (MainForm2)ownerWindow;
+					ClubRecord secondClub = mainForm.ContactRecords.Find(IsSecondClub);
+					ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == fourthHolder.FourthDetail.GetCode());
+					int freeSlots = targetClub.dde.Count(IsMissing);
+					if (targetClub.dde.Contains(-1) && freeSlots > 1)
 					{
-						ClubRecord club8 = club7;
-						club8.ddd++;
-						club7.dde.Remove(-1);
-						club7.dde.Add(editedPlayer.dlu());
-						ClubRecord club9 = club6;
-						club9.ddd--;
-						club6.dde.Remove(editedPlayer.dlu());
-						club6.dde.Add(-1);
-						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num4 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						targetClub.ddd++;
+						targetClub.dde.Remove(-1);
+						targetClub.dde.Add(editedPlayer.dlu());
+						secondClub.ddd--;
+						secondClub.dde.Remove(editedPlayer.dlu());
+						secondClub.dde.Add(-1);
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
 					{
@@ -213,16 +209,15 @@ public sealed partial class LocalizedTextForm : Form
 				thirdHolder.ThirdDetail = (TaggedCode)secondClubCombo.SelectedItem;
 				if (thirdHolder.ThirdDetail.GetCode() != clubId && clubId != thirdHolder.ThirdDetail.GetCode())
 				{
-					MainForm2 mainForm5 = (MainForm2)ownerWindow;
-					ClubRecord club10 = mainForm5.ContactRecords.Find((ClubRecord club) => club.dcj == thirdHolder.ThirdDetail.GetCode());
-					int num5 = club10.dde.Count(IsBlankValue);
-					if (club10.dde.Contains(-1) && num5 > 1)
+					MainForm2 mainForm = (MainForm2)ownerWindow;
+					ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == thirdHolder.ThirdDetail.GetCode());
+					int freeSlots = targetClub.dde.Count(IsMissing);
+					if (targetClub.dde.Contains(-1) && freeSlots > 1)
 					{
-						ClubRecord club11 = club10;
-						club11.ddd++;
-						club10.dde.Remove(-1);
-						club10.dde.Add(editedPlayer.dlu());
-						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (num5 - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						targetClub.ddd++;
+						targetClub.dde.Remove(-1);
+						targetClub.dde.Add(editedPlayer.dlu());
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
 					}
 					else
 					{
@@ -233,13 +228,13 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		if (!secondClubCheck.Checked && clubId != secondClubId && secondClubId != -1)
 		{
-			MainForm2 mainForm6 = (MainForm2)ownerWindow;
-			ClubRecord club12 = mainForm6.ContactRecords.Find(IsSortIndexSlot);
-			if (club12.dde.Any(MatchesDataValue))
+			MainForm2 mainForm = (MainForm2)ownerWindow;
+			ClubRecord secondClub = mainForm.ContactRecords.Find(IsSecondClub);
+			if (secondClub.dde.Any(IsEditedPlayer))
 			{
-				club12.ddd--;
-				club12.dde.Remove(editedPlayer.dlu());
-				club12.dde.Add(-1);
+				secondClub.ddd--;
+				secondClub.dde.Remove(editedPlayer.dlu());
+				secondClub.dde.Add(-1);
 			}
 		}
 		if (actorEnabledCheck.Checked)
@@ -326,7 +321,7 @@ public sealed partial class LocalizedTextForm : Form
 		}
 	}
 
-	private void ValidateSecondDate(object sender, EventArgs e)
+	private void ValidateJoinDate(object sender, EventArgs e)
 	{
 		try
 		{
@@ -339,41 +334,41 @@ public sealed partial class LocalizedTextForm : Form
 		}
 	}
 
-	private void ValidateSplitValue(object sender, EventArgs e)
+	private void ValidateFeet(object sender, EventArgs e)
 	{
 		if (!feetBox.Text.Contains('/'))
 		{
-			feetBox.Text = feetBox.Text = editedPlayer.dkd + "/" + editedPlayer.dke;
+			feetBox.Text = editedPlayer.dkd + "/" + editedPlayer.dke;
 			return;
 		}
-		string[] array = feetBox.Text.Split(new char[1] { '/' });
-		if (array.Length != 2)
+		string[] feet = feetBox.Text.Split(new char[1] { '/' });
+		if (feet.Length != 2)
 		{
-			feetBox.Text = feetBox.Text = editedPlayer.dkd + "/" + editedPlayer.dke;
+			feetBox.Text = editedPlayer.dkd + "/" + editedPlayer.dke;
 		}
-		else if (!int.TryParse(array[0], out var result) || !int.TryParse(array[1], out var result2))
+		else if (!int.TryParse(feet[0], out var left) || !int.TryParse(feet[1], out var right))
 		{
 			feetBox.Text = editedPlayer.dkd + "/" + editedPlayer.dke;
 		}
 		else
 		{
-			if (result > 255)
+			if (left > 255)
 			{
-				result = 255;
+				left = 255;
 			}
-			if (result < 0)
+			if (left < 0)
 			{
-				result = 0;
+				left = 0;
 			}
-			if (result2 > 255)
+			if (right > 255)
 			{
-				result2 = 255;
+				right = 255;
 			}
-			if (result2 < 0)
+			if (right < 0)
 			{
-				result2 = 0;
+				right = 0;
 			}
-			feetBox.Text = result + StringResources.LookupString(494045687) + result2;
+			feetBox.Text = left + StringResources.LookupString(494045687) + right;
 		}
 	}
 
@@ -475,7 +470,7 @@ public sealed partial class LocalizedTextForm : Form
 		if (secondClubCheck.Checked && clubId != secondClubId)
 		{
 			MainForm2 mainForm = (MainForm2)ownerWindow;
-			ClubRecord club = mainForm.ContactRecords.Find(HasSortIndex);
+			ClubRecord club = mainForm.ContactRecords.Find(IsSecondClub);
 			club.dde.Remove(editedPlayer.dlu());
 			club.dde.Add(-1);
 			secondClubCheck.Checked = false;

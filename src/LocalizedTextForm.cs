@@ -20,7 +20,7 @@ public sealed partial class LocalizedTextForm : Form
     {
         return s.Sname.CompareTo(b.Sname);
     }
-    private static int CompareByCountry(CommonName s, CommonName b)
+    private static int CompareByCommonName(CommonName s, CommonName b)
     {
         return s.Cname.CompareTo(b.Cname);
     }
@@ -28,11 +28,11 @@ public sealed partial class LocalizedTextForm : Form
     {
         return s.NationalityName.CompareTo(b.NationalityName);
     }
-    private static int CompareByProfileName(PersonAlias s, PersonAlias b)
+    private static int CompareByAlias(PersonAlias s, PersonAlias b)
     {
         return s.Pname.CompareTo(b.Pname);
     }
-    private static int CompareByProductName(PersonName s, PersonName b)
+    private static int CompareByPersonName(PersonName s, PersonName b)
     {
         return s.Pname.CompareTo(b.Pname);
     }
@@ -40,58 +40,30 @@ public sealed partial class LocalizedTextForm : Form
     /// <summary>
     /// This keeps only the records whose FlagTeamID equals the club being looked at.
     /// </summary>
-    private bool MatchesFirstIndex(ClubRecord obj)
+    private bool IsCurrentClub(ClubRecord obj)
     {
         return obj.FlagTeamID == clubId;
     }
     /// <summary>
-    /// -1 marks a field with no value. IsUnset, IsAbsentValue and IsBlankValue apply the same test.
+    /// -1 marks a field with no value.
     /// </summary>
-    private static bool IsMissing(short iMask)
+    private static bool IsMissing(short slot)
     {
-        return iMask == -1;
+        return slot == -1;
     }
     /// <summary>
     /// This reads the player's key from editedPlayer on every call, the key that the club's list holds.
     /// editedPlayer must be assigned before the filter runs.
     /// </summary>
-    private bool MatchesCurrentValue(short iMask)
+    private bool IsEditedPlayer(short slot)
     {
-        return iMask == editedPlayer.dlu();
-    }
-    private static bool IsUnset(short iMask)
-    {
-        return iMask == -1;
-    }
-    private bool IsFirstIndexSlot(ClubRecord obj)
-    {
-        return obj.FlagTeamID == clubId;
-    }
-    private bool MatchesDataValue(short iMask)
-    {
-        return iMask == editedPlayer.dlu();
+        return slot == editedPlayer.dlu();
     }
     /// <summary>
-    /// This compares against secondClubId, not clubId. The two fields are set separately, so these
-    /// filters and the FirstIndex ones can match different records.
+    /// This compares against secondClubId, not clubId. The two fields are set separately, so this
+    /// filters and IsCurrentClub can match different records.
     /// </summary>
-    private bool MatchesSortIndex(ClubRecord obj)
-    {
-        return obj.FlagTeamID == secondClubId;
-    }
-    private static bool IsAbsentValue(short iMask)
-    {
-        return iMask == -1;
-    }
-    private static bool IsBlankValue(short iMask)
-    {
-        return iMask == -1;
-    }
-    private bool IsSortIndexSlot(ClubRecord obj)
-    {
-        return obj.FlagTeamID == secondClubId;
-    }
-    private bool HasSortIndex(ClubRecord obj)
+    private bool IsSecondClub(ClubRecord obj)
     {
         return obj.FlagTeamID == secondClubId;
     }
