@@ -32,134 +32,134 @@ partial class OptionsForm {
 		this.btnClearAll = new System.Windows.Forms.Button();
 		this.btnCancel = new System.Windows.Forms.Button();
 		this.btnApply = new System.Windows.Forms.Button();
-		this.pnlTimeWindow = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblWindowTime = new System.Windows.Forms.Label();
-		this.cbxRelative = new System.Windows.Forms.ComboBox();
-		this.lblRelative = new System.Windows.Forms.Label();
-		this.nudWindowTime = new System.Windows.Forms.NumericUpDown();
-		this.pnlSpeed = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblSpeed = new System.Windows.Forms.Label();
-		this.cbxSpeedCondition = new System.Windows.Forms.ComboBox();
-		this.lblSpeedValue = new System.Windows.Forms.Label();
-		this.nudSpeedValue = new System.Windows.Forms.NumericUpDown();
-		this.pnlInRange = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblInRange = new System.Windows.Forms.Label();
-		this.nudInRangeFrom = new System.Windows.Forms.NumericUpDown();
-		this.lblInRangeTo = new System.Windows.Forms.Label();
-		this.nudInRangeTo = new System.Windows.Forms.NumericUpDown();
-		this.pnlInVehicle = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblInVehicle = new System.Windows.Forms.Label();
-		this.nudInVehicleFrom = new System.Windows.Forms.NumericUpDown();
-		this.lblInVehicleTo = new System.Windows.Forms.Label();
-		this.nudInVehicleTo = new System.Windows.Forms.NumericUpDown();
-		this.pnlOutVehicle = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblOutVehicle = new System.Windows.Forms.Label();
-		this.nudOutVehicleFrom = new System.Windows.Forms.NumericUpDown();
-		this.lblOutVehicleTo = new System.Windows.Forms.Label();
-		this.nudOutVehicleTo = new System.Windows.Forms.NumericUpDown();
-		this.pnlHealth = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblHealth = new System.Windows.Forms.Label();
-		this.nudHealthFrom = new System.Windows.Forms.NumericUpDown();
-		this.lblHealthTo = new System.Windows.Forms.Label();
-		this.nudHealthTo = new System.Windows.Forms.NumericUpDown();
-		this.pnlFuel = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblFuel = new System.Windows.Forms.Label();
-		this.nudFuelFrom = new System.Windows.Forms.NumericUpDown();
-		this.lblFuelTo = new System.Windows.Forms.Label();
-		this.nudFuelTo = new System.Windows.Forms.NumericUpDown();
-		this.pnlChat = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblChat = new System.Windows.Forms.Label();
-		this.txtChat = new System.Windows.Forms.TextBox();
-		this.pnlChannel = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblChannel = new System.Windows.Forms.Label();
-		this.txtChannel = new System.Windows.Forms.TextBox();
-		this.pnlInBox = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblInBox = new System.Windows.Forms.Label();
-		this.nudInBoxFrom = new System.Windows.Forms.NumericUpDown();
-		this.lblInBoxTo = new System.Windows.Forms.Label();
-		this.nudInBoxTo = new System.Windows.Forms.NumericUpDown();
-		this.pnlOutBox = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblOutBox = new System.Windows.Forms.Label();
-		this.txtOutBox = new System.Windows.Forms.TextBox();
-		this.pnlAmmo = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblAmmo = new System.Windows.Forms.Label();
-		this.nudAmmoFrom = new System.Windows.Forms.NumericUpDown();
-		this.lblAmmoTo = new System.Windows.Forms.Label();
-		this.nudAmmoTo = new System.Windows.Forms.NumericUpDown();
-		this.pnlBoundary = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblBoundary = new System.Windows.Forms.Label();
-		this.nudBoundaryFrom = new System.Windows.Forms.NumericUpDown();
-		this.lblBoundaryTo = new System.Windows.Forms.Label();
-		this.nudBoundaryTo = new System.Windows.Forms.NumericUpDown();
-		this.pnlHeight = new System.Windows.Forms.FlowLayoutPanel();
-		this.lblHeight = new System.Windows.Forms.Label();
-		this.nudHeightFrom = new System.Windows.Forms.NumericUpDown();
-		this.lblHeightTo = new System.Windows.Forms.Label();
-		this.nudHeightTo = new System.Windows.Forms.NumericUpDown();
-		this.btnShowAll = new System.Windows.Forms.Button();
+		this.pnlFoot = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblFoot = new System.Windows.Forms.Label();
+		this.cbxFootSide = new System.Windows.Forms.ComboBox();
+		this.lblFootSide = new System.Windows.Forms.Label();
+		this.nudFootLeast = new System.Windows.Forms.NumericUpDown();
+		this.pnlPosition = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblPosition = new System.Windows.Forms.Label();
+		this.cbxPosition = new System.Windows.Forms.ComboBox();
+		this.lblPositionLeast = new System.Windows.Forms.Label();
+		this.nudPositionLeast = new System.Windows.Forms.NumericUpDown();
+		this.pnlWage = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblWage = new System.Windows.Forms.Label();
+		this.nudWageFrom = new System.Windows.Forms.NumericUpDown();
+		this.lblWageTo = new System.Windows.Forms.Label();
+		this.nudWageTo = new System.Windows.Forms.NumericUpDown();
+		this.pnlValue = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblValue = new System.Windows.Forms.Label();
+		this.nudValueFrom = new System.Windows.Forms.NumericUpDown();
+		this.lblValueTo = new System.Windows.Forms.Label();
+		this.nudValueTo = new System.Windows.Forms.NumericUpDown();
+		this.pnlCurrentReputation = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblCurrentReputation = new System.Windows.Forms.Label();
+		this.nudCurrentReputationFrom = new System.Windows.Forms.NumericUpDown();
+		this.lblCurrentReputationTo = new System.Windows.Forms.Label();
+		this.nudCurrentReputationTo = new System.Windows.Forms.NumericUpDown();
+		this.pnlHomeReputation = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblHomeReputation = new System.Windows.Forms.Label();
+		this.nudHomeReputationFrom = new System.Windows.Forms.NumericUpDown();
+		this.lblHomeReputationTo = new System.Windows.Forms.Label();
+		this.nudHomeReputationTo = new System.Windows.Forms.NumericUpDown();
+		this.pnlPotentialAbility = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblPotentialAbility = new System.Windows.Forms.Label();
+		this.nudPotentialAbilityFrom = new System.Windows.Forms.NumericUpDown();
+		this.lblPotentialAbilityTo = new System.Windows.Forms.Label();
+		this.nudPotentialAbilityTo = new System.Windows.Forms.NumericUpDown();
+		this.pnlName = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblName = new System.Windows.Forms.Label();
+		this.txtName = new System.Windows.Forms.TextBox();
+		this.pnlClub = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblClub = new System.Windows.Forms.Label();
+		this.txtClub = new System.Windows.Forms.TextBox();
+		this.pnlWorldReputation = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblWorldReputation = new System.Windows.Forms.Label();
+		this.nudWorldReputationFrom = new System.Windows.Forms.NumericUpDown();
+		this.lblWorldReputationTo = new System.Windows.Forms.Label();
+		this.nudWorldReputationTo = new System.Windows.Forms.NumericUpDown();
+		this.pnlNation = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblNation = new System.Windows.Forms.Label();
+		this.txtNation = new System.Windows.Forms.TextBox();
+		this.pnlCurrentAbility = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblCurrentAbility = new System.Windows.Forms.Label();
+		this.nudCurrentAbilityFrom = new System.Windows.Forms.NumericUpDown();
+		this.lblCurrentAbilityTo = new System.Windows.Forms.Label();
+		this.nudCurrentAbilityTo = new System.Windows.Forms.NumericUpDown();
+		this.pnlAge = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblAge = new System.Windows.Forms.Label();
+		this.nudAgeFrom = new System.Windows.Forms.NumericUpDown();
+		this.lblAgeTo = new System.Windows.Forms.Label();
+		this.nudAgeTo = new System.Windows.Forms.NumericUpDown();
+		this.pnlPicture = new System.Windows.Forms.FlowLayoutPanel();
+		this.lblPicture = new System.Windows.Forms.Label();
+		this.nudPictureFrom = new System.Windows.Forms.NumericUpDown();
+		this.lblPictureTo = new System.Windows.Forms.Label();
+		this.nudPictureTo = new System.Windows.Forms.NumericUpDown();
+		this.btnShowMenu = new System.Windows.Forms.Button();
 		this.lblPopUpMenuTitle = new System.Windows.Forms.Label();
 		this.cmsInfo = new System.Windows.Forms.ContextMenuStrip(this.components);
-		this.tsmiHeight = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiBoundary = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiAmmo = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiChat = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiOutVehicle = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiHealth = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiTimeWindow = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiFuel = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSpeed = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiOutBox = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiChannel = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiInVehicle = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiInRange = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiInBox = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiPicture = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiAge = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiCurrentAbility = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiName = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiCurrentReputation = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiHomeReputation = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiFoot = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiPotentialAbility = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiPosition = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiNation = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiClub = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiValue = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiWage = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiWorldReputation = new System.Windows.Forms.ToolStripMenuItem();
 		this.cmsSubInfo = new System.Windows.Forms.ContextMenuStrip(this.components);
-		this.tsmiSubHeight = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubBoundary = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubAmmo = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubChat = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubOutVehicle = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubHealth = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubFuel = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubOutBox = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubChannel = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubInRange = new System.Windows.Forms.ToolStripMenuItem();
-		this.tsmiSubInBox = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubPicture = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubAge = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubCurrentAbility = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubName = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubCurrentReputation = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubHomeReputation = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubPotentialAbility = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubNation = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubClub = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubWage = new System.Windows.Forms.ToolStripMenuItem();
+		this.tsmiSubWorldReputation = new System.Windows.Forms.ToolStripMenuItem();
 		this.pnlPopUp.SuspendLayout();
-		this.pnlTimeWindow.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudWindowTime).BeginInit();
-		this.pnlSpeed.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudSpeedValue).BeginInit();
-		this.pnlInRange.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudInRangeFrom).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.nudInRangeTo).BeginInit();
-		this.pnlInVehicle.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudInVehicleFrom).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.nudInVehicleTo).BeginInit();
-		this.pnlOutVehicle.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudOutVehicleFrom).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.nudOutVehicleTo).BeginInit();
-		this.pnlHealth.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudHealthFrom).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.nudHealthTo).BeginInit();
-		this.pnlFuel.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudFuelFrom).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.nudFuelTo).BeginInit();
-		this.pnlChat.SuspendLayout();
-		this.pnlChannel.SuspendLayout();
-		this.pnlInBox.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudInBoxFrom).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.nudInBoxTo).BeginInit();
-		this.pnlOutBox.SuspendLayout();
-		this.pnlAmmo.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudAmmoFrom).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.nudAmmoTo).BeginInit();
-		this.pnlBoundary.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudBoundaryFrom).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.nudBoundaryTo).BeginInit();
-		this.pnlHeight.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)this.nudHeightFrom).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.nudHeightTo).BeginInit();
+		this.pnlFoot.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudFootLeast).BeginInit();
+		this.pnlPosition.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudPositionLeast).BeginInit();
+		this.pnlWage.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudWageFrom).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.nudWageTo).BeginInit();
+		this.pnlValue.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudValueFrom).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.nudValueTo).BeginInit();
+		this.pnlCurrentReputation.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudCurrentReputationFrom).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.nudCurrentReputationTo).BeginInit();
+		this.pnlHomeReputation.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudHomeReputationFrom).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.nudHomeReputationTo).BeginInit();
+		this.pnlPotentialAbility.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudPotentialAbilityFrom).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.nudPotentialAbilityTo).BeginInit();
+		this.pnlName.SuspendLayout();
+		this.pnlClub.SuspendLayout();
+		this.pnlWorldReputation.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudWorldReputationFrom).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.nudWorldReputationTo).BeginInit();
+		this.pnlNation.SuspendLayout();
+		this.pnlCurrentAbility.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudCurrentAbilityFrom).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.nudCurrentAbilityTo).BeginInit();
+		this.pnlAge.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudAgeFrom).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.nudAgeTo).BeginInit();
+		this.pnlPicture.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)this.nudPictureFrom).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.nudPictureTo).BeginInit();
 		this.cmsInfo.SuspendLayout();
 		this.cmsSubInfo.SuspendLayout();
 		this.SuspendLayout();
@@ -170,21 +170,21 @@ partial class OptionsForm {
 		this.pnlPopUp.Controls.Add(this.btnClearAll);
 		this.pnlPopUp.Controls.Add(this.btnCancel);
 		this.pnlPopUp.Controls.Add(this.btnApply);
-		this.pnlPopUp.Controls.Add(this.pnlTimeWindow);
-		this.pnlPopUp.Controls.Add(this.pnlSpeed);
-		this.pnlPopUp.Controls.Add(this.pnlInRange);
-		this.pnlPopUp.Controls.Add(this.pnlInVehicle);
-		this.pnlPopUp.Controls.Add(this.pnlOutVehicle);
-		this.pnlPopUp.Controls.Add(this.pnlHealth);
-		this.pnlPopUp.Controls.Add(this.pnlFuel);
-		this.pnlPopUp.Controls.Add(this.pnlChat);
-		this.pnlPopUp.Controls.Add(this.pnlChannel);
-		this.pnlPopUp.Controls.Add(this.pnlInBox);
-		this.pnlPopUp.Controls.Add(this.pnlOutBox);
-		this.pnlPopUp.Controls.Add(this.pnlAmmo);
-		this.pnlPopUp.Controls.Add(this.pnlBoundary);
-		this.pnlPopUp.Controls.Add(this.pnlHeight);
-		this.pnlPopUp.Controls.Add(this.btnShowAll);
+		this.pnlPopUp.Controls.Add(this.pnlFoot);
+		this.pnlPopUp.Controls.Add(this.pnlPosition);
+		this.pnlPopUp.Controls.Add(this.pnlWage);
+		this.pnlPopUp.Controls.Add(this.pnlValue);
+		this.pnlPopUp.Controls.Add(this.pnlCurrentReputation);
+		this.pnlPopUp.Controls.Add(this.pnlHomeReputation);
+		this.pnlPopUp.Controls.Add(this.pnlPotentialAbility);
+		this.pnlPopUp.Controls.Add(this.pnlName);
+		this.pnlPopUp.Controls.Add(this.pnlClub);
+		this.pnlPopUp.Controls.Add(this.pnlWorldReputation);
+		this.pnlPopUp.Controls.Add(this.pnlNation);
+		this.pnlPopUp.Controls.Add(this.pnlCurrentAbility);
+		this.pnlPopUp.Controls.Add(this.pnlAge);
+		this.pnlPopUp.Controls.Add(this.pnlPicture);
+		this.pnlPopUp.Controls.Add(this.btnShowMenu);
 		this.pnlPopUp.Location = new System.Drawing.Point(12, 42);
 		this.pnlPopUp.Name = "pnlPopUp";
 		this.pnlPopUp.Size = new System.Drawing.Size(774, 344);
@@ -238,101 +238,101 @@ partial class OptionsForm {
 		this.btnApply.UseVisualStyleBackColor = false;
 		this.btnApply.Click += new System.EventHandler(this.btnApply_Click);
 		// 
-		// pnlTimeWindow
+		// pnlFoot
 		// 
-		this.pnlTimeWindow.Controls.Add(this.lblWindowTime);
-		this.pnlTimeWindow.Controls.Add(this.cbxRelative);
-		this.pnlTimeWindow.Controls.Add(this.lblRelative);
-		this.pnlTimeWindow.Controls.Add(this.nudWindowTime);
-		this.pnlTimeWindow.Location = new System.Drawing.Point(398, 270);
-		this.pnlTimeWindow.Name = "pnlTimeWindow";
-		this.pnlTimeWindow.Size = new System.Drawing.Size(361, 31);
-		this.pnlTimeWindow.TabIndex = 18;
-		this.pnlTimeWindow.Visible = false;
+		this.pnlFoot.Controls.Add(this.lblFoot);
+		this.pnlFoot.Controls.Add(this.cbxFootSide);
+		this.pnlFoot.Controls.Add(this.lblFootSide);
+		this.pnlFoot.Controls.Add(this.nudFootLeast);
+		this.pnlFoot.Location = new System.Drawing.Point(398, 270);
+		this.pnlFoot.Name = "pnlFoot";
+		this.pnlFoot.Size = new System.Drawing.Size(361, 31);
+		this.pnlFoot.TabIndex = 18;
+		this.pnlFoot.Visible = false;
 		// 
-		// lblWindowTime
+		// lblFoot
 		// 
-		this.lblWindowTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblWindowTime.AutoSize = true;
-		this.lblWindowTime.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblWindowTime.Location = new System.Drawing.Point(3, 7);
-		this.lblWindowTime.Name = "lblWindowTime";
-		this.lblWindowTime.Padding = new System.Windows.Forms.Padding(0, 0, 25, 0);
-		this.lblWindowTime.Size = new System.Drawing.Size(115, 15);
-		this.lblWindowTime.TabIndex = 0;
-		this.lblWindowTime.Text = "In time window:";
+		this.lblFoot.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblFoot.AutoSize = true;
+		this.lblFoot.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblFoot.Location = new System.Drawing.Point(3, 7);
+		this.lblFoot.Name = "lblFoot";
+		this.lblFoot.Padding = new System.Windows.Forms.Padding(0, 0, 25, 0);
+		this.lblFoot.Size = new System.Drawing.Size(115, 15);
+		this.lblFoot.TabIndex = 0;
+		this.lblFoot.Text = "In time window:";
 		// 
-		// cbxRelative
+		// cbxFootSide
 		// 
-		this.cbxRelative.FormattingEnabled = true;
-		this.cbxRelative.Items.AddRange(new object[] {
+		this.cbxFootSide.FormattingEnabled = true;
+		this.cbxFootSide.Items.AddRange(new object[] {
             "Barely",
             "Much"});
-		this.cbxRelative.Location = new System.Drawing.Point(124, 3);
-		this.cbxRelative.Name = "cbxRelative";
-		this.cbxRelative.Size = new System.Drawing.Size(93, 21);
-		this.cbxRelative.TabIndex = 4;
+		this.cbxFootSide.Location = new System.Drawing.Point(124, 3);
+		this.cbxFootSide.Name = "cbxFootSide";
+		this.cbxFootSide.Size = new System.Drawing.Size(93, 21);
+		this.cbxFootSide.TabIndex = 4;
 		// 
-		// lblRelative
+		// lblFootSide
 		// 
-		this.lblRelative.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblRelative.AutoSize = true;
-		this.lblRelative.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblRelative.Location = new System.Drawing.Point(223, 7);
-		this.lblRelative.Name = "lblRelative";
-		this.lblRelative.Padding = new System.Windows.Forms.Padding(0, 0, 6, 0);
-		this.lblRelative.Size = new System.Drawing.Size(29, 15);
-		this.lblRelative.TabIndex = 2;
-		this.lblRelative.Text = "Than";
+		this.lblFootSide.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblFootSide.AutoSize = true;
+		this.lblFootSide.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblFootSide.Location = new System.Drawing.Point(223, 7);
+		this.lblFootSide.Name = "lblFootSide";
+		this.lblFootSide.Padding = new System.Windows.Forms.Padding(0, 0, 6, 0);
+		this.lblFootSide.Size = new System.Drawing.Size(29, 15);
+		this.lblFootSide.TabIndex = 2;
+		this.lblFootSide.Text = "Than";
 		// 
-		// nudWindowTime
+		// nudFootLeast
 		// 
-		this.nudWindowTime.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudWindowTime.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudWindowTime.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudWindowTime.Location = new System.Drawing.Point(258, 3);
-		this.nudWindowTime.Maximum = new decimal(new int[] {
+		this.nudFootLeast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudFootLeast.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudFootLeast.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudFootLeast.Location = new System.Drawing.Point(258, 3);
+		this.nudFootLeast.Maximum = new decimal(new int[] {
             20,
             0,
             0,
             0});
-		this.nudWindowTime.Name = "nudWindowTime";
-		this.nudWindowTime.Size = new System.Drawing.Size(90, 23);
-		this.nudWindowTime.TabIndex = 3;
-		this.nudWindowTime.Value = new decimal(new int[] {
+		this.nudFootLeast.Name = "nudFootLeast";
+		this.nudFootLeast.Size = new System.Drawing.Size(90, 23);
+		this.nudFootLeast.TabIndex = 3;
+		this.nudFootLeast.Value = new decimal(new int[] {
             20,
             0,
             0,
             0});
 		// 
-		// pnlSpeed
+		// pnlPosition
 		// 
-		this.pnlSpeed.Controls.Add(this.lblSpeed);
-		this.pnlSpeed.Controls.Add(this.cbxSpeedCondition);
-		this.pnlSpeed.Controls.Add(this.lblSpeedValue);
-		this.pnlSpeed.Controls.Add(this.nudSpeedValue);
-		this.pnlSpeed.Location = new System.Drawing.Point(398, 233);
-		this.pnlSpeed.Name = "pnlSpeed";
-		this.pnlSpeed.Size = new System.Drawing.Size(361, 31);
-		this.pnlSpeed.TabIndex = 17;
-		this.pnlSpeed.Visible = false;
+		this.pnlPosition.Controls.Add(this.lblPosition);
+		this.pnlPosition.Controls.Add(this.cbxPosition);
+		this.pnlPosition.Controls.Add(this.lblPositionLeast);
+		this.pnlPosition.Controls.Add(this.nudPositionLeast);
+		this.pnlPosition.Location = new System.Drawing.Point(398, 233);
+		this.pnlPosition.Name = "pnlPosition";
+		this.pnlPosition.Size = new System.Drawing.Size(361, 31);
+		this.pnlPosition.TabIndex = 17;
+		this.pnlPosition.Visible = false;
 		// 
-		// lblSpeed
+		// lblPosition
 		// 
-		this.lblSpeed.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblSpeed.AutoSize = true;
-		this.lblSpeed.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblSpeed.Location = new System.Drawing.Point(3, 7);
-		this.lblSpeed.Name = "lblSpeed";
-		this.lblSpeed.Padding = new System.Windows.Forms.Padding(0, 0, 28, 0);
-		this.lblSpeed.Size = new System.Drawing.Size(115, 15);
-		this.lblSpeed.TabIndex = 0;
-		this.lblSpeed.Text = "Speed if over:";
+		this.lblPosition.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblPosition.AutoSize = true;
+		this.lblPosition.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblPosition.Location = new System.Drawing.Point(3, 7);
+		this.lblPosition.Name = "lblPosition";
+		this.lblPosition.Padding = new System.Windows.Forms.Padding(0, 0, 28, 0);
+		this.lblPosition.Size = new System.Drawing.Size(115, 15);
+		this.lblPosition.TabIndex = 0;
+		this.lblPosition.Text = "Speed if over:";
 		// 
-		// cbxSpeedCondition
+		// cbxPosition
 		// 
-		this.cbxSpeedCondition.FormattingEnabled = true;
-		this.cbxSpeedCondition.Items.AddRange(new object[] {
+		this.cbxPosition.FormattingEnabled = true;
+		this.cbxPosition.Items.AddRange(new object[] {
             "Red",
             "Yellow",
             "UAV",
@@ -345,779 +345,779 @@ partial class OptionsForm {
             "Multi",
             "Custom",
             "Global"});
-		this.cbxSpeedCondition.Location = new System.Drawing.Point(124, 3);
-		this.cbxSpeedCondition.Name = "cbxSpeedCondition";
-		this.cbxSpeedCondition.Size = new System.Drawing.Size(93, 21);
-		this.cbxSpeedCondition.TabIndex = 4;
+		this.cbxPosition.Location = new System.Drawing.Point(124, 3);
+		this.cbxPosition.Name = "cbxPosition";
+		this.cbxPosition.Size = new System.Drawing.Size(93, 21);
+		this.cbxPosition.TabIndex = 4;
 		// 
-		// lblSpeedValue
+		// lblPositionLeast
 		// 
-		this.lblSpeedValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblSpeedValue.AutoSize = true;
-		this.lblSpeedValue.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblSpeedValue.Location = new System.Drawing.Point(223, 7);
-		this.lblSpeedValue.Name = "lblSpeedValue";
-		this.lblSpeedValue.Padding = new System.Windows.Forms.Padding(0, 0, 6, 0);
-		this.lblSpeedValue.Size = new System.Drawing.Size(29, 15);
-		this.lblSpeedValue.TabIndex = 2;
-		this.lblSpeedValue.Text = "Than";
+		this.lblPositionLeast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblPositionLeast.AutoSize = true;
+		this.lblPositionLeast.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblPositionLeast.Location = new System.Drawing.Point(223, 7);
+		this.lblPositionLeast.Name = "lblPositionLeast";
+		this.lblPositionLeast.Padding = new System.Windows.Forms.Padding(0, 0, 6, 0);
+		this.lblPositionLeast.Size = new System.Drawing.Size(29, 15);
+		this.lblPositionLeast.TabIndex = 2;
+		this.lblPositionLeast.Text = "Than";
 		// 
-		// nudSpeedValue
+		// nudPositionLeast
 		// 
-		this.nudSpeedValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudSpeedValue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudSpeedValue.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudSpeedValue.Location = new System.Drawing.Point(258, 3);
-		this.nudSpeedValue.Maximum = new decimal(new int[] {
+		this.nudPositionLeast.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudPositionLeast.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudPositionLeast.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudPositionLeast.Location = new System.Drawing.Point(258, 3);
+		this.nudPositionLeast.Maximum = new decimal(new int[] {
             20,
             0,
             0,
             0});
-		this.nudSpeedValue.Name = "nudSpeedValue";
-		this.nudSpeedValue.Size = new System.Drawing.Size(90, 23);
-		this.nudSpeedValue.TabIndex = 3;
-		this.nudSpeedValue.Value = new decimal(new int[] {
+		this.nudPositionLeast.Name = "nudPositionLeast";
+		this.nudPositionLeast.Size = new System.Drawing.Size(90, 23);
+		this.nudPositionLeast.TabIndex = 3;
+		this.nudPositionLeast.Value = new decimal(new int[] {
             20,
             0,
             0,
             0});
 		// 
-		// pnlInRange
+		// pnlWage
 		// 
-		this.pnlInRange.Controls.Add(this.lblInRange);
-		this.pnlInRange.Controls.Add(this.nudInRangeFrom);
-		this.pnlInRange.Controls.Add(this.lblInRangeTo);
-		this.pnlInRange.Controls.Add(this.nudInRangeTo);
-		this.pnlInRange.Location = new System.Drawing.Point(398, 196);
-		this.pnlInRange.Name = "pnlInRange";
-		this.pnlInRange.Size = new System.Drawing.Size(361, 31);
-		this.pnlInRange.TabIndex = 16;
-		this.pnlInRange.Visible = false;
+		this.pnlWage.Controls.Add(this.lblWage);
+		this.pnlWage.Controls.Add(this.nudWageFrom);
+		this.pnlWage.Controls.Add(this.lblWageTo);
+		this.pnlWage.Controls.Add(this.nudWageTo);
+		this.pnlWage.Location = new System.Drawing.Point(398, 196);
+		this.pnlWage.Name = "pnlWage";
+		this.pnlWage.Size = new System.Drawing.Size(361, 31);
+		this.pnlWage.TabIndex = 16;
+		this.pnlWage.Visible = false;
 		// 
-		// lblInRange
+		// lblWage
 		// 
-		this.lblInRange.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblInRange.AutoSize = true;
-		this.lblInRange.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblInRange.Location = new System.Drawing.Point(3, 7);
-		this.lblInRange.Name = "lblInRange";
-		this.lblInRange.Padding = new System.Windows.Forms.Padding(0, 0, 33, 0);
-		this.lblInRange.Size = new System.Drawing.Size(118, 15);
-		this.lblInRange.TabIndex = 0;
-		this.lblInRange.Text = "In Range of units:";
+		this.lblWage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblWage.AutoSize = true;
+		this.lblWage.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblWage.Location = new System.Drawing.Point(3, 7);
+		this.lblWage.Name = "lblWage";
+		this.lblWage.Padding = new System.Windows.Forms.Padding(0, 0, 33, 0);
+		this.lblWage.Size = new System.Drawing.Size(118, 15);
+		this.lblWage.TabIndex = 0;
+		this.lblWage.Text = "In Range of units:";
 		// 
-		// nudInRangeFrom
+		// nudWageFrom
 		// 
-		this.nudInRangeFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudInRangeFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudInRangeFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudInRangeFrom.Location = new System.Drawing.Point(127, 3);
-		this.nudInRangeFrom.Maximum = new decimal(new int[] {
+		this.nudWageFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudWageFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudWageFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudWageFrom.Location = new System.Drawing.Point(127, 3);
+		this.nudWageFrom.Maximum = new decimal(new int[] {
             50000000,
             0,
             0,
             0});
-		this.nudInRangeFrom.Name = "nudInRangeFrom";
-		this.nudInRangeFrom.Size = new System.Drawing.Size(90, 23);
-		this.nudInRangeFrom.TabIndex = 1;
-		this.nudInRangeFrom.ThousandsSeparator = true;
+		this.nudWageFrom.Name = "nudWageFrom";
+		this.nudWageFrom.Size = new System.Drawing.Size(90, 23);
+		this.nudWageFrom.TabIndex = 1;
+		this.nudWageFrom.ThousandsSeparator = true;
 		// 
-		// lblInRangeTo
+		// lblWageTo
 		// 
-		this.lblInRangeTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblInRangeTo.AutoSize = true;
-		this.lblInRangeTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblInRangeTo.Location = new System.Drawing.Point(223, 7);
-		this.lblInRangeTo.Name = "lblInRangeTo";
-		this.lblInRangeTo.Size = new System.Drawing.Size(29, 15);
-		this.lblInRangeTo.TabIndex = 2;
-		this.lblInRangeTo.Text = "(To)";
+		this.lblWageTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblWageTo.AutoSize = true;
+		this.lblWageTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblWageTo.Location = new System.Drawing.Point(223, 7);
+		this.lblWageTo.Name = "lblWageTo";
+		this.lblWageTo.Size = new System.Drawing.Size(29, 15);
+		this.lblWageTo.TabIndex = 2;
+		this.lblWageTo.Text = "(To)";
 		// 
-		// nudInRangeTo
+		// nudWageTo
 		// 
-		this.nudInRangeTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudInRangeTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudInRangeTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudInRangeTo.Location = new System.Drawing.Point(258, 3);
-		this.nudInRangeTo.Maximum = new decimal(new int[] {
+		this.nudWageTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudWageTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudWageTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudWageTo.Location = new System.Drawing.Point(258, 3);
+		this.nudWageTo.Maximum = new decimal(new int[] {
             50000000,
             0,
             0,
             0});
-		this.nudInRangeTo.Name = "nudInRangeTo";
-		this.nudInRangeTo.Size = new System.Drawing.Size(90, 23);
-		this.nudInRangeTo.TabIndex = 3;
-		this.nudInRangeTo.ThousandsSeparator = true;
-		this.nudInRangeTo.Value = new decimal(new int[] {
+		this.nudWageTo.Name = "nudWageTo";
+		this.nudWageTo.Size = new System.Drawing.Size(90, 23);
+		this.nudWageTo.TabIndex = 3;
+		this.nudWageTo.ThousandsSeparator = true;
+		this.nudWageTo.Value = new decimal(new int[] {
             1000000,
             0,
             0,
             0});
 		// 
-		// pnlInVehicle
+		// pnlValue
 		// 
-		this.pnlInVehicle.Controls.Add(this.lblInVehicle);
-		this.pnlInVehicle.Controls.Add(this.nudInVehicleFrom);
-		this.pnlInVehicle.Controls.Add(this.lblInVehicleTo);
-		this.pnlInVehicle.Controls.Add(this.nudInVehicleTo);
-		this.pnlInVehicle.Location = new System.Drawing.Point(398, 159);
-		this.pnlInVehicle.Name = "pnlInVehicle";
-		this.pnlInVehicle.Size = new System.Drawing.Size(361, 31);
-		this.pnlInVehicle.TabIndex = 15;
-		this.pnlInVehicle.Visible = false;
+		this.pnlValue.Controls.Add(this.lblValue);
+		this.pnlValue.Controls.Add(this.nudValueFrom);
+		this.pnlValue.Controls.Add(this.lblValueTo);
+		this.pnlValue.Controls.Add(this.nudValueTo);
+		this.pnlValue.Location = new System.Drawing.Point(398, 159);
+		this.pnlValue.Name = "pnlValue";
+		this.pnlValue.Size = new System.Drawing.Size(361, 31);
+		this.pnlValue.TabIndex = 15;
+		this.pnlValue.Visible = false;
 		// 
-		// lblInVehicle
+		// lblValue
 		// 
-		this.lblInVehicle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblInVehicle.AutoSize = true;
-		this.lblInVehicle.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblInVehicle.Location = new System.Drawing.Point(3, 7);
-		this.lblInVehicle.Name = "lblInVehicle";
-		this.lblInVehicle.Padding = new System.Windows.Forms.Padding(0, 0, 34, 0);
-		this.lblInVehicle.Size = new System.Drawing.Size(117, 15);
-		this.lblInVehicle.TabIndex = 0;
-		this.lblInVehicle.Text = "Veh. Captured:";
+		this.lblValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblValue.AutoSize = true;
+		this.lblValue.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblValue.Location = new System.Drawing.Point(3, 7);
+		this.lblValue.Name = "lblValue";
+		this.lblValue.Padding = new System.Windows.Forms.Padding(0, 0, 34, 0);
+		this.lblValue.Size = new System.Drawing.Size(117, 15);
+		this.lblValue.TabIndex = 0;
+		this.lblValue.Text = "Veh. Captured:";
 		// 
-		// nudInVehicleFrom
+		// nudValueFrom
 		// 
-		this.nudInVehicleFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudInVehicleFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudInVehicleFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudInVehicleFrom.Location = new System.Drawing.Point(126, 3);
-		this.nudInVehicleFrom.Maximum = new decimal(new int[] {
+		this.nudValueFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudValueFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudValueFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudValueFrom.Location = new System.Drawing.Point(126, 3);
+		this.nudValueFrom.Maximum = new decimal(new int[] {
             -194313216,
             20,
             0,
             0});
-		this.nudInVehicleFrom.Name = "nudInVehicleFrom";
-		this.nudInVehicleFrom.Size = new System.Drawing.Size(90, 23);
-		this.nudInVehicleFrom.TabIndex = 1;
-		this.nudInVehicleFrom.ThousandsSeparator = true;
+		this.nudValueFrom.Name = "nudValueFrom";
+		this.nudValueFrom.Size = new System.Drawing.Size(90, 23);
+		this.nudValueFrom.TabIndex = 1;
+		this.nudValueFrom.ThousandsSeparator = true;
 		// 
-		// lblInVehicleTo
+		// lblValueTo
 		// 
-		this.lblInVehicleTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblInVehicleTo.AutoSize = true;
-		this.lblInVehicleTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblInVehicleTo.Location = new System.Drawing.Point(222, 7);
-		this.lblInVehicleTo.Name = "lblInVehicleTo";
-		this.lblInVehicleTo.Size = new System.Drawing.Size(29, 15);
-		this.lblInVehicleTo.TabIndex = 2;
-		this.lblInVehicleTo.Text = "(To)";
+		this.lblValueTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblValueTo.AutoSize = true;
+		this.lblValueTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblValueTo.Location = new System.Drawing.Point(222, 7);
+		this.lblValueTo.Name = "lblValueTo";
+		this.lblValueTo.Size = new System.Drawing.Size(29, 15);
+		this.lblValueTo.TabIndex = 2;
+		this.lblValueTo.Text = "(To)";
 		// 
-		// nudInVehicleTo
+		// nudValueTo
 		// 
-		this.nudInVehicleTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudInVehicleTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudInVehicleTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudInVehicleTo.Location = new System.Drawing.Point(257, 3);
-		this.nudInVehicleTo.Maximum = new decimal(new int[] {
+		this.nudValueTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudValueTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudValueTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudValueTo.Location = new System.Drawing.Point(257, 3);
+		this.nudValueTo.Maximum = new decimal(new int[] {
             900000000,
             0,
             0,
             0});
-		this.nudInVehicleTo.Name = "nudInVehicleTo";
-		this.nudInVehicleTo.Size = new System.Drawing.Size(90, 23);
-		this.nudInVehicleTo.TabIndex = 3;
-		this.nudInVehicleTo.ThousandsSeparator = true;
-		this.nudInVehicleTo.Value = new decimal(new int[] {
+		this.nudValueTo.Name = "nudValueTo";
+		this.nudValueTo.Size = new System.Drawing.Size(90, 23);
+		this.nudValueTo.TabIndex = 3;
+		this.nudValueTo.ThousandsSeparator = true;
+		this.nudValueTo.Value = new decimal(new int[] {
             900000000,
             0,
             0,
             0});
 		// 
-		// pnlOutVehicle
+		// pnlCurrentReputation
 		// 
-		this.pnlOutVehicle.Controls.Add(this.lblOutVehicle);
-		this.pnlOutVehicle.Controls.Add(this.nudOutVehicleFrom);
-		this.pnlOutVehicle.Controls.Add(this.lblOutVehicleTo);
-		this.pnlOutVehicle.Controls.Add(this.nudOutVehicleTo);
-		this.pnlOutVehicle.Location = new System.Drawing.Point(398, 83);
-		this.pnlOutVehicle.Name = "pnlOutVehicle";
-		this.pnlOutVehicle.Size = new System.Drawing.Size(361, 31);
-		this.pnlOutVehicle.TabIndex = 14;
-		this.pnlOutVehicle.Visible = false;
+		this.pnlCurrentReputation.Controls.Add(this.lblCurrentReputation);
+		this.pnlCurrentReputation.Controls.Add(this.nudCurrentReputationFrom);
+		this.pnlCurrentReputation.Controls.Add(this.lblCurrentReputationTo);
+		this.pnlCurrentReputation.Controls.Add(this.nudCurrentReputationTo);
+		this.pnlCurrentReputation.Location = new System.Drawing.Point(398, 83);
+		this.pnlCurrentReputation.Name = "pnlCurrentReputation";
+		this.pnlCurrentReputation.Size = new System.Drawing.Size(361, 31);
+		this.pnlCurrentReputation.TabIndex = 14;
+		this.pnlCurrentReputation.Visible = false;
 		// 
-		// lblOutVehicle
+		// lblCurrentReputation
 		// 
-		this.lblOutVehicle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblOutVehicle.AutoSize = true;
-		this.lblOutVehicle.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblOutVehicle.Location = new System.Drawing.Point(3, 7);
-		this.lblOutVehicle.Name = "lblOutVehicle";
-		this.lblOutVehicle.Size = new System.Drawing.Size(118, 15);
-		this.lblOutVehicle.TabIndex = 0;
-		this.lblOutVehicle.Text = "Exiting Veh. Cap:";
+		this.lblCurrentReputation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblCurrentReputation.AutoSize = true;
+		this.lblCurrentReputation.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblCurrentReputation.Location = new System.Drawing.Point(3, 7);
+		this.lblCurrentReputation.Name = "lblCurrentReputation";
+		this.lblCurrentReputation.Size = new System.Drawing.Size(118, 15);
+		this.lblCurrentReputation.TabIndex = 0;
+		this.lblCurrentReputation.Text = "Exiting Veh. Cap:";
 		// 
-		// nudOutVehicleFrom
+		// nudCurrentReputationFrom
 		// 
-		this.nudOutVehicleFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudOutVehicleFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudOutVehicleFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudOutVehicleFrom.Location = new System.Drawing.Point(127, 3);
-		this.nudOutVehicleFrom.Maximum = new decimal(new int[] {
+		this.nudCurrentReputationFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudCurrentReputationFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudCurrentReputationFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudCurrentReputationFrom.Location = new System.Drawing.Point(127, 3);
+		this.nudCurrentReputationFrom.Maximum = new decimal(new int[] {
             10000,
             0,
             0,
             0});
-		this.nudOutVehicleFrom.Name = "nudOutVehicleFrom";
-		this.nudOutVehicleFrom.Size = new System.Drawing.Size(90, 23);
-		this.nudOutVehicleFrom.TabIndex = 1;
+		this.nudCurrentReputationFrom.Name = "nudCurrentReputationFrom";
+		this.nudCurrentReputationFrom.Size = new System.Drawing.Size(90, 23);
+		this.nudCurrentReputationFrom.TabIndex = 1;
 		// 
-		// lblOutVehicleTo
+		// lblCurrentReputationTo
 		// 
-		this.lblOutVehicleTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblOutVehicleTo.AutoSize = true;
-		this.lblOutVehicleTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblOutVehicleTo.Location = new System.Drawing.Point(223, 7);
-		this.lblOutVehicleTo.Name = "lblOutVehicleTo";
-		this.lblOutVehicleTo.Size = new System.Drawing.Size(29, 15);
-		this.lblOutVehicleTo.TabIndex = 2;
-		this.lblOutVehicleTo.Text = "(To)";
+		this.lblCurrentReputationTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblCurrentReputationTo.AutoSize = true;
+		this.lblCurrentReputationTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblCurrentReputationTo.Location = new System.Drawing.Point(223, 7);
+		this.lblCurrentReputationTo.Name = "lblCurrentReputationTo";
+		this.lblCurrentReputationTo.Size = new System.Drawing.Size(29, 15);
+		this.lblCurrentReputationTo.TabIndex = 2;
+		this.lblCurrentReputationTo.Text = "(To)";
 		// 
-		// nudOutVehicleTo
+		// nudCurrentReputationTo
 		// 
-		this.nudOutVehicleTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudOutVehicleTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudOutVehicleTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudOutVehicleTo.Location = new System.Drawing.Point(258, 3);
-		this.nudOutVehicleTo.Maximum = new decimal(new int[] {
+		this.nudCurrentReputationTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudCurrentReputationTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudCurrentReputationTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudCurrentReputationTo.Location = new System.Drawing.Point(258, 3);
+		this.nudCurrentReputationTo.Maximum = new decimal(new int[] {
             10000,
             0,
             0,
             0});
-		this.nudOutVehicleTo.Name = "nudOutVehicleTo";
-		this.nudOutVehicleTo.Size = new System.Drawing.Size(90, 23);
-		this.nudOutVehicleTo.TabIndex = 3;
-		this.nudOutVehicleTo.Value = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-		// 
-		// pnlHealth
-		// 
-		this.pnlHealth.Controls.Add(this.lblHealth);
-		this.pnlHealth.Controls.Add(this.nudHealthFrom);
-		this.pnlHealth.Controls.Add(this.lblHealthTo);
-		this.pnlHealth.Controls.Add(this.nudHealthTo);
-		this.pnlHealth.Location = new System.Drawing.Point(398, 46);
-		this.pnlHealth.Name = "pnlHealth";
-		this.pnlHealth.Size = new System.Drawing.Size(361, 31);
-		this.pnlHealth.TabIndex = 13;
-		this.pnlHealth.Visible = false;
-		// 
-		// lblHealth
-		// 
-		this.lblHealth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblHealth.AutoSize = true;
-		this.lblHealth.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblHealth.Location = new System.Drawing.Point(3, 7);
-		this.lblHealth.Name = "lblHealth";
-		this.lblHealth.Padding = new System.Windows.Forms.Padding(0, 0, 7, 0);
-		this.lblHealth.Size = new System.Drawing.Size(118, 15);
-		this.lblHealth.TabIndex = 0;
-		this.lblHealth.Text = "Vehicle Health <=:";
-		// 
-		// nudHealthFrom
-		// 
-		this.nudHealthFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudHealthFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudHealthFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudHealthFrom.Location = new System.Drawing.Point(127, 3);
-		this.nudHealthFrom.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-		this.nudHealthFrom.Name = "nudHealthFrom";
-		this.nudHealthFrom.Size = new System.Drawing.Size(90, 23);
-		this.nudHealthFrom.TabIndex = 1;
-		// 
-		// lblHealthTo
-		// 
-		this.lblHealthTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblHealthTo.AutoSize = true;
-		this.lblHealthTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblHealthTo.Location = new System.Drawing.Point(223, 7);
-		this.lblHealthTo.Name = "lblHealthTo";
-		this.lblHealthTo.Size = new System.Drawing.Size(29, 15);
-		this.lblHealthTo.TabIndex = 2;
-		this.lblHealthTo.Text = "(To)";
-		// 
-		// nudHealthTo
-		// 
-		this.nudHealthTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudHealthTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudHealthTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudHealthTo.Location = new System.Drawing.Point(258, 3);
-		this.nudHealthTo.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-		this.nudHealthTo.Name = "nudHealthTo";
-		this.nudHealthTo.Size = new System.Drawing.Size(90, 23);
-		this.nudHealthTo.TabIndex = 3;
-		this.nudHealthTo.Value = new decimal(new int[] {
+		this.nudCurrentReputationTo.Name = "nudCurrentReputationTo";
+		this.nudCurrentReputationTo.Size = new System.Drawing.Size(90, 23);
+		this.nudCurrentReputationTo.TabIndex = 3;
+		this.nudCurrentReputationTo.Value = new decimal(new int[] {
             10000,
             0,
             0,
             0});
 		// 
-		// pnlFuel
+		// pnlHomeReputation
 		// 
-		this.pnlFuel.Controls.Add(this.lblFuel);
-		this.pnlFuel.Controls.Add(this.nudFuelFrom);
-		this.pnlFuel.Controls.Add(this.lblFuelTo);
-		this.pnlFuel.Controls.Add(this.nudFuelTo);
-		this.pnlFuel.Location = new System.Drawing.Point(14, 270);
-		this.pnlFuel.Name = "pnlFuel";
-		this.pnlFuel.Size = new System.Drawing.Size(361, 31);
-		this.pnlFuel.TabIndex = 12;
-		this.pnlFuel.Visible = false;
+		this.pnlHomeReputation.Controls.Add(this.lblHomeReputation);
+		this.pnlHomeReputation.Controls.Add(this.nudHomeReputationFrom);
+		this.pnlHomeReputation.Controls.Add(this.lblHomeReputationTo);
+		this.pnlHomeReputation.Controls.Add(this.nudHomeReputationTo);
+		this.pnlHomeReputation.Location = new System.Drawing.Point(398, 46);
+		this.pnlHomeReputation.Name = "pnlHomeReputation";
+		this.pnlHomeReputation.Size = new System.Drawing.Size(361, 31);
+		this.pnlHomeReputation.TabIndex = 13;
+		this.pnlHomeReputation.Visible = false;
 		// 
-		// lblFuel
+		// lblHomeReputation
 		// 
-		this.lblFuel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblFuel.AutoSize = true;
-		this.lblFuel.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblFuel.Location = new System.Drawing.Point(3, 7);
-		this.lblFuel.Name = "lblFuel";
-		this.lblFuel.Padding = new System.Windows.Forms.Padding(0, 0, 47, 0);
-		this.lblFuel.Size = new System.Drawing.Size(116, 15);
-		this.lblFuel.TabIndex = 0;
-		this.lblFuel.Text = "Fuel %:";
+		this.lblHomeReputation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblHomeReputation.AutoSize = true;
+		this.lblHomeReputation.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblHomeReputation.Location = new System.Drawing.Point(3, 7);
+		this.lblHomeReputation.Name = "lblHomeReputation";
+		this.lblHomeReputation.Padding = new System.Windows.Forms.Padding(0, 0, 7, 0);
+		this.lblHomeReputation.Size = new System.Drawing.Size(118, 15);
+		this.lblHomeReputation.TabIndex = 0;
+		this.lblHomeReputation.Text = "Vehicle Health <=:";
 		// 
-		// nudFuelFrom
+		// nudHomeReputationFrom
 		// 
-		this.nudFuelFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudFuelFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudFuelFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudFuelFrom.Location = new System.Drawing.Point(125, 3);
-		this.nudFuelFrom.Maximum = new decimal(new int[] {
+		this.nudHomeReputationFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudHomeReputationFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudHomeReputationFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudHomeReputationFrom.Location = new System.Drawing.Point(127, 3);
+		this.nudHomeReputationFrom.Maximum = new decimal(new int[] {
+            10000,
+            0,
+            0,
+            0});
+		this.nudHomeReputationFrom.Name = "nudHomeReputationFrom";
+		this.nudHomeReputationFrom.Size = new System.Drawing.Size(90, 23);
+		this.nudHomeReputationFrom.TabIndex = 1;
+		// 
+		// lblHomeReputationTo
+		// 
+		this.lblHomeReputationTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblHomeReputationTo.AutoSize = true;
+		this.lblHomeReputationTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblHomeReputationTo.Location = new System.Drawing.Point(223, 7);
+		this.lblHomeReputationTo.Name = "lblHomeReputationTo";
+		this.lblHomeReputationTo.Size = new System.Drawing.Size(29, 15);
+		this.lblHomeReputationTo.TabIndex = 2;
+		this.lblHomeReputationTo.Text = "(To)";
+		// 
+		// nudHomeReputationTo
+		// 
+		this.nudHomeReputationTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudHomeReputationTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudHomeReputationTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudHomeReputationTo.Location = new System.Drawing.Point(258, 3);
+		this.nudHomeReputationTo.Maximum = new decimal(new int[] {
+            10000,
+            0,
+            0,
+            0});
+		this.nudHomeReputationTo.Name = "nudHomeReputationTo";
+		this.nudHomeReputationTo.Size = new System.Drawing.Size(90, 23);
+		this.nudHomeReputationTo.TabIndex = 3;
+		this.nudHomeReputationTo.Value = new decimal(new int[] {
+            10000,
+            0,
+            0,
+            0});
+		// 
+		// pnlPotentialAbility
+		// 
+		this.pnlPotentialAbility.Controls.Add(this.lblPotentialAbility);
+		this.pnlPotentialAbility.Controls.Add(this.nudPotentialAbilityFrom);
+		this.pnlPotentialAbility.Controls.Add(this.lblPotentialAbilityTo);
+		this.pnlPotentialAbility.Controls.Add(this.nudPotentialAbilityTo);
+		this.pnlPotentialAbility.Location = new System.Drawing.Point(14, 270);
+		this.pnlPotentialAbility.Name = "pnlPotentialAbility";
+		this.pnlPotentialAbility.Size = new System.Drawing.Size(361, 31);
+		this.pnlPotentialAbility.TabIndex = 12;
+		this.pnlPotentialAbility.Visible = false;
+		// 
+		// lblPotentialAbility
+		// 
+		this.lblPotentialAbility.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblPotentialAbility.AutoSize = true;
+		this.lblPotentialAbility.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblPotentialAbility.Location = new System.Drawing.Point(3, 7);
+		this.lblPotentialAbility.Name = "lblPotentialAbility";
+		this.lblPotentialAbility.Padding = new System.Windows.Forms.Padding(0, 0, 47, 0);
+		this.lblPotentialAbility.Size = new System.Drawing.Size(116, 15);
+		this.lblPotentialAbility.TabIndex = 0;
+		this.lblPotentialAbility.Text = "Fuel %:";
+		// 
+		// nudPotentialAbilityFrom
+		// 
+		this.nudPotentialAbilityFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudPotentialAbilityFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudPotentialAbilityFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudPotentialAbilityFrom.Location = new System.Drawing.Point(125, 3);
+		this.nudPotentialAbilityFrom.Maximum = new decimal(new int[] {
             200,
             0,
             0,
             0});
-		this.nudFuelFrom.Name = "nudFuelFrom";
-		this.nudFuelFrom.Size = new System.Drawing.Size(90, 23);
-		this.nudFuelFrom.TabIndex = 1;
+		this.nudPotentialAbilityFrom.Name = "nudPotentialAbilityFrom";
+		this.nudPotentialAbilityFrom.Size = new System.Drawing.Size(90, 23);
+		this.nudPotentialAbilityFrom.TabIndex = 1;
 		// 
-		// lblFuelTo
+		// lblPotentialAbilityTo
 		// 
-		this.lblFuelTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblFuelTo.AutoSize = true;
-		this.lblFuelTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblFuelTo.Location = new System.Drawing.Point(221, 7);
-		this.lblFuelTo.Name = "lblFuelTo";
-		this.lblFuelTo.Size = new System.Drawing.Size(29, 15);
-		this.lblFuelTo.TabIndex = 2;
-		this.lblFuelTo.Text = "(To)";
+		this.lblPotentialAbilityTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblPotentialAbilityTo.AutoSize = true;
+		this.lblPotentialAbilityTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblPotentialAbilityTo.Location = new System.Drawing.Point(221, 7);
+		this.lblPotentialAbilityTo.Name = "lblPotentialAbilityTo";
+		this.lblPotentialAbilityTo.Size = new System.Drawing.Size(29, 15);
+		this.lblPotentialAbilityTo.TabIndex = 2;
+		this.lblPotentialAbilityTo.Text = "(To)";
 		// 
-		// nudFuelTo
+		// nudPotentialAbilityTo
 		// 
-		this.nudFuelTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudFuelTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudFuelTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudFuelTo.Location = new System.Drawing.Point(256, 3);
-		this.nudFuelTo.Maximum = new decimal(new int[] {
+		this.nudPotentialAbilityTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudPotentialAbilityTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudPotentialAbilityTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudPotentialAbilityTo.Location = new System.Drawing.Point(256, 3);
+		this.nudPotentialAbilityTo.Maximum = new decimal(new int[] {
             200,
             0,
             0,
             0});
-		this.nudFuelTo.Name = "nudFuelTo";
-		this.nudFuelTo.Size = new System.Drawing.Size(90, 23);
-		this.nudFuelTo.TabIndex = 3;
-		this.nudFuelTo.Value = new decimal(new int[] {
-            200,
-            0,
-            0,
-            0});
-		// 
-		// pnlChat
-		// 
-		this.pnlChat.Controls.Add(this.lblChat);
-		this.pnlChat.Controls.Add(this.txtChat);
-		this.pnlChat.Location = new System.Drawing.Point(14, 196);
-		this.pnlChat.Name = "pnlChat";
-		this.pnlChat.Size = new System.Drawing.Size(361, 31);
-		this.pnlChat.TabIndex = 11;
-		this.pnlChat.Visible = false;
-		// 
-		// lblChat
-		// 
-		this.lblChat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblChat.AutoSize = true;
-		this.lblChat.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblChat.Location = new System.Drawing.Point(3, 6);
-		this.lblChat.Name = "lblChat";
-		this.lblChat.Padding = new System.Windows.Forms.Padding(0, 0, 36, 0);
-		this.lblChat.Size = new System.Drawing.Size(118, 15);
-		this.lblChat.TabIndex = 0;
-		this.lblChat.Text = "Sender Text includes:";
-		// 
-		// txtChat
-		// 
-		this.txtChat.Location = new System.Drawing.Point(127, 3);
-		this.txtChat.Name = "txtChat";
-		this.txtChat.Size = new System.Drawing.Size(221, 22);
-		this.txtChat.TabIndex = 1;
-		// 
-		// pnlChannel
-		// 
-		this.pnlChannel.Controls.Add(this.lblChannel);
-		this.pnlChannel.Controls.Add(this.txtChannel);
-		this.pnlChannel.Location = new System.Drawing.Point(14, 159);
-		this.pnlChannel.Name = "pnlChannel";
-		this.pnlChannel.Size = new System.Drawing.Size(361, 31);
-		this.pnlChannel.TabIndex = 10;
-		this.pnlChannel.Visible = false;
-		// 
-		// lblChannel
-		// 
-		this.lblChannel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblChannel.AutoSize = true;
-		this.lblChannel.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblChannel.Location = new System.Drawing.Point(3, 6);
-		this.lblChannel.Name = "lblChannel";
-		this.lblChannel.Padding = new System.Windows.Forms.Padding(0, 0, 2, 0);
-		this.lblChannel.Size = new System.Drawing.Size(118, 15);
-		this.lblChannel.TabIndex = 0;
-		this.lblChannel.Text = "In Channel ID:";
-		// 
-		// txtChannel
-		// 
-		this.txtChannel.Location = new System.Drawing.Point(127, 3);
-		this.txtChannel.Name = "txtChannel";
-		this.txtChannel.Size = new System.Drawing.Size(221, 22);
-		this.txtChannel.TabIndex = 1;
-		// 
-		// pnlInBox
-		// 
-		this.pnlInBox.Controls.Add(this.lblInBox);
-		this.pnlInBox.Controls.Add(this.nudInBoxFrom);
-		this.pnlInBox.Controls.Add(this.lblInBoxTo);
-		this.pnlInBox.Controls.Add(this.nudInBoxTo);
-		this.pnlInBox.Location = new System.Drawing.Point(398, 122);
-		this.pnlInBox.Name = "pnlInBox";
-		this.pnlInBox.Size = new System.Drawing.Size(361, 31);
-		this.pnlInBox.TabIndex = 10;
-		this.pnlInBox.Visible = false;
-		// 
-		// lblInBox
-		// 
-		this.lblInBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblInBox.AutoSize = true;
-		this.lblInBox.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblInBox.Location = new System.Drawing.Point(3, 7);
-		this.lblInBox.Name = "lblInBox";
-		this.lblInBox.Padding = new System.Windows.Forms.Padding(0, 0, 8, 0);
-		this.lblInBox.Size = new System.Drawing.Size(118, 15);
-		this.lblInBox.TabIndex = 0;
-		this.lblInBox.Text = "In Box @ Left:";
-		// 
-		// nudInBoxFrom
-		// 
-		this.nudInBoxFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudInBoxFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudInBoxFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudInBoxFrom.Location = new System.Drawing.Point(127, 3);
-		this.nudInBoxFrom.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-		this.nudInBoxFrom.Name = "nudInBoxFrom";
-		this.nudInBoxFrom.Size = new System.Drawing.Size(90, 23);
-		this.nudInBoxFrom.TabIndex = 1;
-		// 
-		// lblInBoxTo
-		// 
-		this.lblInBoxTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblInBoxTo.AutoSize = true;
-		this.lblInBoxTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblInBoxTo.Location = new System.Drawing.Point(223, 7);
-		this.lblInBoxTo.Name = "lblInBoxTo";
-		this.lblInBoxTo.Size = new System.Drawing.Size(29, 15);
-		this.lblInBoxTo.TabIndex = 2;
-		this.lblInBoxTo.Text = "(To)";
-		// 
-		// nudInBoxTo
-		// 
-		this.nudInBoxTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudInBoxTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudInBoxTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudInBoxTo.Location = new System.Drawing.Point(258, 3);
-		this.nudInBoxTo.Maximum = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-		this.nudInBoxTo.Name = "nudInBoxTo";
-		this.nudInBoxTo.Size = new System.Drawing.Size(90, 23);
-		this.nudInBoxTo.TabIndex = 3;
-		this.nudInBoxTo.Value = new decimal(new int[] {
-            10000,
-            0,
-            0,
-            0});
-		// 
-		// pnlOutBox
-		// 
-		this.pnlOutBox.Controls.Add(this.lblOutBox);
-		this.pnlOutBox.Controls.Add(this.txtOutBox);
-		this.pnlOutBox.Location = new System.Drawing.Point(14, 122);
-		this.pnlOutBox.Name = "pnlOutBox";
-		this.pnlOutBox.Size = new System.Drawing.Size(361, 31);
-		this.pnlOutBox.TabIndex = 9;
-		this.pnlOutBox.Visible = false;
-		// 
-		// lblOutBox
-		// 
-		this.lblOutBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblOutBox.AutoSize = true;
-		this.lblOutBox.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblOutBox.Location = new System.Drawing.Point(3, 6);
-		this.lblOutBox.Name = "lblOutBox";
-		this.lblOutBox.Padding = new System.Windows.Forms.Padding(0, 0, 25, 0);
-		this.lblOutBox.Size = new System.Drawing.Size(118, 15);
-		this.lblOutBox.TabIndex = 0;
-		this.lblOutBox.Text = "Out Box @ Left:";
-		// 
-		// txtOutBox
-		// 
-		this.txtOutBox.Location = new System.Drawing.Point(127, 3);
-		this.txtOutBox.Name = "txtOutBox";
-		this.txtOutBox.Size = new System.Drawing.Size(221, 22);
-		this.txtOutBox.TabIndex = 1;
-		// 
-		// pnlAmmo
-		// 
-		this.pnlAmmo.Controls.Add(this.lblAmmo);
-		this.pnlAmmo.Controls.Add(this.nudAmmoFrom);
-		this.pnlAmmo.Controls.Add(this.lblAmmoTo);
-		this.pnlAmmo.Controls.Add(this.nudAmmoTo);
-		this.pnlAmmo.Location = new System.Drawing.Point(14, 233);
-		this.pnlAmmo.Name = "pnlAmmo";
-		this.pnlAmmo.Size = new System.Drawing.Size(361, 31);
-		this.pnlAmmo.TabIndex = 9;
-		this.pnlAmmo.Visible = false;
-		// 
-		// lblAmmo
-		// 
-		this.lblAmmo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblAmmo.AutoSize = true;
-		this.lblAmmo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblAmmo.Location = new System.Drawing.Point(3, 7);
-		this.lblAmmo.Name = "lblAmmo";
-		this.lblAmmo.Padding = new System.Windows.Forms.Padding(0, 0, 47, 0);
-		this.lblAmmo.Size = new System.Drawing.Size(118, 15);
-		this.lblAmmo.TabIndex = 0;
-		this.lblAmmo.Text = "Ammo %:";
-		// 
-		// nudAmmoFrom
-		// 
-		this.nudAmmoFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudAmmoFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudAmmoFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudAmmoFrom.Location = new System.Drawing.Point(127, 3);
-		this.nudAmmoFrom.Maximum = new decimal(new int[] {
-            200,
-            0,
-            0,
-            0});
-		this.nudAmmoFrom.Name = "nudAmmoFrom";
-		this.nudAmmoFrom.Size = new System.Drawing.Size(90, 23);
-		this.nudAmmoFrom.TabIndex = 1;
-		// 
-		// lblAmmoTo
-		// 
-		this.lblAmmoTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblAmmoTo.AutoSize = true;
-		this.lblAmmoTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblAmmoTo.Location = new System.Drawing.Point(223, 7);
-		this.lblAmmoTo.Name = "lblAmmoTo";
-		this.lblAmmoTo.Size = new System.Drawing.Size(29, 15);
-		this.lblAmmoTo.TabIndex = 2;
-		this.lblAmmoTo.Text = "(To)";
-		// 
-		// nudAmmoTo
-		// 
-		this.nudAmmoTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudAmmoTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudAmmoTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudAmmoTo.Location = new System.Drawing.Point(258, 3);
-		this.nudAmmoTo.Maximum = new decimal(new int[] {
-            200,
-            0,
-            0,
-            0});
-		this.nudAmmoTo.Name = "nudAmmoTo";
-		this.nudAmmoTo.Size = new System.Drawing.Size(90, 23);
-		this.nudAmmoTo.TabIndex = 3;
-		this.nudAmmoTo.Value = new decimal(new int[] {
+		this.nudPotentialAbilityTo.Name = "nudPotentialAbilityTo";
+		this.nudPotentialAbilityTo.Size = new System.Drawing.Size(90, 23);
+		this.nudPotentialAbilityTo.TabIndex = 3;
+		this.nudPotentialAbilityTo.Value = new decimal(new int[] {
             200,
             0,
             0,
             0});
 		// 
-		// pnlBoundary
+		// pnlName
 		// 
-		this.pnlBoundary.Controls.Add(this.lblBoundary);
-		this.pnlBoundary.Controls.Add(this.nudBoundaryFrom);
-		this.pnlBoundary.Controls.Add(this.lblBoundaryTo);
-		this.pnlBoundary.Controls.Add(this.nudBoundaryTo);
-		this.pnlBoundary.Location = new System.Drawing.Point(14, 83);
-		this.pnlBoundary.Name = "pnlBoundary";
-		this.pnlBoundary.Size = new System.Drawing.Size(361, 31);
-		this.pnlBoundary.TabIndex = 8;
-		this.pnlBoundary.Visible = false;
+		this.pnlName.Controls.Add(this.lblName);
+		this.pnlName.Controls.Add(this.txtName);
+		this.pnlName.Location = new System.Drawing.Point(14, 196);
+		this.pnlName.Name = "pnlName";
+		this.pnlName.Size = new System.Drawing.Size(361, 31);
+		this.pnlName.TabIndex = 11;
+		this.pnlName.Visible = false;
 		// 
-		// lblBoundary
+		// lblName
 		// 
-		this.lblBoundary.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblBoundary.AutoSize = true;
-		this.lblBoundary.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblBoundary.Location = new System.Drawing.Point(3, 7);
-		this.lblBoundary.Name = "lblBoundary";
-		this.lblBoundary.Padding = new System.Windows.Forms.Padding(0, 0, 42, 0);
-		this.lblBoundary.Size = new System.Drawing.Size(118, 15);
-		this.lblBoundary.TabIndex = 0;
-		this.lblBoundary.Text = "Lenience in Meters:";
+		this.lblName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblName.AutoSize = true;
+		this.lblName.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblName.Location = new System.Drawing.Point(3, 6);
+		this.lblName.Name = "lblName";
+		this.lblName.Padding = new System.Windows.Forms.Padding(0, 0, 36, 0);
+		this.lblName.Size = new System.Drawing.Size(118, 15);
+		this.lblName.TabIndex = 0;
+		this.lblName.Text = "Sender Text includes:";
 		// 
-		// nudBoundaryFrom
+		// txtName
 		// 
-		this.nudBoundaryFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudBoundaryFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudBoundaryFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudBoundaryFrom.Location = new System.Drawing.Point(127, 3);
-		this.nudBoundaryFrom.Maximum = new decimal(new int[] {
+		this.txtName.Location = new System.Drawing.Point(127, 3);
+		this.txtName.Name = "txtName";
+		this.txtName.Size = new System.Drawing.Size(221, 22);
+		this.txtName.TabIndex = 1;
+		// 
+		// pnlClub
+		// 
+		this.pnlClub.Controls.Add(this.lblClub);
+		this.pnlClub.Controls.Add(this.txtClub);
+		this.pnlClub.Location = new System.Drawing.Point(14, 159);
+		this.pnlClub.Name = "pnlClub";
+		this.pnlClub.Size = new System.Drawing.Size(361, 31);
+		this.pnlClub.TabIndex = 10;
+		this.pnlClub.Visible = false;
+		// 
+		// lblClub
+		// 
+		this.lblClub.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblClub.AutoSize = true;
+		this.lblClub.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblClub.Location = new System.Drawing.Point(3, 6);
+		this.lblClub.Name = "lblClub";
+		this.lblClub.Padding = new System.Windows.Forms.Padding(0, 0, 2, 0);
+		this.lblClub.Size = new System.Drawing.Size(118, 15);
+		this.lblClub.TabIndex = 0;
+		this.lblClub.Text = "In Channel ID:";
+		// 
+		// txtClub
+		// 
+		this.txtClub.Location = new System.Drawing.Point(127, 3);
+		this.txtClub.Name = "txtClub";
+		this.txtClub.Size = new System.Drawing.Size(221, 22);
+		this.txtClub.TabIndex = 1;
+		// 
+		// pnlWorldReputation
+		// 
+		this.pnlWorldReputation.Controls.Add(this.lblWorldReputation);
+		this.pnlWorldReputation.Controls.Add(this.nudWorldReputationFrom);
+		this.pnlWorldReputation.Controls.Add(this.lblWorldReputationTo);
+		this.pnlWorldReputation.Controls.Add(this.nudWorldReputationTo);
+		this.pnlWorldReputation.Location = new System.Drawing.Point(398, 122);
+		this.pnlWorldReputation.Name = "pnlWorldReputation";
+		this.pnlWorldReputation.Size = new System.Drawing.Size(361, 31);
+		this.pnlWorldReputation.TabIndex = 10;
+		this.pnlWorldReputation.Visible = false;
+		// 
+		// lblWorldReputation
+		// 
+		this.lblWorldReputation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblWorldReputation.AutoSize = true;
+		this.lblWorldReputation.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblWorldReputation.Location = new System.Drawing.Point(3, 7);
+		this.lblWorldReputation.Name = "lblWorldReputation";
+		this.lblWorldReputation.Padding = new System.Windows.Forms.Padding(0, 0, 8, 0);
+		this.lblWorldReputation.Size = new System.Drawing.Size(118, 15);
+		this.lblWorldReputation.TabIndex = 0;
+		this.lblWorldReputation.Text = "In Box @ Left:";
+		// 
+		// nudWorldReputationFrom
+		// 
+		this.nudWorldReputationFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudWorldReputationFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudWorldReputationFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudWorldReputationFrom.Location = new System.Drawing.Point(127, 3);
+		this.nudWorldReputationFrom.Maximum = new decimal(new int[] {
+            10000,
+            0,
+            0,
+            0});
+		this.nudWorldReputationFrom.Name = "nudWorldReputationFrom";
+		this.nudWorldReputationFrom.Size = new System.Drawing.Size(90, 23);
+		this.nudWorldReputationFrom.TabIndex = 1;
+		// 
+		// lblWorldReputationTo
+		// 
+		this.lblWorldReputationTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblWorldReputationTo.AutoSize = true;
+		this.lblWorldReputationTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblWorldReputationTo.Location = new System.Drawing.Point(223, 7);
+		this.lblWorldReputationTo.Name = "lblWorldReputationTo";
+		this.lblWorldReputationTo.Size = new System.Drawing.Size(29, 15);
+		this.lblWorldReputationTo.TabIndex = 2;
+		this.lblWorldReputationTo.Text = "(To)";
+		// 
+		// nudWorldReputationTo
+		// 
+		this.nudWorldReputationTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudWorldReputationTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudWorldReputationTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudWorldReputationTo.Location = new System.Drawing.Point(258, 3);
+		this.nudWorldReputationTo.Maximum = new decimal(new int[] {
+            10000,
+            0,
+            0,
+            0});
+		this.nudWorldReputationTo.Name = "nudWorldReputationTo";
+		this.nudWorldReputationTo.Size = new System.Drawing.Size(90, 23);
+		this.nudWorldReputationTo.TabIndex = 3;
+		this.nudWorldReputationTo.Value = new decimal(new int[] {
+            10000,
+            0,
+            0,
+            0});
+		// 
+		// pnlNation
+		// 
+		this.pnlNation.Controls.Add(this.lblNation);
+		this.pnlNation.Controls.Add(this.txtNation);
+		this.pnlNation.Location = new System.Drawing.Point(14, 122);
+		this.pnlNation.Name = "pnlNation";
+		this.pnlNation.Size = new System.Drawing.Size(361, 31);
+		this.pnlNation.TabIndex = 9;
+		this.pnlNation.Visible = false;
+		// 
+		// lblNation
+		// 
+		this.lblNation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblNation.AutoSize = true;
+		this.lblNation.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblNation.Location = new System.Drawing.Point(3, 6);
+		this.lblNation.Name = "lblNation";
+		this.lblNation.Padding = new System.Windows.Forms.Padding(0, 0, 25, 0);
+		this.lblNation.Size = new System.Drawing.Size(118, 15);
+		this.lblNation.TabIndex = 0;
+		this.lblNation.Text = "Out Box @ Left:";
+		// 
+		// txtNation
+		// 
+		this.txtNation.Location = new System.Drawing.Point(127, 3);
+		this.txtNation.Name = "txtNation";
+		this.txtNation.Size = new System.Drawing.Size(221, 22);
+		this.txtNation.TabIndex = 1;
+		// 
+		// pnlCurrentAbility
+		// 
+		this.pnlCurrentAbility.Controls.Add(this.lblCurrentAbility);
+		this.pnlCurrentAbility.Controls.Add(this.nudCurrentAbilityFrom);
+		this.pnlCurrentAbility.Controls.Add(this.lblCurrentAbilityTo);
+		this.pnlCurrentAbility.Controls.Add(this.nudCurrentAbilityTo);
+		this.pnlCurrentAbility.Location = new System.Drawing.Point(14, 233);
+		this.pnlCurrentAbility.Name = "pnlCurrentAbility";
+		this.pnlCurrentAbility.Size = new System.Drawing.Size(361, 31);
+		this.pnlCurrentAbility.TabIndex = 9;
+		this.pnlCurrentAbility.Visible = false;
+		// 
+		// lblCurrentAbility
+		// 
+		this.lblCurrentAbility.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblCurrentAbility.AutoSize = true;
+		this.lblCurrentAbility.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblCurrentAbility.Location = new System.Drawing.Point(3, 7);
+		this.lblCurrentAbility.Name = "lblCurrentAbility";
+		this.lblCurrentAbility.Padding = new System.Windows.Forms.Padding(0, 0, 47, 0);
+		this.lblCurrentAbility.Size = new System.Drawing.Size(118, 15);
+		this.lblCurrentAbility.TabIndex = 0;
+		this.lblCurrentAbility.Text = "Ammo %:";
+		// 
+		// nudCurrentAbilityFrom
+		// 
+		this.nudCurrentAbilityFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudCurrentAbilityFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudCurrentAbilityFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudCurrentAbilityFrom.Location = new System.Drawing.Point(127, 3);
+		this.nudCurrentAbilityFrom.Maximum = new decimal(new int[] {
+            200,
+            0,
+            0,
+            0});
+		this.nudCurrentAbilityFrom.Name = "nudCurrentAbilityFrom";
+		this.nudCurrentAbilityFrom.Size = new System.Drawing.Size(90, 23);
+		this.nudCurrentAbilityFrom.TabIndex = 1;
+		// 
+		// lblCurrentAbilityTo
+		// 
+		this.lblCurrentAbilityTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblCurrentAbilityTo.AutoSize = true;
+		this.lblCurrentAbilityTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblCurrentAbilityTo.Location = new System.Drawing.Point(223, 7);
+		this.lblCurrentAbilityTo.Name = "lblCurrentAbilityTo";
+		this.lblCurrentAbilityTo.Size = new System.Drawing.Size(29, 15);
+		this.lblCurrentAbilityTo.TabIndex = 2;
+		this.lblCurrentAbilityTo.Text = "(To)";
+		// 
+		// nudCurrentAbilityTo
+		// 
+		this.nudCurrentAbilityTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudCurrentAbilityTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudCurrentAbilityTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudCurrentAbilityTo.Location = new System.Drawing.Point(258, 3);
+		this.nudCurrentAbilityTo.Maximum = new decimal(new int[] {
+            200,
+            0,
+            0,
+            0});
+		this.nudCurrentAbilityTo.Name = "nudCurrentAbilityTo";
+		this.nudCurrentAbilityTo.Size = new System.Drawing.Size(90, 23);
+		this.nudCurrentAbilityTo.TabIndex = 3;
+		this.nudCurrentAbilityTo.Value = new decimal(new int[] {
+            200,
+            0,
+            0,
+            0});
+		// 
+		// pnlAge
+		// 
+		this.pnlAge.Controls.Add(this.lblAge);
+		this.pnlAge.Controls.Add(this.nudAgeFrom);
+		this.pnlAge.Controls.Add(this.lblAgeTo);
+		this.pnlAge.Controls.Add(this.nudAgeTo);
+		this.pnlAge.Location = new System.Drawing.Point(14, 83);
+		this.pnlAge.Name = "pnlAge";
+		this.pnlAge.Size = new System.Drawing.Size(361, 31);
+		this.pnlAge.TabIndex = 8;
+		this.pnlAge.Visible = false;
+		// 
+		// lblAge
+		// 
+		this.lblAge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblAge.AutoSize = true;
+		this.lblAge.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblAge.Location = new System.Drawing.Point(3, 7);
+		this.lblAge.Name = "lblAge";
+		this.lblAge.Padding = new System.Windows.Forms.Padding(0, 0, 42, 0);
+		this.lblAge.Size = new System.Drawing.Size(118, 15);
+		this.lblAge.TabIndex = 0;
+		this.lblAge.Text = "Lenience in Meters:";
+		// 
+		// nudAgeFrom
+		// 
+		this.nudAgeFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudAgeFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudAgeFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudAgeFrom.Location = new System.Drawing.Point(127, 3);
+		this.nudAgeFrom.Maximum = new decimal(new int[] {
             60,
             0,
             0,
             0});
-		this.nudBoundaryFrom.Name = "nudBoundaryFrom";
-		this.nudBoundaryFrom.Size = new System.Drawing.Size(90, 23);
-		this.nudBoundaryFrom.TabIndex = 1;
+		this.nudAgeFrom.Name = "nudAgeFrom";
+		this.nudAgeFrom.Size = new System.Drawing.Size(90, 23);
+		this.nudAgeFrom.TabIndex = 1;
 		// 
-		// lblBoundaryTo
+		// lblAgeTo
 		// 
-		this.lblBoundaryTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblBoundaryTo.AutoSize = true;
-		this.lblBoundaryTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblBoundaryTo.Location = new System.Drawing.Point(223, 7);
-		this.lblBoundaryTo.Name = "lblBoundaryTo";
-		this.lblBoundaryTo.Size = new System.Drawing.Size(29, 15);
-		this.lblBoundaryTo.TabIndex = 2;
-		this.lblBoundaryTo.Text = "(To)";
+		this.lblAgeTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblAgeTo.AutoSize = true;
+		this.lblAgeTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblAgeTo.Location = new System.Drawing.Point(223, 7);
+		this.lblAgeTo.Name = "lblAgeTo";
+		this.lblAgeTo.Size = new System.Drawing.Size(29, 15);
+		this.lblAgeTo.TabIndex = 2;
+		this.lblAgeTo.Text = "(To)";
 		// 
-		// nudBoundaryTo
+		// nudAgeTo
 		// 
-		this.nudBoundaryTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudBoundaryTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudBoundaryTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudBoundaryTo.Location = new System.Drawing.Point(258, 3);
-		this.nudBoundaryTo.Maximum = new decimal(new int[] {
+		this.nudAgeTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudAgeTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudAgeTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudAgeTo.Location = new System.Drawing.Point(258, 3);
+		this.nudAgeTo.Maximum = new decimal(new int[] {
             60,
             0,
             0,
             0});
-		this.nudBoundaryTo.Name = "nudBoundaryTo";
-		this.nudBoundaryTo.Size = new System.Drawing.Size(90, 23);
-		this.nudBoundaryTo.TabIndex = 3;
-		this.nudBoundaryTo.Value = new decimal(new int[] {
+		this.nudAgeTo.Name = "nudAgeTo";
+		this.nudAgeTo.Size = new System.Drawing.Size(90, 23);
+		this.nudAgeTo.TabIndex = 3;
+		this.nudAgeTo.Value = new decimal(new int[] {
             60,
             0,
             0,
             0});
 		// 
-		// pnlHeight
+		// pnlPicture
 		// 
-		this.pnlHeight.Controls.Add(this.lblHeight);
-		this.pnlHeight.Controls.Add(this.nudHeightFrom);
-		this.pnlHeight.Controls.Add(this.lblHeightTo);
-		this.pnlHeight.Controls.Add(this.nudHeightTo);
-		this.pnlHeight.Location = new System.Drawing.Point(14, 46);
-		this.pnlHeight.Name = "pnlHeight";
-		this.pnlHeight.Size = new System.Drawing.Size(361, 31);
-		this.pnlHeight.TabIndex = 7;
-		this.pnlHeight.Visible = false;
+		this.pnlPicture.Controls.Add(this.lblPicture);
+		this.pnlPicture.Controls.Add(this.nudPictureFrom);
+		this.pnlPicture.Controls.Add(this.lblPictureTo);
+		this.pnlPicture.Controls.Add(this.nudPictureTo);
+		this.pnlPicture.Location = new System.Drawing.Point(14, 46);
+		this.pnlPicture.Name = "pnlPicture";
+		this.pnlPicture.Size = new System.Drawing.Size(361, 31);
+		this.pnlPicture.TabIndex = 7;
+		this.pnlPicture.Visible = false;
 		// 
-		// lblHeight
+		// lblPicture
 		// 
-		this.lblHeight.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblHeight.AutoSize = true;
-		this.lblHeight.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblHeight.Location = new System.Drawing.Point(3, 7);
-		this.lblHeight.Name = "lblHeight";
-		this.lblHeight.Padding = new System.Windows.Forms.Padding(0, 0, 44, 0);
-		this.lblHeight.Size = new System.Drawing.Size(118, 15);
-		this.lblHeight.TabIndex = 0;
-		this.lblHeight.Text = "Height over AGL:";
+		this.lblPicture.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblPicture.AutoSize = true;
+		this.lblPicture.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblPicture.Location = new System.Drawing.Point(3, 7);
+		this.lblPicture.Name = "lblPicture";
+		this.lblPicture.Padding = new System.Windows.Forms.Padding(0, 0, 44, 0);
+		this.lblPicture.Size = new System.Drawing.Size(118, 15);
+		this.lblPicture.TabIndex = 0;
+		this.lblPicture.Text = "Height over AGL:";
 		// 
-		// nudHeightFrom
+		// nudPictureFrom
 		// 
-		this.nudHeightFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudHeightFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudHeightFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudHeightFrom.Location = new System.Drawing.Point(127, 3);
-		this.nudHeightFrom.Maximum = new decimal(new int[] {
+		this.nudPictureFrom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudPictureFrom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudPictureFrom.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudPictureFrom.Location = new System.Drawing.Point(127, 3);
+		this.nudPictureFrom.Maximum = new decimal(new int[] {
             -194313216,
             20,
             0,
             0});
-		this.nudHeightFrom.Name = "nudHeightFrom";
-		this.nudHeightFrom.Size = new System.Drawing.Size(90, 23);
-		this.nudHeightFrom.TabIndex = 1;
+		this.nudPictureFrom.Name = "nudPictureFrom";
+		this.nudPictureFrom.Size = new System.Drawing.Size(90, 23);
+		this.nudPictureFrom.TabIndex = 1;
 		// 
-		// lblHeightTo
+		// lblPictureTo
 		// 
-		this.lblHeightTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.lblHeightTo.AutoSize = true;
-		this.lblHeightTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.lblHeightTo.Location = new System.Drawing.Point(223, 7);
-		this.lblHeightTo.Name = "lblHeightTo";
-		this.lblHeightTo.Size = new System.Drawing.Size(29, 15);
-		this.lblHeightTo.TabIndex = 2;
-		this.lblHeightTo.Text = "(To)";
+		this.lblPictureTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.lblPictureTo.AutoSize = true;
+		this.lblPictureTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.lblPictureTo.Location = new System.Drawing.Point(223, 7);
+		this.lblPictureTo.Name = "lblPictureTo";
+		this.lblPictureTo.Size = new System.Drawing.Size(29, 15);
+		this.lblPictureTo.TabIndex = 2;
+		this.lblPictureTo.Text = "(To)";
 		// 
-		// nudHeightTo
+		// nudPictureTo
 		// 
-		this.nudHeightTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-		this.nudHeightTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		this.nudHeightTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.nudHeightTo.Location = new System.Drawing.Point(258, 3);
-		this.nudHeightTo.Maximum = new decimal(new int[] {
+		this.nudPictureTo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+		this.nudPictureTo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+		this.nudPictureTo.Font = new System.Drawing.Font("Gadugi", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.nudPictureTo.Location = new System.Drawing.Point(258, 3);
+		this.nudPictureTo.Maximum = new decimal(new int[] {
             2147483647,
             0,
             0,
             0});
-		this.nudHeightTo.Name = "nudHeightTo";
-		this.nudHeightTo.Size = new System.Drawing.Size(90, 23);
-		this.nudHeightTo.TabIndex = 3;
-		this.nudHeightTo.Value = new decimal(new int[] {
+		this.nudPictureTo.Name = "nudPictureTo";
+		this.nudPictureTo.Size = new System.Drawing.Size(90, 23);
+		this.nudPictureTo.TabIndex = 3;
+		this.nudPictureTo.Value = new decimal(new int[] {
             2147483647,
             0,
             0,
             0});
 		// 
-		// btnShowAll
+		// btnShowMenu
 		// 
-		this.btnShowAll.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-		this.btnShowAll.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-		this.btnShowAll.Font = new System.Drawing.Font("Gadugi", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-		this.btnShowAll.ForeColor = System.Drawing.Color.White;
-		this.btnShowAll.Image = Resources2.GetBitmap01();
-		this.btnShowAll.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-		this.btnShowAll.Location = new System.Drawing.Point(14, 15);
-		this.btnShowAll.Name = "btnShowAll";
-		this.btnShowAll.Size = new System.Drawing.Size(136, 25);
-		this.btnShowAll.TabIndex = 6;
-		this.btnShowAll.Text = "Settings";
-		this.btnShowAll.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-		this.btnShowAll.UseVisualStyleBackColor = false;
-		this.btnShowAll.Click += new System.EventHandler(this.btnShowAll_Click);
+		this.btnShowMenu.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+		this.btnShowMenu.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+		this.btnShowMenu.Font = new System.Drawing.Font("Gadugi", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+		this.btnShowMenu.ForeColor = System.Drawing.Color.White;
+		this.btnShowMenu.Image = Resources2.GetBitmap01();
+		this.btnShowMenu.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+		this.btnShowMenu.Location = new System.Drawing.Point(14, 15);
+		this.btnShowMenu.Name = "btnShowMenu";
+		this.btnShowMenu.Size = new System.Drawing.Size(136, 25);
+		this.btnShowMenu.TabIndex = 6;
+		this.btnShowMenu.Text = "Settings";
+		this.btnShowMenu.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+		this.btnShowMenu.UseVisualStyleBackColor = false;
+		this.btnShowMenu.Click += new System.EventHandler(this.btnShowMenu_Click);
 		// 
 		// lblPopUpMenuTitle
 		// 
@@ -1136,242 +1136,242 @@ partial class OptionsForm {
 		// 
 		this.cmsInfo.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
 		this.cmsInfo.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tsmiHeight,
-            this.tsmiBoundary,
-            this.tsmiAmmo,
-            this.tsmiChat,
-            this.tsmiOutVehicle,
-            this.tsmiHealth,
-            this.tsmiTimeWindow,
-            this.tsmiFuel,
-            this.tsmiSpeed,
-            this.tsmiOutBox,
-            this.tsmiChannel,
-            this.tsmiInVehicle,
-            this.tsmiInRange,
-            this.tsmiInBox});
+            this.tsmiPicture,
+            this.tsmiAge,
+            this.tsmiCurrentAbility,
+            this.tsmiName,
+            this.tsmiCurrentReputation,
+            this.tsmiHomeReputation,
+            this.tsmiFoot,
+            this.tsmiPotentialAbility,
+            this.tsmiPosition,
+            this.tsmiNation,
+            this.tsmiClub,
+            this.tsmiValue,
+            this.tsmiWage,
+            this.tsmiWorldReputation});
 		this.cmsInfo.Name = "cmsInfo";
 		this.cmsInfo.ShowImageMargin = false;
 		this.cmsInfo.Size = new System.Drawing.Size(151, 312);
 		// 
-		// tsmiHeight
+		// tsmiPicture
 		// 
-		this.tsmiHeight.ForeColor = System.Drawing.Color.White;
-		this.tsmiHeight.Name = "tsmiHeight";
-		this.tsmiHeight.Size = new System.Drawing.Size(150, 22);
-		this.tsmiHeight.Text = "Height over AGL:";
-		this.tsmiHeight.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiPicture.ForeColor = System.Drawing.Color.White;
+		this.tsmiPicture.Name = "tsmiPicture";
+		this.tsmiPicture.Size = new System.Drawing.Size(150, 22);
+		this.tsmiPicture.Text = "Height over AGL:";
+		this.tsmiPicture.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiBoundary
+		// tsmiAge
 		// 
-		this.tsmiBoundary.ForeColor = System.Drawing.Color.White;
-		this.tsmiBoundary.Name = "tsmiBoundary";
-		this.tsmiBoundary.Size = new System.Drawing.Size(150, 22);
-		this.tsmiBoundary.Text = "Lenience in Meters:";
-		this.tsmiBoundary.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiAge.ForeColor = System.Drawing.Color.White;
+		this.tsmiAge.Name = "tsmiAge";
+		this.tsmiAge.Size = new System.Drawing.Size(150, 22);
+		this.tsmiAge.Text = "Lenience in Meters:";
+		this.tsmiAge.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiAmmo
+		// tsmiCurrentAbility
 		// 
-		this.tsmiAmmo.ForeColor = System.Drawing.Color.White;
-		this.tsmiAmmo.Name = "tsmiAmmo";
-		this.tsmiAmmo.Size = new System.Drawing.Size(150, 22);
-		this.tsmiAmmo.Text = "Ammo Change %";
-		this.tsmiAmmo.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiCurrentAbility.ForeColor = System.Drawing.Color.White;
+		this.tsmiCurrentAbility.Name = "tsmiCurrentAbility";
+		this.tsmiCurrentAbility.Size = new System.Drawing.Size(150, 22);
+		this.tsmiCurrentAbility.Text = "Ammo Change %";
+		this.tsmiCurrentAbility.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiChat
+		// tsmiName
 		// 
-		this.tsmiChat.ForeColor = System.Drawing.Color.White;
-		this.tsmiChat.Name = "tsmiChat";
-		this.tsmiChat.Size = new System.Drawing.Size(150, 22);
-		this.tsmiChat.Text = "Sender Text";
-		this.tsmiChat.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiName.ForeColor = System.Drawing.Color.White;
+		this.tsmiName.Name = "tsmiName";
+		this.tsmiName.Size = new System.Drawing.Size(150, 22);
+		this.tsmiName.Text = "Sender Text";
+		this.tsmiName.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiOutVehicle
+		// tsmiCurrentReputation
 		// 
-		this.tsmiOutVehicle.ForeColor = System.Drawing.Color.White;
-		this.tsmiOutVehicle.Name = "tsmiOutVehicle";
-		this.tsmiOutVehicle.Size = new System.Drawing.Size(150, 22);
-		this.tsmiOutVehicle.Text = "Exiting Veh. Cap";
-		this.tsmiOutVehicle.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiCurrentReputation.ForeColor = System.Drawing.Color.White;
+		this.tsmiCurrentReputation.Name = "tsmiCurrentReputation";
+		this.tsmiCurrentReputation.Size = new System.Drawing.Size(150, 22);
+		this.tsmiCurrentReputation.Text = "Exiting Veh. Cap";
+		this.tsmiCurrentReputation.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiHealth
+		// tsmiHomeReputation
 		// 
-		this.tsmiHealth.ForeColor = System.Drawing.Color.White;
-		this.tsmiHealth.Name = "tsmiHealth";
-		this.tsmiHealth.Size = new System.Drawing.Size(150, 22);
-		this.tsmiHealth.Text = "Health After %:";
-		this.tsmiHealth.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiHomeReputation.ForeColor = System.Drawing.Color.White;
+		this.tsmiHomeReputation.Name = "tsmiHomeReputation";
+		this.tsmiHomeReputation.Size = new System.Drawing.Size(150, 22);
+		this.tsmiHomeReputation.Text = "Health After %:";
+		this.tsmiHomeReputation.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiTimeWindow
+		// tsmiFoot
 		// 
-		this.tsmiTimeWindow.ForeColor = System.Drawing.Color.White;
-		this.tsmiTimeWindow.Name = "tsmiTimeWindow";
-		this.tsmiTimeWindow.Size = new System.Drawing.Size(150, 22);
-		this.tsmiTimeWindow.Text = "In time window";
-		this.tsmiTimeWindow.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiFoot.ForeColor = System.Drawing.Color.White;
+		this.tsmiFoot.Name = "tsmiFoot";
+		this.tsmiFoot.Size = new System.Drawing.Size(150, 22);
+		this.tsmiFoot.Text = "In time window";
+		this.tsmiFoot.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiFuel
+		// tsmiPotentialAbility
 		// 
-		this.tsmiFuel.ForeColor = System.Drawing.Color.White;
-		this.tsmiFuel.Name = "tsmiFuel";
-		this.tsmiFuel.Size = new System.Drawing.Size(150, 22);
-		this.tsmiFuel.Text = "Fuel Change %";
-		this.tsmiFuel.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiPotentialAbility.ForeColor = System.Drawing.Color.White;
+		this.tsmiPotentialAbility.Name = "tsmiPotentialAbility";
+		this.tsmiPotentialAbility.Size = new System.Drawing.Size(150, 22);
+		this.tsmiPotentialAbility.Text = "Fuel Change %";
+		this.tsmiPotentialAbility.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSpeed
+		// tsmiPosition
 		// 
-		this.tsmiSpeed.ForeColor = System.Drawing.Color.White;
-		this.tsmiSpeed.Name = "tsmiSpeed";
-		this.tsmiSpeed.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSpeed.Text = "Speed";
-		this.tsmiSpeed.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiPosition.ForeColor = System.Drawing.Color.White;
+		this.tsmiPosition.Name = "tsmiPosition";
+		this.tsmiPosition.Size = new System.Drawing.Size(150, 22);
+		this.tsmiPosition.Text = "Speed";
+		this.tsmiPosition.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiOutBox
+		// tsmiNation
 		// 
-		this.tsmiOutBox.ForeColor = System.Drawing.Color.White;
-		this.tsmiOutBox.Name = "tsmiOutBox";
-		this.tsmiOutBox.Size = new System.Drawing.Size(150, 22);
-		this.tsmiOutBox.Text = "Out Box @ Left:";
-		this.tsmiOutBox.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiNation.ForeColor = System.Drawing.Color.White;
+		this.tsmiNation.Name = "tsmiNation";
+		this.tsmiNation.Size = new System.Drawing.Size(150, 22);
+		this.tsmiNation.Text = "Out Box @ Left:";
+		this.tsmiNation.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiChannel
+		// tsmiClub
 		// 
-		this.tsmiChannel.ForeColor = System.Drawing.Color.White;
-		this.tsmiChannel.Name = "tsmiChannel";
-		this.tsmiChannel.Size = new System.Drawing.Size(150, 22);
-		this.tsmiChannel.Text = "In Channel";
-		this.tsmiChannel.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiClub.ForeColor = System.Drawing.Color.White;
+		this.tsmiClub.Name = "tsmiClub";
+		this.tsmiClub.Size = new System.Drawing.Size(150, 22);
+		this.tsmiClub.Text = "In Channel";
+		this.tsmiClub.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiInVehicle
+		// tsmiValue
 		// 
-		this.tsmiInVehicle.ForeColor = System.Drawing.Color.White;
-		this.tsmiInVehicle.Name = "tsmiInVehicle";
-		this.tsmiInVehicle.Size = new System.Drawing.Size(150, 22);
-		this.tsmiInVehicle.Text = "Veh. Captured";
-		this.tsmiInVehicle.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiValue.ForeColor = System.Drawing.Color.White;
+		this.tsmiValue.Name = "tsmiValue";
+		this.tsmiValue.Size = new System.Drawing.Size(150, 22);
+		this.tsmiValue.Text = "Veh. Captured";
+		this.tsmiValue.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiInRange
+		// tsmiWage
 		// 
-		this.tsmiInRange.ForeColor = System.Drawing.Color.White;
-		this.tsmiInRange.Name = "tsmiInRange";
-		this.tsmiInRange.Size = new System.Drawing.Size(150, 22);
-		this.tsmiInRange.Text = "In Range of units:";
-		this.tsmiInRange.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiWage.ForeColor = System.Drawing.Color.White;
+		this.tsmiWage.Name = "tsmiWage";
+		this.tsmiWage.Size = new System.Drawing.Size(150, 22);
+		this.tsmiWage.Text = "In Range of units:";
+		this.tsmiWage.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiInBox
+		// tsmiWorldReputation
 		// 
-		this.tsmiInBox.ForeColor = System.Drawing.Color.White;
-		this.tsmiInBox.Name = "tsmiInBox";
-		this.tsmiInBox.Size = new System.Drawing.Size(150, 22);
-		this.tsmiInBox.Text = "In Box @ Left";
-		this.tsmiInBox.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiWorldReputation.ForeColor = System.Drawing.Color.White;
+		this.tsmiWorldReputation.Name = "tsmiWorldReputation";
+		this.tsmiWorldReputation.Size = new System.Drawing.Size(150, 22);
+		this.tsmiWorldReputation.Text = "In Box @ Left";
+		this.tsmiWorldReputation.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
 		// cmsSubInfo
 		// 
 		this.cmsSubInfo.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
 		this.cmsSubInfo.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tsmiSubHeight,
-            this.tsmiSubBoundary,
-            this.tsmiSubAmmo,
-            this.tsmiSubChat,
-            this.tsmiSubOutVehicle,
-            this.tsmiSubHealth,
-            this.tsmiSubFuel,
-            this.tsmiSubOutBox,
-            this.tsmiSubChannel,
-            this.tsmiSubInRange,
-            this.tsmiSubInBox});
+            this.tsmiSubPicture,
+            this.tsmiSubAge,
+            this.tsmiSubCurrentAbility,
+            this.tsmiSubName,
+            this.tsmiSubCurrentReputation,
+            this.tsmiSubHomeReputation,
+            this.tsmiSubPotentialAbility,
+            this.tsmiSubNation,
+            this.tsmiSubClub,
+            this.tsmiSubWage,
+            this.tsmiSubWorldReputation});
 		this.cmsSubInfo.Name = "cmsSubInfo";
 		this.cmsSubInfo.ShowImageMargin = false;
 		this.cmsSubInfo.Size = new System.Drawing.Size(151, 246);
 		// 
-		// tsmiSubHeight
+		// tsmiSubPicture
 		// 
-		this.tsmiSubHeight.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubHeight.Name = "tsmiSubHeight";
-		this.tsmiSubHeight.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubHeight.Text = "Height over AGL:";
-		this.tsmiSubHeight.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubPicture.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubPicture.Name = "tsmiSubPicture";
+		this.tsmiSubPicture.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubPicture.Text = "Height over AGL:";
+		this.tsmiSubPicture.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubBoundary
+		// tsmiSubAge
 		// 
-		this.tsmiSubBoundary.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubBoundary.Name = "tsmiSubBoundary";
-		this.tsmiSubBoundary.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubBoundary.Text = "Lenience in Meters:";
-		this.tsmiSubBoundary.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubAge.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubAge.Name = "tsmiSubAge";
+		this.tsmiSubAge.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubAge.Text = "Lenience in Meters:";
+		this.tsmiSubAge.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubAmmo
+		// tsmiSubCurrentAbility
 		// 
-		this.tsmiSubAmmo.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubAmmo.Name = "tsmiSubAmmo";
-		this.tsmiSubAmmo.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubAmmo.Text = "Ammo Change %";
-		this.tsmiSubAmmo.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubCurrentAbility.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubCurrentAbility.Name = "tsmiSubCurrentAbility";
+		this.tsmiSubCurrentAbility.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubCurrentAbility.Text = "Ammo Change %";
+		this.tsmiSubCurrentAbility.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubChat
+		// tsmiSubName
 		// 
-		this.tsmiSubChat.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubChat.Name = "tsmiSubChat";
-		this.tsmiSubChat.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubChat.Text = "Sender Text";
-		this.tsmiSubChat.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubName.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubName.Name = "tsmiSubName";
+		this.tsmiSubName.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubName.Text = "Sender Text";
+		this.tsmiSubName.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubOutVehicle
+		// tsmiSubCurrentReputation
 		// 
-		this.tsmiSubOutVehicle.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubOutVehicle.Name = "tsmiSubOutVehicle";
-		this.tsmiSubOutVehicle.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubOutVehicle.Text = "Exiting Veh. Cap";
-		this.tsmiSubOutVehicle.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubCurrentReputation.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubCurrentReputation.Name = "tsmiSubCurrentReputation";
+		this.tsmiSubCurrentReputation.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubCurrentReputation.Text = "Exiting Veh. Cap";
+		this.tsmiSubCurrentReputation.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubHealth
+		// tsmiSubHomeReputation
 		// 
-		this.tsmiSubHealth.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubHealth.Name = "tsmiSubHealth";
-		this.tsmiSubHealth.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubHealth.Text = "Health After %:";
-		this.tsmiSubHealth.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubHomeReputation.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubHomeReputation.Name = "tsmiSubHomeReputation";
+		this.tsmiSubHomeReputation.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubHomeReputation.Text = "Health After %:";
+		this.tsmiSubHomeReputation.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubFuel
+		// tsmiSubPotentialAbility
 		// 
-		this.tsmiSubFuel.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubFuel.Name = "tsmiSubFuel";
-		this.tsmiSubFuel.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubFuel.Text = "Fuel Change %";
-		this.tsmiSubFuel.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubPotentialAbility.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubPotentialAbility.Name = "tsmiSubPotentialAbility";
+		this.tsmiSubPotentialAbility.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubPotentialAbility.Text = "Fuel Change %";
+		this.tsmiSubPotentialAbility.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubOutBox
+		// tsmiSubNation
 		// 
-		this.tsmiSubOutBox.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubOutBox.Name = "tsmiSubOutBox";
-		this.tsmiSubOutBox.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubOutBox.Text = "Out Box @ Left:";
-		this.tsmiSubOutBox.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubNation.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubNation.Name = "tsmiSubNation";
+		this.tsmiSubNation.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubNation.Text = "Out Box @ Left:";
+		this.tsmiSubNation.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubChannel
+		// tsmiSubClub
 		// 
-		this.tsmiSubChannel.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubChannel.Name = "tsmiSubChannel";
-		this.tsmiSubChannel.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubChannel.Text = "In Channel";
-		this.tsmiSubChannel.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubClub.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubClub.Name = "tsmiSubClub";
+		this.tsmiSubClub.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubClub.Text = "In Channel";
+		this.tsmiSubClub.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubInRange
+		// tsmiSubWage
 		// 
-		this.tsmiSubInRange.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubInRange.Name = "tsmiSubInRange";
-		this.tsmiSubInRange.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubInRange.Text = "In Range";
-		this.tsmiSubInRange.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubWage.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubWage.Name = "tsmiSubWage";
+		this.tsmiSubWage.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubWage.Text = "In Range";
+		this.tsmiSubWage.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
-		// tsmiSubInBox
+		// tsmiSubWorldReputation
 		// 
-		this.tsmiSubInBox.ForeColor = System.Drawing.Color.White;
-		this.tsmiSubInBox.Name = "tsmiSubInBox";
-		this.tsmiSubInBox.Size = new System.Drawing.Size(150, 22);
-		this.tsmiSubInBox.Text = "In Box @ Left";
-		this.tsmiSubInBox.Click += new System.EventHandler(this.tsmiInfo_Click);
+		this.tsmiSubWorldReputation.ForeColor = System.Drawing.Color.White;
+		this.tsmiSubWorldReputation.Name = "tsmiSubWorldReputation";
+		this.tsmiSubWorldReputation.Size = new System.Drawing.Size(150, 22);
+		this.tsmiSubWorldReputation.Text = "In Box @ Left";
+		this.tsmiSubWorldReputation.Click += new System.EventHandler(this.tsmiInfo_Click);
 		// 
 		// CoordinatePopUp
 		// 
@@ -1387,54 +1387,54 @@ partial class OptionsForm {
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 		this.Text = "CoordinatePopUp";
 		this.pnlPopUp.ResumeLayout(false);
-		this.pnlTimeWindow.ResumeLayout(false);
-		this.pnlTimeWindow.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudWindowTime)).EndInit();
-		this.pnlSpeed.ResumeLayout(false);
-		this.pnlSpeed.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudSpeedValue)).EndInit();
-		this.pnlInRange.ResumeLayout(false);
-		this.pnlInRange.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudInRangeFrom)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.nudInRangeTo)).EndInit();
-		this.pnlInVehicle.ResumeLayout(false);
-		this.pnlInVehicle.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudInVehicleFrom)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.nudInVehicleTo)).EndInit();
-		this.pnlOutVehicle.ResumeLayout(false);
-		this.pnlOutVehicle.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudOutVehicleFrom)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.nudOutVehicleTo)).EndInit();
-		this.pnlHealth.ResumeLayout(false);
-		this.pnlHealth.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudHealthFrom)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.nudHealthTo)).EndInit();
-		this.pnlFuel.ResumeLayout(false);
-		this.pnlFuel.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudFuelFrom)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.nudFuelTo)).EndInit();
-		this.pnlChat.ResumeLayout(false);
-		this.pnlChat.PerformLayout();
-		this.pnlChannel.ResumeLayout(false);
-		this.pnlChannel.PerformLayout();
-		this.pnlInBox.ResumeLayout(false);
-		this.pnlInBox.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudInBoxFrom)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.nudInBoxTo)).EndInit();
-		this.pnlOutBox.ResumeLayout(false);
-		this.pnlOutBox.PerformLayout();
-		this.pnlAmmo.ResumeLayout(false);
-		this.pnlAmmo.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudAmmoFrom)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.nudAmmoTo)).EndInit();
-		this.pnlBoundary.ResumeLayout(false);
-		this.pnlBoundary.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudBoundaryFrom)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.nudBoundaryTo)).EndInit();
-		this.pnlHeight.ResumeLayout(false);
-		this.pnlHeight.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)(this.nudHeightFrom)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.nudHeightTo)).EndInit();
+		this.pnlFoot.ResumeLayout(false);
+		this.pnlFoot.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudFootLeast)).EndInit();
+		this.pnlPosition.ResumeLayout(false);
+		this.pnlPosition.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudPositionLeast)).EndInit();
+		this.pnlWage.ResumeLayout(false);
+		this.pnlWage.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudWageFrom)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.nudWageTo)).EndInit();
+		this.pnlValue.ResumeLayout(false);
+		this.pnlValue.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudValueFrom)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.nudValueTo)).EndInit();
+		this.pnlCurrentReputation.ResumeLayout(false);
+		this.pnlCurrentReputation.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudCurrentReputationFrom)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.nudCurrentReputationTo)).EndInit();
+		this.pnlHomeReputation.ResumeLayout(false);
+		this.pnlHomeReputation.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudHomeReputationFrom)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.nudHomeReputationTo)).EndInit();
+		this.pnlPotentialAbility.ResumeLayout(false);
+		this.pnlPotentialAbility.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudPotentialAbilityFrom)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.nudPotentialAbilityTo)).EndInit();
+		this.pnlName.ResumeLayout(false);
+		this.pnlName.PerformLayout();
+		this.pnlClub.ResumeLayout(false);
+		this.pnlClub.PerformLayout();
+		this.pnlWorldReputation.ResumeLayout(false);
+		this.pnlWorldReputation.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudWorldReputationFrom)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.nudWorldReputationTo)).EndInit();
+		this.pnlNation.ResumeLayout(false);
+		this.pnlNation.PerformLayout();
+		this.pnlCurrentAbility.ResumeLayout(false);
+		this.pnlCurrentAbility.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudCurrentAbilityFrom)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.nudCurrentAbilityTo)).EndInit();
+		this.pnlAge.ResumeLayout(false);
+		this.pnlAge.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudAgeFrom)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.nudAgeTo)).EndInit();
+		this.pnlPicture.ResumeLayout(false);
+		this.pnlPicture.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)(this.nudPictureFrom)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.nudPictureTo)).EndInit();
 		this.cmsInfo.ResumeLayout(false);
 		this.cmsSubInfo.ResumeLayout(false);
 		this.ResumeLayout(false);
@@ -1445,98 +1445,98 @@ partial class OptionsForm {
 
 	private System.Windows.Forms.Panel pnlPopUp;
 	private System.Windows.Forms.Label lblPopUpMenuTitle;
-	private System.Windows.Forms.Button btnShowAll;
+	private System.Windows.Forms.Button btnShowMenu;
 	private System.Windows.Forms.ContextMenuStrip cmsInfo;
-	private System.Windows.Forms.ToolStripMenuItem tsmiHeight;
-	private System.Windows.Forms.ToolStripMenuItem tsmiBoundary;
-	private System.Windows.Forms.ToolStripMenuItem tsmiAmmo;
-	private System.Windows.Forms.ToolStripMenuItem tsmiChat;
-	private System.Windows.Forms.ToolStripMenuItem tsmiOutVehicle;
-	private System.Windows.Forms.ToolStripMenuItem tsmiTimeWindow;
-	private System.Windows.Forms.ToolStripMenuItem tsmiHealth;
-	private System.Windows.Forms.ToolStripMenuItem tsmiFuel;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSpeed;
-	private System.Windows.Forms.ToolStripMenuItem tsmiChannel;
-	private System.Windows.Forms.ToolStripMenuItem tsmiInBox;
+	private System.Windows.Forms.ToolStripMenuItem tsmiPicture;
+	private System.Windows.Forms.ToolStripMenuItem tsmiAge;
+	private System.Windows.Forms.ToolStripMenuItem tsmiCurrentAbility;
+	private System.Windows.Forms.ToolStripMenuItem tsmiName;
+	private System.Windows.Forms.ToolStripMenuItem tsmiCurrentReputation;
+	private System.Windows.Forms.ToolStripMenuItem tsmiFoot;
+	private System.Windows.Forms.ToolStripMenuItem tsmiHomeReputation;
+	private System.Windows.Forms.ToolStripMenuItem tsmiPotentialAbility;
+	private System.Windows.Forms.ToolStripMenuItem tsmiPosition;
+	private System.Windows.Forms.ToolStripMenuItem tsmiClub;
+	private System.Windows.Forms.ToolStripMenuItem tsmiWorldReputation;
 	private System.Windows.Forms.ContextMenuStrip cmsSubInfo;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubHeight;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubBoundary;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubAmmo;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubChat;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubOutVehicle;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubHealth;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubFuel;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubChannel;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubInBox;
-	private System.Windows.Forms.ToolStripMenuItem tsmiInVehicle;
-	private System.Windows.Forms.ToolStripMenuItem tsmiInRange;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubInRange;
-	private System.Windows.Forms.FlowLayoutPanel pnlTimeWindow;
-	private System.Windows.Forms.Label lblWindowTime;
-	private System.Windows.Forms.ComboBox cbxRelative;
-	private System.Windows.Forms.Label lblRelative;
-	private System.Windows.Forms.NumericUpDown nudWindowTime;
-	private System.Windows.Forms.FlowLayoutPanel pnlSpeed;
-	private System.Windows.Forms.Label lblSpeed;
-	private System.Windows.Forms.ComboBox cbxSpeedCondition;
-	private System.Windows.Forms.Label lblSpeedValue;
-	private System.Windows.Forms.NumericUpDown nudSpeedValue;
-	private System.Windows.Forms.FlowLayoutPanel pnlInRange;
-	private System.Windows.Forms.Label lblInRange;
-	private System.Windows.Forms.NumericUpDown nudInRangeFrom;
-	private System.Windows.Forms.Label lblInRangeTo;
-	private System.Windows.Forms.NumericUpDown nudInRangeTo;
-	private System.Windows.Forms.FlowLayoutPanel pnlInVehicle;
-	private System.Windows.Forms.Label lblInVehicle;
-	private System.Windows.Forms.NumericUpDown nudInVehicleFrom;
-	private System.Windows.Forms.Label lblInVehicleTo;
-	private System.Windows.Forms.NumericUpDown nudInVehicleTo;
-	private System.Windows.Forms.FlowLayoutPanel pnlOutVehicle;
-	private System.Windows.Forms.Label lblOutVehicle;
-	private System.Windows.Forms.NumericUpDown nudOutVehicleFrom;
-	private System.Windows.Forms.Label lblOutVehicleTo;
-	private System.Windows.Forms.NumericUpDown nudOutVehicleTo;
-	private System.Windows.Forms.FlowLayoutPanel pnlHealth;
-	private System.Windows.Forms.Label lblHealth;
-	private System.Windows.Forms.NumericUpDown nudHealthFrom;
-	private System.Windows.Forms.Label lblHealthTo;
-	private System.Windows.Forms.NumericUpDown nudHealthTo;
-	private System.Windows.Forms.FlowLayoutPanel pnlFuel;
-	private System.Windows.Forms.Label lblFuel;
-	private System.Windows.Forms.NumericUpDown nudFuelFrom;
-	private System.Windows.Forms.Label lblFuelTo;
-	private System.Windows.Forms.NumericUpDown nudFuelTo;
-	private System.Windows.Forms.FlowLayoutPanel pnlChat;
-	private System.Windows.Forms.Label lblChat;
-	private System.Windows.Forms.TextBox txtChat;
-	private System.Windows.Forms.FlowLayoutPanel pnlChannel;
-	private System.Windows.Forms.Label lblChannel;
-	private System.Windows.Forms.TextBox txtChannel;
-	private System.Windows.Forms.FlowLayoutPanel pnlInBox;
-	private System.Windows.Forms.Label lblInBox;
-	private System.Windows.Forms.NumericUpDown nudInBoxFrom;
-	private System.Windows.Forms.Label lblInBoxTo;
-	private System.Windows.Forms.NumericUpDown nudInBoxTo;
-	private System.Windows.Forms.FlowLayoutPanel pnlOutBox;
-	private System.Windows.Forms.Label lblOutBox;
-	private System.Windows.Forms.TextBox txtOutBox;
-	private System.Windows.Forms.FlowLayoutPanel pnlAmmo;
-	private System.Windows.Forms.Label lblAmmo;
-	private System.Windows.Forms.NumericUpDown nudAmmoFrom;
-	private System.Windows.Forms.Label lblAmmoTo;
-	private System.Windows.Forms.NumericUpDown nudAmmoTo;
-	private System.Windows.Forms.FlowLayoutPanel pnlBoundary;
-	private System.Windows.Forms.Label lblBoundary;
-	private System.Windows.Forms.NumericUpDown nudBoundaryFrom;
-	private System.Windows.Forms.Label lblBoundaryTo;
-	private System.Windows.Forms.NumericUpDown nudBoundaryTo;
-	private System.Windows.Forms.FlowLayoutPanel pnlHeight;
-	private System.Windows.Forms.Label lblHeight;
-	private System.Windows.Forms.NumericUpDown nudHeightFrom;
-	private System.Windows.Forms.Label lblHeightTo;
-	private System.Windows.Forms.NumericUpDown nudHeightTo;
-	private System.Windows.Forms.ToolStripMenuItem tsmiOutBox;
-	private System.Windows.Forms.ToolStripMenuItem tsmiSubOutBox;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubPicture;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubAge;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubCurrentAbility;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubName;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubCurrentReputation;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubHomeReputation;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubPotentialAbility;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubClub;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubWorldReputation;
+	private System.Windows.Forms.ToolStripMenuItem tsmiValue;
+	private System.Windows.Forms.ToolStripMenuItem tsmiWage;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubWage;
+	private System.Windows.Forms.FlowLayoutPanel pnlFoot;
+	private System.Windows.Forms.Label lblFoot;
+	private System.Windows.Forms.ComboBox cbxFootSide;
+	private System.Windows.Forms.Label lblFootSide;
+	private System.Windows.Forms.NumericUpDown nudFootLeast;
+	private System.Windows.Forms.FlowLayoutPanel pnlPosition;
+	private System.Windows.Forms.Label lblPosition;
+	private System.Windows.Forms.ComboBox cbxPosition;
+	private System.Windows.Forms.Label lblPositionLeast;
+	private System.Windows.Forms.NumericUpDown nudPositionLeast;
+	private System.Windows.Forms.FlowLayoutPanel pnlWage;
+	private System.Windows.Forms.Label lblWage;
+	private System.Windows.Forms.NumericUpDown nudWageFrom;
+	private System.Windows.Forms.Label lblWageTo;
+	private System.Windows.Forms.NumericUpDown nudWageTo;
+	private System.Windows.Forms.FlowLayoutPanel pnlValue;
+	private System.Windows.Forms.Label lblValue;
+	private System.Windows.Forms.NumericUpDown nudValueFrom;
+	private System.Windows.Forms.Label lblValueTo;
+	private System.Windows.Forms.NumericUpDown nudValueTo;
+	private System.Windows.Forms.FlowLayoutPanel pnlCurrentReputation;
+	private System.Windows.Forms.Label lblCurrentReputation;
+	private System.Windows.Forms.NumericUpDown nudCurrentReputationFrom;
+	private System.Windows.Forms.Label lblCurrentReputationTo;
+	private System.Windows.Forms.NumericUpDown nudCurrentReputationTo;
+	private System.Windows.Forms.FlowLayoutPanel pnlHomeReputation;
+	private System.Windows.Forms.Label lblHomeReputation;
+	private System.Windows.Forms.NumericUpDown nudHomeReputationFrom;
+	private System.Windows.Forms.Label lblHomeReputationTo;
+	private System.Windows.Forms.NumericUpDown nudHomeReputationTo;
+	private System.Windows.Forms.FlowLayoutPanel pnlPotentialAbility;
+	private System.Windows.Forms.Label lblPotentialAbility;
+	private System.Windows.Forms.NumericUpDown nudPotentialAbilityFrom;
+	private System.Windows.Forms.Label lblPotentialAbilityTo;
+	private System.Windows.Forms.NumericUpDown nudPotentialAbilityTo;
+	private System.Windows.Forms.FlowLayoutPanel pnlName;
+	private System.Windows.Forms.Label lblName;
+	private System.Windows.Forms.TextBox txtName;
+	private System.Windows.Forms.FlowLayoutPanel pnlClub;
+	private System.Windows.Forms.Label lblClub;
+	private System.Windows.Forms.TextBox txtClub;
+	private System.Windows.Forms.FlowLayoutPanel pnlWorldReputation;
+	private System.Windows.Forms.Label lblWorldReputation;
+	private System.Windows.Forms.NumericUpDown nudWorldReputationFrom;
+	private System.Windows.Forms.Label lblWorldReputationTo;
+	private System.Windows.Forms.NumericUpDown nudWorldReputationTo;
+	private System.Windows.Forms.FlowLayoutPanel pnlNation;
+	private System.Windows.Forms.Label lblNation;
+	private System.Windows.Forms.TextBox txtNation;
+	private System.Windows.Forms.FlowLayoutPanel pnlCurrentAbility;
+	private System.Windows.Forms.Label lblCurrentAbility;
+	private System.Windows.Forms.NumericUpDown nudCurrentAbilityFrom;
+	private System.Windows.Forms.Label lblCurrentAbilityTo;
+	private System.Windows.Forms.NumericUpDown nudCurrentAbilityTo;
+	private System.Windows.Forms.FlowLayoutPanel pnlAge;
+	private System.Windows.Forms.Label lblAge;
+	private System.Windows.Forms.NumericUpDown nudAgeFrom;
+	private System.Windows.Forms.Label lblAgeTo;
+	private System.Windows.Forms.NumericUpDown nudAgeTo;
+	private System.Windows.Forms.FlowLayoutPanel pnlPicture;
+	private System.Windows.Forms.Label lblPicture;
+	private System.Windows.Forms.NumericUpDown nudPictureFrom;
+	private System.Windows.Forms.Label lblPictureTo;
+	private System.Windows.Forms.NumericUpDown nudPictureTo;
+	private System.Windows.Forms.ToolStripMenuItem tsmiNation;
+	private System.Windows.Forms.ToolStripMenuItem tsmiSubNation;
 	private System.Windows.Forms.Button btnClearAll;
 	private System.Windows.Forms.Button btnCancel;
 	private System.Windows.Forms.Button btnApply;

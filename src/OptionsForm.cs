@@ -15,43 +15,43 @@ public sealed partial class OptionsForm : Form {
 	public int nextTop;
 	public int nextLeft;
 
-	internal int GoldAmount;
-	internal int SilverAmount;
-	internal int SecondsLimit;
-	internal int MinutesLimit;
-	internal string NameFirst;
-	internal string NameSecond;
-	internal string NameThird;
-	internal int LevelFirst;
-	internal int LevelSecond;
-	internal int CountFirst;
-	internal int CountSecond;
-	internal int RateFirst;
-	internal int RateSecond;
-	internal int CapFirst;
-	internal int CapSecond;
-	internal int ExtraFirst;
-	internal int ExtraSecond;
-	internal int TotalFirst;
-	internal int TotalSecond;
-	internal int BonusFirst;
-	internal int BonusSecond;
-	internal int ItemValue01;
-	internal int ItemValue02;
-	internal int ItemValue03;
-	internal int ItemValue04;
-	internal int ItemValue05;
-	internal int ItemValue06;
-	internal int ItemValue07;
-	internal int ItemValue08;
-	internal int ItemValue09;
-	internal int ItemValue10;
-	internal int ItemValue11;
-	internal int ItemValue12;
-	internal int ItemValue13;
-	internal int LastItemValue;
-	internal int ModeValueFirst;
-	internal int ModeValueSecond;
+	internal int PictureFrom;
+	internal int PictureTo;
+	internal int AgeFrom;
+	internal int AgeTo;
+	internal string NameText;
+	internal string NationText;
+	internal string ClubText;
+	internal int CurrentAbilityFrom;
+	internal int CurrentAbilityTo;
+	internal int PotentialAbilityFrom;
+	internal int PotentialAbilityTo;
+	internal int HomeReputationFrom;
+	internal int HomeReputationTo;
+	internal int CurrentReputationFrom;
+	internal int CurrentReputationTo;
+	internal int WorldReputationFrom;
+	internal int WorldReputationTo;
+	internal int WageFrom;
+	internal int WageTo;
+	internal int ValueFrom;
+	internal int ValueTo;
+	internal int PositionLeast01;
+	internal int PositionLeast02;
+	internal int PositionLeast03;
+	internal int PositionLeast04;
+	internal int PositionLeast05;
+	internal int PositionLeast06;
+	internal int PositionLeast07;
+	internal int PositionLeast08;
+	internal int PositionLeast09;
+	internal int PositionLeast10;
+	internal int PositionLeast11;
+	internal int PositionLeast12;
+	internal int PositionLeast13;
+	internal int BestPositionLeast;
+	internal int LeftFootLeast;
+	internal int RightFootLeast;
 
 	public int menuStep = -1;
 
@@ -69,14 +69,14 @@ public sealed partial class OptionsForm : Form {
 		setCultureForm();
 
 		mode = neededInfoTrig;
-		// Rows are laid out below the Settings button; Clear All resets these to the same start.
-		nextTop = btnShowAll.Bottom;
-		nextLeft = btnShowAll.Left;
-		// In the second mode the upper Boundary limit is raised from the designer's 60 to 100, and
+		// Rows are laid out below the menu button; Clear All resets these to the same start.
+		nextTop = btnShowMenu.Bottom;
+		nextLeft = btnShowMenu.Left;
+		// In the second mode the upper age limit is raised from the designer's 60 to 100, and
 		// the value follows so the default range still spans to the top.
 		if(mode == StringResources.LookupString(494065333)) {
-			nudBoundaryTo.Maximum = 100;
-			nudBoundaryTo.Value = nudBoundaryTo.Maximum;
+			nudAgeTo.Maximum = 100;
+			nudAgeTo.Value = nudAgeTo.Maximum;
 		}
 	}
 
@@ -92,55 +92,55 @@ public sealed partial class OptionsForm : Form {
 		resourceManager = new ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
 		cultureInfo = CultureInfo.CreateSpecificCulture(cultureName);
 		lblPopUpMenuTitle.Text = resourceManager.GetString("stOptTitle", cultureInfo);
-		btnShowAll.Text = resourceManager.GetString("stOptSettings", cultureInfo);
-		tsmiHeight.Text = resourceManager.GetString("stOptHeight", cultureInfo);
-		tsmiBoundary.Text = resourceManager.GetString("stOptBoundary", cultureInfo);
-		tsmiAmmo.Text = resourceManager.GetString("stOptAmmo", cultureInfo);
-		tsmiChat.Text = resourceManager.GetString("stOptChat", cultureInfo);
-		tsmiOutVehicle.Text = resourceManager.GetString("stOptOutVehicle", cultureInfo);
-		tsmiTimeWindow.Text = resourceManager.GetString("stOptTime", cultureInfo);
-		tsmiHealth.Text = resourceManager.GetString("stOptHealth", cultureInfo);
-		tsmiFuel.Text = resourceManager.GetString("stOptFuel", cultureInfo);
-		tsmiSpeed.Text = resourceManager.GetString("stOptSpeed", cultureInfo);
-		tsmiOutBox.Text = resourceManager.GetString("stOptOutBox", cultureInfo);
-		tsmiChannel.Text = resourceManager.GetString("stOptChannel", cultureInfo);
-		tsmiInBox.Text = resourceManager.GetString("stOptInBox", cultureInfo);
-		tsmiSubHeight.Text = resourceManager.GetString("stOptHeight", cultureInfo);
-		tsmiSubBoundary.Text = resourceManager.GetString("stOptBoundary", cultureInfo);
-		tsmiSubAmmo.Text = resourceManager.GetString("stOptAmmo", cultureInfo);
-		tsmiSubChat.Text = resourceManager.GetString("stOptChat", cultureInfo);
-		tsmiSubOutVehicle.Text = resourceManager.GetString("stOptOutVehicle", cultureInfo);
-		tsmiSubHealth.Text = resourceManager.GetString("stOptHealth", cultureInfo);
-		tsmiSubFuel.Text = resourceManager.GetString("stOptFuel", cultureInfo);
-		tsmiSubOutBox.Text = resourceManager.GetString("stOptOutBox", cultureInfo);
-		tsmiSubChannel.Text = resourceManager.GetString("stOptChannel", cultureInfo);
-		tsmiSubInBox.Text = resourceManager.GetString("stOptInBox", cultureInfo);
-		tsmiInVehicle.Text = resourceManager.GetString("stOptInVehicle", cultureInfo);
-		tsmiInRange.Text = resourceManager.GetString("stOptInRange", cultureInfo);
-		tsmiSubInRange.Text = resourceManager.GetString("stOptInRange", cultureInfo);
-		lblWindowTime.Text = resourceManager.GetString("stOptTime", cultureInfo);
-		lblSpeed.Text = resourceManager.GetString("stOptSpeed", cultureInfo);
-		lblInRange.Text = resourceManager.GetString("stOptInRange", cultureInfo);
-		lblInRangeTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
-		lblInVehicle.Text = resourceManager.GetString("stOptInVehicle", cultureInfo);
-		lblInVehicleTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
-		lblOutVehicle.Text = resourceManager.GetString("stOptOutVehicle", cultureInfo);
-		lblOutVehicleTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
-		lblHealth.Text = resourceManager.GetString("stOptHealth", cultureInfo);
-		lblHealthTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
-		lblFuel.Text = resourceManager.GetString("stOptFuel", cultureInfo);
-		lblFuelTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
-		lblChat.Text = resourceManager.GetString("stOptChat", cultureInfo);
-		lblChannel.Text = resourceManager.GetString("stOptChannel", cultureInfo);
-		lblInBox.Text = resourceManager.GetString("stOptInBox", cultureInfo);
-		lblInBoxTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
-		lblOutBox.Text = resourceManager.GetString("stOptOutBox", cultureInfo);
-		lblAmmo.Text = resourceManager.GetString("stOptAmmo", cultureInfo);
-		lblAmmoTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
-		lblBoundary.Text = resourceManager.GetString("stOptBoundary", cultureInfo);
-		lblBoundaryTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
-		lblHeight.Text = resourceManager.GetString("stOptHeight", cultureInfo);
-		lblHeightTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
+		btnShowMenu.Text = resourceManager.GetString("stOptSettings", cultureInfo);
+		tsmiPicture.Text = resourceManager.GetString("stOptHeight", cultureInfo);
+		tsmiAge.Text = resourceManager.GetString("stOptBoundary", cultureInfo);
+		tsmiCurrentAbility.Text = resourceManager.GetString("stOptAmmo", cultureInfo);
+		tsmiName.Text = resourceManager.GetString("stOptChat", cultureInfo);
+		tsmiCurrentReputation.Text = resourceManager.GetString("stOptOutVehicle", cultureInfo);
+		tsmiFoot.Text = resourceManager.GetString("stOptTime", cultureInfo);
+		tsmiHomeReputation.Text = resourceManager.GetString("stOptHealth", cultureInfo);
+		tsmiPotentialAbility.Text = resourceManager.GetString("stOptFuel", cultureInfo);
+		tsmiPosition.Text = resourceManager.GetString("stOptSpeed", cultureInfo);
+		tsmiNation.Text = resourceManager.GetString("stOptOutBox", cultureInfo);
+		tsmiClub.Text = resourceManager.GetString("stOptChannel", cultureInfo);
+		tsmiWorldReputation.Text = resourceManager.GetString("stOptInBox", cultureInfo);
+		tsmiSubPicture.Text = resourceManager.GetString("stOptHeight", cultureInfo);
+		tsmiSubAge.Text = resourceManager.GetString("stOptBoundary", cultureInfo);
+		tsmiSubCurrentAbility.Text = resourceManager.GetString("stOptAmmo", cultureInfo);
+		tsmiSubName.Text = resourceManager.GetString("stOptChat", cultureInfo);
+		tsmiSubCurrentReputation.Text = resourceManager.GetString("stOptOutVehicle", cultureInfo);
+		tsmiSubHomeReputation.Text = resourceManager.GetString("stOptHealth", cultureInfo);
+		tsmiSubPotentialAbility.Text = resourceManager.GetString("stOptFuel", cultureInfo);
+		tsmiSubNation.Text = resourceManager.GetString("stOptOutBox", cultureInfo);
+		tsmiSubClub.Text = resourceManager.GetString("stOptChannel", cultureInfo);
+		tsmiSubWorldReputation.Text = resourceManager.GetString("stOptInBox", cultureInfo);
+		tsmiValue.Text = resourceManager.GetString("stOptInVehicle", cultureInfo);
+		tsmiWage.Text = resourceManager.GetString("stOptInRange", cultureInfo);
+		tsmiSubWage.Text = resourceManager.GetString("stOptInRange", cultureInfo);
+		lblFoot.Text = resourceManager.GetString("stOptTime", cultureInfo);
+		lblPosition.Text = resourceManager.GetString("stOptSpeed", cultureInfo);
+		lblWage.Text = resourceManager.GetString("stOptInRange", cultureInfo);
+		lblWageTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
+		lblValue.Text = resourceManager.GetString("stOptInVehicle", cultureInfo);
+		lblValueTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
+		lblCurrentReputation.Text = resourceManager.GetString("stOptOutVehicle", cultureInfo);
+		lblCurrentReputationTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
+		lblHomeReputation.Text = resourceManager.GetString("stOptHealth", cultureInfo);
+		lblHomeReputationTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
+		lblPotentialAbility.Text = resourceManager.GetString("stOptFuel", cultureInfo);
+		lblPotentialAbilityTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
+		lblName.Text = resourceManager.GetString("stOptChat", cultureInfo);
+		lblClub.Text = resourceManager.GetString("stOptChannel", cultureInfo);
+		lblWorldReputation.Text = resourceManager.GetString("stOptInBox", cultureInfo);
+		lblWorldReputationTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
+		lblNation.Text = resourceManager.GetString("stOptOutBox", cultureInfo);
+		lblCurrentAbility.Text = resourceManager.GetString("stOptAmmo", cultureInfo);
+		lblCurrentAbilityTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
+		lblAge.Text = resourceManager.GetString("stOptBoundary", cultureInfo);
+		lblAgeTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
+		lblPicture.Text = resourceManager.GetString("stOptHeight", cultureInfo);
+		lblPictureTo.Text = resourceManager.GetString("stOptTo", cultureInfo);
 		btnClearAll.Text = resourceManager.GetString("stOptClearAll", cultureInfo);
 		btnCancel.Text = resourceManager.GetString("stOptCancel", cultureInfo);
 		btnApply.Text = resourceManager.GetString("stOptApply", cultureInfo);
@@ -149,18 +149,18 @@ public sealed partial class OptionsForm : Form {
 
 	#region Menu Event Handlers
 
-	private void btnShowAll_Click(object sender,  EventArgs ev)
+	private void btnShowMenu_Click(object sender,  EventArgs ev)
 	{
 
 		switch(mode) {
 
 			case var first when first == StringResources.LookupString(494065337):
 			// The menu opens just below the button's bottom edge.
-			cmsInfo.Show(btnShowAll, new Point(0, btnShowAll.Height));
+			cmsInfo.Show(btnShowMenu, new Point(0, btnShowMenu.Height));
 			this.Focus();
 			break;
 			case var second when second == StringResources.LookupString(494065333):
-			cmsSubInfo.Show(btnShowAll, new Point(0, btnShowAll.Height));
+			cmsSubInfo.Show(btnShowMenu, new Point(0, btnShowMenu.Height));
 			this.Focus();
 			break;
 		}
@@ -174,231 +174,231 @@ public sealed partial class OptionsForm : Form {
 
 		switch(tsmiSelected.Name) {
 
-			case "tsmiHealth":
-			case "tsmiSubHealth":
-			pnlHealth.Visible = true;
+			case "tsmiHomeReputation":
+			case "tsmiSubHomeReputation":
+			pnlHomeReputation.Visible = true;
 			// menuStep counts picks from 0, so 7 is the eighth pick. That pick starts a second
 			// column at x 398, y 46; every other pick stacks under the previous row with a 6 pixel
 			// gap, using nextLeft and nextTop.
 			if(menuStep != 7) {
-				pnlHealth.Left = nextLeft;
-				pnlHealth.Top = nextTop + 6;
-				nextTop = pnlHealth.Bottom;
+				pnlHomeReputation.Left = nextLeft;
+				pnlHomeReputation.Top = nextTop + 6;
+				nextTop = pnlHomeReputation.Bottom;
 				// Disabling the item keeps the same row from being placed twice; Clear All enables
 				// it again.
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlHealth.Left = 398;
-				pnlHealth.Top = 46;
-				nextLeft = pnlHealth.Left;
-				nextTop = pnlHealth.Bottom;
+				pnlHomeReputation.Left = 398;
+				pnlHomeReputation.Top = 46;
+				nextLeft = pnlHomeReputation.Left;
+				nextTop = pnlHomeReputation.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiFuel":
-			case "tsmiSubFuel":
-			pnlFuel.Visible = true;
+			case "tsmiPotentialAbility":
+			case "tsmiSubPotentialAbility":
+			pnlPotentialAbility.Visible = true;
 			if(menuStep != 7) {
-				pnlFuel.Left = nextLeft;
-				pnlFuel.Top = nextTop + 6;
-				nextTop = pnlFuel.Bottom;
+				pnlPotentialAbility.Left = nextLeft;
+				pnlPotentialAbility.Top = nextTop + 6;
+				nextTop = pnlPotentialAbility.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlFuel.Left = 398;
-				pnlFuel.Top = 46;
-				nextLeft = pnlFuel.Left;
-				nextTop = pnlFuel.Bottom;
+				pnlPotentialAbility.Left = 398;
+				pnlPotentialAbility.Top = 46;
+				nextLeft = pnlPotentialAbility.Left;
+				nextTop = pnlPotentialAbility.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiHeight":
-			case "tsmiSubHeight":
-			pnlHeight.Visible = true;
+			case "tsmiPicture":
+			case "tsmiSubPicture":
+			pnlPicture.Visible = true;
 			if(menuStep != 7) {
-				pnlHeight.Left = nextLeft;
-				pnlHeight.Top = nextTop + 6;
-				nextTop = pnlHeight.Bottom;
+				pnlPicture.Left = nextLeft;
+				pnlPicture.Top = nextTop + 6;
+				nextTop = pnlPicture.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlHeight.Left = 398;
-				pnlHeight.Top = 46;
-				nextLeft = pnlHeight.Left;
-				nextTop = pnlHeight.Bottom;
+				pnlPicture.Left = 398;
+				pnlPicture.Top = 46;
+				nextLeft = pnlPicture.Left;
+				nextTop = pnlPicture.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiChannel":
-			case "tsmiSubChannel":
-			pnlChannel.Visible = true;
+			case "tsmiClub":
+			case "tsmiSubClub":
+			pnlClub.Visible = true;
 			if(menuStep != 7) {
-				pnlChannel.Left = nextLeft;
-				pnlChannel.Top = nextTop + 6;
-				nextTop = pnlChannel.Bottom;
+				pnlClub.Left = nextLeft;
+				pnlClub.Top = nextTop + 6;
+				nextTop = pnlClub.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlChannel.Left = 398;
-				pnlChannel.Top = 46;
-				nextLeft = pnlChannel.Left;
-				nextTop = pnlChannel.Bottom;
+				pnlClub.Left = 398;
+				pnlClub.Top = 46;
+				nextLeft = pnlClub.Left;
+				nextTop = pnlClub.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiOutVehicle":
-			case "tsmiSubOutVehicle":
-			pnlOutVehicle.Visible = true;
+			case "tsmiCurrentReputation":
+			case "tsmiSubCurrentReputation":
+			pnlCurrentReputation.Visible = true;
 			if(menuStep != 7) {
-				pnlOutVehicle.Left = nextLeft;
-				pnlOutVehicle.Top = nextTop + 6;
-				nextTop = pnlOutVehicle.Bottom;
+				pnlCurrentReputation.Left = nextLeft;
+				pnlCurrentReputation.Top = nextTop + 6;
+				nextTop = pnlCurrentReputation.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlOutVehicle.Left = 398;
-				pnlOutVehicle.Top = 46;
-				nextLeft = pnlOutVehicle.Left;
-				nextTop = pnlOutVehicle.Bottom;
+				pnlCurrentReputation.Left = 398;
+				pnlCurrentReputation.Top = 46;
+				nextLeft = pnlCurrentReputation.Left;
+				nextTop = pnlCurrentReputation.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			// Only the full menu has this item; cmsSubInfo has no In Vehicle, Speed or Time Window
+			// Only the full menu has this item; cmsSubInfo has no Value, Position or Foot
 			// entries.
-			case "tsmiInVehicle":
-			pnlInVehicle.Visible = true;
+			case "tsmiValue":
+			pnlValue.Visible = true;
 			if(menuStep != 7) {
-				pnlInVehicle.Left = nextLeft;
-				pnlInVehicle.Top = nextTop + 6;
-				nextTop = pnlInVehicle.Bottom;
+				pnlValue.Left = nextLeft;
+				pnlValue.Top = nextTop + 6;
+				nextTop = pnlValue.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlInVehicle.Left = 398;
-				pnlInVehicle.Top = 46;
-				nextLeft = pnlInVehicle.Left;
-				nextTop = pnlInVehicle.Bottom;
+				pnlValue.Left = 398;
+				pnlValue.Top = 46;
+				nextLeft = pnlValue.Left;
+				nextTop = pnlValue.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiInRange":
-			case "tsmiSubInRange":
-			pnlInRange.Visible = true;
+			case "tsmiWage":
+			case "tsmiSubWage":
+			pnlWage.Visible = true;
 			if(menuStep != 7) {
-				pnlInRange.Left = nextLeft;
-				pnlInRange.Top = nextTop + 6;
-				nextTop = pnlInRange.Bottom;
+				pnlWage.Left = nextLeft;
+				pnlWage.Top = nextTop + 6;
+				nextTop = pnlWage.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlInRange.Left = 398;
-				pnlInRange.Top = 46;
-				nextLeft = pnlInRange.Left;
-				nextTop = pnlInRange.Bottom;
+				pnlWage.Left = 398;
+				pnlWage.Top = 46;
+				nextLeft = pnlWage.Left;
+				nextTop = pnlWage.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiSpeed":
-			pnlSpeed.Visible = true;
+			case "tsmiPosition":
+			pnlPosition.Visible = true;
 			if(menuStep != 7) {
-				pnlSpeed.Left = nextLeft;
-				pnlSpeed.Top = nextTop + 6;
-				nextTop = pnlSpeed.Bottom;
+				pnlPosition.Left = nextLeft;
+				pnlPosition.Top = nextTop + 6;
+				nextTop = pnlPosition.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlSpeed.Left = 398;
-				pnlSpeed.Top = 46;
-				nextLeft = pnlSpeed.Left;
-				nextTop = pnlSpeed.Bottom;
+				pnlPosition.Left = 398;
+				pnlPosition.Top = 46;
+				nextLeft = pnlPosition.Left;
+				nextTop = pnlPosition.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiTimeWindow":
-			pnlTimeWindow.Visible = true;
+			case "tsmiFoot":
+			pnlFoot.Visible = true;
 			if(menuStep != 7) {
-				pnlTimeWindow.Left = nextLeft;
-				pnlTimeWindow.Top = nextTop + 6;
-				nextTop = pnlTimeWindow.Bottom;
+				pnlFoot.Left = nextLeft;
+				pnlFoot.Top = nextTop + 6;
+				nextTop = pnlFoot.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlTimeWindow.Left = 398;
-				pnlTimeWindow.Top = 46;
-				nextLeft = pnlTimeWindow.Left;
-				nextTop = pnlTimeWindow.Bottom;
+				pnlFoot.Left = 398;
+				pnlFoot.Top = 46;
+				nextLeft = pnlFoot.Left;
+				nextTop = pnlFoot.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiBoundary":
-			case "tsmiSubBoundary":
-			pnlBoundary.Visible = true;
+			case "tsmiAge":
+			case "tsmiSubAge":
+			pnlAge.Visible = true;
 			if(menuStep != 7) {
-				pnlBoundary.Left = nextLeft;
-				pnlBoundary.Top = nextTop + 6;
-				nextTop = pnlBoundary.Bottom;
+				pnlAge.Left = nextLeft;
+				pnlAge.Top = nextTop + 6;
+				nextTop = pnlAge.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlBoundary.Left = 398;
-				pnlBoundary.Top = 46;
-				nextLeft = pnlBoundary.Left;
-				nextTop = pnlBoundary.Bottom;
+				pnlAge.Left = 398;
+				pnlAge.Top = 46;
+				nextLeft = pnlAge.Left;
+				nextTop = pnlAge.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiAmmo":
-			case "tsmiSubAmmo":
-			pnlAmmo.Visible = true;
+			case "tsmiCurrentAbility":
+			case "tsmiSubCurrentAbility":
+			pnlCurrentAbility.Visible = true;
 			if(menuStep != 7) {
-				pnlAmmo.Left = nextLeft;
-				pnlAmmo.Top = nextTop + 6;
-				nextTop = pnlAmmo.Bottom;
+				pnlCurrentAbility.Left = nextLeft;
+				pnlCurrentAbility.Top = nextTop + 6;
+				nextTop = pnlCurrentAbility.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlAmmo.Left = 398;
-				pnlAmmo.Top = 46;
-				nextLeft = pnlAmmo.Left;
-				nextTop = pnlAmmo.Bottom;
+				pnlCurrentAbility.Left = 398;
+				pnlCurrentAbility.Top = 46;
+				nextLeft = pnlCurrentAbility.Left;
+				nextTop = pnlCurrentAbility.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiChat":
-			case "tsmiSubChat":
-			pnlChat.Visible = true;
+			case "tsmiName":
+			case "tsmiSubName":
+			pnlName.Visible = true;
 			if(menuStep != 7) {
-				pnlChat.Left = nextLeft;
-				pnlChat.Top = nextTop + 6;
-				nextTop = pnlChat.Bottom;
+				pnlName.Left = nextLeft;
+				pnlName.Top = nextTop + 6;
+				nextTop = pnlName.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlChat.Left = 398;
-				pnlChat.Top = 46;
-				nextLeft = pnlChat.Left;
-				nextTop = pnlChat.Bottom;
+				pnlName.Left = 398;
+				pnlName.Top = 46;
+				nextLeft = pnlName.Left;
+				nextTop = pnlName.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiOutBox":
-			case "tsmiSubOutBox":
-			pnlOutBox.Visible = true;
+			case "tsmiNation":
+			case "tsmiSubNation":
+			pnlNation.Visible = true;
 			if(menuStep != 7) {
-				pnlOutBox.Left = nextLeft;
-				pnlOutBox.Top = nextTop + 6;
-				nextTop = pnlOutBox.Bottom;
+				pnlNation.Left = nextLeft;
+				pnlNation.Top = nextTop + 6;
+				nextTop = pnlNation.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlOutBox.Left = 398;
-				pnlOutBox.Top = 46;
-				nextLeft = pnlOutBox.Left;
-				nextTop = pnlOutBox.Bottom;
+				pnlNation.Left = 398;
+				pnlNation.Top = 46;
+				nextLeft = pnlNation.Left;
+				nextTop = pnlNation.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
-			case "tsmiInBox":
-			case "tsmiSubInBox":
-			pnlInBox.Visible = true;
+			case "tsmiWorldReputation":
+			case "tsmiSubWorldReputation":
+			pnlWorldReputation.Visible = true;
 			if(menuStep != 7) {
-				pnlInBox.Left = nextLeft;
-				pnlInBox.Top = nextTop + 6;
-				nextTop = pnlInBox.Bottom;
+				pnlWorldReputation.Left = nextLeft;
+				pnlWorldReputation.Top = nextTop + 6;
+				nextTop = pnlWorldReputation.Bottom;
 				tsmiSelected.Enabled = false;
 			} else if (menuStep == 7) {
-				pnlInBox.Left = 398;
-				pnlInBox.Top = 46;
-				nextLeft = pnlInBox.Left;
-				nextTop = pnlInBox.Bottom;
+				pnlWorldReputation.Left = 398;
+				pnlWorldReputation.Top = 46;
+				nextLeft = pnlWorldReputation.Left;
+				nextTop = pnlWorldReputation.Bottom;
 				tsmiSelected.Enabled = false;
 			}
 			break;
@@ -455,27 +455,27 @@ public sealed partial class OptionsForm : Form {
 		foreach (ToolStripItem tPanelScmii in cmsSubInfo.Items) {
 			tPanelScmii.Enabled = true;
 		}
-		ItemValue01 = 0;
-		ItemValue02 = 0;
-		ItemValue03 = 0;
-		ItemValue04 = 0;
-		ItemValue05 = 0;
-		ItemValue06 = 0;
-		ItemValue07 = 0;
-		ItemValue08 = 0;
-		ItemValue09 = 0;
-		ItemValue10 = 0;
-		ItemValue11 = 0;
-		ItemValue12 = 0;
-		ItemValue13 = 0;
-		LastItemValue = 0;
-		cbxRelative.SelectedIndex = -1;
-		ModeValueFirst = 0;
-		ModeValueSecond = 0;
-		cbxSpeedCondition.SelectedIndex = -1;
+		PositionLeast01 = 0;
+		PositionLeast02 = 0;
+		PositionLeast03 = 0;
+		PositionLeast04 = 0;
+		PositionLeast05 = 0;
+		PositionLeast06 = 0;
+		PositionLeast07 = 0;
+		PositionLeast08 = 0;
+		PositionLeast09 = 0;
+		PositionLeast10 = 0;
+		PositionLeast11 = 0;
+		PositionLeast12 = 0;
+		PositionLeast13 = 0;
+		BestPositionLeast = 0;
+		cbxFootSide.SelectedIndex = -1;
+		LeftFootLeast = 0;
+		RightFootLeast = 0;
+		cbxPosition.SelectedIndex = -1;
 		menuStep = -1;
-		nextTop = btnShowAll.Bottom;
-		nextLeft = btnShowAll.Left;
+		nextTop = btnShowMenu.Bottom;
+		nextLeft = btnShowMenu.Left;
 		// Reapplies with the cleared values so the main window drops its filter. btnApply_Click
 		// also calls Close, so Clear All closes this form as well.
 		btnApply_Click(null, null);
@@ -486,101 +486,101 @@ public sealed partial class OptionsForm : Form {
 	{
 		// Per-category values are zeroed first so that only the category chosen in the combo boxes
 		// carries a value; with no selection, all stay 0.
-		ItemValue01 = 0;
-		ItemValue02 = 0;
-		ItemValue03 = 0;
-		ItemValue04 = 0;
-		ItemValue05 = 0;
-		ItemValue06 = 0;
-		ItemValue07 = 0;
-		ItemValue08 = 0;
-		ItemValue09 = 0;
-		ItemValue10 = 0;
-		ItemValue11 = 0;
-		ItemValue12 = 0;
-		ItemValue13 = 0;
-		LastItemValue = 0;
-		ModeValueFirst = 0;
-		ModeValueSecond = 0;
+		PositionLeast01 = 0;
+		PositionLeast02 = 0;
+		PositionLeast03 = 0;
+		PositionLeast04 = 0;
+		PositionLeast05 = 0;
+		PositionLeast06 = 0;
+		PositionLeast07 = 0;
+		PositionLeast08 = 0;
+		PositionLeast09 = 0;
+		PositionLeast10 = 0;
+		PositionLeast11 = 0;
+		PositionLeast12 = 0;
+		PositionLeast13 = 0;
+		BestPositionLeast = 0;
+		LeftFootLeast = 0;
+		RightFootLeast = 0;
 
 		MainForm2 form1;
 		MainForm2 form2;
-		// Values are cast from decimal to int. Some designer maxima, such as nudHeightTo at
+		// Values are cast from decimal to int. Some designer maxima, such as nudPictureTo at
 		// 2147483647, sit at the int limit, so raising a Maximum past it would make the cast
 		// throw.
 		if (mode == StringResources.LookupString(494065337)) {
-			GoldAmount = (int)nudHeightFrom.Value;
-			SilverAmount = (int)nudHeightTo.Value;
-			SecondsLimit = (int)nudBoundaryFrom.Value;
-			MinutesLimit = (int)nudBoundaryTo.Value;
-			NameFirst = txtChat.Text.ToString();
-			NameSecond = txtOutBox.Text.ToString();
-			NameThird = txtChannel.Text.ToString();
-			LevelFirst = (int)nudAmmoFrom.Value;
-			LevelSecond = (int)nudAmmoTo.Value;
-			CountFirst = (int)nudFuelFrom.Value;
-			CountSecond = (int)nudFuelTo.Value;
-			RateFirst = (int)nudHealthFrom.Value;
-			RateSecond = (int)nudHealthTo.Value;
-			CapFirst = (int)nudOutVehicleFrom.Value;
-			CapSecond = (int)nudOutVehicleTo.Value;
-			ExtraFirst = (int)nudInBoxFrom.Value;
-			ExtraSecond = (int)nudInBoxTo.Value;
-			TotalFirst = (int)nudInRangeFrom.Value;
-			TotalSecond = (int)nudInRangeTo.Value;
-			BonusFirst = (int)nudInVehicleFrom.Value;
-			BonusSecond = (int)nudInVehicleTo.Value;
+			PictureFrom = (int)nudPictureFrom.Value;
+			PictureTo = (int)nudPictureTo.Value;
+			AgeFrom = (int)nudAgeFrom.Value;
+			AgeTo = (int)nudAgeTo.Value;
+			NameText = txtName.Text.ToString();
+			NationText = txtNation.Text.ToString();
+			ClubText = txtClub.Text.ToString();
+			CurrentAbilityFrom = (int)nudCurrentAbilityFrom.Value;
+			CurrentAbilityTo = (int)nudCurrentAbilityTo.Value;
+			PotentialAbilityFrom = (int)nudPotentialAbilityFrom.Value;
+			PotentialAbilityTo = (int)nudPotentialAbilityTo.Value;
+			HomeReputationFrom = (int)nudHomeReputationFrom.Value;
+			HomeReputationTo = (int)nudHomeReputationTo.Value;
+			CurrentReputationFrom = (int)nudCurrentReputationFrom.Value;
+			CurrentReputationTo = (int)nudCurrentReputationTo.Value;
+			WorldReputationFrom = (int)nudWorldReputationFrom.Value;
+			WorldReputationTo = (int)nudWorldReputationTo.Value;
+			WageFrom = (int)nudWageFrom.Value;
+			WageTo = (int)nudWageTo.Value;
+			ValueFrom = (int)nudValueFrom.Value;
+			ValueTo = (int)nudValueTo.Value;
 
-			// The selected speed category decides which field receives nudSpeedValue; the case
-			// labels must match the cbxSpeedCondition items exactly. "Global" goes to
-			// LastItemValue, and ItemValue12 and ItemValue13 are never set here.
-			switch((string)cbxSpeedCondition.SelectedItem) {
+			// The selected position decides which field receives nudPositionLeast; the case
+			// labels must match the cbxPosition items exactly. "Global" goes to
+			// BestPositionLeast, and PositionLeast12 and PositionLeast13 are never set here.
+			switch((string)cbxPosition.SelectedItem) {
 				case "Red":
-				ItemValue01 = (int)nudSpeedValue.Value;
+				PositionLeast01 = (int)nudPositionLeast.Value;
 				break;
 				case "Yellow":
-				ItemValue02 = (int)nudSpeedValue.Value;
+				PositionLeast02 = (int)nudPositionLeast.Value;
 				break;
 				case "UAV":
-				ItemValue03 = (int)nudSpeedValue.Value;
+				PositionLeast03 = (int)nudPositionLeast.Value;
 				break;
 				case "Side":
-				ItemValue04 = (int)nudSpeedValue.Value;
+				PositionLeast04 = (int)nudPositionLeast.Value;
 				break;
 				case "Command":
-				ItemValue05 = (int)nudSpeedValue.Value;
+				PositionLeast05 = (int)nudPositionLeast.Value;
 				break;
 				case "Group":
-				ItemValue06 = (int)nudSpeedValue.Value;
+				PositionLeast06 = (int)nudPositionLeast.Value;
 				break;
 				case "Vehicle":
-				ItemValue07 = (int)nudSpeedValue.Value;
+				PositionLeast07 = (int)nudPositionLeast.Value;
 				break;
 				case "Direct":
-				ItemValue08 = (int)nudSpeedValue.Value;
+				PositionLeast08 = (int)nudPositionLeast.Value;
 				break;
 				case "System":
-				ItemValue09 = (int)nudSpeedValue.Value;
+				PositionLeast09 = (int)nudPositionLeast.Value;
 				break;
 				case "Multi":
-				ItemValue10 = (int)nudSpeedValue.Value;
+				PositionLeast10 = (int)nudPositionLeast.Value;
 				break;
 				case "Custom":
-				ItemValue11 = (int)nudSpeedValue.Value;
+				PositionLeast11 = (int)nudPositionLeast.Value;
 				break;
 				case "Global":
-				LastItemValue = (int)nudSpeedValue.Value;
+				BestPositionLeast = (int)nudPositionLeast.Value;
 				break;
 			}
 
-			// "Barely" and "Much" route nudWindowTime into different fields; with no selection
+			// "Barely" and "Much" route nudFootLeast into different fields; with no selection
 			// both stay 0.
-			switch((string)cbxRelative.SelectedItem) {
+			switch((string)cbxFootSide.SelectedItem) {
 				case "Barely":
-				ModeValueFirst = (int)nudWindowTime.Value;
+				LeftFootLeast = (int)nudFootLeast.Value;
 				break;
 				case "Much":
-				ModeValueSecond = (int)nudWindowTime.Value;
+				RightFootLeast = (int)nudFootLeast.Value;
 				break;
 			}
 
@@ -589,28 +589,28 @@ public sealed partial class OptionsForm : Form {
 			form1 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
 			form1.ApplyFirstFilter();
 		}
-		// This mode reads no Bonus, speed or time window values, matching the controls its menu
+		// This mode reads no value, position or foot values, matching the controls its menu
 		// can show.
 		if (mode == StringResources.LookupString(494065333)) {
-			GoldAmount = (int)nudHeightFrom.Value;
-			SilverAmount = (int)nudHeightTo.Value;
-			SecondsLimit = (int)nudBoundaryFrom.Value;
-			MinutesLimit = (int)nudBoundaryTo.Value;
-			NameFirst = txtChat.Text.ToString();
-			NameSecond = txtOutBox.Text.ToString();
-			NameThird = txtChannel.Text.ToString();
-			LevelFirst = (int)nudAmmoFrom.Value;
-			LevelSecond = (int)nudAmmoTo.Value;
-			CountFirst = (int)nudFuelFrom.Value;
-			CountSecond = (int)nudFuelTo.Value;
-			RateFirst = (int)nudHealthFrom.Value;
-			RateSecond = (int)nudHealthTo.Value;
-			CapFirst = (int)nudOutVehicleFrom.Value;
-			CapSecond = (int)nudOutVehicleTo.Value;
-			ExtraFirst = (int)nudInBoxFrom.Value;
-			ExtraSecond = (int)nudInBoxTo.Value;
-			TotalFirst = (int)nudInRangeFrom.Value;
-			TotalSecond = (int)nudInRangeTo.Value;
+			PictureFrom = (int)nudPictureFrom.Value;
+			PictureTo = (int)nudPictureTo.Value;
+			AgeFrom = (int)nudAgeFrom.Value;
+			AgeTo = (int)nudAgeTo.Value;
+			NameText = txtName.Text.ToString();
+			NationText = txtNation.Text.ToString();
+			ClubText = txtClub.Text.ToString();
+			CurrentAbilityFrom = (int)nudCurrentAbilityFrom.Value;
+			CurrentAbilityTo = (int)nudCurrentAbilityTo.Value;
+			PotentialAbilityFrom = (int)nudPotentialAbilityFrom.Value;
+			PotentialAbilityTo = (int)nudPotentialAbilityTo.Value;
+			HomeReputationFrom = (int)nudHomeReputationFrom.Value;
+			HomeReputationTo = (int)nudHomeReputationTo.Value;
+			CurrentReputationFrom = (int)nudCurrentReputationFrom.Value;
+			CurrentReputationTo = (int)nudCurrentReputationTo.Value;
+			WorldReputationFrom = (int)nudWorldReputationFrom.Value;
+			WorldReputationTo = (int)nudWorldReputationTo.Value;
+			WageFrom = (int)nudWageFrom.Value;
+			WageTo = (int)nudWageTo.Value;
 
 			form2 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
 			form2.ApplySecondFilter();

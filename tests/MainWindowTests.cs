@@ -69,8 +69,8 @@ public class MainWindowTests
         using (form) {
             // Players (the help item): born 1980 and 1981, so 36 and 35 at the reference date.
             Action<string, int, int> apply = (item, from, to) => Open<OptionsForm>(form, item, options => {
-                Field<NumericUpDown>(options, "nudBoundaryFrom").Value = from;
-                Field<NumericUpDown>(options, "nudBoundaryTo").Value = to;
+                Field<NumericUpDown>(options, "nudAgeFrom").Value = from;
+                Field<NumericUpDown>(options, "nudAgeTo").Value = to;
                 Field<Button>(options, "btnApply").PerformClick();
             });
             apply("ExportMenuItem", 36, 60);
