@@ -25,9 +25,9 @@ public sealed class SettingsForm : Form
     private ResourceManager resourceManager;
     private System.Globalization.CultureInfo culture;
 
-    public bool CheckOneChecked;
-    public bool CheckThreeChecked;
-    public bool CheckTwoChecked;
+    public bool IncludePlayerDetails;
+    public bool ShowHidden;
+    public bool ShowDetails;
 
     /// <summary>
     /// Needs the main window to be open under its form name, because ApplyLanguage
@@ -246,9 +246,9 @@ public sealed class SettingsForm : Form
     {
         // Flags go to the main window only on Save; Cancel leaves them there unchanged.
         MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-        mainForm.IncludePlayerDetails = CheckOneChecked;
-        mainForm.ShowHidden = CheckThreeChecked;
-        mainForm.ShowDetails = CheckTwoChecked;
+        mainForm.IncludePlayerDetails = IncludePlayerDetails;
+        mainForm.ShowHidden = ShowHidden;
+        mainForm.ShowDetails = ShowDetails;
         // CultureName is set before ApplyCulture so the main window reloads its texts with the new
         // language.
         mainForm.CultureName = languageCombo.SelectedValue.ToString()!;
@@ -265,18 +265,18 @@ public sealed class SettingsForm : Form
     }
 
     /// <summary>
-    /// Keeps CheckOneChecked equal to the build box's state; the two branches together cover both
+    /// Keeps IncludePlayerDetails equal to the build box's state; the two branches together cover both
     /// states.
     /// </summary>
     private void BuildCheck_CheckedChanged(object sender, EventArgs e)
     {
         if (buildCheck.Checked)
         {
-            CheckOneChecked = true;
+            IncludePlayerDetails = true;
         }
         if (!buildCheck.Checked)
         {
-            CheckOneChecked = false;
+            IncludePlayerDetails = false;
         }
     }
 
@@ -284,11 +284,11 @@ public sealed class SettingsForm : Form
     {
         if (optimiseCheck.Checked)
         {
-            CheckTwoChecked = true;
+            ShowDetails = true;
         }
         if (!optimiseCheck.Checked)
         {
-            CheckTwoChecked = false;
+            ShowDetails = false;
         }
     }
 
@@ -296,11 +296,11 @@ public sealed class SettingsForm : Form
     {
         if (loadCheck.Checked)
         {
-            CheckThreeChecked = true;
+            ShowHidden = true;
         }
         if (!loadCheck.Checked)
         {
-            CheckThreeChecked = false;
+            ShowHidden = false;
         }
     }
 
