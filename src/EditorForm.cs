@@ -227,7 +227,7 @@ public sealed class EditorForm : Form
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066388), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
-            MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
          this.tlbxName.Text = this.sourceRecord.dcg.ToString();
       }
 
@@ -235,7 +235,7 @@ public sealed class EditorForm : Form
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494047127), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
-            MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
       }
    }
 
@@ -249,7 +249,7 @@ public sealed class EditorForm : Form
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066382), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
-            MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
          this.tlbxStaffName.Text = this.staffRecord.dhc.ToString();
       }
 
@@ -257,7 +257,7 @@ public sealed class EditorForm : Form
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494047127), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
-            MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
       }
    }
 
@@ -271,7 +271,7 @@ public sealed class EditorForm : Form
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494066223), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
-            MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
          this.tlbxShortName.Text = this.sourceRecord.dci.ToString();
       }
 
@@ -279,7 +279,7 @@ public sealed class EditorForm : Form
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494047127), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
-            MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
       }
    }
 
@@ -293,7 +293,7 @@ public sealed class EditorForm : Form
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494060900), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
-            MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
          this.tlbxStaffCode.Text = this.staffRecord.dhd.ToString();
       }
 
@@ -301,7 +301,7 @@ public sealed class EditorForm : Form
       {
          MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494047127), this.cultureInfo),
             this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
-            MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
       }
    }
 
@@ -395,7 +395,7 @@ public sealed class EditorForm : Form
          {
             MessageDialog.ShowAnimated(StringResources.LookupString(494066188),
                this.resourceManager.GetString(StringResources.LookupString(494045485), this.cultureInfo),
-               MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+               MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
          }
 
          // The header boxes are enabled only when a header record exists, so this check keeps
@@ -520,7 +520,7 @@ public sealed class EditorForm : Form
          else if (dResult == DialogResult.No)
          {
             MessageDialog.ShowAnimated(StringResources.LookupString(494066059),
-               StringResources.LookupString(494066150), MessageDialog.ButtonSet.Ok,
+               StringResources.LookupString(494066150), MessageDialog.ButtonSet.OK,
                MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
             // Declining the swap returns early, so no player link, relink or unlink runs on this
             // save.

@@ -124,11 +124,11 @@ public sealed partial class LocalizedTextForm : Form
 						currentClub.dde.Add(-1);
 					}
 					clubId = editedPlayer.djr;
-					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 				}
 				else
 				{
-					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066786), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066786), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 				}
 			}
 		}
@@ -149,11 +149,11 @@ public sealed partial class LocalizedTextForm : Form
 					targetClub.dde.Remove(-1);
 					targetClub.dde.Add(editedPlayer.dlu());
 					clubId = editedPlayer.djr;
-					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 				}
 				else
 				{
-					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066786), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+					MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066786), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 				}
 			}
 		}
@@ -172,7 +172,7 @@ public sealed partial class LocalizedTextForm : Form
 					currentClub.dde.Add(-1);
 				}
 				clubId = editedPlayer.djr;
-				MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066764), culture), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+				MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066764), culture), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 			}
 		}
 		if (secondClubCheck.Checked)
@@ -195,11 +195,11 @@ public sealed partial class LocalizedTextForm : Form
 						secondClub.ddd--;
 						secondClub.dde.Remove(editedPlayer.dlu());
 						secondClub.dde.Add(-1);
-						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 					}
 					else
 					{
-						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064545), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064545), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 					}
 				}
 			}
@@ -217,11 +217,11 @@ public sealed partial class LocalizedTextForm : Form
 						targetClub.ddd++;
 						targetClub.dde.Remove(-1);
 						targetClub.dde.Add(editedPlayer.dlu());
-						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494066707), culture) + (freeSlots - 1) + StringResources.LookupString(494066804), resources.GetString(StringResources.LookupString(494066812), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 					}
 					else
 					{
-						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064545), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+						MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064545), culture), resources.GetString(StringResources.LookupString(494066780), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 					}
 				}
 			}
@@ -441,7 +441,7 @@ public sealed partial class LocalizedTextForm : Form
 			secondClubCombo.Items.Insert(0, string.Empty);
 			return;
 		}
-		MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064543), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+		MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064543), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 		secondClubCheck.Checked = false;
 	}
 
@@ -455,7 +455,7 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		if (editPictureIdCheck.Checked)
 		{
-			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494059995), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Button2);
+			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494059995), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.DropDown);
 			pictureIdBox.Enabled = true;
 		}
 		if (!editPictureIdCheck.Checked)
@@ -490,7 +490,7 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		if (resetCounterCheck.Checked)
 		{
-			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064522), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Button2);
+			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494064522), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.DropDown);
 		}
 	}
 }

@@ -61,7 +61,7 @@ public sealed partial class LocalizedTextForm : Form
     }
     /// <summary>
     /// This compares against secondClubId, not clubId. The two fields are set separately, so this
-    /// filters and IsCurrentClub can match different records.
+    /// filter and IsCurrentClub can match different records.
     /// </summary>
     private bool IsSecondClub(ClubRecord obj)
     {

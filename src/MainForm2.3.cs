@@ -152,10 +152,10 @@ public sealed partial class MainForm2 : Form
                 clubCount,
                 StringResources.LookupString(494012215)
             });
-            MessageDialog.ShowAnimated(message, resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ShowAnimated(message, resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
             return;
         }
-        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
     private void OnFirstFilterTextChanged(object sender, EventArgs e)
@@ -191,7 +191,7 @@ public sealed partial class MainForm2 : Form
             ImportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture) + Convert.ToString(count);
             return;
         }
-        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
     private void OnThirdFilterTextChanged(object sender, EventArgs e)
@@ -231,7 +231,7 @@ public sealed partial class MainForm2 : Form
             ReportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture) + Convert.ToString(count);
             return;
         }
-        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
     private void ConfirmExit(object sender, EventArgs e)

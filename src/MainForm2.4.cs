@@ -302,7 +302,7 @@ public sealed partial class MainForm2 : Form
 			// second request gets a message instead of starting another run.
 			if (ReportWorker.IsBusy)
 			{
-				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494016775), culture), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
+				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494016775), culture), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 				return;
 			}
 			int top = Top;
@@ -325,7 +325,7 @@ public sealed partial class MainForm2 : Form
 		}
 		else
 		{
-			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.FadeIn);
+			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
 		}
 	}
 
@@ -400,7 +400,7 @@ public sealed partial class MainForm2 : Form
 	private void FinishImport(object sender, RunWorkerCompletedEventArgs e)
 	{
 		primarySortState.Hide();
-		MessageDialog.ShowAnimated(StringResources.LookupString(494016701), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
+		MessageDialog.ShowAnimated(StringResources.LookupString(494016701), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 	}
 
 	private static object SelectPictureId(object item)

@@ -90,7 +90,7 @@ public sealed class MembersForm : Form
 		short id = playerCombo.SelectedIndex > 0 ? ((TaggedCode)playerCombo.SelectedItem).GetCode() : (short)-1;
 		if (slots[index] == -1 && id != -1 && slots.Count(IsFree) <= 1)
 		{
-			MessageDialog.ShowAnimated(GetText(494066786), GetText(494066780), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.Button2);
+			MessageDialog.ShowAnimated(GetText(494066786), GetText(494066780), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Exclamation, MessageDialog.AnimationKind.DropDown);
 			return;
 		}
 		slots[index] = id;

@@ -27,7 +27,7 @@ public sealed class PrerequisiteChecker : ILocalizedTextMatcher
 
                 // This notice is shown before any check runs, so it appears even when every file
                 // is present.
-                MessageDialog.ShowAnimated(testResourceManager.GetString(StringResources.LookupString(494070966), culture), testResourceManager.GetString(StringResources.LookupString(494070933), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
+                MessageDialog.ShowAnimated(testResourceManager.GetString(StringResources.LookupString(494070966), culture), testResourceManager.GetString(StringResources.LookupString(494070933), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 
                 // The path is formed by plain concatenation, so each looked-up file name starts
                 // with its own directory separator.
@@ -135,7 +135,7 @@ public sealed class PrerequisiteChecker : ILocalizedTextMatcher
                 // can be listed yet not fail.
                 if (!booCheckBlue | !booCheckHighroll | !booCheckEnvelope | !booCheckIcon | !booCheckWave | !booCheckLogPNG | !booCheckLogBMP | !booCheckLogJPEG | !booCheckLogGIF | !booCheckLogTIF | !booCheckMapBMP | !booCheckMapJPEG | !booCheckMapGIF | !booCheckMapPNG | !booCheckMapTIF)
                 {
-                    MessageDialog.ShowAnimated(testResourceManager.GetString(StringResources.LookupString(494068314), culture) + Environment.NewLine + strMissingFilesList, testResourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.FadeIn);
+                    MessageDialog.ShowAnimated(testResourceManager.GetString(StringResources.LookupString(494068314), culture) + Environment.NewLine + strMissingFilesList, testResourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.Fade);
                     progressForm.Hide();
                     return false;
                 }

@@ -201,7 +201,7 @@ public sealed class RegistrationForm : Form
 	{
 		if (pictureIdCheck.Checked)
 		{
-			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494059995), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Button2);
+			MessageDialog.ShowAnimated(resources.GetString(StringResources.LookupString(494059995), culture), resources.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.CancelOK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.DropDown);
 			pictureIdBox.Enabled = true;
 		}
 		if (!pictureIdCheck.Checked)

@@ -30,7 +30,7 @@ public sealed class DialogCloser : IDisposable
         timer.Tick += delegate {
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList()) {
                 if (form.GetType().FullName == "PreEditor2017.MessageDialog") {
-                    Messages.Add(new[] { Label(form, "label1"), Label(form, "label2") });
+                    Messages.Add(new[] { Label(form, "titleLabel"), Label(form, "textLabel") });
                     Button answer = ((List<Button>)form.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Find(b => b.Text == Answer);
                     if (answer != null) answer.PerformClick(); else form.Close();
                 } else if (Drive != null) {

@@ -15,13 +15,13 @@ namespace PreEditor2017
         /// be open at a time.
         /// </summary>
         static MessageDialog dialog;
-        Label label1;
-        Label label2;
+        Label titleLabel;
+        Label textLabel;
         /// <summary>
         /// Reset by each new dialog, so closing a dialog without a button returns None.
         /// </summary>
         static DialogResult result = DialogResult.None;
-        static Timer timer1;
+        static Timer animationTimer;
 
         [System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto, EntryPoint = "MessageBeep")]
         private static extern bool UserMessageBeep(UInt32 sound);
@@ -39,8 +39,8 @@ namespace PreEditor2017
         Panel TopControlContainer = new Panel();
         Panel BottomControlContainer = new Panel();
         Panel LeftControlContainer = new Panel();
-        PictureBox pictureBox1 = new PictureBox();
-        FlowLayoutPanel fpb1 = new FlowLayoutPanel();
+        PictureBox iconBox = new PictureBox();
+        FlowLayoutPanel buttonPanel = new FlowLayoutPanel();
         List<Button> buttons = new List<Button>();
 
 
@@ -58,40 +58,40 @@ namespace PreEditor2017
             this.Padding = new Padding(3);
             this.Width = 300;
 
-            label1 = new Label();
-            label1.ForeColor = Color.White;
-            label1.Font = new System.Drawing.Font("Arial", 16);
-            label1.Dock = System.Windows.Forms.DockStyle.Top;
-            label1.Height = 50;
+            titleLabel = new Label();
+            titleLabel.ForeColor = Color.White;
+            titleLabel.Font = new System.Drawing.Font("Arial", 16);
+            titleLabel.Dock = System.Windows.Forms.DockStyle.Top;
+            titleLabel.Height = 50;
 
-            label2 = new Label();
-            label2.ForeColor = Color.White;
-            label2.Font = new System.Drawing.Font("Arial", 10);
-            label2.Dock = System.Windows.Forms.DockStyle.Fill;
+            textLabel = new Label();
+            textLabel.ForeColor = Color.White;
+            textLabel.Font = new System.Drawing.Font("Arial", 10);
+            textLabel.Dock = System.Windows.Forms.DockStyle.Fill;
 
-            fpb1.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
-            fpb1.Dock = System.Windows.Forms.DockStyle.Fill;
+            buttonPanel.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
+            buttonPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             TopControlContainer.Dock = System.Windows.Forms.DockStyle.Fill;
             TopControlContainer.Padding = new System.Windows.Forms.Padding(20);
-            TopControlContainer.Controls.Add(label2);
-            // With docking, the control added last is placed first, so label1 is added after
-            // label2 to sit on top as the title.
-            TopControlContainer.Controls.Add(label1);
+            TopControlContainer.Controls.Add(textLabel);
+            // With docking, the control added last is placed first, so titleLabel is added after
+            // textLabel to sit on top as the title.
+            TopControlContainer.Controls.Add(titleLabel);
 
             BottomControlContainer.Dock = System.Windows.Forms.DockStyle.Bottom;
             BottomControlContainer.Padding = new Padding(20);
             BottomControlContainer.BackColor = Color.FromArgb(37, 37, 38);
             BottomControlContainer.Height = 80;
-            BottomControlContainer.Controls.Add(fpb1);
+            BottomControlContainer.Controls.Add(buttonPanel);
 
-            pictureBox1.Width = 32;
-            pictureBox1.Height = 32;
-            pictureBox1.Location = new Point(30, 50);
+            iconBox.Width = 32;
+            iconBox.Height = 32;
+            iconBox.Location = new Point(30, 50);
 
             LeftControlContainer.Dock = System.Windows.Forms.DockStyle.Left;
             LeftControlContainer.Padding = new Padding(20);
             LeftControlContainer.Width = 70;
-            LeftControlContainer.Controls.Add(pictureBox1);
+            LeftControlContainer.Controls.Add(iconBox);
 
 
             this.Controls.Add(TopControlContainer);
@@ -107,8 +107,8 @@ namespace PreEditor2017
             // The one-argument form keeps the default 300 pixel width and the icon area, and does
             // not resize to fit the text.
             dialog = new MessageDialog();
-            dialog.label2.Text = text;
-            AddButtons(ButtonSet.ok);
+            dialog.textLabel.Text = text;
+            AddButtons(ButtonSet.OK);
             dialog.ShowDialog();
             dialog.Dispose();
             // The beep comes only after ShowDialog returns, that is when the dialog closes, not
@@ -120,10 +120,10 @@ namespace PreEditor2017
         public static void Show(string text, string title)
         {
             dialog = new MessageDialog();
-            dialog.label2.Text = text;
-            dialog.label1.Text = title;
-            AddButtons(ButtonSet.ok);
-            dialog.Size = text_frame(text);
+            dialog.textLabel.Text = text;
+            dialog.titleLabel.Text = title;
+            AddButtons(ButtonSet.OK);
+            dialog.Size = SizeForText(text);
             dialog.ShowDialog();
             dialog.Dispose();
             MessageBeep(0);
@@ -132,12 +132,12 @@ namespace PreEditor2017
         public static DialogResult Show(string text, string title, ButtonSet buttons)
         {
             dialog = new MessageDialog();
-            dialog.label2.Text = text;
-            dialog.label1.Text = title;
+            dialog.textLabel.Text = text;
+            dialog.titleLabel.Text = title;
             // Hides the empty icon column, since this form sets no icon.
             dialog.LeftControlContainer.Hide();
             AddButtons(buttons);
-            dialog.Size = text_frame(text);
+            dialog.Size = SizeForText(text);
             dialog.ShowDialog();
             dialog.Dispose();
 
@@ -148,11 +148,11 @@ namespace PreEditor2017
         public static DialogResult Show(string text, string title, ButtonSet buttons, IconKind icon)
         {
             dialog = new MessageDialog();
-            dialog.label2.Text = text;
-            dialog.label1.Text = title;
+            dialog.textLabel.Text = text;
+            dialog.titleLabel.Text = title;
             AddButtons(buttons);
             SetIcon(icon);
-            dialog.Size = text_frame(text);
+            dialog.Size = SizeForText(text);
             dialog.ShowDialog();
             dialog.Dispose();
 
@@ -160,62 +160,62 @@ namespace PreEditor2017
             return result;
         }
         // Same as above but with an opening animation.
-        public static DialogResult ShowAnimated(string text, string title, ButtonSet buttons, IconKind icon, AnimationKind aeAnimation)
+        public static DialogResult ShowAnimated(string text, string title, ButtonSet buttons, IconKind icon, AnimationKind animation)
         {
             dialog = new MessageDialog();
-            dialog.label2.Text = text;
-            dialog.label1.Text = title;
+            dialog.textLabel.Text = text;
+            dialog.titleLabel.Text = title;
             // Starts at zero height; the chosen animation below then sets the real starting size.
             dialog.Height = 0;
             AddButtons(buttons);
             SetIcon(icon);
 
-            timer1 = new Timer();
-            Size size = text_frame(text);
-            switch (aeAnimation)
+            animationTimer = new Timer();
+            Size size = SizeForText(text);
+            switch (animation)
             {
-                case AnimationKind.animate_top:
+                case AnimationKind.DropDown:
                     dialog.Size = new Size(size.Width, 0);
                     // Grows the height by 17 pixels a tick, a 1 ms interval ticks about as often
                     // as the system timer allows, so a 300 pixel height takes about 18 ticks.
-                    timer1.Interval = 1;
-                    timer1.Tag = new SizedItem(size, aeAnimation);
+                    animationTimer.Interval = 1;
+                    animationTimer.Tag = new SizedItem(size, animation);
                     break;
-                case AnimationKind.animate_left:
+                case AnimationKind.Fade:
                     dialog.Size = size;
                     // Fades in from fully transparent by 0.1 a tick every 20 ms, about 200 ms in
                     // all.
                     dialog.Opacity = 0;
-                    timer1.Interval = 20;
-                    timer1.Tag = new SizedItem(size, aeAnimation);
+                    animationTimer.Interval = 20;
+                    animationTimer.Tag = new SizedItem(size, animation);
                     break;
-                case AnimationKind.animate_shrink:
+                case AnimationKind.Shrink:
                     // Starts 100 pixels larger on each side and shrinks down to the measured size.
                     dialog.Size = new Size(size.Width + 100, size.Height + 100);
-                    timer1.Tag = new SizedItem(size, aeAnimation);
-                    timer1.Interval = 1;
+                    animationTimer.Tag = new SizedItem(size, animation);
+                    animationTimer.Interval = 1;
                     break;
             }
-            timer1.Tick += new EventHandler(timer1_Tick);
+            animationTimer.Tick += new EventHandler(AnimationTimer_Tick);
             // The timer is started before ShowDialog, because ShowDialog blocks until the dialog
             // closes.
-            timer1.Start();
+            animationTimer.Start();
             dialog.ShowDialog();
-            timer1.Dispose();
+            animationTimer.Dispose();
             dialog.Dispose();
 
             MessageBeep(0);
             return result;
         }
 
-        private static void timer1_Tick(object sender, EventArgs e)
+        private static void AnimationTimer_Tick(object sender, EventArgs e)
         {
-            Timer timer1 = (Timer)sender;
-            SizedItem Tag = (SizedItem)timer1.Tag;
-            switch (Tag.Kind)
+            Timer timer = (Timer)sender;
+            SizedItem sizedItem = (SizedItem)timer.Tag;
+            switch (sizedItem.Kind)
             {
-                case AnimationKind.animate_top:
-                    if (dialog.Height < Tag.Size.Height)
+                case AnimationKind.DropDown:
+                    if (dialog.Height < sizedItem.Size.Height)
                     {
                         // Steps of 17 can overshoot the target height by up to 16 pixels; the
                         // timer stops on the next tick.
@@ -224,11 +224,11 @@ namespace PreEditor2017
                     }
                     else
                     {
-                        timer1.Stop();
-                        timer1.Dispose();
+                        timer.Stop();
+                        timer.Dispose();
                     }
                     break;
-                case AnimationKind.animate_left:
+                case AnimationKind.Fade:
                     if (dialog.Opacity < 1)
                     {
                         dialog.Opacity += .1;
@@ -236,28 +236,28 @@ namespace PreEditor2017
                     }
                     else
                     {
-                        timer1.Stop();
-                        timer1.Dispose();
+                        timer.Stop();
+                        timer.Dispose();
                     }
                     break;
 
-                case AnimationKind.animate_shrink:
+                case AnimationKind.Shrink:
                     // Steps of 17 can leave the size up to 16 pixels below the target; the timer
                     // stops once both are reached.
-                    if (dialog.Width > Tag.Size.Width)
+                    if (dialog.Width > sizedItem.Size.Width)
                     {
                         dialog.Width -= 17;
                         dialog.Invalidate();
                     }
-                    if (dialog.Height > Tag.Size.Height)
+                    if (dialog.Height > sizedItem.Size.Height)
                     {
                         dialog.Height -= 17;
                         dialog.Invalidate();
                     }
-                    if (dialog.Width <= Tag.Size.Width && dialog.Height <= Tag.Size.Height)
+                    if (dialog.Width <= sizedItem.Size.Width && dialog.Height <= sizedItem.Size.Height)
                     {
-                        timer1.Stop();
-                        timer1.Dispose();
+                        timer.Stop();
+                        timer.Dispose();
                     }
                     break;
             }
@@ -268,27 +268,26 @@ namespace PreEditor2017
         /// </summary>
         private static void AddButtons(ButtonSet buttonSet)
         {
-            ButtonSet type = buttonSet;
-            switch (type)
+            switch (buttonSet)
             {
-                case ButtonSet.allAbortiryes:
-                    dialog.AddAbort();
+                case ButtonSet.AbortRetryIgnore:
+                    dialog.AddAbortRetryIgnore();
                     break;
-                case ButtonSet.cancel:
+                case ButtonSet.Cancel:
                     dialog.AddCancel();
                     break;
-                case ButtonSet.cancelOk:
-                    dialog.AddNo();
+                case ButtonSet.CancelOK:
+                    dialog.AddOkCancel();
                     break;
 
-                case ButtonSet.ok:
-                    dialog.AddOk();
+                case ButtonSet.OK:
+                    dialog.AddOkCancel();
                     break;
-                case ButtonSet.noYes:
-                    dialog.AddRetry();
+                case ButtonSet.YesNo:
+                    dialog.AddYesNo();
                     break;
-                case ButtonSet.allAbortiryesCancel:
-                    dialog.AddYes();
+                case ButtonSet.AbortRetryCancel:
+                    dialog.AddAbortRetryCancel();
                     break;
             }
             // FlowDirection is RightToLeft, so the first button added ends up on the far right.
@@ -301,55 +300,54 @@ namespace PreEditor2017
                 button.Height = 30;
                 
                 button.FlatAppearance.BorderColor = Color.FromArgb(99, 99, 98);
-                dialog.fpb1.Controls.Add(button);
+                dialog.buttonPanel.Controls.Add(button);
             }
         }
         private static void SetIcon(IconKind iconKind)
         {
-            IconKind type = iconKind;
-            switch (type)
+            switch (iconKind)
             {
-                case IconKind.application:
-                    dialog.pictureBox1.Image = SystemIcons.Application.ToBitmap();
+                case IconKind.Application:
+                    dialog.iconBox.Image = SystemIcons.Application.ToBitmap();
                     break;
-                case IconKind.exclamation:
-                    dialog.pictureBox1.Image = SystemIcons.Exclamation.ToBitmap();
+                case IconKind.Exclamation:
+                    dialog.iconBox.Image = SystemIcons.Exclamation.ToBitmap();
                     break;
-                case IconKind.error:
-                    dialog.pictureBox1.Image = SystemIcons.Error.ToBitmap();
+                case IconKind.Error:
+                    dialog.iconBox.Image = SystemIcons.Error.ToBitmap();
                     break;
-                case IconKind.information:
-                    dialog.pictureBox1.Image = SystemIcons.Information.ToBitmap();
+                case IconKind.Information:
+                    dialog.iconBox.Image = SystemIcons.Information.ToBitmap();
                     break;
-                case IconKind.question:
-                    dialog.pictureBox1.Image = SystemIcons.Question.ToBitmap();
+                case IconKind.Question:
+                    dialog.iconBox.Image = SystemIcons.Question.ToBitmap();
                     break;
-                case IconKind.shield:
-                    dialog.pictureBox1.Image = SystemIcons.Shield.ToBitmap();
+                case IconKind.Shield:
+                    dialog.iconBox.Image = SystemIcons.Shield.ToBitmap();
                     break;
-                case IconKind.warning:
-                    dialog.pictureBox1.Image = SystemIcons.Warning.ToBitmap();
+                case IconKind.Warning:
+                    dialog.iconBox.Image = SystemIcons.Warning.ToBitmap();
                     break;
             }
         }
 
         /// <summary>
-        /// The button text must match a case in redClick, ampersand included, or the click closes
+        /// The button text must match a case in Button_Click, ampersand included, or the click closes
         /// the dialog without setting a result.
         /// </summary>
-        void AddAbort()
+        void AddAbortRetryIgnore()
         {
             Button button = new Button();
             button.Text = "&Abort";
-            button.Click += new EventHandler(redClick);
+            button.Click += new EventHandler(Button_Click);
 
             Button button2 = new Button();
             button2.Text = "&Retry";
-            button2.Click += new EventHandler(redClick);
+            button2.Click += new EventHandler(Button_Click);
 
             Button button3 = new Button();
             button3.Text = "&Ignore";
-            button3.Click += new EventHandler(redClick);
+            button3.Click += new EventHandler(Button_Click);
 
             buttons.Add(button);
             buttons.Add(button2);
@@ -359,61 +357,48 @@ namespace PreEditor2017
         {
             Button button = new Button();
             button.Text = "&Cancel";
-            button.Click += new EventHandler(redClick);
+            button.Click += new EventHandler(Button_Click);
             buttons.Add(button);
         }
 
-        void AddNo()
+        void AddOkCancel()
         {
             Button button = new Button();
             button.Text = "&Ok";
-            button.Click += new EventHandler(redClick);
+            button.Click += new EventHandler(Button_Click);
 
             Button button2 = new Button();
             button2.Text = "&Cancel";
-            button2.Click += new EventHandler(redClick);
+            button2.Click += new EventHandler(Button_Click);
 
             buttons.Add(button);
             buttons.Add(button2);
         }
-        void AddOk()
-        {
-            Button button = new Button();
-            button.Text = "&Ok";
-            button.Click += new EventHandler(redClick);
-
-            Button button2 = new Button();
-            button2.Text = "&Cancel";
-            button2.Click += new EventHandler(redClick);
-
-            buttons.Add(button);
-            buttons.Add(button2);
-        }
-        void AddRetry()
+        void AddYesNo()
         {
             Button button = new Button();
             button.Text = "&Yes";
-            button.Click += new EventHandler(redClick);
+            button.Click += new EventHandler(Button_Click);
 
             Button button2 = new Button();
             button2.Text = "&No";
-            button2.Click += new EventHandler(redClick);
+            button2.Click += new EventHandler(Button_Click);
             buttons.Add(button);
              buttons.Add(button2);
         }
-        void AddYes()
+        void AddAbortRetryCancel()
         {
             Button button = new Button();
             button.Text = "&Abort";
-            button.Click += new EventHandler(redClick);
+            button.Click += new EventHandler(Button_Click);
 
             Button button2 = new Button();
             button2.Text = "&Retry";
-            button2.Click += new EventHandler(redClick);
+            button2.Click += new EventHandler(Button_Click);
 
             Button button3 = new Button();
             button3.Text = "&Cancel";
-            button3.Click += new EventHandler(redClick);
+            button3.Click += new EventHandler(Button_Click);
 
             buttons.Add(button);
             buttons.Add(button2);
@@ -421,9 +406,8 @@ namespace PreEditor2017
         }
 
         // To catch which button you have pressed
-        private static void redClick(object sender, EventArgs e)
+        private static void Button_Click(object sender, EventArgs e)
         {
-            Button button = (Button)sender;
             switch (((Button)sender).Text)
             {
                 case "&Abort":
@@ -456,7 +440,7 @@ namespace PreEditor2017
         /// width when that is above 350. Longer text keeps 350 and adds 15 pixels for each
         /// 100-character chunk plus one; 250 characters give 3 chunks, so 230 + 15 * 4 = 290.
         /// </summary>
-        private static Size text_frame(string text)
+        private static Size SizeForText(string text)
         {
             // Needs the shared dialog already created, because the measuring Graphics comes from
             // it.
@@ -507,10 +491,10 @@ namespace PreEditor2017
             Graphics graphics = e.Graphics;
             // Width - 1 and Height - 1 keep the right and bottom edges of the one-pixel border
             // inside the client area.
-            Rectangle Win8Border = new Rectangle(new Point(0, 0), new Size(Width - 1, Height - 1));
-            Pen Win8borderPen = new Pen(Color.FromArgb(0, 151, 251));
-            graphics.DrawRectangle(Win8borderPen, Win8Border);
-            Win8borderPen.Dispose();
+            Rectangle border = new Rectangle(new Point(0, 0), new Size(Width - 1, Height - 1));
+            Pen borderPen = new Pen(Color.FromArgb(0, 151, 251));
+            graphics.DrawRectangle(borderPen, border);
+            borderPen.Dispose();
         }
     }
 }
