@@ -102,18 +102,18 @@ public sealed partial class LocalizedTextForm : Form
 		editedPlayer.dkw.Span = Convert.ToInt16(worldReputationBox.Text);
 		if (clubCombo.SelectedIndex != 0 && clubId != -1)
 		{
-			ClubFilterHolderA leftHolder = new ClubFilterHolderA();
-			leftHolder.LeftDetail = (TaggedCode)clubCombo.SelectedItem;
-			if (clubId != leftHolder.LeftDetail.GetCode())
+			ClubFilterHolderA clubHolder = new ClubFilterHolderA();
+			clubHolder.Club = (TaggedCode)clubCombo.SelectedItem;
+			if (clubId != clubHolder.Club.GetCode())
 			{
 				MainForm2 mainForm = (MainForm2)ownerWindow;
 				ClubRecord currentClub = mainForm.ContactRecords.Find(IsCurrentClub);
-				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == leftHolder.LeftDetail.GetCode());
+				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == clubHolder.Club.GetCode());
 				int freeSlots = targetClub.dde.Count(IsMissing);
 				if (targetClub.dde.Contains(-1) && freeSlots > 1)
 				{
-					editedPlayer.djr = leftHolder.LeftDetail.GetCode();
-					editedPlayer.ClubName = leftHolder.LeftDetail.GetLabel();
+					editedPlayer.djr = clubHolder.Club.GetCode();
+					editedPlayer.ClubName = clubHolder.Club.GetLabel();
 					targetClub.ddd++;
 					targetClub.dde.Remove(-1);
 					targetClub.dde.Add(editedPlayer.dlu());
@@ -134,17 +134,17 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		if (clubCombo.SelectedIndex != 0 && clubId == -1)
 		{
-			ClubFilterHolderB rightHolder = new ClubFilterHolderB();
-			rightHolder.RightDetail = (TaggedCode)clubCombo.SelectedItem;
-			if (clubId != rightHolder.RightDetail.GetCode())
+			ClubFilterHolderB clubHolder = new ClubFilterHolderB();
+			clubHolder.Club = (TaggedCode)clubCombo.SelectedItem;
+			if (clubId != clubHolder.Club.GetCode())
 			{
 				MainForm2 mainForm = (MainForm2)ownerWindow;
-				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == rightHolder.RightDetail.GetCode());
+				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == clubHolder.Club.GetCode());
 				int freeSlots = targetClub.dde.Count(IsMissing);
 				if (targetClub.dde.Contains(-1) && freeSlots > 1)
 				{
-					editedPlayer.djr = rightHolder.RightDetail.GetCode();
-					editedPlayer.ClubName = rightHolder.RightDetail.GetLabel();
+					editedPlayer.djr = clubHolder.Club.GetCode();
+					editedPlayer.ClubName = clubHolder.Club.GetLabel();
 					targetClub.ddd++;
 					targetClub.dde.Remove(-1);
 					targetClub.dde.Add(editedPlayer.dlu());
@@ -179,13 +179,13 @@ public sealed partial class LocalizedTextForm : Form
 		{
 			if (secondClubCombo.SelectedIndex != 0 && secondClubId != -1 && secondClubId != editedPlayer.djr)
 			{
-				ClubFilterHolderD fourthHolder = new ClubFilterHolderD();
-				fourthHolder.FourthDetail = (TaggedCode)secondClubCombo.SelectedItem;
-				if (fourthHolder.FourthDetail.GetCode() != clubId && secondClubId != fourthHolder.FourthDetail.GetCode())
+				ClubFilterHolderD secondClubHolder = new ClubFilterHolderD();
+				secondClubHolder.SecondClub = (TaggedCode)secondClubCombo.SelectedItem;
+				if (secondClubHolder.SecondClub.GetCode() != clubId && secondClubId != secondClubHolder.SecondClub.GetCode())
 				{
 					MainForm2 mainForm = (MainForm2)ownerWindow;
 					ClubRecord secondClub = mainForm.ContactRecords.Find(IsSecondClub);
-					ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == fourthHolder.FourthDetail.GetCode());
+					ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == secondClubHolder.SecondClub.GetCode());
 					int freeSlots = targetClub.dde.Count(IsMissing);
 					if (targetClub.dde.Contains(-1) && freeSlots > 1)
 					{
@@ -205,12 +205,12 @@ public sealed partial class LocalizedTextForm : Form
 			}
 			if (secondClubCombo.SelectedIndex != 0 && (secondClubId == -1 || secondClubId == editedPlayer.djr))
 			{
-				ClubFilterHolderC thirdHolder = new ClubFilterHolderC();
-				thirdHolder.ThirdDetail = (TaggedCode)secondClubCombo.SelectedItem;
-				if (thirdHolder.ThirdDetail.GetCode() != clubId && clubId != thirdHolder.ThirdDetail.GetCode())
+				ClubFilterHolderC secondClubHolder = new ClubFilterHolderC();
+				secondClubHolder.SecondClub = (TaggedCode)secondClubCombo.SelectedItem;
+				if (secondClubHolder.SecondClub.GetCode() != clubId && clubId != secondClubHolder.SecondClub.GetCode())
 				{
 					MainForm2 mainForm = (MainForm2)ownerWindow;
-					ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == thirdHolder.ThirdDetail.GetCode());
+					ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == secondClubHolder.SecondClub.GetCode());
 					int freeSlots = targetClub.dde.Count(IsMissing);
 					if (targetClub.dde.Contains(-1) && freeSlots > 1)
 					{

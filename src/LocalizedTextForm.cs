@@ -77,21 +77,21 @@ public sealed partial class LocalizedTextForm : Form
 
     private sealed class ClubFilterHolderA
     {
-        public TaggedCode LeftDetail;
+        public TaggedCode Club;
     }
 
     private sealed class ClubFilterHolderB
     {
-        public TaggedCode RightDetail;
+        public TaggedCode Club;
     }
 
     private sealed class ClubFilterHolderC
     {
-        public TaggedCode ThirdDetail;
+        public TaggedCode SecondClub;
     }
 
     private sealed class ClubFilterHolderD
     {
-        public TaggedCode FourthDetail;
+        public TaggedCode SecondClub;
     }
 }
