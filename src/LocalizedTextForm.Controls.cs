@@ -18,18 +18,18 @@ public sealed partial class LocalizedTextForm : Form
 	private TextBox rating1Box, rating2Box, rating4Box, rating5Box, rating6Box, rating7Box, rating8Box, glowBox, glossBox, shadeBox, hueBox, shineBox, sheenBox;
 	private ComboBox firstNameCombo, secondNameCombo, commonNameCombo, genderCombo, nationCombo, secondNationCombo, callupNationCombo, extraClubCombo, personAliasCombo, personNameCombo, clubCombo, secondClubCombo;
 	private CheckBox editPictureIdCheck, extraFlagCheck, resetCounterCheck, actorEnabledCheck, secondClubCheck;
-	private Label generalLabel1, generalLabel2, generalLabel3, generalLabel4, generalLabel5, generalLabel6, generalLabel7, generalLabel8;
-	private Label generalLabel9, generalLabel10, generalLabel11, generalLabel12, generalLabel13, generalLabel14, generalLabel15, generalLabel16;
-	private Label contactLabel1, contactLabel2, contactLabel3, contactLabel4, contactLabel5, contactLabel6;
-	private Label contactLabel7, contactLabel8, contactLabel9, contactLabel10, contactLabel11, contactLabel12;
-	private Label addressLabel1, addressLabel2, addressLabel3, addressLabel4, addressLabel5, addressLabel6;
-	private Label addressLabel7, addressLabel8, addressLabel9, addressLabel10, addressLabel11, addressLabel12;
-	private Label extraLabel1, extraLabel2, extraLabel3, extraLabel4, extraLabel5, extraLabel6, extraLabel7, extraLabel8;
-	private Label extraLabel9, extraLabel10, extraLabel11, extraLabel12, extraLabel14, extraLabel15, extraLabel16, extraLabel17;
-	private Label localizedLabel58, localizedLabel59, localizedLabel60, localizedLabel61, localizedLabel62, localizedLabel63, localizedLabel64;
-	private Label localizedLabel65, localizedLabel66, localizedLabel67, localizedLabel68, localizedLabel69, localizedLabel70, localizedLabel71;
-	private Label localizedLabel72, localizedLabel73, localizedLabel74, localizedLabel75, localizedLabel76, localizedLabel77, localizedLabel78;
-	private Label localizedLabel79, localizedLabel80, localizedLabel81, localizedLabel82, localizedLabel83, localizedLabel84, localizedLabel85;
+	private Label pictureIdLabel, firstNameLabel, secondNameLabel, commonNameLabel, birthDateLabel, genderLabel, nationLabel, secondNationLabel;
+	private Label callupNationLabel, extraClubLabel, personAliasLabel, personNameLabel, feetLabel, clubLabel, secondClubLabel, joinDateLabel;
+	private Label page2TitleLabel, dialLabel, screwLabel, knobLabel, leverLabel, rating3Label;
+	private Label pegLabel, boltLabel, switchLabel, latchLabel, studLabel, spikeLabel;
+	private Label tierLabel, gradeLabel, bonusLabel, minorLabel, luckLabel, auraLabel;
+	private Label ferocityLabel, staminaLabel, vigorLabel, page3TitleLabel, slotLabel, actorDataLabel;
+	private Label page4TitleLabel, tintLabel, claspLabel, pinLabel, hookLabel, rivetLabel, page5TitleLabel, modeLabel;
+	private Label phaseLabel, dowelLabel, grooveLabel, tempoLabel, toggleLabel, cadenceLabel, ridgeLabel, wedgeLabel;
+	private Label page6TitleLabel, rating1Label, rating2Label, rating4Label, rating5Label, rating6Label, rating7Label;
+	private Label rating8Label, guardLabel, valueLabel, wageLabel, majorLabel, extraFlagLabel, focusLabel;
+	private Label hasteLabel, reachLabel, page8TitleLabel, glowLabel, glossLabel, shadeLabel, hueLabel;
+	private Label shineLabel, sheenLabel, extraDateLabel, wardLabel, moraleLabel, kindLabel, signLabel;
 	private Button saveButton1, exitButton1, saveButton2, exitButton2, saveButton3, exitButton3, saveButton4, exitButton4;
 	private Button saveButton5, exitButton5, saveButton6, exitButton6, saveButton7, exitButton7, saveButton8, exitButton8;
 
@@ -229,41 +229,41 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		settingsTabs = new MainTabControl { Name = StringResources.LookupString(494048865), Dock = DockStyle.Fill };
 		// One page for each entry of the main window's section list, which selects them by index.
-		AddPage(generalLabel1 = new Label(), pictureIdBox = new TextBox(), editPictureIdCheck = new CheckBox(), generalLabel2 = new Label(), firstNameCombo = new ComboBox(),
-			generalLabel3 = new Label(), secondNameCombo = new ComboBox(), generalLabel4 = new Label(), commonNameCombo = new ComboBox(), generalLabel5 = new Label(), birthDateBox = new TextBox(),
-			generalLabel6 = new Label(), genderCombo = new ComboBox(), generalLabel7 = new Label(), nationCombo = new ComboBox(), generalLabel8 = new Label(), secondNationCombo = new ComboBox(),
-			generalLabel9 = new Label(), callupNationCombo = new ComboBox(), generalLabel10 = new Label(), extraClubCombo = new ComboBox(), generalLabel11 = new Label(), personAliasCombo = new ComboBox(),
-			generalLabel12 = new Label(), personNameCombo = new ComboBox(), generalLabel13 = new Label(), feetBox = new TextBox(), generalLabel14 = new Label(), clubCombo = new ComboBox(),
-			generalLabel15 = new Label(), secondClubCheck = new CheckBox(), secondClubCombo = new ComboBox(), generalLabel16 = new Label(), joinDateBox = new TextBox(), localizedLabel81 = new Label(),
-			extraDateBox = new TextBox(), localizedLabel70 = new Label(), extraFlagCheck = new CheckBox(), localizedLabel68 = new Label(), wageBox = new TextBox(), localizedLabel67 = new Label(),
-			valueBox = new TextBox(), addressLabel12 = new Label(), extentBox = new TextBox(), strideBox = new TextBox(), currentReputationBox = new TextBox(), homeReputationBox = new TextBox(), worldReputationBox = new TextBox(),
+		AddPage(pictureIdLabel = new Label(), pictureIdBox = new TextBox(), editPictureIdCheck = new CheckBox(), firstNameLabel = new Label(), firstNameCombo = new ComboBox(),
+			secondNameLabel = new Label(), secondNameCombo = new ComboBox(), commonNameLabel = new Label(), commonNameCombo = new ComboBox(), birthDateLabel = new Label(), birthDateBox = new TextBox(),
+			genderLabel = new Label(), genderCombo = new ComboBox(), nationLabel = new Label(), nationCombo = new ComboBox(), secondNationLabel = new Label(), secondNationCombo = new ComboBox(),
+			callupNationLabel = new Label(), callupNationCombo = new ComboBox(), extraClubLabel = new Label(), extraClubCombo = new ComboBox(), personAliasLabel = new Label(), personAliasCombo = new ComboBox(),
+			personNameLabel = new Label(), personNameCombo = new ComboBox(), feetLabel = new Label(), feetBox = new TextBox(), clubLabel = new Label(), clubCombo = new ComboBox(),
+			secondClubLabel = new Label(), secondClubCheck = new CheckBox(), secondClubCombo = new ComboBox(), joinDateLabel = new Label(), joinDateBox = new TextBox(), extraDateLabel = new Label(),
+			extraDateBox = new TextBox(), extraFlagLabel = new Label(), extraFlagCheck = new CheckBox(), wageLabel = new Label(), wageBox = new TextBox(), valueLabel = new Label(),
+			valueBox = new TextBox(), actorDataLabel = new Label(), extentBox = new TextBox(), strideBox = new TextBox(), currentReputationBox = new TextBox(), homeReputationBox = new TextBox(), worldReputationBox = new TextBox(),
 			resetCounterCheck = new CheckBox(), actorEnabledCheck = new CheckBox(), saveButton1 = new Button(), exitButton1 = new Button());
-		AddPage(contactLabel1 = new Label(), contactLabel2 = new Label(), dialBox = new TextBox(), contactLabel3 = new Label(), screwBox = new TextBox(),
-			contactLabel4 = new Label(), knobBox = new TextBox(), contactLabel5 = new Label(), leverBox = new TextBox(), contactLabel6 = new Label(), rating3Box = new TextBox(),
-			contactLabel7 = new Label(), pegBox = new TextBox(), contactLabel8 = new Label(), boltBox = new TextBox(), contactLabel9 = new Label(), switchBox = new TextBox(),
-			contactLabel10 = new Label(), latchBox = new TextBox(), contactLabel11 = new Label(), studBox = new TextBox(), contactLabel12 = new Label(), spikeBox = new TextBox(),
+		AddPage(page2TitleLabel = new Label(), dialLabel = new Label(), dialBox = new TextBox(), screwLabel = new Label(), screwBox = new TextBox(),
+			knobLabel = new Label(), knobBox = new TextBox(), leverLabel = new Label(), leverBox = new TextBox(), rating3Label = new Label(), rating3Box = new TextBox(),
+			pegLabel = new Label(), pegBox = new TextBox(), boltLabel = new Label(), boltBox = new TextBox(), switchLabel = new Label(), switchBox = new TextBox(),
+			latchLabel = new Label(), latchBox = new TextBox(), studLabel = new Label(), studBox = new TextBox(), spikeLabel = new Label(), spikeBox = new TextBox(),
 			saveButton2 = new Button(), exitButton2 = new Button());
-		AddPage(addressLabel10 = new Label(), addressLabel1 = new Label(), tierBox = new TextBox(), addressLabel2 = new Label(), gradeBox = new TextBox(),
-			addressLabel3 = new Label(), bonusBox = new TextBox(), addressLabel4 = new Label(), minorBox = new TextBox(), addressLabel5 = new Label(), luckBox = new TextBox(),
-			addressLabel6 = new Label(), auraBox = new TextBox(), addressLabel7 = new Label(), ferocityBox = new TextBox(), addressLabel8 = new Label(), staminaBox = new TextBox(),
-			addressLabel9 = new Label(), vigorBox = new TextBox(), addressLabel11 = new Label(), slotBox = new TextBox(), saveButton3 = new Button(), exitButton3 = new Button());
-		AddPage(extraLabel1 = new Label(), extraLabel2 = new Label(), tintBox = new TextBox(), extraLabel3 = new Label(), claspBox = new TextBox(),
-			extraLabel4 = new Label(), pinBox = new TextBox(), extraLabel5 = new Label(), hookBox = new TextBox(), extraLabel6 = new Label(), rivetBox = new TextBox(),
+		AddPage(page3TitleLabel = new Label(), tierLabel = new Label(), tierBox = new TextBox(), gradeLabel = new Label(), gradeBox = new TextBox(),
+			bonusLabel = new Label(), bonusBox = new TextBox(), minorLabel = new Label(), minorBox = new TextBox(), luckLabel = new Label(), luckBox = new TextBox(),
+			auraLabel = new Label(), auraBox = new TextBox(), ferocityLabel = new Label(), ferocityBox = new TextBox(), staminaLabel = new Label(), staminaBox = new TextBox(),
+			vigorLabel = new Label(), vigorBox = new TextBox(), slotLabel = new Label(), slotBox = new TextBox(), saveButton3 = new Button(), exitButton3 = new Button());
+		AddPage(page4TitleLabel = new Label(), tintLabel = new Label(), tintBox = new TextBox(), claspLabel = new Label(), claspBox = new TextBox(),
+			pinLabel = new Label(), pinBox = new TextBox(), hookLabel = new Label(), hookBox = new TextBox(), rivetLabel = new Label(), rivetBox = new TextBox(),
 			saveButton4 = new Button(), exitButton4 = new Button());
-		AddPage(extraLabel7 = new Label(), extraLabel8 = new Label(), modeBox = new TextBox(), extraLabel9 = new Label(), phaseBox = new TextBox(),
-			extraLabel10 = new Label(), dowelBox = new TextBox(), extraLabel11 = new Label(), grooveBox = new TextBox(), extraLabel12 = new Label(), tempoBox = new TextBox(),
-			extraLabel13 = new Label(), notchBox = new TextBox(), extraLabel14 = new Label(), toggleBox = new TextBox(), extraLabel15 = new Label(), cadenceBox = new TextBox(),
-			extraLabel16 = new Label(), ridgeBox = new TextBox(), extraLabel17 = new Label(), wedgeBox = new TextBox(), localizedLabel84 = new Label(), kindBox = new TextBox(),
-			localizedLabel85 = new Label(), signBox = new TextBox(), nailBox = new TextBox(), saveButton5 = new Button(), exitButton5 = new Button());
-		AddPage(localizedLabel58 = new Label(), localizedLabel59 = new Label(), rating1Box = new TextBox(), localizedLabel60 = new Label(), rating2Box = new TextBox(),
-			localizedLabel61 = new Label(), rating4Box = new TextBox(), localizedLabel62 = new Label(), rating5Box = new TextBox(), localizedLabel63 = new Label(), rating6Box = new TextBox(),
-			localizedLabel64 = new Label(), rating7Box = new TextBox(), localizedLabel65 = new Label(), rating8Box = new TextBox(), saveButton6 = new Button(), exitButton6 = new Button());
-		AddPage(localizedLabel66 = new Label(), guardBox = new TextBox(), localizedLabel69 = new Label(), majorBox = new TextBox(), localizedLabel71 = new Label(), focusBox = new TextBox(),
-			localizedLabel72 = new Label(), hasteBox = new TextBox(), localizedLabel73 = new Label(), reachBox = new TextBox(), localizedLabel82 = new Label(), wardBox = new TextBox(),
-			localizedLabel83 = new Label(), moraleBox = new TextBox(), saveButton7 = new Button(), exitButton7 = new Button());
-		AddPage(localizedLabel74 = new Label(), localizedLabel75 = new Label(), glowBox = new TextBox(), localizedLabel76 = new Label(), glossBox = new TextBox(),
-			localizedLabel77 = new Label(), shadeBox = new TextBox(), localizedLabel78 = new Label(), hueBox = new TextBox(), localizedLabel79 = new Label(), shineBox = new TextBox(),
-			localizedLabel80 = new Label(), sheenBox = new TextBox(), saveButton8 = new Button(), exitButton8 = new Button());
+		AddPage(page5TitleLabel = new Label(), modeLabel = new Label(), modeBox = new TextBox(), phaseLabel = new Label(), phaseBox = new TextBox(),
+			dowelLabel = new Label(), dowelBox = new TextBox(), grooveLabel = new Label(), grooveBox = new TextBox(), tempoLabel = new Label(), tempoBox = new TextBox(),
+			notchLabel = new Label(), notchBox = new TextBox(), toggleLabel = new Label(), toggleBox = new TextBox(), cadenceLabel = new Label(), cadenceBox = new TextBox(),
+			ridgeLabel = new Label(), ridgeBox = new TextBox(), wedgeLabel = new Label(), wedgeBox = new TextBox(), kindLabel = new Label(), kindBox = new TextBox(),
+			signLabel = new Label(), signBox = new TextBox(), nailBox = new TextBox(), saveButton5 = new Button(), exitButton5 = new Button());
+		AddPage(page6TitleLabel = new Label(), rating1Label = new Label(), rating1Box = new TextBox(), rating2Label = new Label(), rating2Box = new TextBox(),
+			rating4Label = new Label(), rating4Box = new TextBox(), rating5Label = new Label(), rating5Box = new TextBox(), rating6Label = new Label(), rating6Box = new TextBox(),
+			rating7Label = new Label(), rating7Box = new TextBox(), rating8Label = new Label(), rating8Box = new TextBox(), saveButton6 = new Button(), exitButton6 = new Button());
+		AddPage(guardLabel = new Label(), guardBox = new TextBox(), majorLabel = new Label(), majorBox = new TextBox(), focusLabel = new Label(), focusBox = new TextBox(),
+			hasteLabel = new Label(), hasteBox = new TextBox(), reachLabel = new Label(), reachBox = new TextBox(), wardLabel = new Label(), wardBox = new TextBox(),
+			moraleLabel = new Label(), moraleBox = new TextBox(), saveButton7 = new Button(), exitButton7 = new Button());
+		AddPage(page8TitleLabel = new Label(), glowLabel = new Label(), glowBox = new TextBox(), glossLabel = new Label(), glossBox = new TextBox(),
+			shadeLabel = new Label(), shadeBox = new TextBox(), hueLabel = new Label(), hueBox = new TextBox(), shineLabel = new Label(), shineBox = new TextBox(),
+			sheenLabel = new Label(), sheenBox = new TextBox(), saveButton8 = new Button(), exitButton8 = new Button());
 		pictureIdBox.Enabled = false;
 		secondClubCombo.Enabled = false;
 
