@@ -417,11 +417,8 @@ public sealed partial class OptionsForm : Form {
 	/// </summary>
 	private void btnClearAll_Click(object sender, EventArgs e)
 	{
-		Control tPanel;
-
 		//hides all visible panels and clears data (for each type)
-		foreach (Control tPanel_loopVariable in pnlPopUp.Controls) {
-			tPanel = tPanel_loopVariable;
+		foreach (Control tPanel in pnlPopUp.Controls) {
 			// Only the FlowLayoutPanel rows are cleared and hidden; the buttons in pnlPopUp are
 			// skipped.
 			if (tPanel is FlowLayoutPanel) {
@@ -448,12 +445,12 @@ public sealed partial class OptionsForm : Form {
 			}
 		}
 
-		foreach (ToolStripItem tPanelScmii in cmsInfo.Items) {
-			tPanelScmii.Enabled = true;
+		foreach (ToolStripItem menuItem in cmsInfo.Items) {
+			menuItem.Enabled = true;
 		}
 
-		foreach (ToolStripItem tPanelScmii in cmsSubInfo.Items) {
-			tPanelScmii.Enabled = true;
+		foreach (ToolStripItem menuItem in cmsSubInfo.Items) {
+			menuItem.Enabled = true;
 		}
 		PositionLeast01 = 0;
 		PositionLeast02 = 0;
@@ -513,9 +510,9 @@ public sealed partial class OptionsForm : Form {
 			PictureTo = (int)nudPictureTo.Value;
 			AgeFrom = (int)nudAgeFrom.Value;
 			AgeTo = (int)nudAgeTo.Value;
-			NameText = txtName.Text.ToString();
-			NationText = txtNation.Text.ToString();
-			ClubText = txtClub.Text.ToString();
+			NameText = txtName.Text;
+			NationText = txtNation.Text;
+			ClubText = txtClub.Text;
 			CurrentAbilityFrom = (int)nudCurrentAbilityFrom.Value;
 			CurrentAbilityTo = (int)nudCurrentAbilityTo.Value;
 			PotentialAbilityFrom = (int)nudPotentialAbilityFrom.Value;
@@ -596,9 +593,9 @@ public sealed partial class OptionsForm : Form {
 			PictureTo = (int)nudPictureTo.Value;
 			AgeFrom = (int)nudAgeFrom.Value;
 			AgeTo = (int)nudAgeTo.Value;
-			NameText = txtName.Text.ToString();
-			NationText = txtNation.Text.ToString();
-			ClubText = txtClub.Text.ToString();
+			NameText = txtName.Text;
+			NationText = txtNation.Text;
+			ClubText = txtClub.Text;
 			CurrentAbilityFrom = (int)nudCurrentAbilityFrom.Value;
 			CurrentAbilityTo = (int)nudCurrentAbilityTo.Value;
 			PotentialAbilityFrom = (int)nudPotentialAbilityFrom.Value;
