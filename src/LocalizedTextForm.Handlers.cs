@@ -47,8 +47,8 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		if (secondNationCombo.SelectedItem != null)
 		{
-			TagCode tagCode = (TagCode)secondNationCombo.SelectedItem;
-			editedPlayer.djo = tagCode.GetCode();
+			TagCode secondNation = (TagCode)secondNationCombo.SelectedItem;
+			editedPlayer.djo = secondNation.GetCode();
 		}
 		if (extraClubCombo.SelectedItem != null)
 		{
