@@ -152,10 +152,10 @@ public sealed partial class MainForm2 : Form
                 clubCount,
                 StringResources.LookupString(494012215)
             });
-            MessageDialog.ShowAnimated(message, resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
+            MessageDialog.ShowAnimated(message, resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
             return;
         }
-        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
     private void OnFirstFilterTextChanged(object sender, EventArgs e)
@@ -183,7 +183,7 @@ public sealed partial class MainForm2 : Form
             // The options form must already be open under this name. If it is not, the lookup
             // yields null and reading its fields throws.
             OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
-            FifthObjectList.ModelFilter = new ModelFilters.FifthListOptionsFilter(options.GoldAmount, options.SilverAmount, options.SecondsLimit, options.MinutesLimit, options.NameFirst, options.NameSecond, options.NameThird, options.LevelFirst, options.LevelSecond, options.CountFirst, options.CountSecond, options.RateFirst, options.RateSecond, options.CapFirst, options.CapSecond, options.ExtraFirst, options.ExtraSecond, options.TotalFirst, options.TotalSecond, options.BonusFirst, options.BonusSecond, options.ItemValue01, options.ItemValue02, options.ItemValue03, options.ItemValue04, options.ItemValue05, options.ItemValue06, options.ItemValue07, options.ItemValue08, options.ItemValue09, options.ItemValue10, options.ItemValue11, options.ItemValue12, options.ItemValue13, options.LastItemValue, options.ModeValueFirst, options.ModeValueSecond);
+            FifthObjectList.ModelFilter = new ModelFilters.FifthListOptionsFilter(options.PictureFrom, options.PictureTo, options.AgeFrom, options.AgeTo, options.NameText, options.NationText, options.ClubText, options.CurrentAbilityFrom, options.CurrentAbilityTo, options.PotentialAbilityFrom, options.PotentialAbilityTo, options.HomeReputationFrom, options.HomeReputationTo, options.CurrentReputationFrom, options.CurrentReputationTo, options.WorldReputationFrom, options.WorldReputationTo, options.WageFrom, options.WageTo, options.ValueFrom, options.ValueTo, options.PositionLeast01, options.PositionLeast02, options.PositionLeast03, options.PositionLeast04, options.PositionLeast05, options.PositionLeast06, options.PositionLeast07, options.PositionLeast08, options.PositionLeast09, options.PositionLeast10, options.PositionLeast11, options.PositionLeast12, options.PositionLeast13, options.BestPositionLeast, options.LeftFootLeast, options.RightFootLeast);
             FifthObjectList.Refresh();
             // The count is taken after Refresh, so the label shows how many rows passed the
             // filter.
@@ -191,7 +191,7 @@ public sealed partial class MainForm2 : Form
             ImportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture) + Convert.ToString(count);
             return;
         }
-        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
     private void OnThirdFilterTextChanged(object sender, EventArgs e)
@@ -225,13 +225,13 @@ public sealed partial class MainForm2 : Form
             OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
             // This takes only the first nineteen option values, a smaller set than
             // ApplyFirstFilter passes.
-            HistoryObjectList.ModelFilter = new ModelFilters.HistoryOptionsFilter(options.GoldAmount, options.SilverAmount, options.SecondsLimit, options.MinutesLimit, options.NameFirst, options.NameSecond, options.NameThird, options.LevelFirst, options.LevelSecond, options.CountFirst, options.CountSecond, options.RateFirst, options.RateSecond, options.CapFirst, options.CapSecond, options.ExtraFirst, options.ExtraSecond, options.TotalFirst, options.TotalSecond);
+            HistoryObjectList.ModelFilter = new ModelFilters.HistoryOptionsFilter(options.PictureFrom, options.PictureTo, options.AgeFrom, options.AgeTo, options.NameText, options.NationText, options.ClubText, options.CurrentAbilityFrom, options.CurrentAbilityTo, options.PotentialAbilityFrom, options.PotentialAbilityTo, options.HomeReputationFrom, options.HomeReputationTo, options.CurrentReputationFrom, options.CurrentReputationTo, options.WorldReputationFrom, options.WorldReputationTo, options.WageFrom, options.WageTo);
             HistoryObjectList.Refresh();
             int count = HistoryObjectList.GetItemCount();
             ReportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture) + Convert.ToString(count);
             return;
         }
-        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
+        MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
     private void ConfirmExit(object sender, EventArgs e)
