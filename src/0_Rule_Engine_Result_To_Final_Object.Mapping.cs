@@ -132,7 +132,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         // never counted twice by this branch.
         if (person.InvoiceId != -1 && person.CoachId == -1 && person.PhysioId == -1 && person.ScoutId == -1)
         {
-            person.Invoice = mainForm.InvoiceRecords.Find(context.Matches);
+            person.Invoice = mainForm.Badges.Find(context.Matches);
 
             if (string.IsNullOrEmpty(person.ClubName))
             {
@@ -173,7 +173,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         {
             // Find returning null here throws, so every contact id other than -1 must have a
             // matching contact record.
-            person.ClubName = mainForm.ContactRecords.Find(context.Matches).Name;
+            person.ClubName = mainForm.Clubs.Find(context.Matches).Name;
         }
     }
 
@@ -183,19 +183,19 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         if (person.LinkedContactId != -1)
         {
-            person.LinkedContactName = mainForm.ContactRecords.Find(context.Matches).Name;
+            person.LinkedContactName = mainForm.Clubs.Find(context.Matches).Name;
         }
 
         if (person.FirstClubIndex != -1)
         {
             // The index is used directly, so it must lie within the club records or an
             // out-of-range exception follows.
-            person.FirstClubName = mainForm.ClubRecords[person.FirstClubIndex].FullName;
+            person.FirstClubName = mainForm.People[person.FirstClubIndex].FullName;
         }
 
         if (person.SecondClubIndex != -1)
         {
-            person.SecondClubName = mainForm.ClubRecords[person.SecondClubIndex].FullName;
+            person.SecondClubName = mainForm.People[person.SecondClubIndex].FullName;
         }
     }
 
@@ -232,14 +232,14 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         ContactContext context = new ContactContext { Person = person };
 
         // The first contact is looked up without an id check, so a missing match throws here.
-        person.FirstContactName = mainForm.ContactRecordsTertiary.Find(context.MatchesFirstContact).Name;
+        person.FirstContactName = mainForm.NationalSides.Find(context.MatchesFirstContact).Name;
         person.SecondContactName = person.SecondContactId != -1
-            ? mainForm.ContactRecordsTertiary.Find(context.MatchesSecondContact).Name
+            ? mainForm.NationalSides.Find(context.MatchesSecondContact).Name
             : string.Empty;
 
         if (person.ThirdContactId != -1)
         {
-            person.ThirdContactName = mainForm.ContactRecordsTertiary.Find(context.MatchesThirdContact).Name;
+            person.ThirdContactName = mainForm.NationalSides.Find(context.MatchesThirdContact).Name;
         }
     }
 

@@ -44,7 +44,7 @@ public sealed class AppResources : Form
 		MainForm2 mainForm = (MainForm2)owner;
 		// A name's id is its offset in the name table; the new one goes after the last name and
 		// its terminating zero.
-		NameEntry last = mainForm.PaymentRecords[mainForm.PaymentRecords.Count - 1];
+		NameEntry last = mainForm.Names[mainForm.Names.Count - 1];
 		NameEntry name = new NameEntry();
 		name.SetName(nameBox.Text);
 		name.SetOffset(last.GetOffset() + Encoding.GetEncoding(1252).GetByteCount(last.GetName()) + 1);
@@ -56,13 +56,13 @@ public sealed class AppResources : Form
 		switch (kindCombo.SelectedIndex)
 		{
 			case 0:
-				result.SetSecondary(new ContractRecord { NameId = name.GetId(), Id = (short)mainForm.ContractRecords.Count });
+				result.SetSecondary(new ContractRecord { NameId = name.GetId(), Id = (short)mainForm.FirstNameRecords.Count });
 				break;
 			case 1:
-				result.SetOption(new OptionalRecord { Offset = name.GetId(), Size = (short)mainForm.TransferRecords.Count });
+				result.SetOption(new OptionalRecord { Offset = name.GetId(), Size = (short)mainForm.SecondNameRecords.Count });
 				break;
 			case 2:
-				result.SetFooter(new AccountRecord { NameId = name.GetId(), Id = (short)mainForm.AccountRecords.Count });
+				result.SetFooter(new AccountRecord { NameId = name.GetId(), Id = (short)mainForm.CommonNameRecords.Count });
 				break;
 		}
 		mainForm.ApplyResult(result);

@@ -125,7 +125,7 @@ public sealed class CityEditorForm : Form
 	{
 		MainForm2 mainForm = (MainForm2)owner;
 		TaggedCode nationCode = (TaggedCode)nationCombo.SelectedItem;
-		ClubRecord nation = mainForm.AssistantRecords.Find(record => record.dce == nationCode.GetCode());
+		ClubRecord nation = mainForm.Nations.Find(record => record.dce == nationCode.GetCode());
 		cityLocations location = (cityLocations)locationCombo.SelectedItem;
 		CityInfo city = new CityInfo
 		{
@@ -145,7 +145,7 @@ public sealed class CityEditorForm : Form
 		{
 			Ident = competitionId + 1,
 			Seed = nextCompetitionDpz,
-			Flag = (short)mainForm.PlayerRecords.Count,
+			Flag = (short)mainForm.Cities.Count,
 			Total = Convert.ToInt32(totalBox.Text),
 			Sum = Convert.ToInt32(sumBox.Text),
 			Name = groundNameBox.Text

@@ -78,10 +78,10 @@ public sealed class EditorForm : Form
       MainForm2 mainForm = (MainForm2) this.ownerControl;
 
       //Adds every club name to both club combo boxes
-      foreach (ClubRecord club in mainForm.AssistantRecords)
+      foreach (ClubRecord club in mainForm.Nations)
       {
          // The linked-club box is never sorted, so its item index stays equal to the record's
-         // position in AssistantRecords. The index saved in dht relies on this.
+         // position in Nations. The index saved in dht relies on this.
          this.cbxSwapClub.Items.Add(new TaggedCode(club.dcg, club.dce));
          this.cbxLinkedClub.Items.Add(new TaggedCode(club.dcg, club.dce));
       }
@@ -95,7 +95,7 @@ public sealed class EditorForm : Form
       this.cbxLinkedClub.SelectedIndex = (int) this.staffRecord.dht;
 
       //Adds every named player to the player combo box
-      foreach (Player player in mainForm.ClubDetails)
+      foreach (Player player in mainForm.Staff)
       {
          // Players with no name are left out, so every listed entry can be found again by name.
          if (player.FullName != null)
@@ -428,8 +428,8 @@ public sealed class EditorForm : Form
 
             // Both lookups match on name, so two clubs with the same name resolve to the first
             // match.
-            ClubRecord originalClub = mainForm.AssistantRecords.Find(club => club.dcg == OriginalName);
-            ClubRecord selectedClub = mainForm.AssistantRecords.Find(club => club.dcg == selectedClubName);
+            ClubRecord originalClub = mainForm.Nations.Find(club => club.dcg == OriginalName);
+            ClubRecord selectedClub = mainForm.Nations.Find(club => club.dcg == selectedClubName);
 
             OriginalX = originalClub.dcy;
             OriginalY = originalClub.dda;
@@ -547,15 +547,15 @@ public sealed class EditorForm : Form
 
                MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-               ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
-               Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
+               ClubRecord currentClub = mainForm.Nations.Find(club => club.dcg == this.sourceRecord.dcg);
+               Player selectedPlayer = mainForm.Staff.Find(player => player.FullName == playerName);
 
                //Frees the club the player is linked to
                if (selectedPlayer.djy != -1)
                {
                   // The occupied club is found by the player's name in ddu, not by the player's
                   // djy.
-                  ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.ddu == playerName);
+                  ClubRecord occupiedClub = mainForm.Nations.Find(club => club.ddu == playerName);
                   occupiedClub.ddv = -1;
                   occupiedClub.ddu = null;
                }
@@ -586,12 +586,12 @@ public sealed class EditorForm : Form
 
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
-            Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == CurrentEntryName);
-            Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
+            ClubRecord currentClub = mainForm.Nations.Find(club => club.dcg == this.sourceRecord.dcg);
+            Player currentPlayer = mainForm.Staff.Find(player => player.FullName == CurrentEntryName);
+            Player selectedPlayer = mainForm.Staff.Find(player => player.FullName == playerName);
             // This lookup runs before any change, so the occupied club is the one holding the
             // chosen player when the dialog confirms.
-            ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.ddu == playerName);
+            ClubRecord occupiedClub = mainForm.Nations.Find(club => club.ddu == playerName);
 
             if (selectedPlayer.djy != -1)
             {
@@ -644,8 +644,8 @@ public sealed class EditorForm : Form
 
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.dcg == this.sourceRecord.dcg);
-            Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == CurrentEntryName);
+            ClubRecord currentClub = mainForm.Nations.Find(club => club.dcg == this.sourceRecord.dcg);
+            Player currentPlayer = mainForm.Staff.Find(player => player.FullName == CurrentEntryName);
 
             currentClub.ddu = null;
             // -1 on both sides means not linked, which matches the checks used when linking.

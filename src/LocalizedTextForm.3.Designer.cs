@@ -48,41 +48,41 @@ public sealed partial class LocalizedTextForm : Form
 		awn = awh.PictureID;
 		MainForm2 mainForm = (MainForm2)awk;
 
-		List<FirstName> firstNames = mainForm.BatchEntriesSecondary;
+		List<FirstName> firstNames = mainForm.AllFirstNames;
 		firstNames.Sort(CompareByFirstName);
 		axy.DisplayMember = "Fname";
 		axy.ValueMember = "FirstNameId";
 		axy.DataSource = firstNames;
 		axy.SelectedValue = (int)awh.djh;
-		List<SecondName> secondNames = mainForm.AuditEntriesSecondary;
+		List<SecondName> secondNames = mainForm.AllSecondNames;
 		secondNames.Sort(CompareBySurname);
 		axx.DisplayMember = "Sname";
 		axx.ValueMember = "SecondNameId";
 		axx.DataSource = secondNames;
 		axx.SelectedValue = (int)awh.dji;
 		// The blank entries go into copies, so the main window's lists stay as they are.
-		List<CommonName> commonNames = new List<CommonName>(mainForm.CostEntriesSecondary);
+		List<CommonName> commonNames = new List<CommonName>(mainForm.AllCommonNames);
 		commonNames.Insert(0, new CommonName { CommonNameID = -1, Cname = string.Empty });
 		commonNames.Sort(CompareByCountry);
 		bdf.DisplayMember = "Cname";
 		bdf.ValueMember = "CommonNameID";
 		bdf.DataSource = commonNames;
 		bdf.SelectedValue = (int)awh.djj;
-		List<Nationality> nationalities = new List<Nationality>(mainForm.LedgerEntries);
+		List<Nationality> nationalities = new List<Nationality>(mainForm.Nationalities);
 		nationalities.Insert(0, new Nationality { NationalityName = string.Empty, NationCallup = 0 });
 		nationalities.Sort(CompareByNationality);
 		axu.DisplayMember = "NationalityName";
 		axu.ValueMember = "NationCallup";
 		axu.DataSource = nationalities;
 		axu.SelectedValue = (int)awh.djy;
-		List<PersonAlias> aliases = new List<PersonAlias>(mainForm.ClubViews);
+		List<PersonAlias> aliases = new List<PersonAlias>(mainForm.PersonAliases);
 		aliases.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = -1 });
 		aliases.Sort(CompareByProfileName);
 		axt.DisplayMember = "Pname";
 		axt.ValueMember = "PersonNameId";
 		axt.DataSource = aliases;
 		axt.SelectedValue = (int)awh.dkt;
-		List<PersonName> names = new List<PersonName>(mainForm.AdjustmentEntries);
+		List<PersonName> names = new List<PersonName>(mainForm.PersonNames);
 		names.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = -1 });
 		names.Sort(CompareByProductName);
 		axs.DisplayMember = "Pname";
@@ -92,7 +92,7 @@ public sealed partial class LocalizedTextForm : Form
 		bff.DataSource = Enum.GetValues(typeof(RoleKind.Gender));
 		bff.SelectedItem = (RoleKind.Gender)awh.dkv;
 
-		foreach (ClubRecord nation in mainForm.AssistantRecords)
+		foreach (ClubRecord nation in mainForm.Nations)
 		{
 			axw.Items.Add(new TaggedCode(nation.dcg, nation.dce));
 			axv.Items.Add(new TagCode(nation.dcg, nation.dce));
@@ -101,7 +101,7 @@ public sealed partial class LocalizedTextForm : Form
 		axv.Sorted = true;
 		SelectByCode(axw, awh.djn);
 		SelectByCode(axv, awh.djo);
-		foreach (ClubRecord club in mainForm.ContactRecords)
+		foreach (ClubRecord club in mainForm.Clubs)
 		{
 			axr.Items.Add(new TaggedCode(club.dci, club.dce));
 			bca.Items.Add(new TaggedCode(club.dci, club.dce));

@@ -107,8 +107,8 @@ public sealed partial class LocalizedTextForm : Form
 			if (awl != leftHolder.LeftDetail.GetCode())
 			{
 				MainForm2 mainForm = (MainForm2)awk;
-				ClubRecord currentClub = mainForm.ContactRecords.Find(MatchesFirstIndex);
-				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.dcj == leftHolder.LeftDetail.GetCode());
+				ClubRecord currentClub = mainForm.Clubs.Find(MatchesFirstIndex);
+				ClubRecord targetClub = mainForm.Clubs.Find((ClubRecord club) => club.dcj == leftHolder.LeftDetail.GetCode());
 				int num2 = targetClub.dde.Count(IsMissing);
 				if (targetClub.dde.Contains(-1) && num2 > 1)
 				{
@@ -139,7 +139,7 @@ public sealed partial class LocalizedTextForm : Form
 			if (awl != rightHolder.RightDetail.GetCode())
 			{
 				MainForm2 mainForm2 = (MainForm2)awk;
-				ClubRecord club2 = mainForm2.ContactRecords.Find((ClubRecord club) => club.dcj == rightHolder.RightDetail.GetCode());
+				ClubRecord club2 = mainForm2.Clubs.Find((ClubRecord club) => club.dcj == rightHolder.RightDetail.GetCode());
 				int num3 = club2.dde.Count(IsUnset);
 				if (club2.dde.Contains(-1) && num3 > 1)
 				{
@@ -165,7 +165,7 @@ public sealed partial class LocalizedTextForm : Form
 			if (awl != -1)
 			{
 				MainForm2 mainForm3 = (MainForm2)awk;
-				ClubRecord club4 = mainForm3.ContactRecords.Find(IsFirstIndexSlot);
+				ClubRecord club4 = mainForm3.Clubs.Find(IsFirstIndexSlot);
 				ClubRecord club5 = club4;
 				if (club4.dde.Any(MatchesDataValue))
 				{
@@ -186,8 +186,8 @@ public sealed partial class LocalizedTextForm : Form
 				if (fourthHolder.FourthDetail.GetCode() != awl && awm != fourthHolder.FourthDetail.GetCode())
 				{
 					MainForm2 mainForm4 = (MainForm2)awk;
-					ClubRecord club6 = mainForm4.ContactRecords.Find(MatchesSortIndex);
-					ClubRecord club7 = mainForm4.ContactRecords.Find((ClubRecord club) => club.dcj == fourthHolder.FourthDetail.GetCode());
+					ClubRecord club6 = mainForm4.Clubs.Find(MatchesSortIndex);
+					ClubRecord club7 = mainForm4.Clubs.Find((ClubRecord club) => club.dcj == fourthHolder.FourthDetail.GetCode());
 					int num4 = club7.dde.Count(IsAbsentValue);
 					if (club7.dde.Contains(-1) && num4 > 1)
 					{
@@ -214,7 +214,7 @@ public sealed partial class LocalizedTextForm : Form
 				if (thirdHolder.ThirdDetail.GetCode() != awl && awl != thirdHolder.ThirdDetail.GetCode())
 				{
 					MainForm2 mainForm5 = (MainForm2)awk;
-					ClubRecord club10 = mainForm5.ContactRecords.Find((ClubRecord club) => club.dcj == thirdHolder.ThirdDetail.GetCode());
+					ClubRecord club10 = mainForm5.Clubs.Find((ClubRecord club) => club.dcj == thirdHolder.ThirdDetail.GetCode());
 					int num5 = club10.dde.Count(IsBlankValue);
 					if (club10.dde.Contains(-1) && num5 > 1)
 					{
@@ -234,7 +234,7 @@ public sealed partial class LocalizedTextForm : Form
 		if (!bck.Checked && awl != awm && awm != -1)
 		{
 			MainForm2 mainForm6 = (MainForm2)awk;
-			ClubRecord club12 = mainForm6.ContactRecords.Find(IsSortIndexSlot);
+			ClubRecord club12 = mainForm6.Clubs.Find(IsSortIndexSlot);
 			if (club12.dde.Any(MatchesDataValue))
 			{
 				club12.ddd--;
@@ -438,7 +438,7 @@ public sealed partial class LocalizedTextForm : Form
 			}
 			bcl.Enabled = true;
 			bcl.Items.Clear();
-			foreach (ClubRecord item in mainForm.ContactRecords)
+			foreach (ClubRecord item in mainForm.Clubs)
 			{
 				bcl.Items.Add(new TaggedCode(item.dci, item.dce));
 			}
@@ -475,7 +475,7 @@ public sealed partial class LocalizedTextForm : Form
 		if (bck.Checked && awl != awm)
 		{
 			MainForm2 mainForm = (MainForm2)awk;
-			ClubRecord club = mainForm.ContactRecords.Find(HasSortIndex);
+			ClubRecord club = mainForm.Clubs.Find(HasSortIndex);
 			club.dde.Remove(awh.dlu());
 			club.dde.Add(-1);
 			bck.Checked = false;

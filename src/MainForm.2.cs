@@ -101,7 +101,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             MainForm2 fr = ((MainForm2)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494045916)]);
             // List.Find returns the type's default when nothing matches, and the dereference below
             // then throws for a reference type.
-            Player player = fr.ClubSummaries.Find(new Predicate<Player>(filter.boo));
+            Player player = fr.Players.Find(new Predicate<Player>(filter.boo));
             var details = player.dkw;
             generalTextBox7.Text = System.Convert.ToString(details.Extent);
             generalTextBox8.Text = System.Convert.ToString(details.Stride);

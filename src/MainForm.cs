@@ -295,20 +295,20 @@ public sealed partial class MainForm : Form {
         isSpecialMode = winningForm.ShowDetails;
 
 
-        List<FirstName> nations = winningForm.BatchEntriesSecondary;
+        List<FirstName> nations = winningForm.AllFirstNames;
         // List.Sort reorders the editor's own list in place, so the editor sees the new order too.
         nations.Sort(CompareByFirstName);
         clubCombo.DataSource = nations;
         clubCombo.DisplayMember = "Fname";
         clubCombo.ValueMember = "FirstNameId";
 
-        List<SecondName> leagues = winningForm.AuditEntriesSecondary;
+        List<SecondName> leagues = winningForm.AllSecondNames;
         leagues.Sort(CompareBySurname);
         leagueCombo.DataSource = leagues;
         leagueCombo.DisplayMember = StringResources.LookupString(494049301);
         leagueCombo.ValueMember = StringResources.LookupString(494049305);
 
-        List<CommonName> commonNames = winningForm.CostEntriesSecondary;
+        List<CommonName> commonNames = winningForm.AllCommonNames;
         // The blank entry with id -1 is inserted into the editor's list itself, not into a copy
         // made by this form.
         commonNames.Insert(0, new CommonName { CommonNameID = -1, Cname = string.Empty });
@@ -319,7 +319,7 @@ public sealed partial class MainForm : Form {
 
         genderCombo.DataSource = Enum.GetValues(typeof(RoleKind.Gender));
 
-        foreach (ClubRecord language in winningForm.ContactRecords)
+        foreach (ClubRecord language in winningForm.Clubs)
         {
             birthCountryCombo.Items.Add(new TaggedCode(language.Name, language.Id));
         }
@@ -327,31 +327,31 @@ public sealed partial class MainForm : Form {
         // choice stays at index 0. An empty selection later means no birth-country record.
         birthCountryCombo.Items.Insert(0, string.Empty);
 
-        for (int i = 0; i < winningForm.AssistantRecords.Count; i++)
+        for (int i = 0; i < winningForm.Nations.Count; i++)
         {
             // A record is left out of the nation list when its Codes contain any one of these four
             // codes.
-            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") && !winningForm.AssistantRecords[i].Codes.Contains("19461") && !winningForm.AssistantRecords[i].Codes.Contains("19451") && !winningForm.AssistantRecords[i].Codes.Contains("19421"))
+            if (!winningForm.Nations[i].Codes.Contains("19531") && !winningForm.Nations[i].Codes.Contains("19461") && !winningForm.Nations[i].Codes.Contains("19451") && !winningForm.Nations[i].Codes.Contains("19421"))
             {
                 // The tag holds CallupId, which AddPlayer later writes as NationId.
-                teamCombo.Items.Add(new TaggedCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
+                teamCombo.Items.Add(new TaggedCode(winningForm.Nations[i].Name, winningForm.Nations[i].CallupId));
             }
         }
         teamCombo.Sorted = true;
 
 
 
-        for (int i = 0; i < winningForm.AssistantRecords.Count; i++)
+        for (int i = 0; i < winningForm.Nations.Count; i++)
         {
-            if (!winningForm.AssistantRecords[i].Codes.Contains("19531") && !winningForm.AssistantRecords[i].Codes.Contains("19461") && !winningForm.AssistantRecords[i].Codes.Contains("19451") && !winningForm.AssistantRecords[i].Codes.Contains("19421"))
+            if (!winningForm.Nations[i].Codes.Contains("19531") && !winningForm.Nations[i].Codes.Contains("19461") && !winningForm.Nations[i].Codes.Contains("19451") && !winningForm.Nations[i].Codes.Contains("19421"))
             {
                 // The tag holds CallupId, as the first nationality's does; it becomes SecondNationId.
-                playerCombo.Items.Add(new TagCode(winningForm.AssistantRecords[i].Name, winningForm.AssistantRecords[i].CallupId));
+                playerCombo.Items.Add(new TagCode(winningForm.Nations[i].Name, winningForm.Nations[i].CallupId));
             }
         }
         playerCombo.Sorted = true;
 
-        List<Nationality> unat = winningForm.LedgerEntries;
+        List<Nationality> unat = winningForm.Nationalities;
         // Callup value 0 marks the blank choice. AddPlayer turns 0 into -1.
         unat.Insert(0, new Nationality { NationalityName = string.Empty, NationCallup = 0 });
         unat.Sort(CompareByNationality);
@@ -359,14 +359,14 @@ public sealed partial class MainForm : Form {
         nationalityCombo.DisplayMember = "NationalityName";
         nationalityCombo.ValueMember = "NationCallup";
 
-        foreach (ClubRecord country in winningForm.ContactRecords)
+        foreach (ClubRecord country in winningForm.Clubs)
         {
             citizenshipCombo.Items.Add(new TaggedCode(country.Name, country.Id));
         }
 
         citizenshipCombo.Sorted = true;
 
-        List<PersonAlias> person = new List<PersonAlias>(winningForm.ClubViews);
+        List<PersonAlias> person = new List<PersonAlias>(winningForm.PersonAliases);
         // The blank entry sits at index 0 after sorting, which AddPlayer relies on to mean "no
         // first name". This assumes the comparer keeps the empty name first.
         person.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = 0 });
@@ -375,7 +375,7 @@ public sealed partial class MainForm : Form {
         firstNameCombo.DisplayMember = "Pname";
         firstNameCombo.ValueMember = "PersonNameId";
 
-        List<PersonName> surname = new List<PersonName>(winningForm.AdjustmentEntries);
+        List<PersonName> surname = new List<PersonName>(winningForm.PersonNames);
         // Same rule as the first names: index 0 must be the blank entry.
         surname.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = 0 });
         surname.Sort(CompareByTeamName);
@@ -618,7 +618,7 @@ public sealed partial class MainForm : Form {
         if (filter.Record != null)
         {
             MainForm2 winningForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-            List<ClubRecord> countries = winningForm.ContactRecordsSecondary;
+            List<ClubRecord> countries = winningForm.ClubSides;
             var selectedVal = countries.Find(filter.Matches);
             var foo = selectedVal.Links.Count(IsUnset);
             if (selectedVal.Links.Contains(-1) && foo > 1)

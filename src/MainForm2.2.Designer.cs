@@ -31,7 +31,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
 			ArchiveListView.Enabled = false;
 			System.Collections.Generic.List<ClubRecord> matchingClubs = new System.Collections.Generic.List<ClubRecord>();
-			foreach (ClubRecord club in ContactRecords)
+			foreach (ClubRecord club in Clubs)
 			{
 				isLinked = club.MemberKeys.Contains(state.Player.GetMemberKey());
 				if (isLinked)
@@ -77,7 +77,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			MainForm2.PlayerClickState state = new MainForm2.PlayerClickState();
 			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
 			ArchiveListView.Enabled = false;
-			exportService = new RegistrationForm(state.Player, InvoiceRecords.Find(new System.Predicate<Badge>(state.Matches)), this.TopLevelControl);
+			exportService = new RegistrationForm(state.Player, Badges.Find(new System.Predicate<Badge>(state.Matches)), this.TopLevelControl);
 			exportService.TopLevel = false;
 			exportService.Parent = TabLog;
 			exportService.Show();
@@ -97,7 +97,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			MainForm2.FixtureCapture state = new MainForm2.FixtureCapture();
 			state.Fixture = (CharacterData)((BrightIdeasSoftware.CellEventArgs)e).Model;
 			ArchiveListView.Enabled = false;
-			itemRepository = new SlotEditForm(state.Fixture, CustomerRecords.Find(new System.Predicate<CharacterData>(state.Matches)), this.TopLevelControl);
+			itemRepository = new SlotEditForm(state.Fixture, Officials.Find(new System.Predicate<CharacterData>(state.Matches)), this.TopLevelControl);
 			itemRepository.TopLevel = false;
 			itemRepository.Parent = TabItems;
 			itemRepository.Show();
@@ -123,7 +123,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				MainForm2 owner = this;
 				ClubRecord club = state.Team;
 				ClubStaffRecord staff = ClubStaffRecords[(int)state.Team.StaffIndex];
-				System.Collections.Generic.List<HeaderRecord> competitions = VendorRecords;
+				System.Collections.Generic.List<HeaderRecord> competitions = HeaderRecords;
 				if (competitionMatcher == null)
 				{
 					competitionMatcher = new System.Predicate<HeaderRecord>(state.MatchesCompetition);
@@ -159,7 +159,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		MainForm2.ClubCodeFilter filter;
 		System.Predicate<ClubRecord> altMatcher;
 		MainForm2.MemberNameUpdateState updateState;
-		using (System.Collections.Generic.List<Player>.Enumerator summaryEnumerator = ClubSummaries.GetEnumerator())
+		using (System.Collections.Generic.List<Player>.Enumerator summaryEnumerator = Players.GetEnumerator())
 		{
 			teamMatcher = null;
 			filter = new MainForm2.ClubCodeFilter();
@@ -169,7 +169,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				if (filter.Player.ClubId != -1)
 				{
 					Player player = filter.Player;
-					System.Collections.Generic.List<ClubRecord> clubs = ContactRecords;
+					System.Collections.Generic.List<ClubRecord> clubs = Clubs;
 					if (teamMatcher == null)
 					{
 						teamMatcher = new System.Predicate<ClubRecord>(filter.MatchesTeamDce);
@@ -178,7 +178,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				}
 			}
 		}
-		using (System.Collections.Generic.List<Player>.Enumerator detailEnumerator = ClubDetails.GetEnumerator())
+		using (System.Collections.Generic.List<Player>.Enumerator detailEnumerator = Staff.GetEnumerator())
 		{
 			altMatcher = null;
 			updateState = new MainForm2.MemberNameUpdateState();
@@ -188,7 +188,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				if (updateState.Player.ClubId != -1)
 				{
 					Player detailPlayer = updateState.Player;
-					System.Collections.Generic.List<ClubRecord> detailClubs = ContactRecords;
+					System.Collections.Generic.List<ClubRecord> detailClubs = Clubs;
 					if (altMatcher == null)
 					{
 						altMatcher = new System.Predicate<ClubRecord>(updateState.MatchesTeamDceAlt);
@@ -257,7 +257,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			System.Collections.Generic.IEnumerable<short> divisionIds = System.Linq.Enumerable.Select<ActorData, short>(activeDivisions, ProductShortSelector);
 			short maxDivisionId = System.Linq.Enumerable.Max<short>(divisionIds);
-			System.Collections.Generic.List<Player> players = ClubRecords;
+			System.Collections.Generic.List<Player> players = People;
 			if (OrderActivePredicate == null)
 			{
 				OrderActivePredicate = new System.Func<Player, bool>(HasPictureId);
@@ -278,9 +278,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	void OnAddRegistrationClick(object sender, System.EventArgs e)
 	{
-		if (InvoiceRecords != null)
+		if (Badges != null)
 		{
-			System.Collections.Generic.List<Badge> rounds = InvoiceRecords;
+			System.Collections.Generic.List<Badge> rounds = Badges;
 			if (InvoiceActivePredicate == null)
 			{
 				InvoiceActivePredicate = new System.Func<Badge, bool>(HasRound);
@@ -292,7 +292,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			System.Collections.Generic.IEnumerable<short> roundValues = System.Linq.Enumerable.Select<Badge, short>(activeRounds, InvoiceShortSelector);
 			short maxRound = System.Linq.Enumerable.Max<short>(roundValues);
-			System.Collections.Generic.List<Player> players = ClubRecords;
+			System.Collections.Generic.List<Player> players = People;
 			if (OrderFilterPredicate == null)
 			{
 				OrderFilterPredicate = new System.Func<Player, bool>(HasPictureIdFlag);
@@ -353,13 +353,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	void OnAddCityClick(object sender, System.EventArgs e)
 	{
-		if (ContactRecordsSecondary != null)
+		if (ClubSides != null)
 		{
-			if (IncludePlayerDetails)
+			if (IncludeCityNames)
 			{
 				if (CityLocations != null)
 				{
-					System.Collections.Generic.List<CityInfo> cities = PlayerRecords;
+					System.Collections.Generic.List<CityInfo> cities = Cities;
 					if (ProductFilterPredicate == null)
 					{
 						ProductFilterPredicate = new System.Func<CityInfo, bool>(HasCityId);
@@ -371,14 +371,14 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					}
 					System.Collections.Generic.IEnumerable<short> cityIds = System.Linq.Enumerable.Select<CityInfo, short>(activeCities, ProductShortFilterSelector);
 					short maxCityId = System.Linq.Enumerable.Max<short>(cityIds);
-					System.Collections.Generic.List<CityInfo> allCities = PlayerRecords;
+					System.Collections.Generic.List<CityInfo> allCities = Cities;
 					if (ProductCountSelector == null)
 					{
 						ProductCountSelector = new System.Func<CityInfo, int>(GetCityDbv);
 					}
 					int nextCityDbv = System.Linq.Enumerable.Max<CityInfo>(allCities, ProductCountSelector) + 1;
 					System.Collections.Generic.List<int> competitionIds = new System.Collections.Generic.List<int>();
-					System.Collections.Generic.List<HeaderRecord> competitions = VendorRecords;
+					System.Collections.Generic.List<HeaderRecord> competitions = HeaderRecords;
 					if (VendorActivePredicate == null)
 					{
 						VendorActivePredicate = new System.Func<HeaderRecord, bool>(HasCompetition);
@@ -391,13 +391,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					System.Collections.Generic.IEnumerable<int> ids = System.Linq.Enumerable.Select<HeaderRecord, int>(activeCompetitions, VendorCountSelector);
 					competitionIds.AddRange(ids);
 					int competitionId = System.Linq.Enumerable.Max<int>(competitionIds);
-					System.Collections.Generic.List<HeaderRecord> allCompetitions = VendorRecords;
+					System.Collections.Generic.List<HeaderRecord> allCompetitions = HeaderRecords;
 					if (VendorSortSelector == null)
 					{
 						VendorSortSelector = new System.Func<HeaderRecord, int>(GetCompetitionDpz);
 					}
 					int nextCompetitionDpz = System.Linq.Enumerable.Max<HeaderRecord>(allCompetitions, VendorSortSelector) + 1;
-					System.Collections.Generic.List<ClubRecord> contacts = ContactRecordsSecondary;
+					System.Collections.Generic.List<ClubRecord> contacts = ClubSides;
 					if (ContactFilterPredicate == null)
 					{
 						ContactFilterPredicate = new System.Func<ClubRecord, bool>(HasTeamCode);
@@ -409,7 +409,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					}
 					System.Collections.Generic.IEnumerable<int> codeIndexes = System.Linq.Enumerable.Select<ClubRecord, int>(codedContacts, ContactCountSelector);
 					int maxCodeIndex = System.Linq.Enumerable.Max<int>(codeIndexes);
-					System.Collections.Generic.List<ClubRecord> teams = ContactRecordsSecondary;
+					System.Collections.Generic.List<ClubRecord> teams = ClubSides;
 					if (ContactActivePredicate == null)
 					{
 						ContactActivePredicate = new System.Func<ClubRecord, bool>(HasTeamDce);
@@ -440,29 +440,29 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void ApplyResult(ResultContainer result)
 	{
-		int position = PaymentRecordStore.AppendRecord(SelectedFolder, result.GetRoster());
+		int position = NameStore.AppendRecord(SelectedFolder, result.GetRoster());
 		if (result.GetCaption() == StringResources.LookupString(494049802))
 		{
-			ContractLoader.ReplaceRecord(SelectedFolder, result.GetLedger(), position);
-			this.LoadSeasons();
-			this.LoadContracts();
-			this.BuildContractIndex();
+			FirstNameStore.ReplaceRecord(SelectedFolder, result.GetLedger(), position);
+			this.LoadNames();
+			this.LoadFirstNameRecords();
+			this.BuildAllNames();
 			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494012153), culture), resourceManager.GetString(StringResources.LookupString(494045300), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 		}
 		if (result.GetCaption() == StringResources.LookupString(494049893))
 		{
-			TransferLoader.ReplaceRecord(SelectedFolder, result.GetOption(), position);
-			this.LoadSeasons();
-			this.LoadTransfers();
-			this.BuildContractIndex();
+			SecondNameStore.ReplaceRecord(SelectedFolder, result.GetOption(), position);
+			this.LoadNames();
+			this.LoadSecondNameRecords();
+			this.BuildAllNames();
 			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494012114), culture), resourceManager.GetString(StringResources.LookupString(494045300), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 		}
 		if (result.GetCaption() == StringResources.LookupString(494049879))
 		{
-			AccountRecordStore.ReplaceRecord(SelectedFolder, result.GetCrest(), position);
-			this.LoadSeasons();
-			this.LoadInjuries();
-			this.BuildContractIndex();
+			CommonNameStore.ReplaceRecord(SelectedFolder, result.GetCrest(), position);
+			this.LoadNames();
+			this.LoadCommonNameRecords();
+			this.BuildAllNames();
 			MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494011958), culture), resourceManager.GetString(StringResources.LookupString(494045300), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 		}
 	}
@@ -470,9 +470,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	public void ApplySlot(SlotEntry slot)
 	{
 		ReloadData();
-		ClubLoader.AppendRecord(SelectedFolder, slot.GetProfile());
-		NationLoader.AppendRecord(SelectedFolder, slot.GetActor());
-		ContactRecordStore.SaveChanges(SelectedFolder, ContactRecordsSecondary, ContactRecordsTertiary, OrderCount);
+		PersonStore.AppendRecord(SelectedFolder, slot.GetProfile());
+		DivisionStore.AppendRecord(SelectedFolder, slot.GetActor());
+		ClubStore.SaveChanges(SelectedFolder, ClubSides, NationalSides, ClubCount);
 		ItemSearchBox.Text = string.Empty;
 		SecondSearchBox.Text = string.Empty;
 		ThirdSearchBox.Text = string.Empty;
@@ -486,23 +486,23 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.OnThirdFilterTextChanged((object)null, (System.EventArgs)null);
 		this.OnSecondFilterTextChanged((object)null, (System.EventArgs)null);
 		this.OnFifthFilterTextChanged((object)null, (System.EventArgs)null);
-		this.LoadStaff();
 		this.LoadClubs();
-		this.LoadNations();
-		BatchEntries = ItemCatalogField.Merge(ClubRecords, ContractRecords, PaymentRecords);
-		AuditEntries = ItemCatalogField.Merge(ClubRecords, TransferRecords, PaymentRecords);
-		CostEntries = ItemCatalogField.Merge(ClubRecords, AccountRecords, PaymentRecords);
-		this.LinkClubNames();
+		this.LoadPeople();
+		this.LoadDivisions();
+		FirstNames = RecordMerger.Merge(People, FirstNameRecords, Names);
+		SecondNames = RecordMerger.Merge(People, SecondNameRecords, Names);
+		CommonNames = RecordMerger.Merge(People, CommonNameRecords, Names);
+		this.LinkPersonNames();
 		this.BuildStaffRecords();
-		this.LinkStaffCategories();
+		this.LinkParentNations();
 		this.LinkRatingClubs();
-		ContactRecords = ContactRecordsSecondary;
-		AssistantRecords = ContactRecordsTertiary;
-		this.BuildClubViews();
-		this.BuildClubProfiles();
-		this.BuildStaffGroups();
-		this.BuildContractIndex();
-		this.BuildClubSummaries();
+		Clubs = ClubSides;
+		Nations = NationalSides;
+		this.BuildPersonAliases();
+		this.BuildPersonNames();
+		this.BuildNationalities();
+		this.BuildAllNames();
+		this.SplitPeople();
 		this.BindListViews();
 		dataLoaded = true;
 	}
@@ -512,36 +512,36 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		ReloadData();
 		PlayerRegistrationForm registrationForm = (PlayerRegistrationForm)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494061715)];
 		SaveState record = registrationForm.pendingRecords[0];
-		ClubLoader.AppendRecord(SelectedFolder, record.GetProfile());
-		InvoiceRecordStore.AppendRecord(SelectedFolder, record.GetBadge());
+		PersonStore.AppendRecord(SelectedFolder, record.GetProfile());
+		BadgeStore.AppendRecord(SelectedFolder, record.GetBadge());
 		if (record.GetActive())
 		{
-			CoachLoader.AppendRecord(SelectedFolder, record.GetEmblem());
+			CoachStore.AppendRecord(SelectedFolder, record.GetEmblem());
 		}
 		if (record.GetLocked())
 		{
-			NoteRecordStore.AppendRecord(SelectedFolder, record.GetRank());
+			ScoutStore.AppendRecord(SelectedFolder, record.GetRank());
 		}
 		if (record.GetHidden())
 		{
-			ForecastRecordStore.AppendRecord(SelectedFolder, record.GetRecord());
+			PhysioStore.AppendRecord(SelectedFolder, record.GetRecord());
 		}
 		this.LoadCoaches();
 		this.LoadScouts();
 		this.LoadPhysio();
-		this.LoadMedical();
-		this.LoadClubs();
-		BatchEntries = ItemCatalogField.Merge(ClubRecords, ContractRecords, PaymentRecords);
-		AuditEntries = ItemCatalogField.Merge(ClubRecords, TransferRecords, PaymentRecords);
-		CostEntries = ItemCatalogField.Merge(ClubRecords, AccountRecords, PaymentRecords);
-		this.LinkClubNames();
-		ContactRecords = ContactRecordsSecondary;
-		AssistantRecords = ContactRecordsTertiary;
-		this.BuildClubViews();
-		this.BuildClubProfiles();
-		this.BuildStaffGroups();
-		this.BuildContractIndex();
-		this.BuildClubSummaries();
+		this.LoadBadges();
+		this.LoadPeople();
+		FirstNames = RecordMerger.Merge(People, FirstNameRecords, Names);
+		SecondNames = RecordMerger.Merge(People, SecondNameRecords, Names);
+		CommonNames = RecordMerger.Merge(People, CommonNameRecords, Names);
+		this.LinkPersonNames();
+		Clubs = ClubSides;
+		Nations = NationalSides;
+		this.BuildPersonAliases();
+		this.BuildPersonNames();
+		this.BuildNationalities();
+		this.BuildAllNames();
+		this.SplitPeople();
 		this.ResolveCoachingNames();
 		this.ResolveScoutNames();
 		this.ResolvePhysioNames();
@@ -551,22 +551,22 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	public void ApplyPackage(PackageSet package)
 	{
 		ReloadData();
-		PlayerLoader.AppendRecord(SelectedFolder, package.GetTally());
-		VendorRecordStore.AppendRecord(SelectedFolder, package.GetHeader());
-		ContactRecordStore.AppendRecord(SelectedFolder, package.GetShield());
-		this.LoadPlayers();
-		this.LoadYouth();
-		this.LoadStaff();
+		CityStore.AppendRecord(SelectedFolder, package.GetTally());
+		HeaderStore.AppendRecord(SelectedFolder, package.GetHeader());
+		ClubStore.AppendRecord(SelectedFolder, package.GetShield());
+		this.LoadCities();
+		this.LoadHeaders();
+		this.LoadClubs();
 		this.BuildStaffRecords();
-		this.LinkStaffCategories();
-		ContactRecords = ContactRecordsSecondary;
-		AssistantRecords = ContactRecordsTertiary;
-		this.BuildClubViews();
-		this.BuildClubProfiles();
-		this.BuildStaffGroups();
-		this.BuildContractIndex();
+		this.LinkParentNations();
+		Clubs = ClubSides;
+		Nations = NationalSides;
+		this.BuildPersonAliases();
+		this.BuildPersonNames();
+		this.BuildNationalities();
+		this.BuildAllNames();
 		this.BindListViews();
-		this.LoadPlayerDetails();
+		this.LoadCityNames();
 	}
 	
 	public void AddCoachRecord(short id, byte kind)
@@ -690,59 +690,59 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			primarySortState.progressBar.Value = 22;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			PlayerLoader.Save(SelectedFolder, PlayerRecords, ContactCount);
+			CityStore.Save(SelectedFolder, Cities, CityCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494012006), culture);
 			primarySortState.progressBar.Value = 33;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			ContactRecordStore.SaveChanges(SelectedFolder, ContactRecordsSecondary, ContactRecordsTertiary, OrderCount);
+			ClubStore.SaveChanges(SelectedFolder, ClubSides, NationalSides, ClubCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011995), culture);
 			primarySortState.progressBar.Value = 44;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			CustomerRecordStore.Save(SelectedFolder, CustomerRecords, DocumentCount);
+			OfficialStore.Save(SelectedFolder, Officials, OfficialCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011834), culture);
 			primarySortState.progressBar.Value = 50;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			CoachLoader.Save(SelectedFolder, CoachRecords, CoachCount);
+			CoachStore.Save(SelectedFolder, CoachRecords, CoachCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011807), culture);
 			primarySortState.progressBar.Value = 55;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(100);
-			ClubStaffLoader.Save(SelectedFolder, ClubStaffRecords, ClubStaffCount);
+			ClubStaffStore.Save(SelectedFolder, ClubStaffRecords, ClubStaffCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011891), culture);
 			primarySortState.progressBar.Value = 66;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			InvoiceRecordStore.Save(SelectedFolder, InvoiceRecords, MedicalCount);
+			BadgeStore.Save(SelectedFolder, Badges, BadgeCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011860), culture);
 			primarySortState.progressBar.Value = 77;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
 			// Every person once, in the order loaded: the split lists hold a player who is also staff twice,
 			// a person who is neither not at all, and a player added after the staff ahead of them.
-			ClubLoader.SaveChanges(SelectedFolder, ClubRecords, new System.Collections.Generic.List<Player>(), ClubCount);
+			PersonStore.SaveChanges(SelectedFolder, People, new System.Collections.Generic.List<Player>(), PersonCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011848), culture);
 			primarySortState.progressBar.Value = 79;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			ForecastRecordStore.Save(SelectedFolder, PhysioRecords, PhysioCount);
+			PhysioStore.Save(SelectedFolder, PhysioRecords, PhysioCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011692), culture);
 			primarySortState.progressBar.Value = 88;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			NationLoader.Save(SelectedFolder, Divisions, CustomerCount);
+			DivisionStore.Save(SelectedFolder, Divisions, DivisionCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011648), culture);
 			primarySortState.progressBar.Value = 89;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			NoteRecordStore.Save(SelectedFolder, ScoutRecords, ScoutCount);
+			ScoutStore.Save(SelectedFolder, ScoutRecords, ScoutCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011749), culture);
 			primarySortState.progressBar.Value = 99;
 			primarySortState.Refresh();
 			System.Threading.Thread.Sleep(500);
-			VendorRecordStore.Save(SelectedFolder, VendorRecords, PaymentCount);
+			HeaderStore.Save(SelectedFolder, HeaderRecords, HeaderCount);
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011736), culture);
 			primarySortState.progressBar.Value = 100;
 			System.Threading.Thread.Sleep(1500);
@@ -756,19 +756,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.LoadCoaches();
 		this.LoadScouts();
 		this.LoadPhysio();
-		this.LoadMedical();
-		this.LoadClubs();
-		BatchEntries = ItemCatalogField.Merge(ClubRecords, ContractRecords, PaymentRecords);
-		AuditEntries = ItemCatalogField.Merge(ClubRecords, TransferRecords, PaymentRecords);
-		CostEntries = ItemCatalogField.Merge(ClubRecords, AccountRecords, PaymentRecords);
-		this.LinkClubNames();
-		ContactRecords = ContactRecordsSecondary;
-		AssistantRecords = ContactRecordsTertiary;
-		this.BuildClubViews();
-		this.BuildClubProfiles();
-		this.BuildStaffGroups();
-		this.BuildContractIndex();
-		this.BuildClubSummaries();
+		this.LoadBadges();
+		this.LoadPeople();
+		FirstNames = RecordMerger.Merge(People, FirstNameRecords, Names);
+		SecondNames = RecordMerger.Merge(People, SecondNameRecords, Names);
+		CommonNames = RecordMerger.Merge(People, CommonNameRecords, Names);
+		this.LinkPersonNames();
+		Clubs = ClubSides;
+		Nations = NationalSides;
+		this.BuildPersonAliases();
+		this.BuildPersonNames();
+		this.BuildNationalities();
+		this.BuildAllNames();
+		this.SplitPeople();
 		this.BindListViews();
 	}
 	

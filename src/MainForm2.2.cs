@@ -14,7 +14,7 @@ using System.Threading;
 using System.Windows.Forms;
 
 public sealed partial class MainForm2 : Form {
-    public List<Ground> GroundRecords;
+    public List<Ground> Grounds;
     public int PhysioCount;
 
     /// <summary>
@@ -208,21 +208,21 @@ public sealed partial class MainForm2 : Form {
         ((BackgroundWorker)sender).ReportProgress(25, this.resourceManager.GetString(StringResources.LookupString(494068020), this.culture));
         this.LoadCoaches();
         ((BackgroundWorker)sender).ReportProgress(25, this.resourceManager.GetString(StringResources.LookupString(494068012), this.culture));
-        this.LoadPlayers();
+        this.LoadCities();
         ((BackgroundWorker)sender).ReportProgress(30, this.resourceManager.GetString(StringResources.LookupString(494067973), this.culture));
-        this.LoadStaff();
+        this.LoadClubs();
         ((BackgroundWorker)sender).ReportProgress(35, this.resourceManager.GetString(StringResources.LookupString(494068083), this.culture));
-        this.LoadRatings();
+        this.LoadGrounds();
         ((BackgroundWorker)sender).ReportProgress(40, this.resourceManager.GetString(StringResources.LookupString(494068052), this.culture));
         this.LoadOfficials();
         ((BackgroundWorker)sender).ReportProgress(45, this.resourceManager.GetString(StringResources.LookupString(494068043), this.culture));
         this.LoadClubStaff();
         ((BackgroundWorker)sender).ReportProgress(50, this.resourceManager.GetString(StringResources.LookupString(494067875), this.culture));
-        this.LoadMedical();
+        this.LoadBadges();
         ((BackgroundWorker)sender).ReportProgress(55, this.resourceManager.GetString(StringResources.LookupString(494067865), this.culture));
-        this.LoadClubs();
+        this.LoadPeople();
         ((BackgroundWorker)sender).ReportProgress(60, this.resourceManager.GetString(StringResources.LookupString(494067964), this.culture));
-        this.LoadNations();
+        this.LoadDivisions();
         ((BackgroundWorker)sender).ReportProgress(61, this.resourceManager.GetString(StringResources.LookupString(494067924), this.culture));
         this.LoadLeagues();
         ((BackgroundWorker)sender).ReportProgress(62, this.resourceManager.GetString(StringResources.LookupString(494010421), this.culture));
@@ -230,48 +230,48 @@ public sealed partial class MainForm2 : Form {
         ((BackgroundWorker)sender).ReportProgress(62, this.resourceManager.GetString(StringResources.LookupString(494010413), this.culture));
         this.LoadScouts();
         ((BackgroundWorker)sender).ReportProgress(65, this.resourceManager.GetString(StringResources.LookupString(494067765), this.culture));
-        this.LoadYouth();
+        this.LoadHeaders();
         ((BackgroundWorker)sender).ReportProgress(70, this.resourceManager.GetString(StringResources.LookupString(494067756), this.culture));
-        this.LoadSeasons();
+        this.LoadNames();
         ((BackgroundWorker)sender).ReportProgress(75, this.resourceManager.GetString(StringResources.LookupString(494067719), this.culture));
-        this.LoadContracts();
-        this.LoadTransfers();
-        this.LoadInjuries();
+        this.LoadFirstNameRecords();
+        this.LoadSecondNameRecords();
+        this.LoadCommonNameRecords();
         ((BackgroundWorker)sender).ReportProgress(80, this.resourceManager.GetString(StringResources.LookupString(494067835), this.culture));
-        // These merges read ClubRecords, ContractRecords, TransferRecords, AccountRecords and
-        // PaymentRecords, so every load above must finish first.
-        this.BatchEntries = this.ItemCatalogField.Merge(this.ClubRecords, this.ContractRecords, this.PaymentRecords);
-        this.AuditEntries = this.ItemCatalogField.Merge(this.ClubRecords, this.TransferRecords, this.PaymentRecords);
-        this.CostEntries = this.ItemCatalogField.Merge(this.ClubRecords, this.AccountRecords, this.PaymentRecords);
-        this.LinkClubNames();
+        // These merges read People, FirstNameRecords, SecondNameRecords, CommonNameRecords and
+        // Names, so every load above must finish first.
+        this.FirstNames = this.RecordMerger.Merge(this.People, this.FirstNameRecords, this.Names);
+        this.SecondNames = this.RecordMerger.Merge(this.People, this.SecondNameRecords, this.Names);
+        this.CommonNames = this.RecordMerger.Merge(this.People, this.CommonNameRecords, this.Names);
+        this.LinkPersonNames();
         ((BackgroundWorker)sender).ReportProgress(83, this.resourceManager.GetString(StringResources.LookupString(494010394), this.culture));
         this.ResolveCoachingNames();
         this.ResolveScoutNames();
         this.ResolvePhysioNames();
         ((BackgroundWorker)sender).ReportProgress(85, this.resourceManager.GetString(StringResources.LookupString(494067784), this.culture));
         this.BuildStaffRecords();
-        this.LinkStaffCategories();
+        this.LinkParentNations();
         ((BackgroundWorker)sender).ReportProgress(88, StringResources.LookupString(494069737));
         this.LinkRatingClubs();
         ((BackgroundWorker)sender).ReportProgress(90, this.resourceManager.GetString(StringResources.LookupString(494069704), this.culture));
-        // From here on ContactRecords holds only the Category 0 rows, and AssistantRecords holds
-        // the rest. BuildStaffRecords and LinkStaffCategories above have already walked the full
+        // From here on Clubs holds only the Category 0 rows, and Nations holds
+        // the rest. BuildStaffRecords and LinkParentNations above have already walked the full
         // list.
-        this.ContactRecords = this.ContactRecordsSecondary;
-        this.AssistantRecords = this.ContactRecordsTertiary;
-        this.BuildClubViews();
-        this.BuildClubProfiles();
-        this.BuildStaffGroups();
-        this.BuildContractIndex();
+        this.Clubs = this.ClubSides;
+        this.Nations = this.NationalSides;
+        this.BuildPersonAliases();
+        this.BuildPersonNames();
+        this.BuildNationalities();
+        this.BuildAllNames();
         ((BackgroundWorker)sender).ReportProgress(95, this.resourceManager.GetString(StringResources.LookupString(494069551), this.culture));
-        this.BuildClubSummaries();
+        this.SplitPeople();
         ((BackgroundWorker)sender).ReportProgress(98, this.resourceManager.GetString(StringResources.LookupString(494010480), this.culture));
         this.BindListViews();
         this.ConfigureColumnGetters();
         ((BackgroundWorker)sender).ReportProgress(98, this.resourceManager.GetString(StringResources.LookupString(494010479), this.culture));
         // Player details are optional and run last, after the list views are bound.
-        if (this.IncludePlayerDetails) {
-            this.LoadPlayerDetails();
+        if (this.IncludeCityNames) {
+            this.LoadCityNames();
         }
         // Set only after every step has run, so it marks a complete load.
         this.dataLoaded = true;
@@ -299,162 +299,162 @@ public sealed partial class MainForm2 : Form {
     }
 
     private void LoadCoaches() {
-        RecordSet<CoachRecord> records = this.CoachLoader.Load(this.SelectedFolder);
+        RecordSet<CoachRecord> records = this.CoachStore.Load(this.SelectedFolder);
         this.CoachCount = records.GetCount();
         this.CoachRecords = records.GetRecords();
     }
 
-    private void LoadPlayers() {
-        RecordSet<CityInfo> records = this.PlayerLoader.Load(this.SelectedFolder);
-        this.ContactCount = records.GetCount();
-        this.PlayerRecords = records.GetRecords();
+    private void LoadCities() {
+        RecordSet<CityInfo> records = this.CityStore.Load(this.SelectedFolder);
+        this.CityCount = records.GetCount();
+        this.Cities = records.GetRecords();
     }
 
-    private void LoadStaff() {
-        RecordSet<ClubRecord> records = this.ContactRecordStore.Load(this.SelectedFolder);
-        this.OrderCount = records.GetCount();
-        this.ContactRecords = records.GetRecords();
+    private void LoadClubs() {
+        RecordSet<ClubRecord> records = this.ClubStore.Load(this.SelectedFolder);
+        this.ClubCount = records.GetCount();
+        this.Clubs = records.GetRecords();
     }
 
-    private void LoadRatings() {
-        RecordSet<Ground> records = this.RatingLoader.Load(this.SelectedFolder);
+    private void LoadGrounds() {
+        RecordSet<Ground> records = this.GroundStore.Load(this.SelectedFolder);
         this.RatingCount = records.GetCount();
-        this.GroundRecords = records.GetRecords();
+        this.Grounds = records.GetRecords();
     }
 
     private void LoadOfficials() {
-        RecordSet<CharacterData> records = this.CustomerRecordStore.Load(this.SelectedFolder);
-        this.DocumentCount = records.GetCount();
-        this.CustomerRecords = records.GetRecords();
+        RecordSet<CharacterData> records = this.OfficialStore.Load(this.SelectedFolder);
+        this.OfficialCount = records.GetCount();
+        this.Officials = records.GetRecords();
     }
 
     private void LoadClubStaff() {
-        RecordSet<ClubStaffRecord> records = this.ClubStaffLoader.Load(this.SelectedFolder);
+        RecordSet<ClubStaffRecord> records = this.ClubStaffStore.Load(this.SelectedFolder);
         this.ClubStaffCount = records.GetCount();
         this.ClubStaffRecords = records.GetRecords();
     }
 
-    private void LoadMedical() {
-        RecordSet<Badge> records = this.InvoiceRecordStore.Load(this.SelectedFolder);
-        this.MedicalCount = records.GetCount();
-        this.InvoiceRecords = records.GetRecords();
+    private void LoadBadges() {
+        RecordSet<Badge> records = this.BadgeStore.Load(this.SelectedFolder);
+        this.BadgeCount = records.GetCount();
+        this.Badges = records.GetRecords();
     }
 
-    private void LoadClubs() {
-        RecordSet<Player> records = this.ClubLoader.Load(this.SelectedFolder);
-        this.ClubCount = records.GetCount();
+    private void LoadPeople() {
+        RecordSet<Player> records = this.PersonStore.Load(this.SelectedFolder);
+        this.PersonCount = records.GetCount();
         this.ClubCode = records.GetCode();
-        this.ClubRecords = records.GetRecords();
+        this.People = records.GetRecords();
     }
 
-    private void LoadNations() {
-        RecordSet<ActorData> records = this.NationLoader.Load(this.SelectedFolder);
-        this.CustomerCount = records.GetCount();
+    private void LoadDivisions() {
+        RecordSet<ActorData> records = this.DivisionStore.Load(this.SelectedFolder);
+        this.DivisionCount = records.GetCount();
         this.Divisions = records.GetRecords();
     }
 
     private void LoadLeagues() {
-        RecordSet<StatBlock> records = this.DocumentRecordStore.Load(this.SelectedFolder);
+        RecordSet<StatBlock> records = this.StatBlockStore.Load(this.SelectedFolder);
         this.LeagueCount = records.GetCount();
-        this.DocumentRecords = records.GetRecords();
+        this.StatBlocks = records.GetRecords();
     }
 
     private void LoadPhysio() {
-        RecordSet<TeamRecord> records = this.ForecastRecordStore.Load(this.SelectedFolder);
+        RecordSet<TeamRecord> records = this.PhysioStore.Load(this.SelectedFolder);
         this.PhysioCount = records.GetCount();
         this.PhysioRecords = records.GetRecords();
     }
 
     private void LoadScouts() {
-        RecordSet<RankRecord> records = this.NoteRecordStore.Load(this.SelectedFolder);
+        RecordSet<RankRecord> records = this.ScoutStore.Load(this.SelectedFolder);
         this.ScoutCount = records.GetCount();
         this.ScoutRecords = records.GetRecords();
     }
 
-    private void LoadYouth() {
-        RecordSet<HeaderRecord> records = this.VendorRecordStore.Load(this.SelectedFolder);
-        this.PaymentCount = records.GetCount();
-        this.VendorRecords = records.GetRecords();
+    private void LoadHeaders() {
+        RecordSet<HeaderRecord> records = this.HeaderStore.Load(this.SelectedFolder);
+        this.HeaderCount = records.GetCount();
+        this.HeaderRecords = records.GetRecords();
     }
 
-    private void LoadSeasons() {
-        RecordSet<NameEntry> records = this.PaymentRecordStore.Load(this.SelectedFolder);
-        this.InvoiceCount = records.GetCount();
-        this.PaymentRecords = records.GetRecords();
+    private void LoadNames() {
+        RecordSet<NameEntry> records = this.NameStore.Load(this.SelectedFolder);
+        this.NameCount = records.GetCount();
+        this.Names = records.GetRecords();
     }
 
-    private void LoadContracts() {
-        RecordSet<ContractRecord> records = this.ContractLoader.Load(this.SelectedFolder);
-        this.ContractCount = records.GetCount();
-        this.ContractRecords = records.GetRecords();
+    private void LoadFirstNameRecords() {
+        RecordSet<ContractRecord> records = this.FirstNameStore.Load(this.SelectedFolder);
+        this.FirstNameCount = records.GetCount();
+        this.FirstNameRecords = records.GetRecords();
     }
 
-    private void LoadTransfers() {
-        RecordSet<OptionalRecord> records = this.TransferLoader.Load(this.SelectedFolder);
-        this.TransferCount = records.GetCount();
-        this.TransferRecords = records.GetRecords();
+    private void LoadSecondNameRecords() {
+        RecordSet<OptionalRecord> records = this.SecondNameStore.Load(this.SelectedFolder);
+        this.SecondNameCount = records.GetCount();
+        this.SecondNameRecords = records.GetRecords();
     }
 
-    private void LoadInjuries() {
-        RecordSet<AccountRecord> records = this.AccountRecordStore.Load(this.SelectedFolder);
-        this.AccountCount = records.GetCount();
-        this.AccountRecords = records.GetRecords();
+    private void LoadCommonNameRecords() {
+        RecordSet<AccountRecord> records = this.CommonNameStore.Load(this.SelectedFolder);
+        this.CommonNameCount = records.GetCount();
+        this.CommonNameRecords = records.GetRecords();
     }
 
-    private void LoadPlayerDetails() {
-        ListHolder<CityInfo> holder = this.LookupField.GetCities(this.PlayerRecords);
-        this.PlayerSubset = holder.GetItems();
+    private void LoadCityNames() {
+        ListHolder<CityInfo> holder = this.CityFinder.GetCities(this.Cities);
+        this.NamedCities = holder.GetItems();
         this.LoadCityLocations();
     }
 
     private void LoadCityLocations() {
-        this.CityLocations = this.LookupField.GetCities();
+        this.CityLocations = this.CityFinder.GetCities();
     }
 
-    private void BuildClubViews() {
-        this.ClubViews = this.ClubIndexer.BuildAliases(this.ClubRecords);
+    private void BuildPersonAliases() {
+        this.PersonAliases = this.ClubIndexer.BuildAliases(this.People);
     }
 
-    private void BuildClubProfiles() {
-        this.AdjustmentEntries = this.ClubIndexer.BuildNames(this.ClubRecords);
+    private void BuildPersonNames() {
+        this.PersonNames = this.ClubIndexer.BuildNames(this.People);
     }
 
-    private void BuildStaffGroups() {
-        this.LedgerEntries = this.CategoryField.ExtractNationalities(this.ContactRecordsTertiary);
+    private void BuildNationalities() {
+        this.Nationalities = this.NationalityGrouper.ExtractNationalities(this.NationalSides);
     }
 
-    private void BuildContractIndex() {
-        this.BatchEntriesSecondary = this.ItemCatalogField.Merge(this.ContractRecords, this.PaymentRecords);
-        this.AuditEntriesSecondary = this.ItemCatalogField.Merge(this.TransferRecords, this.PaymentRecords);
-        this.CostEntriesSecondary = this.ItemCatalogField.Merge(this.AccountRecords, this.PaymentRecords);
+    private void BuildAllNames() {
+        this.AllFirstNames = this.RecordMerger.Merge(this.FirstNameRecords, this.Names);
+        this.AllSecondNames = this.RecordMerger.Merge(this.SecondNameRecords, this.Names);
+        this.AllCommonNames = this.RecordMerger.Merge(this.CommonNameRecords, this.Names);
     }
 
     /// <summary>
-    /// Each Player in ClubRecords gets its first, second and common name from the merged lists.
+    /// Each Player in People gets its first, second and common name from the merged lists.
     /// This must run after the three Merge calls and before anything that reads Player.FullName.
     /// </summary>
-    private void LinkClubNames() {
+    private void LinkPersonNames() {
         Predicate<FirstName> firstNameMatch = null;
         Predicate<SecondName> secondNameMatch = null;
         Predicate<CommonName> commonNameMatch = null;
         ClubRowContext context = new ClubRowContext();
         // The three predicates are created once but bound to the shared context. Updating
         // context.Player each pass makes the same delegate match the current player.
-        using (List<Player>.Enumerator enumerator = this.ClubRecords.GetEnumerator()) {
+        using (List<Player>.Enumerator enumerator = this.People.GetEnumerator()) {
             while (enumerator.MoveNext()) {
                 context.Player = enumerator.Current;
                 if (firstNameMatch == null) {
                     firstNameMatch = new Predicate<FirstName>(context.Matches);
                 }
-                FirstName firstName = this.BatchEntries.Find(firstNameMatch);
+                FirstName firstName = this.FirstNames.Find(firstNameMatch);
                 if (secondNameMatch == null) {
                     secondNameMatch = new Predicate<SecondName>(context.Matches);
                 }
-                SecondName secondName = this.AuditEntries.Find(secondNameMatch);
+                SecondName secondName = this.SecondNames.Find(secondNameMatch);
                 if (commonNameMatch == null) {
                     commonNameMatch = new Predicate<CommonName>(context.Matches);
                 }
-                CommonName commonName = this.CostEntries.Find(commonNameMatch);
+                CommonName commonName = this.CommonNames.Find(commonNameMatch);
                 // A FirstNameId of -1 means the player has no first name, so FirstName is set to
                 // empty rather than looked up.
                 if (context.Player.FirstNameId != -1) {
@@ -515,12 +515,12 @@ public sealed partial class MainForm2 : Form {
     }
 
     /// <summary>
-    /// Fills in names and status text on each staff row and splits ContactRecords into two lists by
-    /// Category. It reads Player.FullName, so LinkClubNames must have run first.
+    /// Fills in names and status text on each staff row and splits Clubs into two lists by
+    /// Category. It reads Player.FullName, so LinkPersonNames must have run first.
     /// </summary>
     private void BuildStaffRecords() {
-        this.ContactRecordsSecondary = new List<ClubRecord>();
-        this.ContactRecordsTertiary = new List<ClubRecord>();
+        this.ClubSides = new List<ClubRecord>();
+        this.NationalSides = new List<ClubRecord>();
         // One delegate per member slot, created lazily and bound to the shared context. Each
         // delegate follows context.Team as it changes.
         Func<Player, bool> member1Match = null;
@@ -535,79 +535,79 @@ public sealed partial class MainForm2 : Form {
         Func<Player, bool> member10Match = null;
         Func<Player, bool> member11Match = null;
         StaffRowContext context = new StaffRowContext();
-        using (List<ClubRecord>.Enumerator enumerator = this.ContactRecords.GetEnumerator()) {
+        using (List<ClubRecord>.Enumerator enumerator = this.Clubs.GetEnumerator()) {
             while (enumerator.MoveNext()) {
                 context.Team = enumerator.Current;
-                // LinkedPlayerIndex is a position in ClubRecords, not an id, and -1 means no
+                // LinkedPlayerIndex is a position in People, not an id, and -1 means no
                 // linked player. The MemberId slots below are matched by predicate instead.
                 if (context.Team.LinkedPlayerIndex != -1) {
-                    context.Team.LinkedPlayerName = this.ClubRecords[(int)context.Team.LinkedPlayerIndex].FullName;
+                    context.Team.LinkedPlayerName = this.People[(int)context.Team.LinkedPlayerIndex].FullName;
                 }
                 if (context.Team.MemberId1 != -1) {
                     if (member1Match == null) {
                         member1Match = new Func<Player, bool>(context.MatchesMember1);
                     }
-                    context.Team.SetMemberName1(Enumerable.Where<Player>(this.ClubRecords, member1Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName1(Enumerable.Where<Player>(this.People, member1Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId2 != -1) {
                     if (member2Match == null) {
                         member2Match = new Func<Player, bool>(context.MatchesMember2);
                     }
-                    context.Team.SetMemberName2(Enumerable.Where<Player>(this.ClubRecords, member2Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName2(Enumerable.Where<Player>(this.People, member2Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId3 != -1) {
                     if (member3Match == null) {
                         member3Match = new Func<Player, bool>(context.MatchesMember3);
                     }
-                    context.Team.SetMemberName3(Enumerable.Where<Player>(this.ClubRecords, member3Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName3(Enumerable.Where<Player>(this.People, member3Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId4 != -1) {
                     if (member4Match == null) {
                         member4Match = new Func<Player, bool>(context.MatchesMember4);
                     }
-                    context.Team.SetMemberName4(Enumerable.Where<Player>(this.ClubRecords, member4Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName4(Enumerable.Where<Player>(this.People, member4Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId5 != -1) {
                     if (member5Match == null) {
                         member5Match = new Func<Player, bool>(context.MatchesMember5);
                     }
-                    context.Team.SetMemberName5(Enumerable.Where<Player>(this.ClubRecords, member5Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName5(Enumerable.Where<Player>(this.People, member5Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId6 != -1) {
                     if (member6Match == null) {
                         member6Match = new Func<Player, bool>(context.MatchesMember6);
                     }
-                    context.Team.SetMemberName6(Enumerable.Where<Player>(this.ClubRecords, member6Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName6(Enumerable.Where<Player>(this.People, member6Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId7 != -1) {
                     if (member7Match == null) {
                         member7Match = new Func<Player, bool>(context.MatchesMember7);
                     }
-                    context.Team.SetMemberName7(Enumerable.Where<Player>(this.ClubRecords, member7Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName7(Enumerable.Where<Player>(this.People, member7Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId8 != -1) {
                     if (member8Match == null) {
                         member8Match = new Func<Player, bool>(context.MatchesMember8);
                     }
-                    context.Team.SetMemberName8(Enumerable.Where<Player>(this.ClubRecords, member8Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName8(Enumerable.Where<Player>(this.People, member8Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId9 != -1) {
                     if (member9Match == null) {
                         member9Match = new Func<Player, bool>(context.MatchesMember9);
                     }
-                    context.Team.SetMemberName9(Enumerable.Where<Player>(this.ClubRecords, member9Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName9(Enumerable.Where<Player>(this.People, member9Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId10 != -1) {
                     if (member10Match == null) {
                         member10Match = new Func<Player, bool>(context.MatchesMember10);
                     }
-                    context.Team.SetMemberName10(Enumerable.Where<Player>(this.ClubRecords, member10Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName10(Enumerable.Where<Player>(this.People, member10Match).FirstOrDefault<Player>().FullName);
                 }
                 if (context.Team.MemberId11 != -1) {
                     if (member11Match == null) {
                         member11Match = new Func<Player, bool>(context.MatchesMember11);
                     }
-                    context.Team.SetMemberName11(Enumerable.Where<Player>(this.ClubRecords, member11Match).FirstOrDefault<Player>().FullName);
+                    context.Team.SetMemberName11(Enumerable.Where<Player>(this.People, member11Match).FirstOrDefault<Player>().FullName);
                 }
                 // Only statuses -2 to 2 get a text. Any other value leaves StatusText as it was.
                 switch (context.Team.Status) {
@@ -634,10 +634,10 @@ public sealed partial class MainForm2 : Form {
                 // Category 0 goes to the secondary list and every other category to the tertiary
                 // list. Each row lands in exactly one of them.
                 if (context.Team.Category == 0) {
-                    this.ContactRecordsSecondary.Add(context.Team);
+                    this.ClubSides.Add(context.Team);
                 }
                 else {
-                    this.ContactRecordsTertiary.Add(context.Team);
+                    this.NationalSides.Add(context.Team);
                 }
             }
         }
@@ -647,16 +647,16 @@ public sealed partial class MainForm2 : Form {
     /// The parent is looked up only among tertiary rows, so BuildStaffRecords must run first to
     /// fill that list.
     /// </summary>
-    private void LinkStaffCategories() {
+    private void LinkParentNations() {
         Predicate<ClubRecord> parentMatch = null;
         StaffCategoryContext context = new StaffCategoryContext();
-        using (List<ClubRecord>.Enumerator enumerator = this.ContactRecords.GetEnumerator()) {
+        using (List<ClubRecord>.Enumerator enumerator = this.Clubs.GetEnumerator()) {
             while (enumerator.MoveNext()) {
                 context.Team = enumerator.Current;
                 if (parentMatch == null) {
                     parentMatch = new Predicate<ClubRecord>(context.MatchesParent);
                 }
-                ClubRecord parent = this.ContactRecordsTertiary.Find(parentMatch);
+                ClubRecord parent = this.NationalSides.Find(parentMatch);
                 // The lookup result is used only when ParentIndex is not -1. A row without a
                 // parent gets an empty ParentName.
                 if (context.Team.ParentIndex == -1) {
@@ -673,30 +673,30 @@ public sealed partial class MainForm2 : Form {
     }
 
     /// <summary>
-    /// GroundIndex is a position in GroundRecords, and -1 leaves AssignedGround unset.
-    /// GroundRecords must be loaded before this runs.
+    /// GroundIndex is a position in Grounds, and -1 leaves AssignedGround unset.
+    /// Grounds must be loaded before this runs.
     /// </summary>
     private void LinkRatingClubs() {
         foreach (ClubStaffRecord staff in this.ClubStaffRecords) {
             if (staff.GroundIndex != -1) {
-                staff.AssignedGround = this.GroundRecords[(int)staff.GroundIndex];
+                staff.AssignedGround = this.Grounds[(int)staff.GroundIndex];
             }
         }
     }
 
-    private void BuildClubSummaries() {
-        ClubSplitResult<Player> split = this.ClubSplitter.BuildGroups(this.ClubRecords);
-        this.ClubSummaries = split.GetSummaries();
-        this.ClubDetails = split.GetDetails();
-        this.ClubOverviews = this.ItemCatalogField.Merge(this.ClubRecords);
+    private void SplitPeople() {
+        ClubSplitResult<Player> split = this.PeopleSplitter.BuildGroups(this.People);
+        this.Players = split.GetSummaries();
+        this.Staff = split.GetDetails();
+        this.ClubOverviews = this.RecordMerger.Merge(this.People);
     }
 
     private void BindListViews() {
-        this.FifthObjectList.SetObjects(this.ClubSummaries);
-        this.HistoryObjectList.SetObjects(this.ClubDetails);
-        this.ItemObjectList.SetObjects(this.ContactRecordsSecondary);
-        this.FourthObjectList.SetObjects(this.AssistantRecords);
-        this.ThirdObjectList.SetObjects(this.CustomerRecords);
-        this.SecondObjectList.SetObjects(this.GroundRecords);
+        this.FifthObjectList.SetObjects(this.Players);
+        this.HistoryObjectList.SetObjects(this.Staff);
+        this.ItemObjectList.SetObjects(this.ClubSides);
+        this.FourthObjectList.SetObjects(this.Nations);
+        this.ThirdObjectList.SetObjects(this.Officials);
+        this.SecondObjectList.SetObjects(this.Grounds);
     }
 }

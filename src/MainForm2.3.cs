@@ -98,20 +98,20 @@ public sealed partial class MainForm2 : Form
             // Groups players by picture id and keeps what SkipFirstPlayer returns from each group.
             // Its count is the player figure shown in the final message, not the number of lines
             // written.
-            List<Player> duplicatePlayers = ClubRecords.GroupBy(GetPictureId).SelectMany(SkipFirstPlayer).ToList();
+            List<Player> duplicatePlayers = People.GroupBy(GetPictureId).SelectMany(SkipFirstPlayer).ToList();
             // Joins every player back against that list by picture id. A player matches once for
             // each kept entry with its id. For example, if SkipFirstPlayer drops only the first of
             // three players with the same id, 2 entries are kept and all 3 players are written
             // twice, giving 6 lines.
-            List<Player> sharedPlayers = ClubRecords
+            List<Player> sharedPlayers = People
                 .Join(duplicatePlayers, GetPlayerPictureId, GetPlayerPictureIdKey, PairPlayers)
                 .OrderBy(GetPairedPlayerId)
                 .Select(GetPairedPlayer)
                 .ToList();
 
             // The same grouping and join is applied to clubs, keyed by team code.
-            List<ClubRecord> duplicateClubs = ContactRecords.GroupBy(GetTeamCode).SelectMany(SkipFirstPlayer).ToList();
-            List<ClubRecord> sharedClubs = ContactRecords
+            List<ClubRecord> duplicateClubs = Clubs.GroupBy(GetTeamCode).SelectMany(SkipFirstPlayer).ToList();
+            List<ClubRecord> sharedClubs = Clubs
                 .Join(duplicateClubs, GetTeamCodeValue, GetTeamCodeKey, PairTeams)
                 .OrderBy(GetPairedPlayerId)
                 .Select(GetPairedTeam)
@@ -439,16 +439,16 @@ public sealed partial class MainForm2 : Form
             // editor. e.Model must be a ClubRecord, otherwise the cast throws.
             ItemClickState clickState = new ItemClickState();
             clickState.Team = (ClubRecord)e.Model;
-            HeaderRecord header = VendorRecords.Find(clickState.MatchesPrimaryRecord);
+            HeaderRecord header = HeaderRecords.Find(clickState.MatchesPrimaryRecord);
             short coachCount = (short)CoachRecords.Count;
             short scoutCount = (short)ScoutRecords.Count;
             short physioCount = (short)PhysioRecords.Count;
             // The panel list is disabled while the embedded editor is open.
             ArchiveListView.Enabled = false;
-            // header.Flag is cast to int and used as an index into PlayerRecords. If Find returns
+            // header.Flag is cast to int and used as an index into Cities. If Find returns
             // no header, or Flag is outside the list, this line throws. The staff counts are
             // narrowed to short, so a count above 32767 wraps around.
-            searchIndex = new StaffEditorForm(clickState.Team, VendorRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, PlayerRecords[(int)header.Flag], coachCount, scoutCount, physioCount);
+            searchIndex = new StaffEditorForm(clickState.Team, HeaderRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, Cities[(int)header.Flag], coachCount, scoutCount, physioCount);
             // TopLevel must be false before Parent is set, because WinForms does not let a
             // top-level form be given a parent. This embeds the editor inside TabOverview.
             searchIndex.TopLevel = false;

@@ -314,7 +314,7 @@ public sealed partial class MainForm2 : Form
 			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494016815), culture);
 			// The bar Maximum is the total number of items the worker will visit, clubs plus
 			// players, so ReportProgress values are item counts rather than percentages.
-			int total = ContactRecordsSecondary.Count<ClubRecord>() + ClubSummaries.Count<Player>();
+			int total = ClubSides.Count<ClubRecord>() + Players.Count<Player>();
 			primarySortState.progressBar.Maximum = total;
 			// The bar starts at 10, or at Maximum when fewer items come: a ProgressBar rejects a
 			// Value above its Maximum.
@@ -340,7 +340,7 @@ public sealed partial class MainForm2 : Form
 		// plus players. That matches the progress bar Maximum set in StartImport; for example 40
 		// clubs and 900 players give values 0 to 939 against a Maximum of 940.
 		int num = 0;
-		foreach (ClubRecord item in ContactRecordsSecondary)
+		foreach (ClubRecord item in ClubSides)
 		{
 			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016868) + num);
 			// The list is iterated through a ToList copy because the loop body removes from and
@@ -365,7 +365,7 @@ public sealed partial class MainForm2 : Form
 		}
 		// The second pass continues from the club count, so the progress value keeps rising
 		// instead of restarting at zero.
-		foreach (Player item2 in ClubSummaries)
+		foreach (Player item2 in Players)
 		{
 			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016858) + num);
 			// djr is the value that ClubCodeFilter compares with ClubRecord.dce. Setting it to -1

@@ -179,40 +179,40 @@ public sealed partial class MainForm2 : Form
 	/// type alone does not tell which data set a list holds.
 	/// </summary>
 	public System.Collections.Generic.List<CoachRecord> CoachRecords;
-	public System.Collections.Generic.List<ClubRecord> ContactRecords;
-	public System.Collections.Generic.List<ClubRecord> AssistantRecords;
-	public System.Collections.Generic.List<Player> ClubRecords;
+	public System.Collections.Generic.List<ClubRecord> Clubs;
+	public System.Collections.Generic.List<ClubRecord> Nations;
+	public System.Collections.Generic.List<Player> People;
 	public System.Collections.Generic.List<ActorData> Divisions;
-	public System.Collections.Generic.List<StatBlock> DocumentRecords;
+	public System.Collections.Generic.List<StatBlock> StatBlocks;
 	public System.Collections.Generic.List<TeamRecord> PhysioRecords;
-	public System.Collections.Generic.List<Badge> InvoiceRecords;
+	public System.Collections.Generic.List<Badge> Badges;
 	public System.Collections.Generic.List<RankRecord> ScoutRecords;
-	public System.Collections.Generic.List<HeaderRecord> VendorRecords;
-	public System.Collections.Generic.List<CharacterData> CustomerRecords;
-	public System.Collections.Generic.List<CityInfo> PlayerRecords;
+	public System.Collections.Generic.List<HeaderRecord> HeaderRecords;
+	public System.Collections.Generic.List<CharacterData> Officials;
+	public System.Collections.Generic.List<CityInfo> Cities;
 	public System.Collections.Generic.List<ClubStaffRecord> ClubStaffRecords;
-	public System.Collections.Generic.List<NameEntry> PaymentRecords;
-	public System.Collections.Generic.List<ContractRecord> ContractRecords;
-	public System.Collections.Generic.List<OptionalRecord> TransferRecords;
-	public System.Collections.Generic.List<AccountRecord> AccountRecords;
-	public System.Collections.Generic.List<ClubRecord> ContactRecordsSecondary;
-	public System.Collections.Generic.List<ClubRecord> ContactRecordsTertiary;
-	public System.Collections.Generic.List<Player> ClubSummaries;
-	public System.Collections.Generic.List<Player> ClubDetails;
+	public System.Collections.Generic.List<NameEntry> Names;
+	public System.Collections.Generic.List<ContractRecord> FirstNameRecords;
+	public System.Collections.Generic.List<OptionalRecord> SecondNameRecords;
+	public System.Collections.Generic.List<AccountRecord> CommonNameRecords;
+	public System.Collections.Generic.List<ClubRecord> ClubSides;
+	public System.Collections.Generic.List<ClubRecord> NationalSides;
+	public System.Collections.Generic.List<Player> Players;
+	public System.Collections.Generic.List<Player> Staff;
 	public System.Collections.Generic.List<Player> OrderRecordsTertiary;
-	public System.Collections.Generic.List<Nationality> LedgerEntries;
-	public System.Collections.Generic.List<FirstName> BatchEntries;
-	public System.Collections.Generic.List<SecondName> AuditEntries;
-	public System.Collections.Generic.List<CommonName> CostEntries;
-	public System.Collections.Generic.List<FirstName> BatchEntriesSecondary;
-	public System.Collections.Generic.List<SecondName> AuditEntriesSecondary;
-	public System.Collections.Generic.List<CommonName> CostEntriesSecondary;
-	public System.Collections.Generic.List<PersonAlias> ClubViews;
+	public System.Collections.Generic.List<Nationality> Nationalities;
+	public System.Collections.Generic.List<FirstName> FirstNames;
+	public System.Collections.Generic.List<SecondName> SecondNames;
+	public System.Collections.Generic.List<CommonName> CommonNames;
+	public System.Collections.Generic.List<FirstName> AllFirstNames;
+	public System.Collections.Generic.List<SecondName> AllSecondNames;
+	public System.Collections.Generic.List<CommonName> AllCommonNames;
+	public System.Collections.Generic.List<PersonAlias> PersonAliases;
 	public System.Collections.Generic.List<ClubRecord> ClubRecordList;
-	public System.Collections.Generic.List<PersonName> AdjustmentEntries;
+	public System.Collections.Generic.List<PersonName> PersonNames;
 	public System.Collections.Generic.List<SlotEntry> NoteRecords;
 	public System.Collections.Generic.List<ClubEntry> ClubOverviews;
-	public System.Collections.Generic.List<CityInfo> PlayerSubset;
+	public System.Collections.Generic.List<CityInfo> NamedCities;
 	public System.Collections.Generic.List<FMM17PreEd.Models.FMMPEObjects.cityLocations> CityLocations;
 	public System.Collections.Generic.List<SlotEntry> NoteRecordsSecondary;
 	public System.Collections.Generic.List<HeaderRecord> VendorRecordsSecondary;
@@ -242,22 +242,22 @@ public sealed partial class MainForm2 : Form
 	/// to be updated together with the matching lists.
 	/// </summary>
 	public int CoachCount;
-	public int ContactCount;
-	public int OrderCount;
-	public int RatingCount;
-	public int DocumentCount;
-	public int ClubStaffCount;
-	public int InvoiceCount;
-	public int MedicalCount;
+	public int CityCount;
 	public int ClubCount;
-	public int CustomerCount;
+	public int RatingCount;
+	public int OfficialCount;
+	public int ClubStaffCount;
+	public int NameCount;
+	public int BadgeCount;
+	public int PersonCount;
+	public int DivisionCount;
 	public int LeagueCount;
 	public int GroundCount;
 	public int ScoutCount;
-	public int PaymentCount;
-	public int ContractCount;
-	public int TransferCount;
-	public int AccountCount;
+	public int HeaderCount;
+	public int FirstNameCount;
+	public int SecondNameCount;
+	public int CommonNameCount;
 	/// <summary>
 	/// These dialog fields are not created in the constructor. Each stays null until the code that
 	/// opens it assigns an instance.
@@ -303,7 +303,7 @@ public sealed partial class MainForm2 : Form
 	/// off until loading sets it.
 	/// </summary>
 	bool dataLoaded;
-	public bool IncludePlayerDetails;
+	public bool IncludeCityNames;
 	public bool ShowHidden;
 	public bool ShowDetails;
 	System.Resources.ResourceManager resourceManager;
@@ -313,32 +313,32 @@ public sealed partial class MainForm2 : Form
 	/// These stores are assigned once in the constructor and are protected internal, so subclasses
 	/// and other code in the assembly may replace them before a load starts.
 	/// </summary>
-	protected internal IRecordFileStore<CoachRecord> CoachLoader;
-	protected internal IRecordFileStore<CityInfo> PlayerLoader;
-	protected internal IRecordFileStore<ClubRecord> ContactRecordStore;
-	protected internal IRecordFileStore<Ground> RatingLoader;
-	protected internal IRecordFileStore<CharacterData> CustomerRecordStore;
-	protected internal IRecordFileStore<ClubStaffRecord> ClubStaffLoader;
-	protected internal IRecordFileStore<Badge> InvoiceRecordStore;
-	protected internal IRecordFileStore<Player> ClubLoader;
-	protected internal IRecordFileStore<ActorData> NationLoader;
-	protected internal IRecordFileStore<StatBlock> DocumentRecordStore;
-	protected internal IRecordFileStore<HeaderRecord> VendorRecordStore;
-	protected internal IRecordFileStore<NameEntry> PaymentRecordStore;
-	protected internal IRecordFileStore<ContractRecord> ContractLoader;
-	protected internal IRecordFileStore<OptionalRecord> TransferLoader;
-	protected internal IRecordFileStore<AccountRecord> AccountRecordStore;
-	protected internal IRecordFileStore<RankRecord> NoteRecordStore;
-	protected internal IRecordFileStore<TeamRecord> ForecastRecordStore;
+	protected internal IRecordFileStore<CoachRecord> CoachStore;
+	protected internal IRecordFileStore<CityInfo> CityStore;
+	protected internal IRecordFileStore<ClubRecord> ClubStore;
+	protected internal IRecordFileStore<Ground> GroundStore;
+	protected internal IRecordFileStore<CharacterData> OfficialStore;
+	protected internal IRecordFileStore<ClubStaffRecord> ClubStaffStore;
+	protected internal IRecordFileStore<Badge> BadgeStore;
+	protected internal IRecordFileStore<Player> PersonStore;
+	protected internal IRecordFileStore<ActorData> DivisionStore;
+	protected internal IRecordFileStore<StatBlock> StatBlockStore;
+	protected internal IRecordFileStore<HeaderRecord> HeaderStore;
+	protected internal IRecordFileStore<NameEntry> NameStore;
+	protected internal IRecordFileStore<ContractRecord> FirstNameStore;
+	protected internal IRecordFileStore<OptionalRecord> SecondNameStore;
+	protected internal IRecordFileStore<AccountRecord> CommonNameStore;
+	protected internal IRecordFileStore<RankRecord> ScoutStore;
+	protected internal IRecordFileStore<TeamRecord> PhysioStore;
 	/// <summary>
 	/// The merger, indexer, converter, splitter and city lookup are created alongside the stores.
 	/// Later steps that combine or group records depend on these implementations.
 	/// </summary>
-	protected internal IRecordMerger ItemCatalogField;
+	protected internal IRecordMerger RecordMerger;
 	protected internal ClubIndexer ClubIndexer;
-	protected internal IRecordConverter CategoryField;
-	protected internal IGroupedRecordSource<Player> ClubSplitter;
-	protected internal ICityDataSource<CityInfo> LookupField;
+	protected internal IRecordConverter NationalityGrouper;
+	protected internal IGroupedRecordSource<Player> PeopleSplitter;
+	protected internal ICityDataSource<CityInfo> CityFinder;
 
 	public MainForm2() {
 		DefaultPathValue = MessageStrings.Label01;
@@ -357,28 +357,28 @@ public sealed partial class MainForm2 : Form
 
 		// Each interface field gets its concrete implementation here. Swapping one class changes
 		// how that kind of record is read, without touching the rest of the form.
-		CoachLoader = new ItemRecordAdapter();
-		PlayerLoader = new MemberFileStore();
-		ContactRecordStore = new ClubFileStore();
-		RatingLoader = new StatusAdapter();
-		CustomerRecordStore = new CustomerAdapter();
-		ClubStaffLoader = new SupplierAdapter();
-		InvoiceRecordStore = new InvoiceAdapter();
-		ClubLoader = new OrderAdapter();
-		NationLoader = new TrackRecordStore();
-		DocumentRecordStore = new ZoneRecordStore();
-		VendorRecordStore = new ItemFileStore();
-		PaymentRecordStore = new ProductAdapter();
-		ContractLoader = new DiscountAdapter();
-		TransferLoader = new EventRecordStore();
-		AccountRecordStore = new AccountAdapter();
-		NoteRecordStore = new RecordFileStore();
-		ForecastRecordStore = new PlaceRecordStore();
-		ItemCatalogField = new RecordJoiner();
+		CoachStore = new ItemRecordAdapter();
+		CityStore = new MemberFileStore();
+		ClubStore = new ClubFileStore();
+		GroundStore = new StatusAdapter();
+		OfficialStore = new CustomerAdapter();
+		ClubStaffStore = new SupplierAdapter();
+		BadgeStore = new InvoiceAdapter();
+		PersonStore = new OrderAdapter();
+		DivisionStore = new TrackRecordStore();
+		StatBlockStore = new ZoneRecordStore();
+		HeaderStore = new ItemFileStore();
+		NameStore = new ProductAdapter();
+		FirstNameStore = new DiscountAdapter();
+		SecondNameStore = new EventRecordStore();
+		CommonNameStore = new AccountAdapter();
+		ScoutStore = new RecordFileStore();
+		PhysioStore = new PlaceRecordStore();
+		RecordMerger = new RecordJoiner();
 		ClubIndexer = new PersonSummaryBuilder();
-		CategoryField = new NationalityGrouper();
-		ClubSplitter = new PersonBatchProcessor();
-		LookupField = new NearestCityFinder();
+		NationalityGrouper = new NationalityGrouper();
+		PeopleSplitter = new PersonBatchProcessor();
+		CityFinder = new NearestCityFinder();
 
 		// Any failure in this block is ignored and the form keeps loading. ApplyCulture must
 		// therefore cope with culture or resourceManager being null. CultureName keeps whatever

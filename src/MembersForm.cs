@@ -9,7 +9,7 @@ using System.Windows.Forms;
 /// Dialog opened from the club editor that lists the club's member slots, each with the name of
 /// the person whose id it holds (empty for a free slot, which holds -1). A slot can be given
 /// another player or freed. Save writes the slots and the changed count into the club record,
-/// which is the one in the main window's lists, so its save writes it through ContactRecordStore.
+/// which is the one in the main window's lists, so its save writes it through ClubStore.
 /// </summary>
 public sealed class MembersForm : Form
 {
@@ -33,7 +33,7 @@ public sealed class MembersForm : Form
 		culture = CultureInfo.CreateSpecificCulture(mainForm.CultureName);
 		InitializeComponent();
 
-		foreach (Player player in mainForm.ClubSummaries)
+		foreach (Player player in mainForm.Players)
 		{
 			// Players with no name are left out, as in the club editor's player list.
 			if (player.FullName != null)
@@ -70,7 +70,7 @@ public sealed class MembersForm : Form
 		slotList.Items.Clear();
 		foreach (short id in slots)
 		{
-			Player person = id == -1 ? null : mainForm.ClubRecords.Find(item => item.dlu() == id);
+			Player person = id == -1 ? null : mainForm.People.Find(item => item.dlu() == id);
 			slotList.Items.Add(person == null || person.FullName == null ? string.Empty : person.FullName);
 		}
 		slotList.SelectedIndex = selected;

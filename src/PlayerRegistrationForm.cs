@@ -54,15 +54,15 @@ public sealed class PlayerRegistrationForm : Form
 
 		pictureIdBox.Text = Convert.ToString(pictureId);
 		// Copies, so the main window's lists keep their order; only the common name may stay empty.
-		List<FirstName> firstNames = new List<FirstName>(mainForm.BatchEntriesSecondary);
+		List<FirstName> firstNames = new List<FirstName>(mainForm.AllFirstNames);
 		firstNames.Sort((left, right) => left.Fname.CompareTo(right.Fname));
 		firstNameCombo.DisplayMember = "Fname";
 		firstNameCombo.DataSource = firstNames;
-		List<SecondName> secondNames = new List<SecondName>(mainForm.AuditEntriesSecondary);
+		List<SecondName> secondNames = new List<SecondName>(mainForm.AllSecondNames);
 		secondNames.Sort((left, right) => left.Sname.CompareTo(right.Sname));
 		secondNameCombo.DisplayMember = "Sname";
 		secondNameCombo.DataSource = secondNames;
-		List<CommonName> commonNames = new List<CommonName>(mainForm.CostEntriesSecondary);
+		List<CommonName> commonNames = new List<CommonName>(mainForm.AllCommonNames);
 		commonNames.Insert(0, new CommonName { CommonNameID = -1, Cname = string.Empty });
 		commonNames.Sort((left, right) => left.Cname.CompareTo(right.Cname));
 		commonNameCombo.DisplayMember = "Cname";

@@ -104,7 +104,7 @@ public sealed class RegistrationForm : Form
 	/// <summary>The national sides of the main window, by name, as the editors list them.</summary>
 	internal static void FillNations(ComboBox box, MainForm2 mainForm)
 	{
-		foreach (ClubRecord nation in mainForm.AssistantRecords)
+		foreach (ClubRecord nation in mainForm.Nations)
 		{
 			box.Items.Add(new TaggedCode(nation.dcg, nation.dce));
 		}

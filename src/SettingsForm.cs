@@ -246,7 +246,7 @@ public sealed class SettingsForm : Form
     {
         // Flags go to the main window only on Save; Cancel leaves them there unchanged.
         MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-        mainForm.IncludePlayerDetails = CheckOneChecked;
+        mainForm.IncludeCityNames = CheckOneChecked;
         mainForm.ShowHidden = CheckThreeChecked;
         mainForm.ShowDetails = CheckTwoChecked;
         // CultureName is set before ApplyCulture so the main window reloads its texts with the new
@@ -333,7 +333,7 @@ public sealed class SettingsForm : Form
         resourceManager = new(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
         culture = System.Globalization.CultureInfo.CreateSpecificCulture(cultureName);
         // The boxes start as the main window has the flags, so Save hands back what was not changed.
-        buildCheck.Checked = mainForm.IncludePlayerDetails;
+        buildCheck.Checked = mainForm.IncludeCityNames;
         optimiseCheck.Checked = mainForm.ShowDetails;
         loadCheck.Checked = mainForm.ShowHidden;
         Text = resourceManager.GetString("Settings", culture);

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 /// Editor for one row of the main window's third list, shown inside its tab. It shows the row's
 /// values under the list's column captions and writes the name and the value the list shows last
 /// into the matching record of the main window's list, which its save writes through
-/// CustomerRecordStore. The two middle values have no setter on the record and are only shown.
+/// OfficialStore. The two middle values have no setter on the record and are only shown.
 /// </summary>
 public sealed class SlotEditForm : Form
 {

@@ -1540,7 +1540,7 @@ public sealed class StaffEditorForm : Form
             {
                 // Find returns null when no summary has this id, and that null is still added to
                 // the list.
-                Player person = mainForm.ClubSummaries.Find(p => p.dlu() == personId);
+                Player person = mainForm.Players.Find(p => p.dlu() == personId);
                 selectedPeople.Add(person);
             }
         }
@@ -1567,9 +1567,9 @@ public sealed class StaffEditorForm : Form
 
     private void kitStyleInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
-        for (int index = 0; index < mainForm.AssistantRecords.Count; index++)
+        for (int index = 0; index < mainForm.Nations.Count; index++)
         {
-            var record = mainForm.AssistantRecords[index];
+            var record = mainForm.Nations[index];
             // Records whose dcg contains any of these four markers are left out of the kit style
             // list.
             if (!record.dcg.Contains(StringResources.LookupString(494045885)) &&
@@ -1588,7 +1588,7 @@ public sealed class StaffEditorForm : Form
 
     private void kitSwapInit(MainForm2 mainForm)
     {
-        foreach (ClubRecord club in mainForm.ContactRecords)
+        foreach (ClubRecord club in mainForm.Clubs)
         {
             cmbKitSwap.Items.Add(new TaggedCode(club.dcg, club.dce));
         }
@@ -1601,7 +1601,7 @@ public sealed class StaffEditorForm : Form
 
     private void personInit(MainForm2 mainForm)
     {
-        foreach (Player person in mainForm.ClubDetails)
+        foreach (Player person in mainForm.Staff)
         {
             if (person.FullName != null)
             {
@@ -1620,7 +1620,7 @@ public sealed class StaffEditorForm : Form
     private void rivalInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
         var rivals = new List<TaggedCode>();
-        foreach (ClubRecord club in mainForm.ContactRecords)
+        foreach (ClubRecord club in mainForm.Clubs)
         {
             rivals.Add(new TaggedCode(club.dcg, club.dce));
         }
@@ -1683,7 +1683,7 @@ public sealed class StaffEditorForm : Form
     {
         var nullClass = new List<CodedLabel>();
         nullClass.Add(new CodedLabel(string.Empty, (short)(-1)));
-        foreach (Player person in mainForm.ClubDetails)
+        foreach (Player person in mainForm.Staff)
         {
             // People whose djs is 16 or 17 are never offered as staff.
             if (person.djs != 16 && person.djs != 17)
@@ -1702,7 +1702,7 @@ public sealed class StaffEditorForm : Form
     {
         if (personId != -1)
         {
-            Player person = mainForm.ClubDetails.Find(p => p.dlu() == personId);
+            Player person = mainForm.Staff.Find(p => p.dlu() == personId);
             combo.SelectedIndex = combo.FindString(person.dxw());
         }
     }
@@ -1792,10 +1792,10 @@ public sealed class StaffEditorForm : Form
         }
         initClubRecord.ddd = 0;
         var mainForm = (MainForm2)main;
-        List<Player> clubPlayers = mainForm.ClubSummaries.Where(p => p.djr == initClubRecord.dce).ToList();
+        List<Player> clubPlayers = mainForm.Players.Where(p => p.djr == initClubRecord.dce).ToList();
         foreach (Player player in clubPlayers)
         {
-            foreach (ClubRecord club in mainForm.ContactRecords)
+            foreach (ClubRecord club in mainForm.Clubs)
             {
                 // Removing the id and appending -1 keeps each club's slot list at a constant
                 // length. ddd is counted down to match.
@@ -1807,7 +1807,7 @@ public sealed class StaffEditorForm : Form
                 }
             }
         }
-        foreach (Player player in mainForm.ClubSummaries)
+        foreach (Player player in mainForm.Players)
         {
             if (player.djr == initClubRecord.dce)
             {
@@ -2002,7 +2002,7 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// The order matters. SaveNames rewrites dcg, and the later steps find this club in
-    /// ContactRecords by dcg. Each step catches its own errors, so one failure does not stop the
+    /// Clubs by dcg. Each step catches its own errors, so one failure does not stop the
     /// steps after it.
     /// </summary>
     private void SaveChanges()
@@ -2195,7 +2195,7 @@ public sealed class StaffEditorForm : Form
                     // Clubs are matched by dcg text. The swap uses the snapshot taken in
                     // storeKitInit, so kit edits made on this form do not travel to the other
                     // club.
-                    ClubRecord other = mainForm.ContactRecords.Find(c => c.dcg == otherName);
+                    ClubRecord other = mainForm.Clubs.Find(c => c.dcg == otherName);
                     pendingStrength = other.dcy;
                     pendingSpeed = other.dda;
                     pendingStamina = other.dcz;
@@ -2204,8 +2204,8 @@ public sealed class StaffEditorForm : Form
                     pendingAge = other.ddf;
                     // The values are copied through the pending fields, so each club receives the
                     // other's kit.
-                    ClubRecord current = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
-                    ClubRecord target = mainForm.ContactRecords.Find(c => c.dcg == otherName);
+                    ClubRecord current = mainForm.Clubs.Find(c => c.dcg == initClubRecord.dcg);
+                    ClubRecord target = mainForm.Clubs.Find(c => c.dcg == otherName);
                     current.dcy = Convert.ToInt16(pendingStrength);
                     current.dda = Convert.ToInt16(pendingSpeed);
                     current.dcz = Convert.ToInt16(pendingStamina);
@@ -2250,13 +2250,13 @@ public sealed class StaffEditorForm : Form
                     var chosen = (TaggedCode)cmbPerson.SelectedItem;
                     string personName = chosen.GetLabel();
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
-                    Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
+                    ClubRecord club = mainForm.Clubs.Find(c => c.dcg == initClubRecord.dcg);
+                    Player person = mainForm.Staff.Find(p => p.FullName == personName);
                     // If the chosen person belonged to another club, that club's person slot is
                     // emptied first, so no two clubs point at the same person.
                     if (person.djr != -1)
                     {
-                        ClubRecord previousClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
+                        ClubRecord previousClub = mainForm.Clubs.Find(c => c.dce == person.djr);
                         previousClub.ddv = -1;
                         previousClub.ddu = string.Empty;
                     }
@@ -2291,12 +2291,12 @@ public sealed class StaffEditorForm : Form
                     var chosen = (TaggedCode)cmbPerson.SelectedItem;
                     string personName = chosen.GetLabel();
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
-                    Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
-                    Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
+                    ClubRecord club = mainForm.Clubs.Find(c => c.dcg == initClubRecord.dcg);
+                    Player current = mainForm.Staff.Find(p => p.FullName == savedPersonName);
+                    Player person = mainForm.Staff.Find(p => p.FullName == personName);
                     // Find returns null when person.djr is -1. otherClub is only used inside the
                     // branch where djr is not -1.
-                    ClubRecord otherClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
+                    ClubRecord otherClub = mainForm.Clubs.Find(c => c.dce == person.djr);
                     // The incoming person is at another club, so the two clubs exchange people.
                     if (person.djr != -1)
                     {
@@ -2357,8 +2357,8 @@ public sealed class StaffEditorForm : Form
                 if (answer == DialogResult.Yes)
                 {
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
-                    Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
+                    ClubRecord club = mainForm.Clubs.Find(c => c.dcg == initClubRecord.dcg);
+                    Player current = mainForm.Staff.Find(p => p.FullName == savedPersonName);
                     club.ddu = string.Empty;
                     club.ddv = -1;
                     current.djr = -1;
@@ -2400,8 +2400,8 @@ public sealed class StaffEditorForm : Form
             return;
         }
         var mainForm = (MainForm2)main;
-        Player previous = mainForm.ClubDetails.Find(p => p.dlu() == savedId);
-        ClubRecord club = mainForm.ContactRecords.Find(c => c.dcg == initClubRecord.dcg);
+        Player previous = mainForm.Staff.Find(p => p.dlu() == savedId);
+        ClubRecord club = mainForm.Clubs.Find(c => c.dcg == initClubRecord.dcg);
         // Code -1 is the empty entry, so the slot's previous holder is released and the slot
         // emptied.
         if (selection.GetCode() == -1)
@@ -2413,7 +2413,7 @@ public sealed class StaffEditorForm : Form
         }
         short personId = selection.GetCode();
         string label = selection.GetLabel();
-        Player person = mainForm.ClubDetails.Find(p => p.dlu() == personId);
+        Player person = mainForm.Staff.Find(p => p.dlu() == personId);
         // The previous holder is released before the new one is attached. An id of -1 means the
         // slot was empty.
         if (savedId != -1)
@@ -2421,7 +2421,7 @@ public sealed class StaffEditorForm : Form
             ReleaseStaffMember(previous);
         }
         // The new person's former club has whichever slot he held there cleared.
-        ClubRecord formerClub = mainForm.ContactRecords.Find(c => c.dce == person.djr);
+        ClubRecord formerClub = mainForm.Clubs.Find(c => c.dce == person.djr);
         if (formerClub != null)
         {
             formerClub.ReleaseMember(personId);

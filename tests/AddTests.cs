@@ -72,10 +72,10 @@ public class AddTests
                 Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
             }
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                Player added = form.ClubRecords.Last();
+                Player added = form.People.Last();
                 Assert.Equal(new object[] { (short)6, 1100000000, "Southport", (short)11, 15 },
                     new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.SquadId).Stamina });
-                Assert.Single(form.ContactRecords.Single(c => c.Name == "Southport").Links, (short)6);
+                Assert.Single(form.Clubs.Single(c => c.Name == "Southport").Links, (short)6);
                 // The second nation, and the leap-year dates read back as typed.
                 Assert.Equal(new object[] { (short)10, "Northland", new DateTime(1988, 9, 14), new DateTime(2016, 7, 1) }, new object[] { added.SecondNationId, added.SecondContactName,
                     Conversions.DayOfYearToDate(added.BirthDate.DayOfYear, added.BirthDate.Year), Conversions.DayOfYearToDate(added.JoinDate.DayOfYear, added.JoinDate.Year) });
@@ -100,7 +100,7 @@ public class AddTests
             Assert.Equal(Text(form, "Warning_PC7"), closer.Messages.Last()[1]);
             Assert.Equal(6, new OrderAdapter().Load(folder).GetRecords().Count);
             // The window's blank names stay its own: the player editor still shows Bruno's link to Adam.
-            DoubleClick(form, "FifthObjectList", form.ClubSummaries[1]);
+            DoubleClick(form, "FifthObjectList", form.Players[1]);
             Assert.StartsWith("Adam", Field<ComboBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "axt").Text);
         }
     }
@@ -123,11 +123,11 @@ public class AddTests
             }
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 // The new person takes the next person, coach and badge ids: 6, 2 and 2.
-                Player added = form.ClubRecords.Last();
+                Player added = form.People.Last();
                 Assert.Equal(new object[] { (short)6, "Emil" + S(494066731) + "Clarke", (byte)RoleKind.StaffPosition.Coach, (short)10, (short)2, (short)2, (short)(new DateTime(1988, 3, 15).DayOfYear - 1) },
                     new object[] { added.Id, added.FullName, added.RoleId, added.NationId, added.CoachId, added.InvoiceId, added.BirthDate.DayOfYear });
                 Assert.Equal(2, form.CoachRecords.Last().Stage);
-                Assert.Equal(new object[] { (short)2, (byte)1 }, new object[] { form.InvoiceRecords.Last().Id, form.InvoiceRecords.Last().dij });
+                Assert.Equal(new object[] { (short)2, (byte)1 }, new object[] { form.Badges.Last().Id, form.Badges.Last().dij });
                 Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
             }
         }
@@ -161,11 +161,11 @@ public class AddTests
                 // Each club points at its nation and at a header of its own, the header at the
                 // club's new city, which lies at Glasgow.
                 for (int i = 0; i < names.Length; i++) {
-                    ClubRecord club = form.ContactRecords[2 + i];
-                    HeaderRecord header = form.VendorRecords.Single(h => h.Ident == club.ddb);
+                    ClubRecord club = form.Clubs[2 + i];
+                    HeaderRecord header = form.HeaderRecords.Single(h => h.Ident == club.ddb);
                     Assert.Equal(new object[] { names[i] + " United", (short)(3 + i), 503 + i, (short)11, (names[i] + park).Substring(0, 51), (short)(2 + i), (short)11 },
-                        new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Name, form.PlayerRecords[header.Flag].cityID, form.PlayerRecords[header.Flag].Region });
-                    Assert.Equal("Glasgow", form.PlayerSubset[header.Flag].cityName);
+                        new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Name, form.Cities[header.Flag].cityID, form.Cities[header.Flag].Region });
+                    Assert.Equal("Glasgow", form.NamedCities[header.Flag].cityName);
                 }
                 Assert.Contains("504", Rows(form, "ItemObjectList"));
             }
@@ -178,7 +178,7 @@ public class AddTests
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
             // Player details switched on after a load without them: no city locations yet.
-            form.IncludePlayerDetails = true;
+            form.IncludeCityNames = true;
             Field<ToolStripMenuItem>(form, "NotesMenuItem").PerformClick();
             Assert.Equal(Text(form, S(494012033)), closer.Messages.Last()[1]);
             Assert.Null(form.ValidationField);
@@ -201,9 +201,9 @@ public class AddTests
             }
             // Each joins its list (the one the add-player window offers) at the list's next id.
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                Assert.Equal("Gustav0", form.BatchEntriesSecondary.Single(n => n.FirstNameId == 6).Fname);
-                Assert.Equal("Gustav1", form.AuditEntriesSecondary.Single(n => n.SecondNameId == 6).Sname);
-                Assert.Equal("Gustav2", form.CostEntriesSecondary.Single(n => n.CommonNameID == 1).Cname);
+                Assert.Equal("Gustav0", form.AllFirstNames.Single(n => n.FirstNameId == 6).Fname);
+                Assert.Equal("Gustav1", form.AllSecondNames.Single(n => n.SecondNameId == 6).Sname);
+                Assert.Equal("Gustav2", form.AllCommonNames.Single(n => n.CommonNameID == 1).Cname);
             }
         }
     }

@@ -24,7 +24,7 @@ public class ClubEditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "ItemObjectList", form.ContactRecordsSecondary[0]);
+                DoubleClick(form, "ItemObjectList", form.ClubSides[0]);
                 StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "501", "Northtown Team", "Northtown", "North League", "20", "Northland" },
@@ -40,14 +40,14 @@ public class ClubEditorTests
                 Field<Button>(editor, "btnSave").PerformClick();
                 // Closing gives the list back and its people the club's new name.
                 Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
-                Assert.StartsWith("Northtown City", form.ClubSummaries[0].ClubName);
+                Assert.StartsWith("Northtown City", form.Players[0].ClubName);
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                ClubRecord club = reloaded.ContactRecordsSecondary[0];
+                ClubRecord club = reloaded.ClubSides[0];
                 Assert.Equal(new object[] { "Northtown City", (short)300, (byte)5, (short)2 }, new object[] { club.Name, club.ddc, club.dcr, club.ddr });
-                Assert.Equal(new object[] { "North Board", 33 }, new object[] { reloaded.VendorRecords[0].Name, reloaded.VendorRecords[0].Total });
-                Assert.Equal(4, reloaded.PlayerRecords[0].Tier);
+                Assert.Equal(new object[] { "North Board", 33 }, new object[] { reloaded.HeaderRecords[0].Name, reloaded.HeaderRecords[0].Total });
+                Assert.Equal(4, reloaded.Cities[0].Tier);
             }
         }
     }
@@ -58,7 +58,7 @@ public class ClubEditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "ItemObjectList", form.ContactRecordsSecondary[1]);
+                DoubleClick(form, "ItemObjectList", form.ClubSides[1]);
                 StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
                 ComboBox scout = Field<ComboBox>(editor, "cmbScoutOne");
                 scout.SelectedIndex = scout.FindString("Felix");
@@ -72,12 +72,12 @@ public class ClubEditorTests
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
-                Assert.Equal(new[] { 5, 2, 14, 3 }, new int[] { reloaded.ContactRecordsSecondary[1].ddl, felix.ClubId, felix.RoleId, felix.ScoutId });
+                Player felix = reloaded.Staff.Single(p => p.Id == 5);
+                Assert.Equal(new[] { 5, 2, 14, 3 }, new int[] { reloaded.ClubSides[1].ddl, felix.ClubId, felix.RoleId, felix.ScoutId });
                 // Emil gets the next scout id, not Felix's.
-                Assert.Equal(new[] { 4, 4 }, new int[] { reloaded.ContactRecordsSecondary[1].ddm, reloaded.ClubRecords.Single(p => p.Id == 4).ScoutId });
+                Assert.Equal(new[] { 4, 4 }, new int[] { reloaded.ClubSides[1].ddm, reloaded.People.Single(p => p.Id == 4).ScoutId });
                 // Carl moved: club 1 no longer holds him in the slot he had.
-                Assert.Equal(new[] { 2, 2, -1 }, new int[] { reloaded.ContactRecordsSecondary[1].ddh, reloaded.ClubRecords.Single(p => p.Id == 2).ClubId, reloaded.ContactRecordsSecondary[0].ddg });
+                Assert.Equal(new[] { 2, 2, -1 }, new int[] { reloaded.ClubSides[1].ddh, reloaded.People.Single(p => p.Id == 2).ClubId, reloaded.ClubSides[0].ddg });
                 // Their new scout ids are registered in the scouts' file, once each.
                 Assert.Equal(new[] { 14, 14 }, new[] { 3, 4 }.Select(id => (int)reloaded.ScoutRecords.Single(r => r.Id == id).Level));
             }
@@ -91,7 +91,7 @@ public class ClubEditorTests
         using (DialogCloser closer = new DialogCloser { Answer = "&Yes" }) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 // Bruno, of club 2, is still listed in the squad.
-                ClubRecord squad = form.ContactRecordsSecondary[0];
+                ClubRecord squad = form.ClubSides[0];
                 squad.Links[1] = 1;
                 squad.LinkCount = 2;
                 DoubleClick(form, "ItemObjectList", squad);
@@ -109,8 +109,8 @@ public class ClubEditorTests
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                ClubRecord club = reloaded.ContactRecordsSecondary[0];
-                Func<int, int> clubOf = id => reloaded.ClubRecords.Single(p => p.Id == id).ClubId;
+                ClubRecord club = reloaded.ClubSides[0];
+                Func<int, int> clubOf = id => reloaded.People.Single(p => p.Id == id).ClubId;
                 Assert.Equal(new[] { -1, -1, 0, -1, 5, 1, -1 }, new int[] { club.ddg, clubOf(2), club.LinkCount, clubOf(0), club.LinkedPlayerIndex, clubOf(5), clubOf(4) });
                 Assert.All(club.Links, link => Assert.Equal(-1, link));
             }
@@ -122,7 +122,7 @@ public class ClubEditorTests
     {
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
-            DoubleClick(form, "ItemObjectList", form.ContactRecordsSecondary[0]);
+            DoubleClick(form, "ItemObjectList", form.ClubSides[0]);
             StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
             TextBox foreign = Field<TextBox>(editor, "txtMaxNumEngegForeign");
             foreign.Focus();
@@ -138,7 +138,7 @@ public class ClubEditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "FourthObjectList", form.AssistantRecords[0]);
+                DoubleClick(form, "FourthObjectList", form.Nations[0]);
                 EditorForm editor = Field<EditorForm>(form, "filterModel");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Northland", "H", "Home", "16" }, new[] { "tlbxName", "tlbxStaffCode", "tlbxStaffName", "tlbxHeaderTotal" }.Select(name => box(name).Text));
@@ -161,19 +161,19 @@ public class ClubEditorTests
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                ClubRecord nation = reloaded.AssistantRecords[0];
+                ClubRecord nation = reloaded.Nations[0];
                 ClubStaffRecord kit = reloaded.ClubStaffRecords[0];
                 Assert.Equal(new object[] { "North Republic", "Northrep", (short)77, 0x123456 }, new object[] { nation.Name, nation.ShortName, nation.ddc, nation.ddw[0] });
                 Assert.Equal(new object[] { "North Republic", "Away", "NR", 0x123456 }, new object[] { kit.dhb, kit.dhc, kit.dhd, kit.dhp[0] });
-                Assert.Equal(41, reloaded.VendorRecords[1].Total);
+                Assert.Equal(41, reloaded.HeaderRecords[1].Total);
                 // Swapped with Southland, the nation takes Southland's settings and gives it its own.
-                reloaded.AssistantRecords[1].dcy = 7;
+                reloaded.Nations[1].dcy = 7;
                 DoubleClick(reloaded, "FourthObjectList", nation);
                 EditorForm swap = Field<EditorForm>(reloaded, "filterModel");
                 Pick(swap, "cbxSwapClub", "Southland");
                 closer.Answer = "&Yes";
                 Field<Button>(swap, "btnSave").PerformClick();
-                Assert.Equal(new[] { 7, 0 }, new int[] { nation.dcy, reloaded.AssistantRecords[1].dcy });
+                Assert.Equal(new[] { 7, 0 }, new int[] { nation.dcy, reloaded.Nations[1].dcy });
             }
         }
     }
@@ -184,7 +184,7 @@ public class ClubEditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "FourthObjectList", form.AssistantRecords[0]);
+                DoubleClick(form, "FourthObjectList", form.Nations[0]);
                 EditorForm editor = Field<EditorForm>(form, "filterModel");
                 ListBox slots = null;
                 closer.Drive = members => {
@@ -202,7 +202,7 @@ public class ClubEditorTests
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                ClubRecord nation = reloaded.AssistantRecords[0];
+                ClubRecord nation = reloaded.Nations[0];
                 Assert.Equal(new[] { 1, 1 }, new int[] { nation.Links[3], nation.LinkCount });
             }
         }

@@ -17,9 +17,9 @@ public class EditorTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 // Club 2 has exactly two free slots left.
-                for (int i = 1; i < ClubRecord.SquadSize - 2; i++) form.ContactRecords[1].Links[i] = 1;
-                form.ContactRecords[1].LinkCount = ClubRecord.SquadSize - 2;
-                DoubleClick(form, "FifthObjectList", form.ClubSummaries[0]);
+                for (int i = 1; i < ClubRecord.SquadSize - 2; i++) form.Clubs[1].Links[i] = 1;
+                form.Clubs[1].LinkCount = ClubRecord.SquadSize - 2;
+                DoubleClick(form, "FifthObjectList", form.Players[0]);
                 LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Adam", "Ashford", "10/02/1980", "Male", "Northland", "Northtown", "20" },
@@ -36,21 +36,21 @@ public class EditorTests
                 save.PerformClick();
                 Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
                 // The move keeps each club's slot list at its full size.
-                Assert.All(form.ContactRecords.Take(2), c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
+                Assert.All(form.Clubs.Take(2), c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
                 // Bruno, linked to person 0, also listed by club 1: saved with the second club box
                 // unchecked, he leaves club 1's list and count.
-                form.ContactRecords[0].Links[0] = 1;
-                form.ContactRecords[0].LinkCount = 1;
-                DoubleClick(form, "FifthObjectList", form.ClubSummaries[1]);
+                form.Clubs[0].Links[0] = 1;
+                form.Clubs[0].LinkCount = 1;
+                DoubleClick(form, "FifthObjectList", form.Players[1]);
                 Field<CheckBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "bck").Checked = false;
                 Field<Button>(Field<LocalizedTextForm>(form, "reportBuilder"), "generalBrowseButton").PerformClick();
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                Player adam = reloaded.ClubSummaries.Single(p => p.Id == 0);
-                Assert.Equal(new[] { new DateTime(1988, 6, 15).DayOfYear - 1, 20, 9, 2, 0 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId, reloaded.ClubSummaries[1].FirstClubIndex });
+                Player adam = reloaded.Players.Single(p => p.Id == 0);
+                Assert.Equal(new[] { new DateTime(1988, 6, 15).DayOfYear - 1, 20, 9, 2, 0 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId, reloaded.Players[1].FirstClubIndex });
                 // Adam's slot moved from club 1 to a free slot of club 2.
-                ClubRecord[] clubs = { reloaded.ContactRecords[0], reloaded.ContactRecords[1] };
+                ClubRecord[] clubs = { reloaded.Clubs[0], reloaded.Clubs[1] };
                 Assert.Equal(new[] { "/0", "1,0/49" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1).Distinct()) + "/" + c.LinkCount));
                 // Opened again, the editor shows the dates as they were typed.
                 DoubleClick(reloaded, "FifthObjectList", adam);
@@ -65,7 +65,7 @@ public class EditorTests
     {
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
-            Player adam = form.ClubSummaries[0];
+            Player adam = form.Players[0];
             DoubleClick(form, "FifthObjectList", adam);
             LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
             TextBox birthDate = Field<TextBox>(editor, "axk");
@@ -90,7 +90,7 @@ public class EditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "HistoryObjectList", form.ClubDetails.Single(p => p.Id == 5));
+                DoubleClick(form, "HistoryObjectList", form.Staff.Single(p => p.Id == 5));
                 RegistrationForm editor = Field<RegistrationForm>(form, "exportService");
                 // The main window's section list selects the editor's tabs.
                 Field<ListView>(form, "DebugListView").Items[1].Selected = true;
@@ -108,9 +108,9 @@ public class EditorTests
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
+                Player felix = reloaded.Staff.Single(p => p.Id == 5);
                 // The rating over its cap is saved as the cap.
-                Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.InvoiceId).dij });
+                Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.Badges.Single(b => b.Id == felix.InvoiceId).dij });
                 // Opened again, the editor shows the birth date as it was typed.
                 DoubleClick(reloaded, "HistoryObjectList", felix);
                 Assert.Equal("14/07/1992", Field<TextBox>(Field<RegistrationForm>(reloaded, "exportService"), "birthDateBox").Text);
@@ -124,7 +124,7 @@ public class EditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "ThirdObjectList", form.CustomerRecords[0]);
+                DoubleClick(form, "ThirdObjectList", form.Officials[0]);
                 SlotEditForm editor = Field<SlotEditForm>(form, "itemRepository");
                 TextBox name = Field<TextBox>(editor, "nameBox"), value = Field<TextBox>(editor, "valueBox");
                 Assert.Equal(new[] { "Ian Referee", "1" }, new[] { name.Text, value.Text });
@@ -135,7 +135,7 @@ public class EditorTests
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                CharacterData row = reloaded.CustomerRecords[0];
+                CharacterData row = reloaded.Officials[0];
                 Assert.Equal(new object[] { "Ian Umpire", (short)44, (short)4 }, new object[] { row.Name, row.dfr, row.dge() });
             }
         }

@@ -27,7 +27,7 @@ public class LoadTests
         using (MainForm2 form = LoadedMainWindow(folder, true)) {
             Assert.True(File.Exists(folder + S(494010604) + MessageStrings.Label09));
             Assert.True(Field<bool>(form, "dataLoaded"));
-            List<Player> people = form.ClubRecords;
+            List<Player> people = form.People;
             Assert.Equal("Adam" + S(494066731) + "Ashford", people[0].FullName);
             Assert.Equal("Brunao", people[1].FullName);
             Assert.Equal("Bruno" + S(494067806) + "Brunao" + S(494067777) + "Barros", people[1].DisplayName);
@@ -42,24 +42,24 @@ public class LoadTests
             Assert.Equal(3, people[5].Invoice.din);
 
             Assert.Equal(new[] { people[4].FullName, S(494069666), "Northland" },
-                new[] { form.ContactRecords[0].LinkedPlayerName, form.ContactRecords[0].StatusText, form.ContactRecords[0].ParentName });
-            Assert.Equal(new[] { "Northland", "Southland" }, form.LedgerEntries.Select(n => n.NationalityName));
+                new[] { form.Clubs[0].LinkedPlayerName, form.Clubs[0].StatusText, form.Clubs[0].ParentName });
+            Assert.Equal(new[] { "Northland", "Southland" }, form.Nationalities.Select(n => n.NationalityName));
             Assert.Equal("South Arena", form.ClubStaffRecords[0].AssignedGround.dgg);
             Assert.Null(form.ClubStaffRecords[1].AssignedGround);
             Assert.Contains(people[0].FullName + " (Northtown )", form.ClubOverviews.Select(c => c.FNameClub));
-            Assert.Equal(new[] { "London", "Manchester" }, form.PlayerSubset.Select(c => c.cityName));
+            Assert.Equal(new[] { "London", "Manchester" }, form.NamedCities.Select(c => c.cityName));
 
             // The six lists: players, staff, clubs, nations, officials, grounds.
             Assert.Equal(new[] { 2, 4, 2, 2, 2, 2 }, new[] { "FifthObjectList", "HistoryObjectList", "ItemObjectList", "FourthObjectList", "ThirdObjectList", "SecondObjectList" }
                 .Select(name => Field<FastObjectListView>(form, name).GetItemCount()));
-            Assert.Equal(people[0].FullName, Field<OLVColumn>(form, "FifthCodeColumn").AspectGetter(form.ClubSummaries[0]));
+            Assert.Equal(people[0].FullName, Field<OLVColumn>(form, "FifthCodeColumn").AspectGetter(form.Players[0]));
 
             // The import window, on the same folder, imports it in the background to the same names.
             closer.Drive = window => {
                 ((FolderBrowserDialog)Field<CommonDialog>(window, "owner")).SelectedPath = folder;
                 window.AcceptButton.PerformClick();
             };
-            using (DataImportForm import = new DataImportForm(people, form.ContactRecords)) {
+            using (DataImportForm import = new DataImportForm(people, form.Clubs)) {
                 RunWorkerCompletedEventArgs completed = null;
                 Field<BackgroundWorker>(import, "backgroundWorker1").RunWorkerCompleted += (sender, e) => completed = e;
                 Until(() => completed != null);
@@ -98,7 +98,7 @@ public class LoadTests
             Func<int, string> text = id => Text(form, S(id));
             Assert.Contains(string.Join(Environment.NewLine, text(494068314), text(494071039), text(494068333)), closer.Messages.Select(m => m[1]));
             Assert.False(Directory.Exists(folder + S(494010604)));
-            Assert.Null(form.ClubRecords);
+            Assert.Null(form.People);
         }
     }
 

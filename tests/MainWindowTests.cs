@@ -42,7 +42,7 @@ public class MainWindowTests
             tabs.SelectedIndex = 2;
             Field<TextBox>(form, "ItemSearchBox").Text = "SOUTH";
             Field<Button>(form, "ItemSearchButton").PerformClick();
-            Assert.Equal(new[] { form.ContactRecords[1] }, Shown(form, "ItemObjectList"));
+            Assert.Equal(new[] { form.Clubs[1] }, Shown(form, "ItemObjectList"));
             Field<TextBox>(form, "ItemSearchBox").Text = string.Empty;
             Field<Button>(form, "ItemSearchButton").PerformClick();
             Assert.Equal(2, Shown(form, "ItemObjectList").Count);
@@ -51,7 +51,7 @@ public class MainWindowTests
             tabs.SelectedIndex = 6;
             Field<TextBox>(form, "FifthSearchBox").Text = "brun";
             enter.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Return) });
-            Assert.Equal(new[] { form.ClubRecords[1] }, Shown(form, "FifthObjectList"));
+            Assert.Equal(new[] { form.People[1] }, Shown(form, "FifthObjectList"));
             tabs.SelectedIndex = 7;
             Field<TextBox>(form, "HistorySearchBox").Text = "zzz";
             enter.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Return) });
@@ -74,7 +74,7 @@ public class MainWindowTests
                 Field<Button>(options, "btnApply").PerformClick();
             });
             apply("ExportMenuItem", 36, 60);
-            Assert.Equal(new[] { form.ClubRecords[0] }, Shown(form, "FifthObjectList"));
+            Assert.Equal(new[] { form.People[0] }, Shown(form, "FifthObjectList"));
             apply("ExportMenuItem", 0, 34);
             Assert.Equal(S(494012171) + "0", Field<Label>(form, "ImportStatusLabel").Text);
             Open<OptionsForm>(form, "ExportMenuItem", options => Field<Button>(options, "btnClearAll").PerformClick());
@@ -82,7 +82,7 @@ public class MainWindowTests
 
             // Staff (the about item): 34, 33, 32 and 31.
             apply("ReportMenuItem", 33, 34);
-            Assert.Equal(new[] { form.ClubRecords[2], form.ClubRecords[3] }, Shown(form, "HistoryObjectList"));
+            Assert.Equal(new[] { form.People[2], form.People[3] }, Shown(form, "HistoryObjectList"));
             Assert.Equal(S(494012258) + "2", Field<Label>(form, "ReportStatusLabel").Text);
         }
     }
@@ -213,7 +213,7 @@ public class MainWindowTests
                 }
             });
             Assert.Equal(new object[] { "ja-JP", "ja-JP", true, true, false },
-                new object[] { form.CultureName, Field<System.Globalization.CultureInfo>(form, "culture").Name, form.IncludePlayerDetails, form.ShowHidden, form.ShowDetails });
+                new object[] { form.CultureName, Field<System.Globalization.CultureInfo>(form, "culture").Name, form.IncludeCityNames, form.ShowHidden, form.ShowDetails });
 
             bool shown = false;
             Open<SettingsForm>(form, "ImportCopyMenuItem", settings => {
@@ -225,7 +225,7 @@ public class MainWindowTests
                 Field<Button>(settings, "cancelButton").PerformClick();
             });
             Assert.True(shown);
-            Assert.Equal(new[] { true, true, false }, new[] { form.IncludePlayerDetails, form.ShowHidden, form.ShowDetails });
+            Assert.Equal(new[] { true, true, false }, new[] { form.IncludeCityNames, form.ShowHidden, form.ShowDetails });
         }
     }
 }

@@ -51,7 +51,7 @@ public static class TestWindow
     {
         MainForm2 form = new MainForm2();
         form.Show();
-        form.IncludePlayerDetails = details;
+        form.IncludeCityNames = details;
         RunWorkerCompletedEventArgs completed = null;
         Field<BackgroundWorker>(form, "LoadWorker").RunWorkerCompleted += (sender, e) => completed = e;
         SelectFolder(form, folder);
