@@ -57,11 +57,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				playerClub = System.Linq.Enumerable.Single<ClubRecord>(candidates, clubMatcher);
 				matchingClubs.Remove(playerClub);
 			}
-			reportBuilder = new LocalizedTextForm(state.Player, Divisions.Find(new System.Predicate<ActorData>(state.Matches)), matchingClubs[0], this.TopLevelControl);
-			reportBuilder.TopLevel = false;
-			reportBuilder.Parent = TabSettings;
-			reportBuilder.Show();
-			reportBuilder.BringToFront();
+			playerEditor = new LocalizedTextForm(state.Player, Divisions.Find(new System.Predicate<ActorData>(state.Matches)), matchingClubs[0], this.TopLevelControl);
+			playerEditor.TopLevel = false;
+			playerEditor.Parent = TabSettings;
+			playerEditor.Show();
+			playerEditor.BringToFront();
 			ItemsGroupBox.Caption = state.Player.FullName;
 			ItemListView.Visible = false;
 			ItemListView.Location = new System.Drawing.Point(3, 256);
@@ -70,18 +70,18 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	void OnRegistrationCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
+	void OnStaffCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
 	{
 		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
 		{
 			MainForm2.PlayerClickState state = new MainForm2.PlayerClickState();
 			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
 			ArchiveListView.Enabled = false;
-			exportService = new RegistrationForm(state.Player, Badges.Find(new System.Predicate<Badge>(state.Matches)), this.TopLevelControl);
-			exportService.TopLevel = false;
-			exportService.Parent = TabLog;
-			exportService.Show();
-			exportService.BringToFront();
+			staffEditor = new RegistrationForm(state.Player, Badges.Find(new System.Predicate<Badge>(state.Matches)), this.TopLevelControl);
+			staffEditor.TopLevel = false;
+			staffEditor.Parent = TabLog;
+			staffEditor.Show();
+			staffEditor.BringToFront();
 			ItemsGroupBox.Caption = state.Player.FullName;
 			ItemListView.Visible = false;
 			ItemListView.Location = new System.Drawing.Point(3, 256);
@@ -90,18 +90,18 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	void OnCharacterCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
+	void OnOfficialCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
 	{
 		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
 		{
 			MainForm2.FixtureCapture state = new MainForm2.FixtureCapture();
 			state.Fixture = (CharacterData)((BrightIdeasSoftware.CellEventArgs)e).Model;
 			ArchiveListView.Enabled = false;
-			itemRepository = new SlotEditForm(state.Fixture, Officials.Find(new System.Predicate<CharacterData>(state.Matches)), this.TopLevelControl);
-			itemRepository.TopLevel = false;
-			itemRepository.Parent = TabItems;
-			itemRepository.Show();
-			itemRepository.BringToFront();
+			officialEditor = new SlotEditForm(state.Fixture, Officials.Find(new System.Predicate<CharacterData>(state.Matches)), this.TopLevelControl);
+			officialEditor.TopLevel = false;
+			officialEditor.Parent = TabItems;
+			officialEditor.Show();
+			officialEditor.BringToFront();
 			ItemsGroupBox.Caption = state.Fixture.Name;
 			ItemListView.Visible = false;
 			ItemListView.Location = new System.Drawing.Point(3, 256);
@@ -110,7 +110,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	void OnClubCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
+	void OnNationCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
 	{
 		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
 		{
@@ -128,11 +128,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				{
 					competitionMatcher = new System.Predicate<HeaderRecord>(state.MatchesCompetition);
 				}
-				owner.filterModel = new EditorForm(club, staff, competitions.Find(competitionMatcher), this.TopLevelControl);
-				filterModel.TopLevel = false;
-				filterModel.Parent = TabReports;
-				filterModel.Show();
-				filterModel.BringToFront();
+				owner.nationEditor = new EditorForm(club, staff, competitions.Find(competitionMatcher), this.TopLevelControl);
+				nationEditor.TopLevel = false;
+				nationEditor.Parent = TabReports;
+				nationEditor.Show();
+				nationEditor.BringToFront();
 				ItemsGroupBox.Caption = state.Team.Name;
 				ItemListView.Visible = false;
 				ItemListView.Location = new System.Drawing.Point(3, 256);
@@ -226,14 +226,14 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		DebugListView.Location = new System.Drawing.Point(3, 256);
 	}
 	
-	void ShowResourcesDialog(object sender, System.EventArgs e)
+	void OnAddNameClick(object sender, System.EventArgs e)
 	{
 		if (Divisions != null)
 		{
-			SettingsProvider = new AppResources(this.TopLevelControl);
-			SettingsProvider.TopLevel = true;
-			SettingsProvider.ShowDialog();
-			SettingsProvider.BringToFront();
+			AddNameWindow = new AppResources(this.TopLevelControl);
+			AddNameWindow.TopLevel = true;
+			AddNameWindow.ShowDialog();
+			AddNameWindow.BringToFront();
 		}
 		else
 		{
@@ -265,10 +265,10 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			System.Collections.Generic.IEnumerable<Player> activePlayers = System.Linq.Enumerable.Where<Player>(players, OrderActivePredicate);
 			System.Collections.Generic.IEnumerable<int> pictureIds = System.Linq.Enumerable.Select<Player, int>(activePlayers, GetPictureIdValue);
 			int maxPictureId = System.Linq.Enumerable.Max<int>(pictureIds);
-			ItemCollectionField = new MainForm(this.TopLevelControl, ClubCode, maxDivisionId, maxPictureId);
-			ItemCollectionField.TopLevel = true;
-			ItemCollectionField.ShowDialog();
-			ItemCollectionField.BringToFront();
+			AddPlayerWindow = new MainForm(this.TopLevelControl, ClubCode, maxDivisionId, maxPictureId);
+			AddPlayerWindow.TopLevel = true;
+			AddPlayerWindow.ShowDialog();
+			AddPlayerWindow.BringToFront();
 		}
 		else
 		{
@@ -276,7 +276,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	void OnAddRegistrationClick(object sender, System.EventArgs e)
+	void OnAddStaffClick(object sender, System.EventArgs e)
 	{
 		if (Badges != null)
 		{
@@ -340,10 +340,10 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			System.Collections.Generic.IEnumerable<short> tiers = System.Linq.Enumerable.Select<TeamRecord, short>(activeTeams, DocumentShortSelector);
 			short maxTier = System.Linq.Enumerable.Max<short>(tiers);
-			RecordCollectionField = new PlayerRegistrationForm(this.TopLevelControl, ClubCode, maxRound, maxFlag, maxStage, maxGrade, maxTier);
-			RecordCollectionField.TopLevel = true;
-			RecordCollectionField.ShowDialog();
-			RecordCollectionField.BringToFront();
+			AddStaffWindow = new PlayerRegistrationForm(this.TopLevelControl, ClubCode, maxRound, maxFlag, maxStage, maxGrade, maxTier);
+			AddStaffWindow.TopLevel = true;
+			AddStaffWindow.ShowDialog();
+			AddStaffWindow.BringToFront();
 		}
 		else
 		{
@@ -351,7 +351,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	void OnAddCityClick(object sender, System.EventArgs e)
+	void OnAddClubClick(object sender, System.EventArgs e)
 	{
 		if (ClubSides != null)
 		{
@@ -417,10 +417,10 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					System.Collections.Generic.IEnumerable<ClubRecord> teamsWithDce = System.Linq.Enumerable.Where<ClubRecord>(teams, ContactActivePredicate);
 					System.Collections.Generic.IEnumerable<short> dceValues = System.Linq.Enumerable.Select<ClubRecord, short>(teamsWithDce, GetTeamDce);
 					short maxDce = System.Linq.Enumerable.Max<short>(dceValues);
-					ValidationField = new CityEditorForm(this.TopLevelControl, maxCityId, competitionId, maxCodeIndex, maxDce, nextCityDbv, nextCompetitionDpz);
-					ValidationField.TopLevel = true;
-					ValidationField.ShowDialog();
-					ValidationField.BringToFront();
+					AddClubWindow = new CityEditorForm(this.TopLevelControl, maxCityId, competitionId, maxCodeIndex, maxDce, nextCityDbv, nextCompetitionDpz);
+					AddClubWindow.TopLevel = true;
+					AddClubWindow.ShowDialog();
+					AddClubWindow.BringToFront();
 				}
 				else
 				{
@@ -469,7 +469,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void ApplySlot(SlotEntry slot)
 	{
-		ReloadData();
+		SaveData();
 		PersonStore.AppendRecord(SelectedFolder, slot.GetProfile());
 		DivisionStore.AppendRecord(SelectedFolder, slot.GetActor());
 		ClubStore.SaveChanges(SelectedFolder, ClubSides, NationalSides, ClubCount);
@@ -509,7 +509,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void ApplyPendingRecords()
 	{
-		ReloadData();
+		SaveData();
 		PlayerRegistrationForm registrationForm = (PlayerRegistrationForm)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494061715)];
 		SaveState record = registrationForm.pendingRecords[0];
 		PersonStore.AppendRecord(SelectedFolder, record.GetProfile());
@@ -550,7 +550,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void ApplyPackage(PackageSet package)
 	{
-		ReloadData();
+		SaveData();
 		CityStore.AppendRecord(SelectedFolder, package.GetTally());
 		HeaderStore.AppendRecord(SelectedFolder, package.GetHeader());
 		ClubStore.AppendRecord(SelectedFolder, package.GetShield());
@@ -571,7 +571,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void AddCoachRecord(short id, byte kind)
 	{
-		ReloadData();
+		SaveData();
 		CoachRecord record = new CoachRecord(id, kind, 0, 0);
 		System.IO.FileStream readStream = System.IO.File.Open(SelectedFolder + StringResources.LookupString(494070914), System.IO.FileMode.Open);
 		System.IO.BinaryReader reader = new System.IO.BinaryReader(readStream);
@@ -594,7 +594,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void AddRankRecord(short id, byte level)
 	{
-		ReloadData();
+		SaveData();
 		RankRecord record = new RankRecord(id, level, 0);
 		System.IO.FileStream readStream = System.IO.File.Open(SelectedFolder + MessageStrings.Label13, System.IO.FileMode.Open);
 		System.IO.BinaryReader reader = new System.IO.BinaryReader(readStream);
@@ -616,7 +616,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	public void AddTeamRecord(short code, byte rank)
 	{
-		ReloadData();
+		SaveData();
 		TeamRecord record = new TeamRecord(code, rank, 0);
 		System.IO.FileStream readStream = System.IO.File.Open(SelectedFolder + MessageStrings.Label12, System.IO.FileMode.Open);
 		System.IO.BinaryReader reader = new System.IO.BinaryReader(readStream);
@@ -650,7 +650,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	void OnReloadClick(object sender, System.EventArgs e)
+	void OnSaveClick(object sender, System.EventArgs e)
 	{
 		System.Globalization.CultureInfo appCulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
 		System.Windows.Forms.Application.CurrentCulture = appCulture;
@@ -659,7 +659,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
 		if (dataLoaded)
 		{
-			this.ReloadData();
+			this.SaveData();
 		}
 		else
 		{
@@ -667,7 +667,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	void ReloadData()
+	void SaveData()
 	{
 		System.Globalization.CultureInfo appCulture = new System.Globalization.CultureInfo(StringResources.LookupString(494051324));
 		System.Windows.Forms.Application.CurrentCulture = appCulture;
@@ -678,76 +678,76 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		{
 			int top = this.Top;
 			int left = this.Left;
-			primarySortState.Show();
-			primarySortState.progressBar.Value = 0;
-			primarySortState.progressBar.Maximum = 100;
-			primarySortState.Location = new System.Drawing.Point(left + 20, top + 150);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011946), culture);
-			primarySortState.progressBar.Value = 11;
-			primarySortState.Refresh();
+			progressWindow.Show();
+			progressWindow.progressBar.Value = 0;
+			progressWindow.progressBar.Maximum = 100;
+			progressWindow.Location = new System.Drawing.Point(left + 20, top + 150);
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011946), culture);
+			progressWindow.progressBar.Value = 11;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(500);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011916), culture);
-			primarySortState.progressBar.Value = 22;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011916), culture);
+			progressWindow.progressBar.Value = 22;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(100);
 			CityStore.Save(SelectedFolder, Cities, CityCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494012006), culture);
-			primarySortState.progressBar.Value = 33;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494012006), culture);
+			progressWindow.progressBar.Value = 33;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(100);
 			ClubStore.SaveChanges(SelectedFolder, ClubSides, NationalSides, ClubCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011995), culture);
-			primarySortState.progressBar.Value = 44;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011995), culture);
+			progressWindow.progressBar.Value = 44;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(100);
 			OfficialStore.Save(SelectedFolder, Officials, OfficialCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011834), culture);
-			primarySortState.progressBar.Value = 50;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011834), culture);
+			progressWindow.progressBar.Value = 50;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(100);
 			CoachStore.Save(SelectedFolder, CoachRecords, CoachCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011807), culture);
-			primarySortState.progressBar.Value = 55;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011807), culture);
+			progressWindow.progressBar.Value = 55;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(100);
 			ClubStaffStore.Save(SelectedFolder, ClubStaffRecords, ClubStaffCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011891), culture);
-			primarySortState.progressBar.Value = 66;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011891), culture);
+			progressWindow.progressBar.Value = 66;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(500);
 			BadgeStore.Save(SelectedFolder, Badges, BadgeCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011860), culture);
-			primarySortState.progressBar.Value = 77;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011860), culture);
+			progressWindow.progressBar.Value = 77;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(500);
 			// Every person once, in the order loaded: the split lists hold a player who is also staff twice,
 			// a person who is neither not at all, and a player added after the staff ahead of them.
 			PersonStore.SaveChanges(SelectedFolder, People, new System.Collections.Generic.List<Player>(), PersonCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011848), culture);
-			primarySortState.progressBar.Value = 79;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011848), culture);
+			progressWindow.progressBar.Value = 79;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(500);
 			PhysioStore.Save(SelectedFolder, PhysioRecords, PhysioCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011692), culture);
-			primarySortState.progressBar.Value = 88;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011692), culture);
+			progressWindow.progressBar.Value = 88;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(500);
 			DivisionStore.Save(SelectedFolder, Divisions, DivisionCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011648), culture);
-			primarySortState.progressBar.Value = 89;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011648), culture);
+			progressWindow.progressBar.Value = 89;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(500);
 			ScoutStore.Save(SelectedFolder, ScoutRecords, ScoutCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011749), culture);
-			primarySortState.progressBar.Value = 99;
-			primarySortState.Refresh();
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011749), culture);
+			progressWindow.progressBar.Value = 99;
+			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(500);
 			HeaderStore.Save(SelectedFolder, HeaderRecords, HeaderCount);
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011736), culture);
-			primarySortState.progressBar.Value = 100;
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011736), culture);
+			progressWindow.progressBar.Value = 100;
 			System.Threading.Thread.Sleep(1500);
-			primarySortState.Refresh();
-			primarySortState.Hide();
+			progressWindow.Refresh();
+			progressWindow.Hide();
 		}
 	}
 

@@ -48,7 +48,7 @@ public sealed partial class MainForm2 : Form {
     /// Lets the user pick the data folder, checks that the fifteen required files are present,
     /// backs up the folder and starts the background load.
     /// </summary>
-    private void SelectFolderAndValidate(object sender, EventArgs e) {
+    private void SelectFolderAndLoad(object sender, EventArgs e) {
         // The same culture is applied to the application and to the UI thread before any resource
         // text is looked up.
         CultureInfo appCulture = new CultureInfo(StringResources.LookupString(494051324));
@@ -73,18 +73,18 @@ public sealed partial class MainForm2 : Form {
             ProgressForm progress = new ProgressForm();
             progress.Show();
             progress.Location = new Point(left + 20, top + 150);
-            this.primarySortState = progress;
+            this.progressWindow = progress;
             this.SelectedFolder = this.folderDialog.SelectedPath;
             // Takes the text after the last backslash. For example, "C:\Games\Data" gives "Data".
             // With no backslash, LastIndexOf returns -1, so the whole path is kept.
             this.FolderName = this.SelectedFolder.Substring(this.SelectedFolder.LastIndexOf('\\') + 1);
             this.SaveSetting(StringResources.LookupString(494010541), this.SelectedFolder);
-            this.primarySortState.messageLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010514), this.culture);
+            this.progressWindow.messageLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010514), this.culture);
             // Progress climbs from 10 through 15 and 20 here, then from 25 to 98 in the worker, so
             // the bar only moves forward.
-            this.primarySortState.progressBar.Value = 10;
-            this.primarySortState.progressBar.Refresh();
-            this.primarySortState.messageLabel.Refresh();
+            this.progressWindow.progressBar.Value = 10;
+            this.progressWindow.progressBar.Refresh();
+            this.progressWindow.messageLabel.Refresh();
             List<string> missingFiles = new List<string>();
             MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494070966), this.culture), this.resourceManager.GetString(StringResources.LookupString(494070933), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
             // Every file is checked, not just until the first failure, so the error message lists
@@ -154,12 +154,12 @@ public sealed partial class MainForm2 : Form {
             // hidden and nothing is backed up.
             if (!file1Found || !file2Found || !file3Found || !file4Found || !file5Found || !file6Found || !file7Found || !file8Found || !file9Found || !file10Found || !file11Found || !file12Found || !file13Found || !file14Found || !file15Found) {
                 MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494068314), this.culture) + Environment.NewLine + missingText, this.resourceManager.GetString(StringResources.LookupString(494060294), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.Fade);
-                this.primarySortState.Hide();
+                this.progressWindow.Hide();
             } else {
-                this.primarySortState.messageLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010510), this.culture);
-                this.primarySortState.progressBar.Value = 15;
-                this.primarySortState.progressBar.Refresh();
-                this.primarySortState.messageLabel.Refresh();
+                this.progressWindow.messageLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010510), this.culture);
+                this.progressWindow.progressBar.Value = 15;
+                this.progressWindow.progressBar.Refresh();
+                this.progressWindow.messageLabel.Refresh();
                 // The backup copies only the top-level files in the folder, overwriting earlier
                 // copies. A second load therefore replaces the previous backup with the current
                 // files.
@@ -173,10 +173,10 @@ public sealed partial class MainForm2 : Form {
                 MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494068158), this.culture), this.resourceManager.GetString(StringResources.LookupString(494045300), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
                 // Stops a second load from starting while one is still running.
                 if (!this.LoadWorker.IsBusy) {
-                    this.primarySortState.messageLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010578), this.culture);
-                    this.primarySortState.progressBar.Value = 20;
-                    this.primarySortState.progressBar.Refresh();
-                    this.primarySortState.messageLabel.Refresh();
+                    this.progressWindow.messageLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010578), this.culture);
+                    this.progressWindow.progressBar.Value = 20;
+                    this.progressWindow.progressBar.Refresh();
+                    this.progressWindow.messageLabel.Refresh();
                     this.LoadWorker.RunWorkerAsync();
                 } else {
                     MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494068113), this.culture), this.resourceManager.GetString(StringResources.LookupString(494045485), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
@@ -281,12 +281,12 @@ public sealed partial class MainForm2 : Form {
     /// Runs on the UI thread. UserState carries the step message passed to ReportProgress.
     /// </summary>
     private void OnLoadProgressChanged(object sender, ProgressChangedEventArgs e) {
-        this.primarySortState.progressBar.Value = e.ProgressPercentage;
-        this.primarySortState.messageLabel.Text = e.UserState as string;
+        this.progressWindow.progressBar.Value = e.ProgressPercentage;
+        this.progressWindow.messageLabel.Text = e.UserState as string;
     }
 
     private void OnLoadCompleted(object sender, RunWorkerCompletedEventArgs e) {
-        this.primarySortState.Hide();
+        this.progressWindow.Hide();
         // A step that threw leaves the data partly loaded: the error is shown, and the data is not
         // marked loaded.
         if (e.Error != null) {

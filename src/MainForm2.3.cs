@@ -56,34 +56,34 @@ public sealed partial class MainForm2 : Form
         SecondDateColumn.AspectGetter = SelectVenueDgh;
     }
 
-    private void OnFirstDropDownClick(object sender, EventArgs e)
+    private void ShowFileMenu(object sender, EventArgs e)
     {
         // The offset (0, button height) opens the menu directly below the button's left edge. The
         // same placement is used in the two handlers that follow.
-        PrimaryContextMenu.Show(BrowseButton, new Point(0, BrowseButton.Height));
+        FileMenu.Show(FileMenuButton, new Point(0, FileMenuButton.Height));
         this.Focus();
     }
 
-    private void OnSecondDropDownClick(object sender, EventArgs e)
+    private void ShowAddMenu(object sender, EventArgs e)
     {
-        SecondContextMenu.Show(RefreshButton, new Point(0, RefreshButton.Height));
+        AddMenu.Show(AddMenuButton, new Point(0, AddMenuButton.Height));
         this.Focus();
     }
 
-    private void OnThirdDropDownClick(object sender, EventArgs e)
+    private void ShowToolsMenu(object sender, EventArgs e)
     {
-        ImportContextMenu.Show(ExportButton, new Point(0, ExportButton.Height));
+        ToolsMenu.Show(ToolsMenuButton, new Point(0, ToolsMenuButton.Height));
         this.Focus();
     }
 
-    private void OpenChildDialog(object sender, EventArgs e)
+    private void OpenSettingsDialog(object sender, EventArgs e)
     {
-        ConfigField = new SettingsForm(this.TopLevelControl);
-        ConfigField.TopLevel = true;
+        SettingsWindow = new SettingsForm(this.TopLevelControl);
+        SettingsWindow.TopLevel = true;
         // ShowDialog blocks until the settings form closes, so BringToFront only runs after that.
-        ConfigField.ShowDialog();
-        ConfigField.BringToFront();
-        ConfigField.Dispose();
+        SettingsWindow.ShowDialog();
+        SettingsWindow.BringToFront();
+        SettingsWindow.Dispose();
     }
 
     /// <summary>
@@ -91,7 +91,7 @@ public sealed partial class MainForm2 : Form
     /// id, then clubs that share a team code. If Divisions is null, nothing is written and a
     /// warning dialog is shown.
     /// </summary>
-    private void ExportPictureList(object sender, EventArgs e)
+    private void ExportDuplicates(object sender, EventArgs e)
     {
         if (Divisions != null)
         {
@@ -176,7 +176,7 @@ public sealed partial class MainForm2 : Form
         FifthObjectList.Refresh();
     }
 
-    internal void ApplyFirstFilter()
+    internal void ApplyPlayerOptions()
     {
         if (Divisions != null)
         {
@@ -218,13 +218,13 @@ public sealed partial class MainForm2 : Form
         HistoryObjectList.Refresh();
     }
 
-    internal void ApplySecondFilter()
+    internal void ApplyStaffOptions()
     {
         if (Divisions != null)
         {
             OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
             // This takes only the first nineteen option values, a smaller set than
-            // ApplyFirstFilter passes.
+            // ApplyPlayerOptions passes.
             HistoryObjectList.ModelFilter = new ModelFilters.HistoryOptionsFilter(options.GoldAmount, options.SilverAmount, options.SecondsLimit, options.MinutesLimit, options.NameFirst, options.NameSecond, options.NameThird, options.LevelFirst, options.LevelSecond, options.CountFirst, options.CountSecond, options.RateFirst, options.RateSecond, options.CapFirst, options.CapSecond, options.ExtraFirst, options.ExtraSecond, options.TotalFirst, options.TotalSecond);
             HistoryObjectList.Refresh();
             int count = HistoryObjectList.GetItemCount();
@@ -431,7 +431,7 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void OnCellDoubleClick(object sender, CellClickEventArgs e)
+    private void OnClubCellDoubleClick(object sender, CellClickEventArgs e)
     {
         if (e.ClickCount == 2 && e.Column != null)
         {
@@ -448,13 +448,13 @@ public sealed partial class MainForm2 : Form
             // header.Flag is cast to int and used as an index into Cities. If Find returns
             // no header, or Flag is outside the list, this line throws. The staff counts are
             // narrowed to short, so a count above 32767 wraps around.
-            searchIndex = new StaffEditorForm(clickState.Team, HeaderRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, Cities[(int)header.Flag], coachCount, scoutCount, physioCount);
+            clubEditor = new StaffEditorForm(clickState.Team, HeaderRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, Cities[(int)header.Flag], coachCount, scoutCount, physioCount);
             // TopLevel must be false before Parent is set, because WinForms does not let a
             // top-level form be given a parent. This embeds the editor inside TabOverview.
-            searchIndex.TopLevel = false;
-            searchIndex.Parent = TabOverview;
-            searchIndex.Show();
-            searchIndex.BringToFront();
+            clubEditor.TopLevel = false;
+            clubEditor.Parent = TabOverview;
+            clubEditor.Show();
+            clubEditor.BringToFront();
             ItemsGroupBox.Caption = clickState.Team.Name;
             // This swaps which list sits at the top slot (3, 28). The hidden list is parked at (3,
             // 256), the same layout used in OnPanelSelectionChanged.

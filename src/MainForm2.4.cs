@@ -17,7 +17,7 @@ using RoundedGroupBoxesVB;
 
 public sealed partial class MainForm2 : Form
 {
-	private ToolStripMenuItem StartImportMenuItem;
+	private ToolStripMenuItem ReleaseAllMenuItem;
 
 	/// <summary>
 	/// Enter is marked handled so the key goes no further, and the filter for the selected tab is
@@ -81,52 +81,52 @@ public sealed partial class MainForm2 : Form
 	/// The dialog is created once and reused on later clicks. ShowDialog is modal, so BringToFront
 	/// runs only after the dialog has closed.
 	/// </summary>
-	private void ShowHelpDialog(object sender, EventArgs e)
+	private void ShowPlayerOptions(object sender, EventArgs e)
 	{
-		if (helpDialog != null)
+		if (playerOptions != null)
 		{
-			helpDialog.TopLevel = true;
-			helpDialog.ShowDialog();
-			helpDialog.BringToFront();
+			playerOptions.TopLevel = true;
+			playerOptions.ShowDialog();
+			playerOptions.BringToFront();
 			return;
 		}
-		helpDialog = new OptionsForm(StringResources.LookupString(494065337));
-		helpDialog.TopLevel = true;
-		helpDialog.ShowDialog();
-		helpDialog.BringToFront();
+		playerOptions = new OptionsForm(StringResources.LookupString(494065337));
+		playerOptions.TopLevel = true;
+		playerOptions.ShowDialog();
+		playerOptions.BringToFront();
 	}
 
 	/// <summary>
 	/// The menu is dropped just below the button, at an offset equal to its height, and focus is
 	/// then returned to the form.
 	/// </summary>
-	private void ShowClubMenu(object sender, EventArgs e)
+	private void ShowPlayerOptionsMenu(object sender, EventArgs e)
 	{
-		ExportContextMenu.Show(FifthSearchButton, new Point(0, FifthSearchButton.Height));
+		PlayerOptionsMenu.Show(FifthSearchButton, new Point(0, FifthSearchButton.Height));
 		Focus();
 	}
 
 	/// <summary>
-	/// Follows the same create-once, reuse-later pattern as ShowHelpDialog.
+	/// Follows the same create-once, reuse-later pattern as ShowPlayerOptions.
 	/// </summary>
-	private void ShowAboutDialog(object sender, EventArgs e)
+	private void ShowStaffOptions(object sender, EventArgs e)
 	{
-		if (aboutDialog != null)
+		if (staffOptions != null)
 		{
-			aboutDialog.TopLevel = true;
-			aboutDialog.ShowDialog();
-			aboutDialog.BringToFront();
+			staffOptions.TopLevel = true;
+			staffOptions.ShowDialog();
+			staffOptions.BringToFront();
 			return;
 		}
-		aboutDialog = new OptionsForm(StringResources.LookupString(494065333));
-		aboutDialog.TopLevel = true;
-		aboutDialog.ShowDialog();
-		aboutDialog.BringToFront();
+		staffOptions = new OptionsForm(StringResources.LookupString(494065333));
+		staffOptions.TopLevel = true;
+		staffOptions.ShowDialog();
+		staffOptions.BringToFront();
 	}
 
-	private void ShowPlayerMenu(object sender, EventArgs e)
+	private void ShowStaffOptionsMenu(object sender, EventArgs e)
 	{
-		ReportContextMenu.Show(HistorySearchButton, new Point(0, HistorySearchButton.Height));
+		StaffOptionsMenu.Show(HistorySearchButton, new Point(0, HistorySearchButton.Height));
 		Focus();
 	}
 
@@ -134,7 +134,7 @@ public sealed partial class MainForm2 : Form
 	/// Sets the application, thread and UI culture before the folder dialog opens, so the data is
 	/// parsed and formatted under one fixed culture no matter what the machine is set to.
 	/// </summary>
-	private void ChooseFolderAndImport(object sender, EventArgs e)
+	private void ChooseFolderAndCheck(object sender, EventArgs e)
 	{
 		CultureInfo cultureInfo = new CultureInfo(StringResources.LookupString(494051324));
 		Application.CurrentCulture = cultureInfo;
@@ -155,17 +155,17 @@ public sealed partial class MainForm2 : Form
 			progressForm.Location = new Point(left + 20, top + 150);
 			// The window is stored in a field so the checker and the later handlers can update it
 			// and hide it.
-			primarySortState = progressForm;
-			SelectedFolder2 = folderDialog.SelectedPath;
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494010514), culture);
+			progressWindow = progressForm;
+			CheckedFolder = folderDialog.SelectedPath;
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494010514), culture);
 			// The bar starts at 10 of its default 0 to 100 range before the checker takes over.
-			primarySortState.progressBar.Value = 10;
-			primarySortState.progressBar.Refresh();
-			primarySortState.messageLabel.Refresh();
+			progressWindow.progressBar.Value = 10;
+			progressWindow.progressBar.Refresh();
+			progressWindow.messageLabel.Refresh();
 			PrerequisiteChecker checker = new PrerequisiteChecker();
-			bool flag = checker.TryTranslate(SelectedFolder2, resourceManager, culture, primarySortState);
+			bool flag = checker.TryTranslate(CheckedFolder, resourceManager, culture, progressWindow);
 			// The checker hides its progress window only on failure; closing it is the caller's part.
-			primarySortState.Hide();
+			progressWindow.Hide();
 		}
 	}
 
@@ -182,8 +182,8 @@ public sealed partial class MainForm2 : Form
 		resourceManager = new ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
 		culture = CultureInfo.CreateSpecificCulture(cul);
 		MainGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494011430), culture);
-		BrowseButton.Text = resourceManager.GetString(StringResources.LookupString(494011412), culture);
-		RefreshButton.Text = resourceManager.GetString(StringResources.LookupString(494011418), culture);
+		FileMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494011412), culture);
+		AddMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494011418), culture);
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
 		ItemSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
 		SecondSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
@@ -191,7 +191,7 @@ public sealed partial class MainForm2 : Form
 		FourthSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
 		FifthSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
 		HistorySearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		ExportButton.Text = resourceManager.GetString(StringResources.LookupString(494071874), culture);
+		ToolsMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494071874), culture);
 		ReportButton.Text = resourceManager.GetString(StringResources.LookupString(494011512), culture);
 		VersionLabel.Text = resourceManager.GetString(StringResources.LookupString(494047079), culture);
 		BuildLabel.Text = resourceManager.GetString(StringResources.LookupString(494011496), culture);
@@ -276,31 +276,31 @@ public sealed partial class MainForm2 : Form
 		navigationTree.Nodes[0].Nodes[0].Text = resourceManager.GetString(StringResources.LookupString(494017421), culture);
 		navigationTree.Nodes[0].Nodes[1].Text = resourceManager.GetString(StringResources.LookupString(494047422), culture);
 		navigationTree.Nodes[0].Nodes[2].Text = resourceManager.GetString(StringResources.LookupString(494017293), culture);
-		PasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017124), culture);
-		CopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017130), culture);
-		DeleteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494012086), culture);
-		SecondCopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017114), culture);
-		SecondPasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016948), culture);
-		NotesMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016942), culture);
-		ImportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016897), culture);
-		StartImportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017021), culture);
-		ImportCopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017001), culture);
-		ImportPasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016964), culture);
-		ExportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
-		ReportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
+		LoadFolderMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017124), culture);
+		SaveMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017130), culture);
+		ExitMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494012086), culture);
+		AddPlayerMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017114), culture);
+		AddStaffMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016948), culture);
+		AddClubMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016942), culture);
+		AddNameMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016897), culture);
+		ReleaseAllMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017021), culture);
+		SettingsMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017001), culture);
+		ExportDuplicatesMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016964), culture);
+		PlayerOptionsMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
+		StaffOptionsMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
 	}
 
 	/// <summary>
 	/// Starts the background release of all players and clubs. Divisions being null is taken to
 	/// mean no data folder has been loaded yet, and the user is warned instead.
 	/// </summary>
-	private void StartImport(object sender, EventArgs e)
+	private void StartReleaseAll(object sender, EventArgs e)
 	{
 		if (Divisions != null)
 		{
 			// A BackgroundWorker throws if RunWorkerAsync is called while it is still busy, so a
 			// second request gets a message instead of starting another run.
-			if (ReportWorker.IsBusy)
+			if (ReleaseWorker.IsBusy)
 			{
 				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494016775), culture), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
 				return;
@@ -310,18 +310,18 @@ public sealed partial class MainForm2 : Form
 			ProgressForm progressForm = new ProgressForm();
 			progressForm.Show();
 			progressForm.Location = new Point(left + 20, top + 150);
-			primarySortState = progressForm;
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494016815), culture);
+			progressWindow = progressForm;
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494016815), culture);
 			// The bar Maximum is the total number of items the worker will visit, clubs plus
 			// players, so ReportProgress values are item counts rather than percentages.
 			int total = ClubSides.Count<ClubRecord>() + Players.Count<Player>();
-			primarySortState.progressBar.Maximum = total;
+			progressWindow.progressBar.Maximum = total;
 			// The bar starts at 10, or at Maximum when fewer items come: a ProgressBar rejects a
 			// Value above its Maximum.
-			primarySortState.progressBar.Value = Math.Min(10, total);
-			primarySortState.progressBar.Refresh();
-			primarySortState.messageLabel.Refresh();
-			ReportWorker.RunWorkerAsync();
+			progressWindow.progressBar.Value = Math.Min(10, total);
+			progressWindow.progressBar.Refresh();
+			progressWindow.messageLabel.Refresh();
+			ReleaseWorker.RunWorkerAsync();
 		}
 		else
 		{
@@ -332,12 +332,12 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Background DoWork handler that releases every player from his club and empties every club
 	/// squad. It runs on a worker thread, so it must not touch form controls; progress text goes
-	/// out through ReportProgress and is applied on the UI thread by ReportImportProgress.
+	/// out through ReportProgress and is applied on the UI thread by ReportReleaseProgress.
 	/// </summary>
-	private void RunImportWork(object sender, DoWorkEventArgs e)
+	private void RunReleaseAll(object sender, DoWorkEventArgs e)
 	{
 		// A single counter runs across both loops, so the reported value climbs from 0 to clubs
-		// plus players. That matches the progress bar Maximum set in StartImport; for example 40
+		// plus players. That matches the progress bar Maximum set in StartReleaseAll; for example 40
 		// clubs and 900 players give values 0 to 939 against a Maximum of 940.
 		int num = 0;
 		foreach (ClubRecord item in ClubSides)
@@ -387,19 +387,19 @@ public sealed partial class MainForm2 : Form
 	/// Runs on the UI thread. ProgressPercentage here holds an item count, which stays within range
 	/// because Maximum was set to the same total.
 	/// </summary>
-	private void ReportImportProgress(object sender, ProgressChangedEventArgs e)
+	private void ReportReleaseProgress(object sender, ProgressChangedEventArgs e)
 	{
-		primarySortState.progressBar.Value = e.ProgressPercentage;
-		primarySortState.messageLabel.Text = (e.UserState as string);
+		progressWindow.progressBar.Value = e.ProgressPercentage;
+		progressWindow.messageLabel.Text = (e.UserState as string);
 	}
 
 	/// <summary>
-	/// Hides the progress window that StartImport created and stored in primarySortState, then
+	/// Hides the progress window that StartReleaseAll created and stored in progressWindow, then
 	/// shows the completion message.
 	/// </summary>
-	private void FinishImport(object sender, RunWorkerCompletedEventArgs e)
+	private void FinishReleaseAll(object sender, RunWorkerCompletedEventArgs e)
 	{
-		primarySortState.Hide();
+		progressWindow.Hide();
 		MessageDialog.ShowAnimated(StringResources.LookupString(494016701), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
 	}
 

@@ -21,13 +21,13 @@ public sealed partial class MainForm2 : Form
 		LoadWorker = new System.ComponentModel.BackgroundWorker();
 
 		var resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm2));
-		BrowseButton = new Button();
-		PrimaryContextMenu = new ContextMenuStrip(components);
-		PasteMenuItem = new ToolStripMenuItem();
-		CopyMenuItem = new ToolStripMenuItem();
-		HelpMenuItem = new ToolStripMenuItem();
-		DeleteMenuItem = new ToolStripMenuItem();
-		RefreshButton = new Button();
+		FileMenuButton = new Button();
+		FileMenu = new ContextMenuStrip(components);
+		LoadFolderMenuItem = new ToolStripMenuItem();
+		SaveMenuItem = new ToolStripMenuItem();
+		CheckFolderMenuItem = new ToolStripMenuItem();
+		ExitMenuItem = new ToolStripMenuItem();
+		AddMenuButton = new Button();
 		ItemsGroupBox = new RoundedGroupBoxesVB.RoundedGroupBox();
 		ErrorListView = new ListView();
 		ErrorTimeHeader = new ColumnHeader();
@@ -106,27 +106,27 @@ public sealed partial class MainForm2 : Form
 		HistoryStatusColumn = new BrightIdeasSoftware.OLVColumn();
 		HistoryNoteColumn = new BrightIdeasSoftware.OLVColumn();
 		HistoryOwnerColumn = new BrightIdeasSoftware.OLVColumn();
-		SecondContextMenu = new ContextMenuStrip(components);
-		SecondCopyMenuItem = new ToolStripMenuItem();
-		SecondPasteMenuItem = new ToolStripMenuItem();
-		NotesMenuItem = new ToolStripMenuItem();
-		ImportMenuItem = new ToolStripMenuItem();
-		StartImportMenuItem = new ToolStripMenuItem();
+		AddMenu = new ContextMenuStrip(components);
+		AddPlayerMenuItem = new ToolStripMenuItem();
+		AddStaffMenuItem = new ToolStripMenuItem();
+		AddClubMenuItem = new ToolStripMenuItem();
+		AddNameMenuItem = new ToolStripMenuItem();
+		ReleaseAllMenuItem = new ToolStripMenuItem();
 		StatusCodeColumn = new BrightIdeasSoftware.OLVColumn();
 		NotesLayoutPanel = new TableLayoutPanel();
 		NotesTitleLabel = new Label();
 		NotesValueLabel = new Label();
 		ExportWorker = new System.ComponentModel.BackgroundWorker();
 		ImportWorker = new System.ComponentModel.BackgroundWorker();
-		ImportContextMenu = new ContextMenuStrip(components);
-		ImportCopyMenuItem = new ToolStripMenuItem();
-		ImportPasteMenuItem = new ToolStripMenuItem();
-		ExportContextMenu = new ContextMenuStrip(components);
-		ExportMenuItem = new ToolStripMenuItem();
-		ReportContextMenu = new ContextMenuStrip(components);
-		ReportMenuItem = new ToolStripMenuItem();
-		ExportButton = new Button();
-		ReportWorker = new System.ComponentModel.BackgroundWorker();
+		ToolsMenu = new ContextMenuStrip(components);
+		SettingsMenuItem = new ToolStripMenuItem();
+		ExportDuplicatesMenuItem = new ToolStripMenuItem();
+		PlayerOptionsMenu = new ContextMenuStrip(components);
+		PlayerOptionsMenuItem = new ToolStripMenuItem();
+		StaffOptionsMenu = new ContextMenuStrip(components);
+		StaffOptionsMenuItem = new ToolStripMenuItem();
+		ToolsMenuButton = new Button();
+		ReleaseWorker = new System.ComponentModel.BackgroundWorker();
 		ReportButton = new Button();
 		HistoryQuantityColumn = new BrightIdeasSoftware.OLVColumn();
 		mainTabs = new MainTabControl();
@@ -239,13 +239,13 @@ public sealed partial class MainForm2 : Form
 		StatusLabel = new Label();
 
 		MainGroupBox.SuspendLayout();
-		PrimaryContextMenu.SuspendLayout();
+		FileMenu.SuspendLayout();
 		ItemsGroupBox.SuspendLayout();
-		SecondContextMenu.SuspendLayout();
+		AddMenu.SuspendLayout();
 		NotesLayoutPanel.SuspendLayout();
-		ImportContextMenu.SuspendLayout();
-		ExportContextMenu.SuspendLayout();
-		ReportContextMenu.SuspendLayout();
+		ToolsMenu.SuspendLayout();
+		PlayerOptionsMenu.SuspendLayout();
+		StaffOptionsMenu.SuspendLayout();
 		mainTabs.SuspendLayout();
 		TabArchive.SuspendLayout();
 		FooterLayoutPanel.SuspendLayout();
@@ -328,7 +328,7 @@ public sealed partial class MainForm2 : Form
 		LoadWorker.ProgressChanged +=OnLoadProgressChanged;
 		LoadWorker.RunWorkerCompleted +=OnLoadCompleted;
 		{
-			ref var withBlock3 = ref BrowseButton;
+			ref var withBlock3 = ref FileMenuButton;
 			withBlock3.BackColor = Color.FromArgb(176, 196, 187);
 			withBlock3.FlatAppearance.BorderColor = Color.FromArgb(176, 196, 187);
 			withBlock3.FlatStyle = FlatStyle.Flat;
@@ -343,46 +343,46 @@ public sealed partial class MainForm2 : Form
 			withBlock3.Text = StringResources.LookupString(494073735);
 			withBlock3.TextAlign = ContentAlignment.MiddleLeft;
 			withBlock3.UseVisualStyleBackColor = false;
-			withBlock3.Click +=OnFirstDropDownClick;
+			withBlock3.Click +=ShowFileMenu;
 		}
 		{
-			ref var withBlock4 = ref PrimaryContextMenu;
-			withBlock4.Items.AddRange(new ToolStripItem[] {PasteMenuItem, CopyMenuItem, HelpMenuItem, DeleteMenuItem});
+			ref var withBlock4 = ref FileMenu;
+			withBlock4.Items.AddRange(new ToolStripItem[] {LoadFolderMenuItem, SaveMenuItem, CheckFolderMenuItem, ExitMenuItem});
 			withBlock4.Name = StringResources.LookupString(494073489);
 			withBlock4.ShowImageMargin = false;
 			withBlock4.ShowItemToolTips = false;
 			withBlock4.Size = new Size(161, 92);
 		}
 		{
-			ref var withBlock5 = ref PasteMenuItem;
+			ref var withBlock5 = ref LoadFolderMenuItem;
 			withBlock5.Name = StringResources.LookupString(494073487);
 			withBlock5.Size = new Size(160, 22);
 			withBlock5.Text = StringResources.LookupString(494073598);
-			withBlock5.Click +=SelectFolderAndValidate;
+			withBlock5.Click +=SelectFolderAndLoad;
 		}
 		{
-			ref var withBlock6 = ref CopyMenuItem;
+			ref var withBlock6 = ref SaveMenuItem;
 			withBlock6.Name = StringResources.LookupString(494073559);
 			withBlock6.Size = new Size(160, 22);
 			withBlock6.Text = StringResources.LookupString(494073549);
-			withBlock6.Click +=OnReloadClick;
+			withBlock6.Click +=OnSaveClick;
 		}
 		{
-			ref var withBlock7 = ref HelpMenuItem;
+			ref var withBlock7 = ref CheckFolderMenuItem;
 			withBlock7.Name = StringResources.LookupString(494073382);
 			withBlock7.Size = new Size(160, 22);
 			withBlock7.Text = StringResources.LookupString(494073375);
-			withBlock7.Click +=ChooseFolderAndImport;
+			withBlock7.Click +=ChooseFolderAndCheck;
 		}
 		{
-			ref var withBlock8 = ref DeleteMenuItem;
+			ref var withBlock8 = ref ExitMenuItem;
 			withBlock8.Name = StringResources.LookupString(494073461);
 			withBlock8.Size = new Size(160, 22);
 			withBlock8.Text = StringResources.LookupString(494073441);
 			withBlock8.Click +=ConfirmExit;
 		}
 		{
-			ref var withBlock9 = ref RefreshButton;
+			ref var withBlock9 = ref AddMenuButton;
 			withBlock9.BackColor = Color.FromArgb(176, 196, 187);
 			withBlock9.FlatAppearance.BorderColor = Color.FromArgb(176, 196, 187);
 			withBlock9.FlatStyle = FlatStyle.Flat;
@@ -397,7 +397,7 @@ public sealed partial class MainForm2 : Form
 			withBlock9.Text = StringResources.LookupString(494073268);
 			withBlock9.TextAlign = ContentAlignment.MiddleLeft;
 			withBlock9.UseVisualStyleBackColor = false;
-			withBlock9.Click +=OnSecondDropDownClick;
+			withBlock9.Click +=ShowAddMenu;
 		}
 		{
 			ref var withBlock10 = ref ItemsGroupBox;
@@ -706,47 +706,47 @@ public sealed partial class MainForm2 : Form
 			withBlock31.Text = StringResources.LookupString(494071132);
 		}
 		{
-			ref var withBlock32 = ref SecondContextMenu;
-			withBlock32.Items.AddRange(new ToolStripItem[] {SecondCopyMenuItem, SecondPasteMenuItem, NotesMenuItem, ImportMenuItem, StartImportMenuItem});
+			ref var withBlock32 = ref AddMenu;
+			withBlock32.Items.AddRange(new ToolStripItem[] {AddPlayerMenuItem, AddStaffMenuItem, AddClubMenuItem, AddNameMenuItem, ReleaseAllMenuItem});
 			withBlock32.Name = StringResources.LookupString(494073000);
 			withBlock32.ShowImageMargin = false;
 			withBlock32.ShowItemToolTips = false;
 			withBlock32.Size = new Size(155, 114);
 		}
 		{
-			ref var withBlock33 = ref SecondCopyMenuItem;
+			ref var withBlock33 = ref AddPlayerMenuItem;
 			withBlock33.Name = StringResources.LookupString(494072973);
 			withBlock33.Size = new Size(154, 22);
 			withBlock33.Text = StringResources.LookupString(494073069);
 			withBlock33.Click +=OnAddPlayerClick;
 		}
 		{
-			ref var withBlock34 = ref SecondPasteMenuItem;
+			ref var withBlock34 = ref AddStaffMenuItem;
 			withBlock34.Name = StringResources.LookupString(494073054);
 			withBlock34.Size = new Size(154, 22);
 			withBlock34.Text = StringResources.LookupString(494072890);
-			withBlock34.Click +=OnAddRegistrationClick;
+			withBlock34.Click +=OnAddStaffClick;
 		}
 		{
-			ref var withBlock35 = ref NotesMenuItem;
+			ref var withBlock35 = ref AddClubMenuItem;
 			withBlock35.Name = StringResources.LookupString(494072851);
 			withBlock35.Size = new Size(154, 22);
 			withBlock35.Text = StringResources.LookupString(494072956);
-			withBlock35.Click +=OnAddCityClick;
+			withBlock35.Click +=OnAddClubClick;
 		}
 		{
-			ref var withBlock36 = ref ImportMenuItem;
+			ref var withBlock36 = ref AddNameMenuItem;
 			withBlock36.Name = StringResources.LookupString(494072938);
 			withBlock36.Size = new Size(154, 22);
 			withBlock36.Text = StringResources.LookupString(494013364);
-			withBlock36.Click +=ShowResourcesDialog;
+			withBlock36.Click +=OnAddNameClick;
 		}
 		{
-			ref var withBlock37 = ref StartImportMenuItem;
+			ref var withBlock37 = ref ReleaseAllMenuItem;
 			withBlock37.Name = StringResources.LookupString(494013347);
 			withBlock37.Size = new Size(154, 22);
 			withBlock37.Text = StringResources.LookupString(494013322);
-			withBlock37.Click +=StartImport;
+			withBlock37.Click +=StartReleaseAll;
 		}
 		{
 			ref var withBlock38 = ref StatusCodeColumn;
@@ -794,64 +794,64 @@ public sealed partial class MainForm2 : Form
 		}
 		ImportWorker.WorkerReportsProgress = true;
 		{
-			ref var withBlock42 = ref ImportContextMenu;
-			withBlock42.Items.AddRange(new ToolStripItem[] {ImportCopyMenuItem, ImportPasteMenuItem});
+			ref var withBlock42 = ref ToolsMenu;
+			withBlock42.Items.AddRange(new ToolStripItem[] {SettingsMenuItem, ExportDuplicatesMenuItem});
 			withBlock42.Name = StringResources.LookupString(494013212);
 			withBlock42.ShowImageMargin = false;
 			withBlock42.Size = new Size(130, 48);
 		}
 		{
-			ref var withBlock43 = ref ImportCopyMenuItem;
+			ref var withBlock43 = ref SettingsMenuItem;
 			withBlock43.Name = StringResources.LookupString(494013303);
 			withBlock43.Size = new Size(129, 22);
 			withBlock43.Text = StringResources.LookupString(494013264);
-			withBlock43.Click +=OpenChildDialog;
+			withBlock43.Click +=OpenSettingsDialog;
 		}
 		{
-			ref var withBlock44 = ref ImportPasteMenuItem;
+			ref var withBlock44 = ref ExportDuplicatesMenuItem;
 			withBlock44.Name = StringResources.LookupString(494013261);
 			withBlock44.Size = new Size(129, 22);
 			withBlock44.Text = StringResources.LookupString(494013099);
-			withBlock44.Click +=ExportPictureList;
+			withBlock44.Click +=ExportDuplicates;
 		}
 		{
-			ref var withBlock45 = ref ExportContextMenu;
+			ref var withBlock45 = ref PlayerOptionsMenu;
 			withBlock45.BackColor = Color.White;
-			withBlock45.Items.AddRange(new ToolStripItem[] {ExportMenuItem});
+			withBlock45.Items.AddRange(new ToolStripItem[] {PlayerOptionsMenuItem});
 			withBlock45.Name = StringResources.LookupString(494013057);
 			withBlock45.ShowImageMargin = false;
 			withBlock45.ShowItemToolTips = false;
 			withBlock45.Size = new Size(140, 26);
 		}
 		{
-			ref var withBlock46 = ref ExportMenuItem;
+			ref var withBlock46 = ref PlayerOptionsMenuItem;
 			withBlock46.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			withBlock46.ForeColor = Color.Black;
 			withBlock46.Name = StringResources.LookupString(494013159);
 			withBlock46.Size = new Size(139, 22);
 			withBlock46.Text = StringResources.LookupString(494013135);
-			withBlock46.Click +=ShowHelpDialog;
+			withBlock46.Click +=ShowPlayerOptions;
 		}
 		{
-			ref var withBlock47 = ref ReportContextMenu;
+			ref var withBlock47 = ref StaffOptionsMenu;
 			withBlock47.BackColor = Color.White;
-			withBlock47.Items.AddRange(new ToolStripItem[] {ReportMenuItem});
+			withBlock47.Items.AddRange(new ToolStripItem[] {StaffOptionsMenuItem});
 			withBlock47.Name = StringResources.LookupString(494012967);
 			withBlock47.ShowImageMargin = false;
 			withBlock47.ShowItemToolTips = false;
 			withBlock47.Size = new Size(140, 26);
 		}
 		{
-			ref var withBlock48 = ref ReportMenuItem;
+			ref var withBlock48 = ref StaffOptionsMenuItem;
 			withBlock48.BackColor = Color.White;
 			withBlock48.ForeColor = Color.Black;
 			withBlock48.Name = StringResources.LookupString(494012954);
 			withBlock48.Size = new Size(139, 22);
 			withBlock48.Text = StringResources.LookupString(494013135);
-			withBlock48.Click +=ShowAboutDialog;
+			withBlock48.Click +=ShowStaffOptions;
 		}
 		{
-			ref var withBlock49 = ref ExportButton;
+			ref var withBlock49 = ref ToolsMenuButton;
 			withBlock49.BackColor = Color.FromArgb(176, 196, 187);
 			withBlock49.FlatAppearance.BorderColor = Color.FromArgb(176, 196, 187);
 			withBlock49.FlatStyle = FlatStyle.Flat;
@@ -866,12 +866,12 @@ public sealed partial class MainForm2 : Form
 			withBlock49.Text = StringResources.LookupString(494072430);
 			withBlock49.TextAlign = ContentAlignment.MiddleLeft;
 			withBlock49.UseVisualStyleBackColor = false;
-			withBlock49.Click +=OnThirdDropDownClick;
+			withBlock49.Click +=ShowToolsMenu;
 		}
-		ReportWorker.WorkerReportsProgress = true;
-		ReportWorker.DoWork +=RunImportWork;
-		ReportWorker.ProgressChanged +=ReportImportProgress;
-		ReportWorker.RunWorkerCompleted +=FinishImport;
+		ReleaseWorker.WorkerReportsProgress = true;
+		ReleaseWorker.DoWork +=RunReleaseAll;
+		ReleaseWorker.ProgressChanged +=ReportReleaseProgress;
+		ReleaseWorker.RunWorkerCompleted +=FinishReleaseAll;
 		{
 			ref var withBlock50 = ref ReportButton;
 			withBlock50.BackColor = Color.FromArgb(176, 196, 187);
@@ -1537,7 +1537,7 @@ public sealed partial class MainForm2 : Form
 			withBlock96.UseFiltering = true;
 			withBlock96.View = View.Details;
 			withBlock96.VirtualMode = true;
-			withBlock96.CellClick +=OnCellDoubleClick;
+			withBlock96.CellClick +=OnClubCellDoubleClick;
 		}
 		{
 			ref var withBlock97 = ref ItemNameColumn;
@@ -1732,7 +1732,7 @@ public sealed partial class MainForm2 : Form
 			withBlock112.UseFiltering = true;
 			withBlock112.View = View.Details;
 			withBlock112.VirtualMode = true;
-			withBlock112.CellClick +=OnCharacterCellDoubleClick;
+			withBlock112.CellClick +=OnOfficialCellDoubleClick;
 		}
 		{
 			ref var withBlock113 = ref ThirdNameColumn;
@@ -1840,7 +1840,7 @@ public sealed partial class MainForm2 : Form
 			withBlock121.UseFiltering = true;
 			withBlock121.View = View.Details;
 			withBlock121.VirtualMode = true;
-			withBlock121.CellClick +=OnClubCellDoubleClick;
+			withBlock121.CellClick +=OnNationCellDoubleClick;
 		}
 		{
 			ref var withBlock122 = ref FourthNameColumn;
@@ -2036,7 +2036,7 @@ public sealed partial class MainForm2 : Form
 			withBlock140.Text = StringResources.LookupString(494070415);
 			withBlock140.TextAlign = ContentAlignment.MiddleLeft;
 			withBlock140.UseVisualStyleBackColor = false;
-			withBlock140.Click +=ShowClubMenu;
+			withBlock140.Click +=ShowPlayerOptionsMenu;
 		}
 		{
 			ref var withBlock141 = ref TabLog;
@@ -2097,7 +2097,7 @@ public sealed partial class MainForm2 : Form
 			withBlock143.UseFiltering = true;
 			withBlock143.View = View.Details;
 			withBlock143.VirtualMode = true;
-			withBlock143.CellClick +=OnRegistrationCellDoubleClick;
+			withBlock143.CellClick +=OnStaffCellDoubleClick;
 		}
 		{
 			ref var withBlock144 = ref HistoryNameColumn;
@@ -2158,7 +2158,7 @@ public sealed partial class MainForm2 : Form
 			withBlock150.Text = StringResources.LookupString(494070415);
 			withBlock150.TextAlign = ContentAlignment.MiddleLeft;
 			withBlock150.UseVisualStyleBackColor = false;
-			withBlock150.Click +=ShowPlayerMenu;
+			withBlock150.Click +=ShowStaffOptionsMenu;
 		}
 		{
 			ref var withBlock151 = ref CountLabel;
@@ -2270,12 +2270,12 @@ public sealed partial class MainForm2 : Form
 		BackColor = Color.FromArgb(236, 240, 243);
 		ClientSize = new Size(964, 821);
 		Controls.Add(ReportButton);
-		Controls.Add(ExportButton);
+		Controls.Add(ToolsMenuButton);
 		Controls.Add(NotesLayoutPanel);
 		Controls.Add(ItemsGroupBox);
 		Controls.Add(mainTabs);
-		Controls.Add(RefreshButton);
-		Controls.Add(BrowseButton);
+		Controls.Add(AddMenuButton);
+		Controls.Add(FileMenuButton);
 		Controls.Add(MainGroupBox);
 		DoubleBuffered = true;
 		Icon = (Icon)resources.GetObject(StringResources.LookupString(494049952));
@@ -2287,14 +2287,14 @@ public sealed partial class MainForm2 : Form
 		KeyDown +=HandleEnterKey;
 		KeyUp +=HandleEnterKey;
 		MainGroupBox.ResumeLayout(false);
-		PrimaryContextMenu.ResumeLayout(false);
+		FileMenu.ResumeLayout(false);
 		ItemsGroupBox.ResumeLayout(false);
 		ItemsGroupBox.PerformLayout();
-		SecondContextMenu.ResumeLayout(false);
+		AddMenu.ResumeLayout(false);
 		NotesLayoutPanel.ResumeLayout(false);
-		ImportContextMenu.ResumeLayout(false);
-		ExportContextMenu.ResumeLayout(false);
-		ReportContextMenu.ResumeLayout(false);
+		ToolsMenu.ResumeLayout(false);
+		PlayerOptionsMenu.ResumeLayout(false);
+		StaffOptionsMenu.ResumeLayout(false);
 		mainTabs.ResumeLayout(false);
 		TabArchive.ResumeLayout(false);
 		TabArchive.PerformLayout();

@@ -10,12 +10,12 @@ public sealed partial class MainForm2 : Form
 	private RoundedGroupBox MainGroupBox;
 	private FolderBrowserDialog folderDialog;
 	private BackgroundWorker LoadWorker;
-	private Button BrowseButton;
-	private ContextMenuStrip PrimaryContextMenu;
-	private ToolStripMenuItem CopyMenuItem;
-	private ToolStripMenuItem PasteMenuItem;
-	private ToolStripMenuItem DeleteMenuItem;
-	private Button RefreshButton;
+	private Button FileMenuButton;
+	private ContextMenuStrip FileMenu;
+	private ToolStripMenuItem SaveMenuItem;
+	private ToolStripMenuItem LoadFolderMenuItem;
+	private ToolStripMenuItem ExitMenuItem;
+	private Button AddMenuButton;
 	private MainTabControl mainTabs;
 	private TabPage TabOverview;
 	private TabPage TabDetails;
@@ -88,9 +88,9 @@ public sealed partial class MainForm2 : Form
 	private OLVColumn HistoryOwnerColumn;
 	private TextBox HistorySearchBox;
 	private Button HistorySearchButton;
-	private ContextMenuStrip SecondContextMenu;
-	private ToolStripMenuItem SecondCopyMenuItem;
-	private ToolStripMenuItem SecondPasteMenuItem;
+	private ContextMenuStrip AddMenu;
+	private ToolStripMenuItem AddPlayerMenuItem;
+	private ToolStripMenuItem AddStaffMenuItem;
 	private TableLayoutPanel HeaderLayoutPanel;
 	private Label HeaderTitleLabel;
 	private TableLayoutPanel DetailLayoutPanel;
@@ -118,21 +118,21 @@ public sealed partial class MainForm2 : Form
 	private Label NotesLabel;
 	private OLVColumn NotesNameColumn;
 	private OLVColumn NotesDateColumn;
-	private ToolStripMenuItem NotesMenuItem;
+	private ToolStripMenuItem AddClubMenuItem;
 	private BackgroundWorker ImportWorker;
-	private ToolStripMenuItem ImportMenuItem;
-	private ContextMenuStrip ImportContextMenu;
-	private ToolStripMenuItem ImportCopyMenuItem;
-	private ToolStripMenuItem ImportPasteMenuItem;
-	private ContextMenuStrip ExportContextMenu;
-	private ToolStripMenuItem ExportMenuItem;
-	private ContextMenuStrip ReportContextMenu;
-	private ToolStripMenuItem ReportMenuItem;
-	private Button ExportButton;
+	private ToolStripMenuItem AddNameMenuItem;
+	private ContextMenuStrip ToolsMenu;
+	private ToolStripMenuItem SettingsMenuItem;
+	private ToolStripMenuItem ExportDuplicatesMenuItem;
+	private ContextMenuStrip PlayerOptionsMenu;
+	private ToolStripMenuItem PlayerOptionsMenuItem;
+	private ContextMenuStrip StaffOptionsMenu;
+	private ToolStripMenuItem StaffOptionsMenuItem;
+	private Button ToolsMenuButton;
 	private Label ImportStatusLabel;
 	private Label ReportStatusLabel;
 	private ImageList IconList;
-	private ToolStripMenuItem HelpMenuItem;
+	private ToolStripMenuItem CheckFolderMenuItem;
 	private ListView LogListView;
 	private ColumnHeader LogTimeHeader;
 	private ListView ErrorListView;
@@ -144,7 +144,7 @@ public sealed partial class MainForm2 : Form
 	private ListView DebugListView;
 	private ColumnHeader DebugTimeHeader;
 	private ToolStripMenuItem ExtraMenuItem;
-	private BackgroundWorker ReportWorker;
+	private BackgroundWorker ReleaseWorker;
 	private Button ReportButton;
 	private Label ReportTitleLabel;
 	private LinkLabel ReportLinkLabel;
@@ -262,26 +262,26 @@ public sealed partial class MainForm2 : Form
 	/// These dialog fields are not created in the constructor. Each stays null until the code that
 	/// opens it assigns an instance.
 	/// </summary>
-	SlotEditForm itemRepository;
-	LocalizedTextForm reportBuilder;
-	RegistrationForm exportService;
-	StaffEditorForm searchIndex;
-	EditorForm filterModel;
-	public AppResources SettingsProvider;
-	public MainForm ItemCollectionField;
-	public PlayerRegistrationForm RecordCollectionField;
-	public CityEditorForm ValidationField;
-	public SettingsForm ConfigField;
-	ProgressForm primarySortState;
+	SlotEditForm officialEditor;
+	LocalizedTextForm playerEditor;
+	RegistrationForm staffEditor;
+	StaffEditorForm clubEditor;
+	EditorForm nationEditor;
+	public AppResources AddNameWindow;
+	public MainForm AddPlayerWindow;
+	public PlayerRegistrationForm AddStaffWindow;
+	public CityEditorForm AddClubWindow;
+	public SettingsForm SettingsWindow;
+	ProgressForm progressWindow;
 	ProgressForm secondarySortState;
-	OptionsForm helpDialog;
-	OptionsForm aboutDialog;
+	OptionsForm playerOptions;
+	OptionsForm staffOptions;
 	/// <summary>
-	/// SelectedFolder and SelectedFolder2 start null. Any code that builds paths from them has to
+	/// SelectedFolder and CheckedFolder start null. Any code that builds paths from them has to
 	/// handle the case where no folder has been chosen yet.
 	/// </summary>
 	public string SelectedFolder;
-	public string SelectedFolder2;
+	public string CheckedFolder;
 	public string SelectedCode;
 	public string FolderName;
 	/// <summary>

@@ -59,7 +59,7 @@ public sealed partial class OptionsForm : Form {
 
 	/// <summary>
 	/// neededInfoTrig selects the menu and filter set: LookupString(494065337) uses cmsInfo and
-	/// ApplyFirstFilter, LookupString(494065333) uses cmsSubInfo and ApplySecondFilter. Any other
+	/// ApplyPlayerOptions, LookupString(494065333) uses cmsSubInfo and ApplyStaffOptions. Any other
 	/// value shows no menu and Apply only closes the form.
 	/// </summary>
 	public OptionsForm(string neededInfoTrig)
@@ -585,9 +585,9 @@ public sealed partial class OptionsForm : Form {
 			}
 
 			// The main window is looked up by its form name and reads this form's fields
-			// when ApplyFirstFilter runs, so all fields must be set before the call.
+			// when ApplyPlayerOptions runs, so all fields must be set before the call.
 			form1 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-			form1.ApplyFirstFilter();
+			form1.ApplyPlayerOptions();
 		}
 		// This mode reads no Bonus, speed or time window values, matching the controls its menu
 		// can show.
@@ -613,7 +613,7 @@ public sealed partial class OptionsForm : Form {
 			TotalSecond = (int)nudInRangeTo.Value;
 
 			form2 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-			form2.ApplySecondFilter();
+			form2.ApplyStaffOptions();
 		}
 		Close();
 	}

@@ -51,7 +51,7 @@ public class AddTests
         clubs.AppendRecord(folder, nation);
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                AddThrough<MainForm>(form, closer, "SecondCopyMenuItem", add => {
+                AddThrough<MainForm>(form, closer, "AddPlayerMenuItem", add => {
                     // The search fills every box from the chosen player; the user picks the rest.
                     Field<TextBox>(add, "searchBox").Text = "adam";
                     Field<Button>(add, "clearButton").PerformClick();
@@ -90,7 +90,7 @@ public class AddTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder)) {
-            AddThrough<MainForm>(form, closer, "SecondCopyMenuItem", add => {
+            AddThrough<MainForm>(form, closer, "AddPlayerMenuItem", add => {
                 Field<TextBox>(add, "searchBox").Text = "adam";
                 Field<Button>(add, "clearButton").PerformClick();
                 Field<Button>(add, "extraButton1").PerformClick();
@@ -101,7 +101,7 @@ public class AddTests
             Assert.Equal(6, new OrderAdapter().Load(folder).GetRecords().Count);
             // The window's blank names stay its own: the player editor still shows Bruno's link to Adam.
             DoubleClick(form, "FifthObjectList", form.Players[1]);
-            Assert.StartsWith("Adam", Field<ComboBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "axt").Text);
+            Assert.StartsWith("Adam", Field<ComboBox>(Field<LocalizedTextForm>(form, "playerEditor"), "axt").Text);
         }
     }
 
@@ -111,7 +111,7 @@ public class AddTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                AddThrough<PlayerRegistrationForm>(form, closer, "SecondPasteMenuItem", add => {
+                AddThrough<PlayerRegistrationForm>(form, closer, "AddStaffMenuItem", add => {
                     Pick(add, "firstNameCombo", "Emil");
                     Pick(add, "secondNameCombo", "Clarke");
                     Pick(add, "nationCombo", "Northland");
@@ -143,7 +143,7 @@ public class AddTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder, true)) {
                 foreach (string name in names) {
-                    AddThrough<CityEditorForm>(form, closer, "NotesMenuItem", add => {
+                    AddThrough<CityEditorForm>(form, closer, "AddClubMenuItem", add => {
                         Field<TextBox>(add, "nameBox").Text = name + " United";
                         Field<TextBox>(add, "shortNameBox").Text = name;
                         Field<TextBox>(add, "groundNameBox").Text = name + park;
@@ -179,9 +179,9 @@ public class AddTests
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
             // Player details switched on after a load without them: no city locations yet.
             form.IncludeCityNames = true;
-            Field<ToolStripMenuItem>(form, "NotesMenuItem").PerformClick();
+            Field<ToolStripMenuItem>(form, "AddClubMenuItem").PerformClick();
             Assert.Equal(Text(form, S(494012033)), closer.Messages.Last()[1]);
-            Assert.Null(form.ValidationField);
+            Assert.Null(form.AddClubWindow);
         }
     }
 
@@ -192,7 +192,7 @@ public class AddTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 for (int kind = 0; kind < 3; kind++) {
-                    AddThrough<AppResources>(form, closer, "ImportMenuItem", add => {
+                    AddThrough<AppResources>(form, closer, "AddNameMenuItem", add => {
                         Field<ComboBox>(add, "kindCombo").SelectedIndex = kind;
                         Field<TextBox>(add, "nameBox").Text = "Gustav" + kind;
                         Field<Button>(add, "saveButton").PerformClick();
@@ -215,7 +215,7 @@ public class AddTests
         byte[] names = File.ReadAllBytes(folder + MessageStrings.Label15);
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder)) {
-            AddThrough<AppResources>(form, closer, "ImportMenuItem", add => Field<Button>(add, "saveButton").PerformClick());
+            AddThrough<AppResources>(form, closer, "AddNameMenuItem", add => Field<Button>(add, "saveButton").PerformClick());
             Assert.Equal(Text(form, S(494047127)), closer.Messages.Last()[1]);
             Assert.Equal(names, File.ReadAllBytes(folder + MessageStrings.Label15));
         }

@@ -25,7 +25,7 @@ public class ClubEditorTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 DoubleClick(form, "ItemObjectList", form.ClubSides[0]);
-                StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
+                StaffEditorForm editor = Field<StaffEditorForm>(form, "clubEditor");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "501", "Northtown Team", "Northtown", "North League", "20", "Northland" },
                     new[] { "txtClubID", "txtName", "txtAbbrev", "txtBriefing", "txtDislPlayer", "cmbKitStyle" }.Select(name => box(name).Text));
@@ -59,7 +59,7 @@ public class ClubEditorTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 DoubleClick(form, "ItemObjectList", form.ClubSides[1]);
-                StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
+                StaffEditorForm editor = Field<StaffEditorForm>(form, "clubEditor");
                 ComboBox scout = Field<ComboBox>(editor, "cmbScoutOne");
                 scout.SelectedIndex = scout.FindString("Felix");
                 // Emil, a second new scout in the same save.
@@ -95,7 +95,7 @@ public class ClubEditorTests
                 squad.Links[1] = 1;
                 squad.LinkCount = 2;
                 DoubleClick(form, "ItemObjectList", squad);
-                StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
+                StaffEditorForm editor = Field<StaffEditorForm>(form, "clubEditor");
                 // Carl's slot gets the empty entry.
                 Field<ComboBox>(editor, "cmbManager").SelectedIndex = 0;
                 // Clean squad drops Bruno; release squad after it keeps the slot list at its size.
@@ -123,7 +123,7 @@ public class ClubEditorTests
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
             DoubleClick(form, "ItemObjectList", form.ClubSides[0]);
-            StaffEditorForm editor = Field<StaffEditorForm>(form, "searchIndex");
+            StaffEditorForm editor = Field<StaffEditorForm>(form, "clubEditor");
             TextBox foreign = Field<TextBox>(editor, "txtMaxNumEngegForeign");
             foreign.Focus();
             foreign.Text = "many";
@@ -139,7 +139,7 @@ public class ClubEditorTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 DoubleClick(form, "FourthObjectList", form.Nations[0]);
-                EditorForm editor = Field<EditorForm>(form, "filterModel");
+                EditorForm editor = Field<EditorForm>(form, "nationEditor");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Northland", "H", "Home", "16" }, new[] { "tlbxName", "tlbxStaffCode", "tlbxStaffName", "tlbxHeaderTotal" }.Select(name => box(name).Text));
                 box("tlbxName").Text = "North Republic";
@@ -169,7 +169,7 @@ public class ClubEditorTests
                 // Swapped with Southland, the nation takes Southland's settings and gives it its own.
                 reloaded.Nations[1].dcy = 7;
                 DoubleClick(reloaded, "FourthObjectList", nation);
-                EditorForm swap = Field<EditorForm>(reloaded, "filterModel");
+                EditorForm swap = Field<EditorForm>(reloaded, "nationEditor");
                 Pick(swap, "cbxSwapClub", "Southland");
                 closer.Answer = "&Yes";
                 Field<Button>(swap, "btnSave").PerformClick();
@@ -185,7 +185,7 @@ public class ClubEditorTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 DoubleClick(form, "FourthObjectList", form.Nations[0]);
-                EditorForm editor = Field<EditorForm>(form, "filterModel");
+                EditorForm editor = Field<EditorForm>(form, "nationEditor");
                 ListBox slots = null;
                 closer.Drive = members => {
                     slots = Field<ListBox>(members, "slotList");

@@ -20,7 +20,7 @@ public class EditorTests
                 for (int i = 1; i < ClubRecord.SquadSize - 2; i++) form.Clubs[1].Links[i] = 1;
                 form.Clubs[1].LinkCount = ClubRecord.SquadSize - 2;
                 DoubleClick(form, "FifthObjectList", form.Players[0]);
-                LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
+                LocalizedTextForm editor = Field<LocalizedTextForm>(form, "playerEditor");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Adam", "Ashford", "10/02/1980", "Male", "Northland", "Northtown", "20" },
                     new[] { "axy", "axx", "axk", "bff", "axw", "bca", "ays" }.Select(name => box(name).Text));
@@ -42,8 +42,8 @@ public class EditorTests
                 form.Clubs[0].Links[0] = 1;
                 form.Clubs[0].LinkCount = 1;
                 DoubleClick(form, "FifthObjectList", form.Players[1]);
-                Field<CheckBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "bck").Checked = false;
-                Field<Button>(Field<LocalizedTextForm>(form, "reportBuilder"), "generalBrowseButton").PerformClick();
+                Field<CheckBox>(Field<LocalizedTextForm>(form, "playerEditor"), "bck").Checked = false;
+                Field<Button>(Field<LocalizedTextForm>(form, "playerEditor"), "generalBrowseButton").PerformClick();
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
@@ -54,7 +54,7 @@ public class EditorTests
                 Assert.Equal(new[] { "/0", "1,0/49" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1).Distinct()) + "/" + c.LinkCount));
                 // Opened again, the editor shows the dates as they were typed.
                 DoubleClick(reloaded, "FifthObjectList", adam);
-                LocalizedTextForm editor = Field<LocalizedTextForm>(reloaded, "reportBuilder");
+                LocalizedTextForm editor = Field<LocalizedTextForm>(reloaded, "playerEditor");
                 Assert.Equal(new[] { "15/06/1988", "31/12/2020" }, new[] { "axk", "bci" }.Select(name => Field<TextBox>(editor, name).Text));
             }
         }
@@ -67,7 +67,7 @@ public class EditorTests
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
             Player adam = form.Players[0];
             DoubleClick(form, "FifthObjectList", adam);
-            LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
+            LocalizedTextForm editor = Field<LocalizedTextForm>(form, "playerEditor");
             TextBox birthDate = Field<TextBox>(editor, "axk");
             birthDate.Focus();
             birthDate.Text = "31/02/1985";
@@ -91,7 +91,7 @@ public class EditorTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 DoubleClick(form, "HistoryObjectList", form.Staff.Single(p => p.Id == 5));
-                RegistrationForm editor = Field<RegistrationForm>(form, "exportService");
+                RegistrationForm editor = Field<RegistrationForm>(form, "staffEditor");
                 // The main window's section list selects the editor's tabs.
                 Field<ListView>(form, "DebugListView").Items[1].Selected = true;
                 Assert.Equal(1, Field<TabControl>(editor, "settingsTabs").SelectedIndex);
@@ -113,7 +113,7 @@ public class EditorTests
                 Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.Badges.Single(b => b.Id == felix.InvoiceId).dij });
                 // Opened again, the editor shows the birth date as it was typed.
                 DoubleClick(reloaded, "HistoryObjectList", felix);
-                Assert.Equal("14/07/1992", Field<TextBox>(Field<RegistrationForm>(reloaded, "exportService"), "birthDateBox").Text);
+                Assert.Equal("14/07/1992", Field<TextBox>(Field<RegistrationForm>(reloaded, "staffEditor"), "birthDateBox").Text);
             }
         }
     }
@@ -125,7 +125,7 @@ public class EditorTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 DoubleClick(form, "ThirdObjectList", form.Officials[0]);
-                SlotEditForm editor = Field<SlotEditForm>(form, "itemRepository");
+                SlotEditForm editor = Field<SlotEditForm>(form, "officialEditor");
                 TextBox name = Field<TextBox>(editor, "nameBox"), value = Field<TextBox>(editor, "valueBox");
                 Assert.Equal(new[] { "Ian Referee", "1" }, new[] { name.Text, value.Text });
                 name.Text = "Ian Umpire";

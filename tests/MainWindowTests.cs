@@ -73,15 +73,15 @@ public class MainWindowTests
                 Field<NumericUpDown>(options, "nudBoundaryTo").Value = to;
                 Field<Button>(options, "btnApply").PerformClick();
             });
-            apply("ExportMenuItem", 36, 60);
+            apply("PlayerOptionsMenuItem", 36, 60);
             Assert.Equal(new[] { form.People[0] }, Shown(form, "FifthObjectList"));
-            apply("ExportMenuItem", 0, 34);
+            apply("PlayerOptionsMenuItem", 0, 34);
             Assert.Equal(S(494012171) + "0", Field<Label>(form, "ImportStatusLabel").Text);
-            Open<OptionsForm>(form, "ExportMenuItem", options => Field<Button>(options, "btnClearAll").PerformClick());
+            Open<OptionsForm>(form, "PlayerOptionsMenuItem", options => Field<Button>(options, "btnClearAll").PerformClick());
             Assert.Equal(S(494012171) + "2", Field<Label>(form, "ImportStatusLabel").Text);
 
             // Staff (the about item): 34, 33, 32 and 31.
-            apply("ReportMenuItem", 33, 34);
+            apply("StaffOptionsMenuItem", 33, 34);
             Assert.Equal(new[] { form.People[2], form.People[3] }, Shown(form, "HistoryObjectList"));
             Assert.Equal(S(494012258) + "2", Field<Label>(form, "ReportStatusLabel").Text);
         }
@@ -94,10 +94,10 @@ public class MainWindowTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder)) {
-            Click(form, "StartImportMenuItem");
+            Click(form, "ReleaseAllMenuItem");
             Until(() => closer.Messages.Any(m => m[1] == S(494016701)));
             Dictionary<string, byte[]> before = Directory.GetFiles(folder).ToDictionary(file => file, File.ReadAllBytes);
-            Click(form, "CopyMenuItem");
+            Click(form, "SaveMenuItem");
             foreach (KeyValuePair<string, byte[]> file in before.Where(f => f.Key != folder + MessageStrings.Label09 && f.Key != folder + MessageStrings.Label04)) {
                 Assert.True(file.Value.SequenceEqual(File.ReadAllBytes(file.Key)), file.Key);
             }
@@ -117,17 +117,17 @@ public class MainWindowTests
         using (DialogCloser closer = new DialogCloser { Answer = "&No" })
         using (MainForm2 form = new MainForm2()) {
             form.Show();
-            Click(form, "DeleteMenuItem");
+            Click(form, "ExitMenuItem");
             Assert.False(form.IsDisposed);
             closer.Answer = "&Yes";
-            Click(form, "DeleteMenuItem");
+            Click(form, "ExitMenuItem");
             Assert.Equal(2, closer.Messages.Count);
             Assert.True(form.IsDisposed);
             // A question closed without a button answers None, not the last dialog's Yes.
             closer.Answer = null;
             using (MainForm2 second = new MainForm2()) {
                 second.Show();
-                Click(second, "DeleteMenuItem");
+                Click(second, "ExitMenuItem");
                 Assert.Equal(3, closer.Messages.Count);
                 Assert.False(second.IsDisposed);
             }
@@ -152,7 +152,7 @@ public class MainWindowTests
         try {
             using (DialogCloser closer = new DialogCloser())
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                Click(form, "ImportPasteMenuItem");
+                Click(form, "ExportDuplicatesMenuItem");
                 Assert.Equal(S(494012388) + 1 + S(494012374) + 1 + S(494012215), closer.Messages.Last()[1]);
             }
         } finally {
@@ -175,10 +175,10 @@ public class MainWindowTests
                 }
                 using (DialogCloser closer = new DialogCloser()) {
                     Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
-                    Click(form, "HelpMenuItem");
+                    Click(form, "CheckFolderMenuItem");
                     Assert.Equal(missing == null ? S(494070966) : S(494068314) + Environment.NewLine + S(494071039), closer.Messages.Last()[1]);
                 }
-                Assert.False(Field<Form>(form, "primarySortState").Visible);
+                Assert.False(Field<Form>(form, "progressWindow").Visible);
             }
         }
     }
@@ -189,11 +189,11 @@ public class MainWindowTests
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = new MainForm2()) {
             form.Show();
-            foreach (string item in new[] { "StartImportMenuItem", "CopyMenuItem", "ImportPasteMenuItem" }) {
+            foreach (string item in new[] { "ReleaseAllMenuItem", "SaveMenuItem", "ExportDuplicatesMenuItem" }) {
                 Click(form, item);
             }
-            typeof(MainForm2).GetMethod("ApplyFirstFilter", Members).Invoke(form, null);
-            typeof(MainForm2).GetMethod("ApplySecondFilter", Members).Invoke(form, null);
+            typeof(MainForm2).GetMethod("ApplyPlayerOptions", Members).Invoke(form, null);
+            typeof(MainForm2).GetMethod("ApplyStaffOptions", Members).Invoke(form, null);
             Assert.Equal(Enumerable.Repeat(S(494050035), 5), closer.Messages.Select(m => m[1]));
         }
     }
@@ -203,7 +203,7 @@ public class MainWindowTests
     {
         using (MainForm2 form = new MainForm2()) {
             form.Show();
-            Open<SettingsForm>(form, "ImportCopyMenuItem", settings => {
+            Open<SettingsForm>(form, "SettingsMenuItem", settings => {
                 Pick(settings, "languageCombo", "JA");
                 Field<CheckBox>(settings, "buildCheck").Checked = true;
                 Field<CheckBox>(settings, "loadCheck").Checked = true;
@@ -216,7 +216,7 @@ public class MainWindowTests
                 new object[] { form.CultureName, Field<System.Globalization.CultureInfo>(form, "culture").Name, form.IncludeCityNames, form.ShowHidden, form.ShowDetails });
 
             bool shown = false;
-            Open<SettingsForm>(form, "ImportCopyMenuItem", settings => {
+            Open<SettingsForm>(form, "SettingsMenuItem", settings => {
                 // Opened again, it shows the language and flags as the main window has them.
                 shown = Field<ComboBox>(settings, "languageCombo").Text == "JA" && Field<CheckBox>(settings, "buildCheck").Checked
                     && Field<CheckBox>(settings, "loadCheck").Checked && !Field<CheckBox>(settings, "optimiseCheck").Checked;

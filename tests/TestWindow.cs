@@ -34,7 +34,7 @@ public static class TestWindow
     public static void SelectFolder(MainForm2 form, string folder)
     {
         Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
-        Field<ToolStripMenuItem>(form, "PasteMenuItem").PerformClick();
+        Field<ToolStripMenuItem>(form, "LoadFolderMenuItem").PerformClick();
     }
 
     /// <summary>Runs the message loop until done holds, for at most a minute.</summary>
@@ -102,6 +102,6 @@ public static class TestWindow
     /// <summary>The main window's File > save item, which writes every list through its store.</summary>
     public static void SaveAll(MainForm2 form)
     {
-        Field<ToolStripMenuItem>(form, "CopyMenuItem").PerformClick();
+        Field<ToolStripMenuItem>(form, "SaveMenuItem").PerformClick();
     }
 }
