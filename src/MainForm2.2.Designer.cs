@@ -27,9 +27,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			bool isLinked;
 			ClubRecord playerClub;
 			System.Func<ClubRecord, bool> clubMatcher = null;
-			MainForm2.ClubClickState state = new MainForm2.ClubClickState();
+			MainForm2.PlayerClickState state = new MainForm2.PlayerClickState();
 			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
-			ArchiveListView.Enabled = false;
+			SectionListView.Enabled = false;
 			System.Collections.Generic.List<ClubRecord> matchingClubs = new System.Collections.Generic.List<ClubRecord>();
 			foreach (ClubRecord club in Clubs)
 			{
@@ -59,14 +59,14 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			playerEditor = new LocalizedTextForm(state.Player, Divisions.Find(new System.Predicate<ActorData>(state.Matches)), matchingClubs[0], this.TopLevelControl);
 			playerEditor.TopLevel = false;
-			playerEditor.Parent = TabSettings;
+			playerEditor.Parent = TabPlayers;
 			playerEditor.Show();
 			playerEditor.BringToFront();
 			ItemsGroupBox.Caption = state.Player.FullName;
-			ItemListView.Visible = false;
-			ItemListView.Location = new System.Drawing.Point(3, 256);
-			InfoListView.Location = new System.Drawing.Point(3, 28);
-			InfoListView.Visible = true;
+			DataListView.Visible = false;
+			DataListView.Location = new System.Drawing.Point(3, 256);
+			PlayerEditorListView.Location = new System.Drawing.Point(3, 28);
+			PlayerEditorListView.Visible = true;
 		}
 	}
 	
@@ -74,19 +74,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	{
 		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
 		{
-			MainForm2.PlayerClickState state = new MainForm2.PlayerClickState();
+			MainForm2.StaffClickState state = new MainForm2.StaffClickState();
 			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
-			ArchiveListView.Enabled = false;
+			SectionListView.Enabled = false;
 			staffEditor = new RegistrationForm(state.Player, Badges.Find(new System.Predicate<Badge>(state.Matches)), this.TopLevelControl);
 			staffEditor.TopLevel = false;
-			staffEditor.Parent = TabLog;
+			staffEditor.Parent = TabStaff;
 			staffEditor.Show();
 			staffEditor.BringToFront();
 			ItemsGroupBox.Caption = state.Player.FullName;
-			ItemListView.Visible = false;
-			ItemListView.Location = new System.Drawing.Point(3, 256);
-			DebugListView.Location = new System.Drawing.Point(3, 28);
-			DebugListView.Visible = true;
+			DataListView.Visible = false;
+			DataListView.Location = new System.Drawing.Point(3, 256);
+			StaffEditorListView.Location = new System.Drawing.Point(3, 28);
+			StaffEditorListView.Visible = true;
 		}
 	}
 	
@@ -94,19 +94,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	{
 		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
 		{
-			MainForm2.FixtureCapture state = new MainForm2.FixtureCapture();
+			MainForm2.OfficialClickState state = new MainForm2.OfficialClickState();
 			state.Fixture = (CharacterData)((BrightIdeasSoftware.CellEventArgs)e).Model;
-			ArchiveListView.Enabled = false;
+			SectionListView.Enabled = false;
 			officialEditor = new SlotEditForm(state.Fixture, Officials.Find(new System.Predicate<CharacterData>(state.Matches)), this.TopLevelControl);
 			officialEditor.TopLevel = false;
-			officialEditor.Parent = TabItems;
+			officialEditor.Parent = TabOfficials;
 			officialEditor.Show();
 			officialEditor.BringToFront();
 			ItemsGroupBox.Caption = state.Fixture.Name;
-			ItemListView.Visible = false;
-			ItemListView.Location = new System.Drawing.Point(3, 256);
-			WarningListView.Location = new System.Drawing.Point(3, 28);
-			WarningListView.Visible = true;
+			DataListView.Visible = false;
+			DataListView.Location = new System.Drawing.Point(3, 256);
+			OfficialEditorListView.Location = new System.Drawing.Point(3, 28);
+			OfficialEditorListView.Visible = true;
 		}
 	}
 	
@@ -115,11 +115,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
 		{
 			System.Predicate<HeaderRecord> competitionMatcher = null;
-			MainForm2.FixtureClickState state = new MainForm2.FixtureClickState();
+			MainForm2.NationClickState state = new MainForm2.NationClickState();
 			state.Team = (ClubRecord)((BrightIdeasSoftware.CellEventArgs)e).Model;
 			if (!state.Team.ParentName.Contains(StringResources.LookupString(494045885)) & !state.Team.ParentName.Contains(StringResources.LookupString(494045858)) & !state.Team.ParentName.Contains(StringResources.LookupString(494045846)) & !state.Team.ParentName.Contains(StringResources.LookupString(494045825)) & !state.Team.ParentName.Contains(StringResources.LookupString(494012068)))
 			{
-				ArchiveListView.Enabled = false;
+				SectionListView.Enabled = false;
 				MainForm2 owner = this;
 				ClubRecord club = state.Team;
 				ClubStaffRecord staff = ClubStaffRecords[(int)state.Team.StaffIndex];
@@ -130,31 +130,31 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				}
 				owner.nationEditor = new EditorForm(club, staff, competitions.Find(competitionMatcher), this.TopLevelControl);
 				nationEditor.TopLevel = false;
-				nationEditor.Parent = TabReports;
+				nationEditor.Parent = TabNations;
 				nationEditor.Show();
 				nationEditor.BringToFront();
 				ItemsGroupBox.Caption = state.Team.Name;
-				ItemListView.Visible = false;
-				ItemListView.Location = new System.Drawing.Point(3, 256);
-				ErrorListView.Location = new System.Drawing.Point(3, 28);
-				ErrorListView.Visible = true;
+				DataListView.Visible = false;
+				DataListView.Location = new System.Drawing.Point(3, 256);
+				NationEditorListView.Location = new System.Drawing.Point(3, 28);
+				NationEditorListView.Visible = true;
 			}
 		}
 	}
 	
 	public void ClosePlayerTextPanel()
 	{
-		ArchiveListView.Enabled = true;
+		SectionListView.Enabled = true;
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
-		ItemListView.Location = new System.Drawing.Point(3, 28);
-		ItemListView.Visible = true;
-		InfoListView.Visible = false;
-		InfoListView.Location = new System.Drawing.Point(3, 256);
+		DataListView.Location = new System.Drawing.Point(3, 28);
+		DataListView.Visible = true;
+		PlayerEditorListView.Visible = false;
+		PlayerEditorListView.Location = new System.Drawing.Point(3, 256);
 	}
 	
 	public void CloseClubNamePanel()
 	{
-		ArchiveListView.Enabled = true;
+		SectionListView.Enabled = true;
 		System.Predicate<ClubRecord> teamMatcher;
 		MainForm2.ClubCodeFilter filter;
 		System.Predicate<ClubRecord> altMatcher;
@@ -198,32 +198,32 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 		}
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
-		ItemListView.Location = new System.Drawing.Point(3, 28);
-		ItemListView.Visible = true;
-		LogListView.Visible = false;
-		LogListView.Location = new System.Drawing.Point(3, 256);
+		DataListView.Location = new System.Drawing.Point(3, 28);
+		DataListView.Visible = true;
+		ClubEditorListView.Visible = false;
+		ClubEditorListView.Location = new System.Drawing.Point(3, 256);
 	}
 	
 	public void CloseSlotPanel()
 	{
-		ArchiveListView.Enabled = true;
+		SectionListView.Enabled = true;
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
-		ItemListView.Location = new System.Drawing.Point(3, 28);
-		ItemListView.Visible = true;
-		WarningListView.Visible = false;
-		WarningListView.Location = new System.Drawing.Point(3, 256);
-		ErrorListView.Visible = false;
-		ErrorListView.Location = new System.Drawing.Point(3, 256);
+		DataListView.Location = new System.Drawing.Point(3, 28);
+		DataListView.Visible = true;
+		OfficialEditorListView.Visible = false;
+		OfficialEditorListView.Location = new System.Drawing.Point(3, 256);
+		NationEditorListView.Visible = false;
+		NationEditorListView.Location = new System.Drawing.Point(3, 256);
 	}
 	
 	public void CloseRegistrationPanel()
 	{
-		ArchiveListView.Enabled = true;
+		SectionListView.Enabled = true;
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
-		ItemListView.Location = new System.Drawing.Point(3, 28);
-		ItemListView.Visible = true;
-		DebugListView.Visible = false;
-		DebugListView.Location = new System.Drawing.Point(3, 256);
+		DataListView.Location = new System.Drawing.Point(3, 28);
+		DataListView.Visible = true;
+		StaffEditorListView.Visible = false;
+		StaffEditorListView.Location = new System.Drawing.Point(3, 256);
 	}
 	
 	void OnAddNameClick(object sender, System.EventArgs e)
@@ -473,19 +473,19 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		PersonStore.AppendRecord(SelectedFolder, slot.GetProfile());
 		DivisionStore.AppendRecord(SelectedFolder, slot.GetActor());
 		ClubStore.SaveChanges(SelectedFolder, ClubSides, NationalSides, ClubCount);
-		ItemSearchBox.Text = string.Empty;
-		SecondSearchBox.Text = string.Empty;
-		ThirdSearchBox.Text = string.Empty;
-		FifthSearchBox.Text = string.Empty;
-		HistorySearchBox.Text = string.Empty;
-		FourthSearchBox.Text = string.Empty;
+		ClubSearchBox.Text = string.Empty;
+		GroundSearchBox.Text = string.Empty;
+		OfficialSearchBox.Text = string.Empty;
+		PlayerSearchBox.Text = string.Empty;
+		StaffSearchBox.Text = string.Empty;
+		NationSearchBox.Text = string.Empty;
 		this.BindListViews();
 		ConfigureColumnGetters();
-		this.OnFirstFilterTextChanged((object)null, (System.EventArgs)null);
-		this.OnFourthFilterTextChanged((object)null, (System.EventArgs)null);
-		this.OnThirdFilterTextChanged((object)null, (System.EventArgs)null);
-		this.OnSecondFilterTextChanged((object)null, (System.EventArgs)null);
-		this.OnFifthFilterTextChanged((object)null, (System.EventArgs)null);
+		this.FilterClubs((object)null, (System.EventArgs)null);
+		this.FilterOfficials((object)null, (System.EventArgs)null);
+		this.FilterNations((object)null, (System.EventArgs)null);
+		this.FilterPlayers((object)null, (System.EventArgs)null);
+		this.FilterStaff((object)null, (System.EventArgs)null);
 		this.LoadClubs();
 		this.LoadPeople();
 		this.LoadDivisions();
@@ -493,9 +493,9 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		SecondNames = RecordMerger.Merge(People, SecondNameRecords, Names);
 		CommonNames = RecordMerger.Merge(People, CommonNameRecords, Names);
 		this.LinkPersonNames();
-		this.BuildStaffRecords();
+		this.LinkClubs();
 		this.LinkParentNations();
-		this.LinkRatingClubs();
+		this.LinkClubStaffGrounds();
 		Clubs = ClubSides;
 		Nations = NationalSides;
 		this.BuildPersonAliases();
@@ -557,7 +557,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.LoadCities();
 		this.LoadHeaders();
 		this.LoadClubs();
-		this.BuildStaffRecords();
+		this.LinkClubs();
 		this.LinkParentNations();
 		Clubs = ClubSides;
 		Nations = NationalSides;

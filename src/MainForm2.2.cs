@@ -24,23 +24,23 @@ public sealed partial class MainForm2 : Form {
         HeaderFormatStyle headerStyle = new HeaderFormatStyle();
         headerStyle.SetFont(new Font(StringResources.LookupString(494010559), 8f));
         headerStyle.SetBackColor(Color.AliceBlue);
-        this.ItemObjectList.HeaderFormatStyle = headerStyle;
-        this.FifthObjectList.HeaderFormatStyle = headerStyle;
-        this.ThirdObjectList.HeaderFormatStyle = headerStyle;
-        this.SecondObjectList.HeaderFormatStyle = headerStyle;
-        this.FourthObjectList.HeaderFormatStyle = headerStyle;
-        this.HistoryObjectList.HeaderFormatStyle = headerStyle;
+        this.ClubList.HeaderFormatStyle = headerStyle;
+        this.PlayerList.HeaderFormatStyle = headerStyle;
+        this.OfficialList.HeaderFormatStyle = headerStyle;
+        this.GroundList.HeaderFormatStyle = headerStyle;
+        this.NationList.HeaderFormatStyle = headerStyle;
+        this.StaffList.HeaderFormatStyle = headerStyle;
         this.NotesTitleLabel.Text = Convert.ToString(this.PageIndex);
-        this.ArchiveListView.HeaderStyle = ColumnHeaderStyle.None;
-        this.ItemListView.HeaderStyle = ColumnHeaderStyle.None;
-        this.ItemListView.Visible = false;
+        this.SectionListView.HeaderStyle = ColumnHeaderStyle.None;
+        this.DataListView.HeaderStyle = ColumnHeaderStyle.None;
+        this.DataListView.Visible = false;
         this.navigationTree.Visible = true;
         this.navigationTree.Location = new Point(3, 0x1c);
         this.navigationTree.ExpandAll();
         // Selects the first child of the first root node. The call to OnTreeNodeSelected with
         // nulls then shows that page without a click.
         this.navigationTree.SelectedNode = this.navigationTree.Nodes[0].Nodes[0];
-        this.ItemListView.Location = new Point(3, 0x100);
+        this.DataListView.Location = new Point(3, 0x100);
         this.OnTreeNodeSelected(null, null);
     }
 
@@ -249,13 +249,13 @@ public sealed partial class MainForm2 : Form {
         this.ResolveScoutNames();
         this.ResolvePhysioNames();
         ((BackgroundWorker)sender).ReportProgress(85, this.resourceManager.GetString(StringResources.LookupString(494067784), this.culture));
-        this.BuildStaffRecords();
+        this.LinkClubs();
         this.LinkParentNations();
         ((BackgroundWorker)sender).ReportProgress(88, StringResources.LookupString(494069737));
-        this.LinkRatingClubs();
+        this.LinkClubStaffGrounds();
         ((BackgroundWorker)sender).ReportProgress(90, this.resourceManager.GetString(StringResources.LookupString(494069704), this.culture));
         // From here on Clubs holds only the Category 0 rows, and Nations holds
-        // the rest. BuildStaffRecords and LinkParentNations above have already walked the full
+        // the rest. LinkClubs and LinkParentNations above have already walked the full
         // list.
         this.Clubs = this.ClubSides;
         this.Nations = this.NationalSides;
@@ -437,7 +437,7 @@ public sealed partial class MainForm2 : Form {
         Predicate<FirstName> firstNameMatch = null;
         Predicate<SecondName> secondNameMatch = null;
         Predicate<CommonName> commonNameMatch = null;
-        ClubRowContext context = new ClubRowContext();
+        PersonNameContext context = new PersonNameContext();
         // The three predicates are created once but bound to the shared context. Updating
         // context.Player each pass makes the same delegate match the current player.
         using (List<Player>.Enumerator enumerator = this.People.GetEnumerator()) {
@@ -518,7 +518,7 @@ public sealed partial class MainForm2 : Form {
     /// Fills in names and status text on each staff row and splits Clubs into two lists by
     /// Category. It reads Player.FullName, so LinkPersonNames must have run first.
     /// </summary>
-    private void BuildStaffRecords() {
+    private void LinkClubs() {
         this.ClubSides = new List<ClubRecord>();
         this.NationalSides = new List<ClubRecord>();
         // One delegate per member slot, created lazily and bound to the shared context. Each
@@ -534,7 +534,7 @@ public sealed partial class MainForm2 : Form {
         Func<Player, bool> member9Match = null;
         Func<Player, bool> member10Match = null;
         Func<Player, bool> member11Match = null;
-        StaffRowContext context = new StaffRowContext();
+        ClubRowContext context = new ClubRowContext();
         using (List<ClubRecord>.Enumerator enumerator = this.Clubs.GetEnumerator()) {
             while (enumerator.MoveNext()) {
                 context.Team = enumerator.Current;
@@ -644,12 +644,12 @@ public sealed partial class MainForm2 : Form {
     }
 
     /// <summary>
-    /// The parent is looked up only among tertiary rows, so BuildStaffRecords must run first to
+    /// The parent is looked up only among tertiary rows, so LinkClubs must run first to
     /// fill that list.
     /// </summary>
     private void LinkParentNations() {
         Predicate<ClubRecord> parentMatch = null;
-        StaffCategoryContext context = new StaffCategoryContext();
+        ParentNationContext context = new ParentNationContext();
         using (List<ClubRecord>.Enumerator enumerator = this.Clubs.GetEnumerator()) {
             while (enumerator.MoveNext()) {
                 context.Team = enumerator.Current;
@@ -676,7 +676,7 @@ public sealed partial class MainForm2 : Form {
     /// GroundIndex is a position in Grounds, and -1 leaves AssignedGround unset.
     /// Grounds must be loaded before this runs.
     /// </summary>
-    private void LinkRatingClubs() {
+    private void LinkClubStaffGrounds() {
         foreach (ClubStaffRecord staff in this.ClubStaffRecords) {
             if (staff.GroundIndex != -1) {
                 staff.AssignedGround = this.Grounds[(int)staff.GroundIndex];
@@ -692,11 +692,11 @@ public sealed partial class MainForm2 : Form {
     }
 
     private void BindListViews() {
-        this.FifthObjectList.SetObjects(this.Players);
-        this.HistoryObjectList.SetObjects(this.Staff);
-        this.ItemObjectList.SetObjects(this.ClubSides);
-        this.FourthObjectList.SetObjects(this.Nations);
-        this.ThirdObjectList.SetObjects(this.Officials);
-        this.SecondObjectList.SetObjects(this.Grounds);
+        this.PlayerList.SetObjects(this.Players);
+        this.StaffList.SetObjects(this.Staff);
+        this.ClubList.SetObjects(this.ClubSides);
+        this.NationList.SetObjects(this.Nations);
+        this.OfficialList.SetObjects(this.Officials);
+        this.GroundList.SetObjects(this.Grounds);
     }
 }

@@ -10,50 +10,50 @@ public sealed partial class MainForm2 : Form
 {
     private void ConfigureColumnGetters()
     {
-        FifthNameColumn.AspectGetter = SelectPictureId;
-        FifthCodeColumn.AspectGetter = SelectFullName;
+        PlayerPictureIdColumn.AspectGetter = SelectPictureId;
+        PlayerNameColumn.AspectGetter = SelectFullName;
         StatusNameColumn.AspectGetter = SelectLinkedDle;
-        FifthDateColumn.AspectGetter = SelectDjp;
-        FifthStatusColumn.AspectGetter = SelectClubName;
+        PlayerDateColumn.AspectGetter = SelectDjp;
+        PlayerClubColumn.AspectGetter = SelectClubName;
         NotesNameColumn.AspectGetter = SelectDlj;
         NotesDateColumn.AspectGetter = SelectDlk;
-        HistoryNameColumn.AspectGetter = SelectPictureIdKey;
-        HistoryCodeColumn.AspectGetter = SelectFullNameKey;
-        HistoryDateColumn.AspectGetter = SelectDlwValue;
-        HistoryQuantityColumn.AspectGetter = SelectDkxDin;
-        HistoryStatusColumn.AspectGetter = SelectDjpKey;
-        ReportDateColumn.AspectGetter = SelectCoachingType;
-        HistoryNoteColumn.AspectGetter = SelectDkxDij;
-        HistoryOwnerColumn.AspectGetter = SelectDkxDik;
+        StaffPictureIdColumn.AspectGetter = SelectPictureIdKey;
+        StaffNameColumn.AspectGetter = SelectFullNameKey;
+        StaffDateColumn.AspectGetter = SelectDlwValue;
+        StaffQuantityColumn.AspectGetter = SelectDkxDin;
+        StaffStatusColumn.AspectGetter = SelectDjpKey;
+        StaffCoachingTypeColumn.AspectGetter = SelectCoachingType;
+        StaffNoteColumn.AspectGetter = SelectDkxDij;
+        StaffOwnerColumn.AspectGetter = SelectDkxDik;
         // Any exception while assigning these getters is swallowed. The assignments after this
         // block still run, but getters listed after the one that failed stay unset.
         try
         {
-            ItemNameColumn.AspectGetter = SelectTeamDcf;
-            ItemCodeColumn.AspectGetter = SelectTeamDci;
-            ItemDateColumn.AspectGetter = SelectTeamDcl;
-            ItemStatusColumn.AspectGetter = SelectTeamDdc;
-            ItemPriceColumn.AspectGetter = SelectTeamDdu;
-            ItemQuantityColumn.AspectGetter = SelectTeamDcx;
-            ItemNoteColumn.AspectGetter = SelectTeamDcr;
-            ItemOwnerColumn.AspectGetter = SelectTeamDct;
+            ClubNameColumn.AspectGetter = SelectTeamDcf;
+            ClubCodeColumn.AspectGetter = SelectTeamDci;
+            ClubDateColumn.AspectGetter = SelectTeamDcl;
+            ClubStatusColumn.AspectGetter = SelectTeamDdc;
+            ClubPriceColumn.AspectGetter = SelectTeamDdu;
+            ClubQuantityColumn.AspectGetter = SelectTeamDcx;
+            ClubNoteColumn.AspectGetter = SelectTeamDcr;
+            ClubOwnerColumn.AspectGetter = SelectTeamDct;
             StatusCodeColumn.AspectGetter = SelectTeamDcy;
         }
         catch
         {
         }
-        FourthNameColumn.AspectGetter = SelectTeamDcfKey;
-        FourthCodeColumn.AspectGetter = SelectTeamDclKey;
-        FourthDateColumn.AspectGetter = SelectTeamDduKey;
-        FourthStatusColumn.AspectGetter = SelectTeamDdcKey;
-        ThirdNameColumn.AspectGetter = SelectMatchDfi;
-        ThirdCodeColumn.AspectGetter = SelectMatchDge;
-        ThirdDateColumn.AspectGetter = SelectMatchDgf;
-        ThirdStatusColumn.AspectGetter = SelectMatchDfr;
+        NationNameColumn.AspectGetter = SelectTeamDcfKey;
+        NationCodeColumn.AspectGetter = SelectTeamDclKey;
+        NationDateColumn.AspectGetter = SelectTeamDduKey;
+        NationStatusColumn.AspectGetter = SelectTeamDdcKey;
+        OfficialNameColumn.AspectGetter = SelectMatchDfi;
+        OfficialCodeColumn.AspectGetter = SelectMatchDge;
+        OfficialDateColumn.AspectGetter = SelectMatchDgf;
+        OfficialStatusColumn.AspectGetter = SelectMatchDfr;
         // This column uses an empty AspectName instead of an AspectGetter.
-        SecondNameColumn.AspectName = string.Empty;
-        SecondCodeColumn.AspectGetter = SelectVenueDgg;
-        SecondDateColumn.AspectGetter = SelectVenueDgh;
+        GroundNameColumn.AspectName = string.Empty;
+        GroundCodeColumn.AspectGetter = SelectVenueDgg;
+        GroundDateColumn.AspectGetter = SelectVenueDgh;
     }
 
     private void ShowFileMenu(object sender, EventArgs e)
@@ -158,22 +158,22 @@ public sealed partial class MainForm2 : Form
         MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
-    private void OnFirstFilterTextChanged(object sender, EventArgs e)
+    private void FilterClubs(object sender, EventArgs e)
     {
-        string text = ItemSearchBox.Text;
+        string text = ClubSearchBox.Text;
         // The empty filter is assigned first and the typed text second. Only the second filter
         // stays in effect. The same pattern is used in the other text-filter handlers below.
-        ItemObjectList.ModelFilter = new ModelFilters.TextModelFilter(string.Empty);
-        ItemObjectList.ModelFilter = new ModelFilters.TextModelFilter(text);
-        ItemObjectList.Refresh();
+        ClubList.ModelFilter = new ModelFilters.ClubTextFilter(string.Empty);
+        ClubList.ModelFilter = new ModelFilters.ClubTextFilter(text);
+        ClubList.Refresh();
     }
 
-    private void OnSecondFilterTextChanged(object sender, EventArgs e)
+    private void FilterPlayers(object sender, EventArgs e)
     {
-        string text = FifthSearchBox.Text;
-        FifthObjectList.ModelFilter = new ModelFilters.FifthListTextFilter(string.Empty);
-        FifthObjectList.ModelFilter = new ModelFilters.FifthListTextFilter(text);
-        FifthObjectList.Refresh();
+        string text = PlayerSearchBox.Text;
+        PlayerList.ModelFilter = new ModelFilters.PlayerTextFilter(string.Empty);
+        PlayerList.ModelFilter = new ModelFilters.PlayerTextFilter(text);
+        PlayerList.Refresh();
     }
 
     internal void ApplyPlayerOptions()
@@ -183,39 +183,39 @@ public sealed partial class MainForm2 : Form
             // The options form must already be open under this name. If it is not, the lookup
             // yields null and reading its fields throws.
             OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
-            FifthObjectList.ModelFilter = new ModelFilters.FifthListOptionsFilter(options.GoldAmount, options.SilverAmount, options.SecondsLimit, options.MinutesLimit, options.NameFirst, options.NameSecond, options.NameThird, options.LevelFirst, options.LevelSecond, options.CountFirst, options.CountSecond, options.RateFirst, options.RateSecond, options.CapFirst, options.CapSecond, options.ExtraFirst, options.ExtraSecond, options.TotalFirst, options.TotalSecond, options.BonusFirst, options.BonusSecond, options.ItemValue01, options.ItemValue02, options.ItemValue03, options.ItemValue04, options.ItemValue05, options.ItemValue06, options.ItemValue07, options.ItemValue08, options.ItemValue09, options.ItemValue10, options.ItemValue11, options.ItemValue12, options.ItemValue13, options.LastItemValue, options.ModeValueFirst, options.ModeValueSecond);
-            FifthObjectList.Refresh();
+            PlayerList.ModelFilter = new ModelFilters.PlayerOptionsFilter(options.GoldAmount, options.SilverAmount, options.SecondsLimit, options.MinutesLimit, options.NameFirst, options.NameSecond, options.NameThird, options.LevelFirst, options.LevelSecond, options.CountFirst, options.CountSecond, options.RateFirst, options.RateSecond, options.CapFirst, options.CapSecond, options.ExtraFirst, options.ExtraSecond, options.TotalFirst, options.TotalSecond, options.BonusFirst, options.BonusSecond, options.ItemValue01, options.ItemValue02, options.ItemValue03, options.ItemValue04, options.ItemValue05, options.ItemValue06, options.ItemValue07, options.ItemValue08, options.ItemValue09, options.ItemValue10, options.ItemValue11, options.ItemValue12, options.ItemValue13, options.LastItemValue, options.ModeValueFirst, options.ModeValueSecond);
+            PlayerList.Refresh();
             // The count is taken after Refresh, so the label shows how many rows passed the
             // filter.
-            int count = FifthObjectList.GetItemCount();
-            ImportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture) + Convert.ToString(count);
+            int count = PlayerList.GetItemCount();
+            PlayerCountLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture) + Convert.ToString(count);
             return;
         }
         MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
-    private void OnThirdFilterTextChanged(object sender, EventArgs e)
+    private void FilterNations(object sender, EventArgs e)
     {
-        string text = FourthSearchBox.Text;
-        FourthObjectList.ModelFilter = new ModelFilters.FourthListTextFilter(string.Empty);
-        FourthObjectList.ModelFilter = new ModelFilters.FourthListTextFilter(text);
-        FourthObjectList.Refresh();
+        string text = NationSearchBox.Text;
+        NationList.ModelFilter = new ModelFilters.NationTextFilter(string.Empty);
+        NationList.ModelFilter = new ModelFilters.NationTextFilter(text);
+        NationList.Refresh();
     }
 
-    private void OnFourthFilterTextChanged(object sender, EventArgs e)
+    private void FilterOfficials(object sender, EventArgs e)
     {
-        string text = ThirdSearchBox.Text;
-        ThirdObjectList.ModelFilter = new ModelFilters.ThirdListTextFilter(string.Empty);
-        ThirdObjectList.ModelFilter = new ModelFilters.ThirdListTextFilter(text);
-        ThirdObjectList.Refresh();
+        string text = OfficialSearchBox.Text;
+        OfficialList.ModelFilter = new ModelFilters.OfficialTextFilter(string.Empty);
+        OfficialList.ModelFilter = new ModelFilters.OfficialTextFilter(text);
+        OfficialList.Refresh();
     }
 
-    private void OnFifthFilterTextChanged(object sender, EventArgs e)
+    private void FilterStaff(object sender, EventArgs e)
     {
-        string text = HistorySearchBox.Text;
-        HistoryObjectList.ModelFilter = new ModelFilters.HistoryTextFilter(string.Empty);
-        HistoryObjectList.ModelFilter = new ModelFilters.HistoryTextFilter(text);
-        HistoryObjectList.Refresh();
+        string text = StaffSearchBox.Text;
+        StaffList.ModelFilter = new ModelFilters.StaffTextFilter(string.Empty);
+        StaffList.ModelFilter = new ModelFilters.StaffTextFilter(text);
+        StaffList.Refresh();
     }
 
     internal void ApplyStaffOptions()
@@ -225,10 +225,10 @@ public sealed partial class MainForm2 : Form
             OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
             // This takes only the first nineteen option values, a smaller set than
             // ApplyPlayerOptions passes.
-            HistoryObjectList.ModelFilter = new ModelFilters.HistoryOptionsFilter(options.GoldAmount, options.SilverAmount, options.SecondsLimit, options.MinutesLimit, options.NameFirst, options.NameSecond, options.NameThird, options.LevelFirst, options.LevelSecond, options.CountFirst, options.CountSecond, options.RateFirst, options.RateSecond, options.CapFirst, options.CapSecond, options.ExtraFirst, options.ExtraSecond, options.TotalFirst, options.TotalSecond);
-            HistoryObjectList.Refresh();
-            int count = HistoryObjectList.GetItemCount();
-            ReportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture) + Convert.ToString(count);
+            StaffList.ModelFilter = new ModelFilters.StaffOptionsFilter(options.GoldAmount, options.SilverAmount, options.SecondsLimit, options.MinutesLimit, options.NameFirst, options.NameSecond, options.NameThird, options.LevelFirst, options.LevelSecond, options.CountFirst, options.CountSecond, options.RateFirst, options.RateSecond, options.CapFirst, options.CapSecond, options.ExtraFirst, options.ExtraSecond, options.TotalFirst, options.TotalSecond);
+            StaffList.Refresh();
+            int count = StaffList.GetItemCount();
+            StaffCountLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture) + Convert.ToString(count);
             return;
         }
         MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
@@ -246,16 +246,16 @@ public sealed partial class MainForm2 : Form
 
     private void OnPanelSelectionChanged(object sender, EventArgs e)
     {
-        if (ArchiveListView.SelectedItems.Count != 1)
+        if (SectionListView.SelectedItems.Count != 1)
         {
             return;
         }
         // Row 0 shows the tree and row 1 shows the item list. Whichever is hidden is moved to (3,
         // 256), so the visible one takes the top position.
-        switch (ArchiveListView.SelectedIndices[0])
+        switch (SectionListView.SelectedIndices[0])
         {
             case 0:
-                ItemListView.Visible = false;
+                DataListView.Visible = false;
                 navigationTree.Visible = true;
                 navigationTree.Location = new Point(3, 28);
                 navigationTree.ExpandAll();
@@ -264,16 +264,16 @@ public sealed partial class MainForm2 : Form
                 // Passing null args makes OnTreeNodeSelected treat the selection as index 0, which
                 // opens TabArchive.
                 OnTreeNodeSelected(null, null);
-                ItemListView.Location = new Point(3, 256);
+                DataListView.Location = new Point(3, 256);
                 break;
             case 1:
-                ItemListView.Visible = true;
+                DataListView.Visible = true;
                 navigationTree.Visible = false;
-                ItemListView.Location = new Point(3, 28);
+                DataListView.Location = new Point(3, 28);
                 navigationTree.Location = new Point(3, 256);
-                ItemListView.SelectedItems.Clear();
-                // This requires ItemListView to contain at least one item.
-                ItemListView.Items[0].Selected = true;
+                DataListView.SelectedItems.Clear();
+                // This requires DataListView to contain at least one item.
+                DataListView.Items[0].Selected = true;
                 // With null args, the tab is chosen from the row just selected.
                 ShowTabForSelection(null, null);
                 break;
@@ -282,43 +282,43 @@ public sealed partial class MainForm2 : Form
 
     private void ShowTabForSelection(object sender, EventArgs e)
     {
-        if (ItemListView.SelectedItems.Count != 1)
+        if (DataListView.SelectedItems.Count != 1)
         {
             return;
         }
         // Rows 0 to 5 map to tabs in this fixed order. Any other index leaves the current tab
         // unchanged.
-        switch (ItemListView.SelectedIndices[0])
+        switch (DataListView.SelectedIndices[0])
         {
             case 0:
-                mainTabs.SelectedTab = TabOverview;
+                mainTabs.SelectedTab = TabClubs;
                 break;
             case 1:
-                mainTabs.SelectedTab = TabDetails;
+                mainTabs.SelectedTab = TabGrounds;
                 break;
             case 2:
-                mainTabs.SelectedTab = TabItems;
+                mainTabs.SelectedTab = TabOfficials;
                 break;
             case 3:
-                mainTabs.SelectedTab = TabReports;
+                mainTabs.SelectedTab = TabNations;
                 break;
             case 4:
-                mainTabs.SelectedTab = TabSettings;
+                mainTabs.SelectedTab = TabPlayers;
                 break;
             case 5:
-                mainTabs.SelectedTab = TabLog;
+                mainTabs.SelectedTab = TabStaff;
                 break;
         }
     }
 
-    private void OnMenuSelectionChanged(object sender, EventArgs e)
+    private void OnClubEditorPageSelected(object sender, EventArgs e)
     {
-        if (LogListView.SelectedItems.Count != 1)
+        if (ClubEditorListView.SelectedItems.Count != 1)
         {
             return;
         }
         StaffEditorForm editor = (StaffEditorForm)Application.OpenForms[StringResources.LookupString(494060457)];
-        int index = LogListView.SelectedIndices[0];
+        int index = ClubEditorListView.SelectedIndices[0];
         // Only rows 0 to 2 forward to the staff editor tab control, using the row number as the
         // tab index.
         if (index >= 0 && index <= 2)
@@ -335,16 +335,16 @@ public sealed partial class MainForm2 : Form
     {
     }
 
-    private void OnListSelectionChanged(object sender, EventArgs e)
+    private void OnPlayerEditorPageSelected(object sender, EventArgs e)
     {
-        if (InfoListView.SelectedItems.Count != 1)
+        if (PlayerEditorListView.SelectedItems.Count != 1)
         {
             return;
         }
         int tabIndex;
         // List rows do not map to tabs in the same order. For example, row 1 opens tab 6 and row 3
         // opens tab 5. Keep this table in step with the tab order on the text form.
-        switch (InfoListView.SelectedIndices[0])
+        switch (PlayerEditorListView.SelectedIndices[0])
         {
             case 0:
                 tabIndex = 0;
@@ -377,13 +377,13 @@ public sealed partial class MainForm2 : Form
         SelectTabOnForm(textForm, StringResources.LookupString(494048865), tabIndex);
     }
 
-    private void OnSecondListSelectionChanged(object sender, EventArgs e)
+    private void OnStaffEditorPageSelected(object sender, EventArgs e)
     {
-        if (DebugListView.SelectedItems.Count != 1)
+        if (StaffEditorListView.SelectedItems.Count != 1)
         {
             return;
         }
-        int index = DebugListView.SelectedIndices[0];
+        int index = StaffEditorListView.SelectedIndices[0];
         // Only rows 0 to 4 are forwarded, using the row number as the tab index.
         if (index < 0 || index > 4)
         {
@@ -437,31 +437,31 @@ public sealed partial class MainForm2 : Form
         {
             // ClickCount is checked as well, so only a double click on a real column opens the
             // editor. e.Model must be a ClubRecord, otherwise the cast throws.
-            ItemClickState clickState = new ItemClickState();
+            ClubClickState clickState = new ClubClickState();
             clickState.Team = (ClubRecord)e.Model;
             HeaderRecord header = HeaderRecords.Find(clickState.MatchesPrimaryRecord);
             short coachCount = (short)CoachRecords.Count;
             short scoutCount = (short)ScoutRecords.Count;
             short physioCount = (short)PhysioRecords.Count;
             // The panel list is disabled while the embedded editor is open.
-            ArchiveListView.Enabled = false;
+            SectionListView.Enabled = false;
             // header.Flag is cast to int and used as an index into Cities. If Find returns
             // no header, or Flag is outside the list, this line throws. The staff counts are
             // narrowed to short, so a count above 32767 wraps around.
             clubEditor = new StaffEditorForm(clickState.Team, HeaderRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, Cities[(int)header.Flag], coachCount, scoutCount, physioCount);
             // TopLevel must be false before Parent is set, because WinForms does not let a
-            // top-level form be given a parent. This embeds the editor inside TabOverview.
+            // top-level form be given a parent. This embeds the editor inside TabClubs.
             clubEditor.TopLevel = false;
-            clubEditor.Parent = TabOverview;
+            clubEditor.Parent = TabClubs;
             clubEditor.Show();
             clubEditor.BringToFront();
             ItemsGroupBox.Caption = clickState.Team.Name;
             // This swaps which list sits at the top slot (3, 28). The hidden list is parked at (3,
             // 256), the same layout used in OnPanelSelectionChanged.
-            ItemListView.Visible = false;
-            ItemListView.Location = new Point(3, 256);
-            LogListView.Location = new Point(3, 28);
-            LogListView.Visible = true;
+            DataListView.Visible = false;
+            DataListView.Location = new Point(3, 256);
+            ClubEditorListView.Location = new Point(3, 28);
+            ClubEditorListView.Visible = true;
         }
     }
 }

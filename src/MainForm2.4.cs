@@ -31,23 +31,23 @@ public sealed partial class MainForm2 : Form
 			e.Handled = true;
 			if (mainTabs.SelectedIndex == 2)
 			{
-				OnFirstFilterTextChanged(null, null);
+				FilterClubs(null, null);
 			}
 			if (mainTabs.SelectedIndex == 4)
 			{
-				OnFourthFilterTextChanged(null, null);
+				FilterOfficials(null, null);
 			}
 			if (mainTabs.SelectedIndex == 5)
 			{
-				OnThirdFilterTextChanged(null, null);
+				FilterNations(null, null);
 			}
 			if (mainTabs.SelectedIndex == 6)
 			{
-				OnSecondFilterTextChanged(null, null);
+				FilterPlayers(null, null);
 			}
 			if (mainTabs.SelectedIndex == 7)
 			{
-				OnFifthFilterTextChanged(null, null);
+				FilterStaff(null, null);
 			}
 		}
 	}
@@ -102,7 +102,7 @@ public sealed partial class MainForm2 : Form
 	/// </summary>
 	private void ShowPlayerOptionsMenu(object sender, EventArgs e)
 	{
-		PlayerOptionsMenu.Show(FifthSearchButton, new Point(0, FifthSearchButton.Height));
+		PlayerOptionsMenu.Show(PlayerOptionsButton, new Point(0, PlayerOptionsButton.Height));
 		Focus();
 	}
 
@@ -126,7 +126,7 @@ public sealed partial class MainForm2 : Form
 
 	private void ShowStaffOptionsMenu(object sender, EventArgs e)
 	{
-		StaffOptionsMenu.Show(HistorySearchButton, new Point(0, HistorySearchButton.Height));
+		StaffOptionsMenu.Show(StaffOptionsButton, new Point(0, StaffOptionsButton.Height));
 		Focus();
 	}
 
@@ -185,12 +185,12 @@ public sealed partial class MainForm2 : Form
 		FileMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494011412), culture);
 		AddMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494011418), culture);
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
-		ItemSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		SecondSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		ThirdSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		FourthSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		FifthSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		HistorySearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		ClubSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		GroundSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		OfficialSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		NationSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		PlayerOptionsButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		StaffOptionsButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
 		ToolsMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494071874), culture);
 		ReportButton.Text = resourceManager.GetString(StringResources.LookupString(494011512), culture);
 		VersionLabel.Text = resourceManager.GetString(StringResources.LookupString(494047079), culture);
@@ -212,65 +212,65 @@ public sealed partial class MainForm2 : Form
 		ExportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494017374), culture);
 		ReportLabel1.Text = resourceManager.GetString(StringResources.LookupString(494017354), culture);
 		ReportLabel2.Text = resourceManager.GetString(StringResources.LookupString(494017188), culture);
-		ImportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture);
-		ReportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture);
+		PlayerCountLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture);
+		StaffCountLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture);
 		ReportTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017168), culture);
 		// List items are the shared prefix string followed by the localized text.
-		LogListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		LogListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017153), culture);
-		ErrorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		WarningListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		InfoListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		// This line sets InfoListView item 0 to the same text as the line before it.
-		InfoListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		InfoListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017264), culture);
-		InfoListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
-		InfoListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
-		InfoListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050399), culture);
-		InfoListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048186), culture);
-		InfoListView.Items[6].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047579), culture);
-		InfoListView.Items[7].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047953), culture);
-		DebugListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059472), culture);
-		DebugListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059320), culture);
-		DebugListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
-		DebugListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
-		DebugListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059057), culture);
-		ArchiveListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011412), culture);
-		ArchiveListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494012055), culture);
-		ItemListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017250), culture);
-		ItemListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011496), culture);
-		ItemListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011460), culture);
-		ItemListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017458), culture);
-		ItemListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017453), culture);
-		ItemListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017436), culture);
-		ItemNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		ItemCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
-		ItemDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
-		ItemStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
-		ItemPriceColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
-		SecondNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		SecondCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
-		SecondDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
-		ThirdNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		ThirdCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017060), culture);
-		ThirdDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
-		ThirdStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
-		FourthNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		FourthCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
-		FourthStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
-		FourthDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
-		HistoryNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		HistoryCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
-		HistoryDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
-		HistoryQuantityColumn.Text = resourceManager.GetString(StringResources.LookupString(494050839), culture);
-		HistoryStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
-		HistoryNoteColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
-		HistoryOwnerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
-		FifthNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		FifthCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		ClubEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		ClubEditorListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017153), culture);
+		NationEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		OfficialEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		PlayerEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		// This line sets PlayerEditorListView item 0 to the same text as the line before it.
+		PlayerEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		PlayerEditorListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017264), culture);
+		PlayerEditorListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
+		PlayerEditorListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
+		PlayerEditorListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050399), culture);
+		PlayerEditorListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048186), culture);
+		PlayerEditorListView.Items[6].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047579), culture);
+		PlayerEditorListView.Items[7].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047953), culture);
+		StaffEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059472), culture);
+		StaffEditorListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059320), culture);
+		StaffEditorListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
+		StaffEditorListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
+		StaffEditorListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059057), culture);
+		SectionListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011412), culture);
+		SectionListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494012055), culture);
+		DataListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017250), culture);
+		DataListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011496), culture);
+		DataListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011460), culture);
+		DataListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017458), culture);
+		DataListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017453), culture);
+		DataListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017436), culture);
+		ClubNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		ClubCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		ClubDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
+		ClubStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		ClubPriceColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
+		GroundNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		GroundCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		GroundDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
+		OfficialNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		OfficialCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017060), culture);
+		OfficialDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
+		OfficialStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		NationNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		NationCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
+		NationStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		NationDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
+		StaffPictureIdColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		StaffNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		StaffDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
+		StaffQuantityColumn.Text = resourceManager.GetString(StringResources.LookupString(494050839), culture);
+		StaffStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
+		StaffNoteColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
+		StaffOwnerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
+		PlayerPictureIdColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		PlayerNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
 		StatusNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017137), culture);
-		FifthDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
-		FifthStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
+		PlayerDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
+		PlayerClubColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
 		NotesNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
 		NotesDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
 		navigationTree.Nodes[0].Nodes[0].Text = resourceManager.GetString(StringResources.LookupString(494017421), culture);
@@ -787,7 +787,7 @@ public sealed partial class MainForm2 : Form
 		return item.dce;
 	}
 
-	private sealed class StaffRowContext
+	private sealed class ClubRowContext
 	{
 		public ClubRecord Team;
 
@@ -851,7 +851,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class StaffCategoryContext
+	private sealed class ParentNationContext
 	{
 		public ClubRecord Team;
 
@@ -864,7 +864,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class ClubRowContext
+	private sealed class PersonNameContext
 	{
 		public Player Player;
 
@@ -888,7 +888,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class ClubClickState
+	private sealed class PlayerClickState
 	{
 		public Player Player;
 
@@ -909,7 +909,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class ItemClickState
+	private sealed class ClubClickState
 	{
 		public ClubRecord Team;
 
@@ -928,7 +928,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class PlayerClickState
+	private sealed class StaffClickState
 	{
 		public Player Player;
 
@@ -941,7 +941,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class FixtureCapture
+	private sealed class OfficialClickState
 	{
 		public CharacterData Fixture;
 
@@ -955,7 +955,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class FixtureClickState
+	private sealed class NationClickState
 	{
 		public ClubRecord Team;
 

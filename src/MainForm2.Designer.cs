@@ -9,7 +9,7 @@ public sealed partial class MainForm2 : Form
 		this.components = new System.ComponentModel.Container();
 	
 		MainGroupBox = new RoundedGroupBoxesVB.RoundedGroupBox();
-		ArchiveListView = new ListView();
+		SectionListView = new ListView();
 		ArchiveNameHeader = new ColumnHeader();
 		ListViewItem panelItem1;
 		string[] panelItem1Text = { StringResources.LookupString(494073735) };
@@ -29,13 +29,13 @@ public sealed partial class MainForm2 : Form
 		ExitMenuItem = new ToolStripMenuItem();
 		AddMenuButton = new Button();
 		ItemsGroupBox = new RoundedGroupBoxesVB.RoundedGroupBox();
-		ErrorListView = new ListView();
-		ErrorTimeHeader = new ColumnHeader();
+		NationEditorListView = new ListView();
+		NationEditorHeader = new ColumnHeader();
 		ListViewItem errorItem;
 		errorItem = new ListViewItem(StringResources.LookupString(494047401), StringResources.LookupString(494046284));
 		IconList = new ImageList(components);
-		LogListView = new ListView();
-		LogTimeHeader = new ColumnHeader();
+		ClubEditorListView = new ListView();
+		ClubEditorHeader = new ColumnHeader();
 		ListViewItem logItem1;
 		ListViewItem logItem2;
 		ListViewItem logItem3;
@@ -43,8 +43,8 @@ public sealed partial class MainForm2 : Form
 		logItem2 = new ListViewItem(StringResources.LookupString(494073736), StringResources.LookupString(494046363));
 		logItem3 = new ListViewItem(StringResources.LookupString(494073848), StringResources.LookupString(494044043));
 		NotesLabel = new Label();
-		DebugListView = new ListView();
-		DebugTimeHeader = new ColumnHeader();
+		StaffEditorListView = new ListView();
+		StaffEditorHeader = new ColumnHeader();
 		ListViewItem debugItem1;
 		ListViewItem debugItem2;
 		ListViewItem debugItem3;
@@ -64,11 +64,11 @@ public sealed partial class MainForm2 : Form
 		childNode2 = new TreeNode(StringResources.LookupString(494044816));
 		childNode3 = new TreeNode(StringResources.LookupString(494073820));
 		rootNode = new TreeNode(StringResources.LookupString(494073735), new TreeNode[]{childNode1, childNode2, childNode3});
-		WarningListView = new ListView();
-		WarningTimeHeader = new ColumnHeader();
+		OfficialEditorListView = new ListView();
+		OfficialEditorHeader = new ColumnHeader();
 		ListViewItem warningItem;
 		warningItem = new ListViewItem(StringResources.LookupString(494047401), StringResources.LookupString(494046327));
-		ItemListView = new ListView();
+		DataListView = new ListView();
 		ArchiveDateHeader = new ColumnHeader();
 		ListViewItem listItem1;
 		ListViewItem listItem2;
@@ -82,8 +82,8 @@ public sealed partial class MainForm2 : Form
 		listItem4 = new ListViewItem(StringResources.LookupString(494073604), StringResources.LookupString(494046284));
 		listItem5 = new ListViewItem(StringResources.LookupString(494073716), StringResources.LookupString(494044095));
 		listItem6 = new ListViewItem(StringResources.LookupString(494073700), StringResources.LookupString(494044043));
-		InfoListView = new ListView();
-		InfoTimeHeader = new ColumnHeader();
+		PlayerEditorListView = new ListView();
+		PlayerEditorHeader = new ColumnHeader();
 		ListViewItem infoItem1;
 		ListViewItem infoItem2;
 		ListViewItem infoItem3;
@@ -100,12 +100,12 @@ public sealed partial class MainForm2 : Form
 		infoItem6 = new ListViewItem(StringResources.LookupString(494047266), StringResources.LookupString(494047238));
 		infoItem7 = new ListViewItem(StringResources.LookupString(494047347), StringResources.LookupString(494047318));
 		infoItem8 = new ListViewItem(StringResources.LookupString(494047298), StringResources.LookupString(494049184));
-		ItemQuantityColumn = new BrightIdeasSoftware.OLVColumn();
-		ItemNoteColumn = new BrightIdeasSoftware.OLVColumn();
-		ItemOwnerColumn = new BrightIdeasSoftware.OLVColumn();
-		HistoryStatusColumn = new BrightIdeasSoftware.OLVColumn();
-		HistoryNoteColumn = new BrightIdeasSoftware.OLVColumn();
-		HistoryOwnerColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubQuantityColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubNoteColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubOwnerColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffStatusColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffNoteColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffOwnerColumn = new BrightIdeasSoftware.OLVColumn();
 		AddMenu = new ContextMenuStrip(components);
 		AddPlayerMenuItem = new ToolStripMenuItem();
 		AddStaffMenuItem = new ToolStripMenuItem();
@@ -128,7 +128,7 @@ public sealed partial class MainForm2 : Form
 		ToolsMenuButton = new Button();
 		ReleaseWorker = new System.ComponentModel.BackgroundWorker();
 		ReportButton = new Button();
-		HistoryQuantityColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffQuantityColumn = new BrightIdeasSoftware.OLVColumn();
 		mainTabs = new MainTabControl();
 		TabArchive = new TabPage();
 		FooterLayoutPanel = new TableLayoutPanel();
@@ -169,65 +169,65 @@ public sealed partial class MainForm2 : Form
 		SummaryValueLabel = new Label();
 		ReportLabel15 = new Label();
 		ReportLabel16 = new Label();
-		TabOverview = new TabPage();
+		TabClubs = new TabPage();
 		VersionLabel = new Label();
-		ItemSearchBox = new TextBox();
-		ItemSearchButton = new Button();
-		ItemObjectList = new BrightIdeasSoftware.FastObjectListView();
-		ItemNameColumn = new BrightIdeasSoftware.OLVColumn();
-		ItemCodeColumn = new BrightIdeasSoftware.OLVColumn();
-		ItemDateColumn = new BrightIdeasSoftware.OLVColumn();
-		ItemStatusColumn = new BrightIdeasSoftware.OLVColumn();
-		ItemPriceColumn = new BrightIdeasSoftware.OLVColumn();
-		TabDetails = new TabPage();
+		ClubSearchBox = new TextBox();
+		ClubSearchButton = new Button();
+		ClubList = new BrightIdeasSoftware.FastObjectListView();
+		ClubNameColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubCodeColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubDateColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubStatusColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubPriceColumn = new BrightIdeasSoftware.OLVColumn();
+		TabGrounds = new TabPage();
 		BuildLabel = new Label();
-		SecondObjectList = new BrightIdeasSoftware.FastObjectListView();
-		SecondNameColumn = new BrightIdeasSoftware.OLVColumn();
-		SecondCodeColumn = new BrightIdeasSoftware.OLVColumn();
-		SecondDateColumn = new BrightIdeasSoftware.OLVColumn();
-		SecondSearchBox = new TextBox();
-		SecondSearchButton = new Button();
-		TabItems = new TabPage();
+		GroundList = new BrightIdeasSoftware.FastObjectListView();
+		GroundNameColumn = new BrightIdeasSoftware.OLVColumn();
+		GroundCodeColumn = new BrightIdeasSoftware.OLVColumn();
+		GroundDateColumn = new BrightIdeasSoftware.OLVColumn();
+		GroundSearchBox = new TextBox();
+		GroundSearchButton = new Button();
+		TabOfficials = new TabPage();
 		AuthorLabel = new Label();
-		ThirdObjectList = new BrightIdeasSoftware.FastObjectListView();
-		ThirdNameColumn = new BrightIdeasSoftware.OLVColumn();
-		ThirdCodeColumn = new BrightIdeasSoftware.OLVColumn();
-		ThirdDateColumn = new BrightIdeasSoftware.OLVColumn();
-		ThirdStatusColumn = new BrightIdeasSoftware.OLVColumn();
-		ThirdSearchBox = new TextBox();
-		ThirdSearchButton = new Button();
-		TabReports = new TabPage();
+		OfficialList = new BrightIdeasSoftware.FastObjectListView();
+		OfficialNameColumn = new BrightIdeasSoftware.OLVColumn();
+		OfficialCodeColumn = new BrightIdeasSoftware.OLVColumn();
+		OfficialDateColumn = new BrightIdeasSoftware.OLVColumn();
+		OfficialStatusColumn = new BrightIdeasSoftware.OLVColumn();
+		OfficialSearchBox = new TextBox();
+		OfficialSearchButton = new Button();
+		TabNations = new TabPage();
 		LicenseLabel = new Label();
-		FourthObjectList = new BrightIdeasSoftware.FastObjectListView();
-		FourthNameColumn = new BrightIdeasSoftware.OLVColumn();
-		FourthCodeColumn = new BrightIdeasSoftware.OLVColumn();
-		FourthDateColumn = new BrightIdeasSoftware.OLVColumn();
-		FourthStatusColumn = new BrightIdeasSoftware.OLVColumn();
-		FourthSearchBox = new TextBox();
-		FourthSearchButton = new Button();
-		TabSettings = new TabPage();
-		ImportStatusLabel = new Label();
+		NationList = new BrightIdeasSoftware.FastObjectListView();
+		NationNameColumn = new BrightIdeasSoftware.OLVColumn();
+		NationCodeColumn = new BrightIdeasSoftware.OLVColumn();
+		NationDateColumn = new BrightIdeasSoftware.OLVColumn();
+		NationStatusColumn = new BrightIdeasSoftware.OLVColumn();
+		NationSearchBox = new TextBox();
+		NationSearchButton = new Button();
+		TabPlayers = new TabPage();
+		PlayerCountLabel = new Label();
 		PathLabel = new Label();
-		FifthObjectList = new BrightIdeasSoftware.FastObjectListView();
-		FifthNameColumn = new BrightIdeasSoftware.OLVColumn();
-		FifthCodeColumn = new BrightIdeasSoftware.OLVColumn();
+		PlayerList = new BrightIdeasSoftware.FastObjectListView();
+		PlayerPictureIdColumn = new BrightIdeasSoftware.OLVColumn();
+		PlayerNameColumn = new BrightIdeasSoftware.OLVColumn();
 		StatusNameColumn = new BrightIdeasSoftware.OLVColumn();
-		FifthDateColumn = new BrightIdeasSoftware.OLVColumn();
-		FifthStatusColumn = new BrightIdeasSoftware.OLVColumn();
+		PlayerDateColumn = new BrightIdeasSoftware.OLVColumn();
+		PlayerClubColumn = new BrightIdeasSoftware.OLVColumn();
 		NotesNameColumn = new BrightIdeasSoftware.OLVColumn();
 		NotesDateColumn = new BrightIdeasSoftware.OLVColumn();
-		FifthSearchBox = new TextBox();
-		FifthSearchButton = new Button();
-		TabLog = new TabPage();
-		ReportStatusLabel = new Label();
-		HistoryObjectList = new BrightIdeasSoftware.FastObjectListView();
-		HistoryNameColumn = new BrightIdeasSoftware.OLVColumn();
-		HistoryCodeColumn = new BrightIdeasSoftware.OLVColumn();
-		HistoryDateColumn = new BrightIdeasSoftware.OLVColumn();
+		PlayerSearchBox = new TextBox();
+		PlayerOptionsButton = new Button();
+		TabStaff = new TabPage();
+		StaffCountLabel = new Label();
+		StaffList = new BrightIdeasSoftware.FastObjectListView();
+		StaffPictureIdColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffNameColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffDateColumn = new BrightIdeasSoftware.OLVColumn();
 		ReportNameColumn = new BrightIdeasSoftware.OLVColumn();
-		ReportDateColumn = new BrightIdeasSoftware.OLVColumn();
-		HistorySearchBox = new TextBox();
-		HistorySearchButton = new Button();
+		StaffCoachingTypeColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffSearchBox = new TextBox();
+		StaffOptionsButton = new Button();
 		CountLabel = new Label();
 		TabAbout = new TabPage();
 		SizeLabel = new Label();
@@ -254,18 +254,18 @@ public sealed partial class MainForm2 : Form
 		ReportLayoutPanel.SuspendLayout();
 		SummaryLayoutPanel.SuspendLayout();
 		DetailLayoutPanel.SuspendLayout();
-		TabOverview.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)ItemObjectList).BeginInit();
-		TabDetails.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)SecondObjectList).BeginInit();
-		TabItems.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)ThirdObjectList).BeginInit();
-		TabReports.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)FourthObjectList).BeginInit();
-		TabSettings.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)FifthObjectList).BeginInit();
-		TabLog.SuspendLayout();
-		((System.ComponentModel.ISupportInitialize)HistoryObjectList).BeginInit();
+		TabClubs.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)ClubList).BeginInit();
+		TabGrounds.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)GroundList).BeginInit();
+		TabOfficials.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)OfficialList).BeginInit();
+		TabNations.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)NationList).BeginInit();
+		TabPlayers.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)PlayerList).BeginInit();
+		TabStaff.SuspendLayout();
+		((System.ComponentModel.ISupportInitialize)StaffList).BeginInit();
 		TabAbout.SuspendLayout();
 		TabStatus.SuspendLayout();
 		StatusLayoutPanel.SuspendLayout();
@@ -284,7 +284,7 @@ public sealed partial class MainForm2 : Form
 			withBlock.CaptionHeight = 20;
 			withBlock.CaptionPadding = new Padding(20);
 			withBlock.CaptionVisible = true;
-			withBlock.Controls.Add(ArchiveListView);
+			withBlock.Controls.Add(SectionListView);
 			withBlock.CornerRadius = 5;
 			withBlock.Corners = RoundedGroupBoxesVB.RoundedGroupBox.GroupBoxCorners.TopLeft | RoundedGroupBoxesVB.RoundedGroupBox.GroupBoxCorners.TopRight | RoundedGroupBoxesVB.RoundedGroupBox.GroupBoxCorners.BottomLeft | RoundedGroupBoxesVB.RoundedGroupBox.GroupBoxCorners.BottomRight;
 			withBlock.DropShadowThickness = 3;
@@ -299,7 +299,7 @@ public sealed partial class MainForm2 : Form
 			withBlock.TabStop = false;
 		}
 		{
-			ref var withBlock1 = ref ArchiveListView;
+			ref var withBlock1 = ref SectionListView;
 			withBlock1.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock1.BorderStyle = BorderStyle.None;
 			withBlock1.Columns.AddRange(new ColumnHeader[] {ArchiveNameHeader});
@@ -414,14 +414,14 @@ public sealed partial class MainForm2 : Form
 			withBlock10.CaptionHeight = 20;
 			withBlock10.CaptionPadding = new Padding(20);
 			withBlock10.CaptionVisible = true;
-			withBlock10.Controls.Add(ErrorListView);
-			withBlock10.Controls.Add(LogListView);
+			withBlock10.Controls.Add(NationEditorListView);
+			withBlock10.Controls.Add(ClubEditorListView);
 			withBlock10.Controls.Add(NotesLabel);
-			withBlock10.Controls.Add(DebugListView);
+			withBlock10.Controls.Add(StaffEditorListView);
 			withBlock10.Controls.Add(navigationTree);
-			withBlock10.Controls.Add(WarningListView);
-			withBlock10.Controls.Add(ItemListView);
-			withBlock10.Controls.Add(InfoListView);
+			withBlock10.Controls.Add(OfficialEditorListView);
+			withBlock10.Controls.Add(DataListView);
+			withBlock10.Controls.Add(PlayerEditorListView);
 			withBlock10.CornerRadius = 5;
 			withBlock10.Corners = RoundedGroupBoxesVB.RoundedGroupBox.GroupBoxCorners.TopLeft | RoundedGroupBoxesVB.RoundedGroupBox.GroupBoxCorners.TopRight | RoundedGroupBoxesVB.RoundedGroupBox.GroupBoxCorners.BottomLeft | RoundedGroupBoxesVB.RoundedGroupBox.GroupBoxCorners.BottomRight;
 			withBlock10.DropShadowThickness = 3;
@@ -436,10 +436,10 @@ public sealed partial class MainForm2 : Form
 			withBlock10.TabStop = false;
 		}
 		{
-			ref var withBlock11 = ref ErrorListView;
+			ref var withBlock11 = ref NationEditorListView;
 			withBlock11.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock11.BorderStyle = BorderStyle.None;
-			withBlock11.Columns.AddRange(new ColumnHeader[] {ErrorTimeHeader});
+			withBlock11.Columns.AddRange(new ColumnHeader[] {NationEditorHeader});
 			withBlock11.Font = new Font(StringResources.LookupString(494046403), 9.75F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock11.FullRowSelect = true;
 			withBlock11.HeaderStyle = ColumnHeaderStyle.None;
@@ -458,7 +458,7 @@ public sealed partial class MainForm2 : Form
 			withBlock11.SelectedIndexChanged +=OnPlaceholderBClick;
 		}
 		{
-			ref var withBlock12 = ref ErrorTimeHeader;
+			ref var withBlock12 = ref NationEditorHeader;
 			withBlock12.Width = 205;
 		}
 		{
@@ -485,10 +485,10 @@ public sealed partial class MainForm2 : Form
 			withBlock13.Images.SetKeyName(17, StringResources.LookupString(494047318));
 		}
 		{
-			ref var withBlock14 = ref LogListView;
+			ref var withBlock14 = ref ClubEditorListView;
 			withBlock14.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock14.BorderStyle = BorderStyle.None;
-			withBlock14.Columns.AddRange(new ColumnHeader[] {LogTimeHeader});
+			withBlock14.Columns.AddRange(new ColumnHeader[] {ClubEditorHeader});
 			withBlock14.Font = new Font(StringResources.LookupString(494046403), 9.75F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock14.FullRowSelect = true;
 			withBlock14.HeaderStyle = ColumnHeaderStyle.None;
@@ -504,10 +504,10 @@ public sealed partial class MainForm2 : Form
 			withBlock14.UseCompatibleStateImageBehavior = false;
 			withBlock14.View = View.Details;
 			withBlock14.Visible = false;
-			withBlock14.SelectedIndexChanged +=OnMenuSelectionChanged;
+			withBlock14.SelectedIndexChanged +=OnClubEditorPageSelected;
 		}
 		{
-			ref var withBlock15 = ref LogTimeHeader;
+			ref var withBlock15 = ref ClubEditorHeader;
 			withBlock15.Width = 205;
 		}
 		{
@@ -521,10 +521,10 @@ public sealed partial class MainForm2 : Form
 			withBlock16.TabIndex = 3;
 		}
 		{
-			ref var withBlock17 = ref DebugListView;
+			ref var withBlock17 = ref StaffEditorListView;
 			withBlock17.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock17.BorderStyle = BorderStyle.None;
-			withBlock17.Columns.AddRange(new ColumnHeader[] {DebugTimeHeader});
+			withBlock17.Columns.AddRange(new ColumnHeader[] {StaffEditorHeader});
 			withBlock17.Font = new Font(StringResources.LookupString(494046403), 9.75F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock17.FullRowSelect = true;
 			withBlock17.HeaderStyle = ColumnHeaderStyle.None;
@@ -540,10 +540,10 @@ public sealed partial class MainForm2 : Form
 			withBlock17.UseCompatibleStateImageBehavior = false;
 			withBlock17.View = View.Details;
 			withBlock17.Visible = false;
-			withBlock17.SelectedIndexChanged +=OnSecondListSelectionChanged;
+			withBlock17.SelectedIndexChanged +=OnStaffEditorPageSelected;
 		}
 		{
-			ref var withBlock18 = ref DebugTimeHeader;
+			ref var withBlock18 = ref StaffEditorHeader;
 			withBlock18.Width = 205;
 		}
 		{
@@ -575,10 +575,10 @@ public sealed partial class MainForm2 : Form
 			withBlock19.AfterSelect +=OnTreeNodeSelected;
 		}
 		{
-			ref var withBlock20 = ref WarningListView;
+			ref var withBlock20 = ref OfficialEditorListView;
 			withBlock20.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock20.BorderStyle = BorderStyle.None;
-			withBlock20.Columns.AddRange(new ColumnHeader[] {WarningTimeHeader});
+			withBlock20.Columns.AddRange(new ColumnHeader[] {OfficialEditorHeader});
 			withBlock20.Font = new Font(StringResources.LookupString(494046403), 9.75F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock20.FullRowSelect = true;
 			withBlock20.HeaderStyle = ColumnHeaderStyle.None;
@@ -597,11 +597,11 @@ public sealed partial class MainForm2 : Form
 			withBlock20.SelectedIndexChanged +=OnPlaceholderAClick;
 		}
 		{
-			ref var withBlock21 = ref WarningTimeHeader;
+			ref var withBlock21 = ref OfficialEditorHeader;
 			withBlock21.Width = 205;
 		}
 		{
-			ref var withBlock22 = ref ItemListView;
+			ref var withBlock22 = ref DataListView;
 			withBlock22.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock22.BorderStyle = BorderStyle.None;
 			withBlock22.Columns.AddRange(new ColumnHeader[] {ArchiveDateHeader});
@@ -626,10 +626,10 @@ public sealed partial class MainForm2 : Form
 			withBlock23.Width = 205;
 		}
 		{
-			ref var withBlock24 = ref InfoListView;
+			ref var withBlock24 = ref PlayerEditorListView;
 			withBlock24.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock24.BorderStyle = BorderStyle.None;
-			withBlock24.Columns.AddRange(new ColumnHeader[] {InfoTimeHeader});
+			withBlock24.Columns.AddRange(new ColumnHeader[] {PlayerEditorHeader});
 			withBlock24.Font = new Font(StringResources.LookupString(494046403), 9.75F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock24.FullRowSelect = true;
 			withBlock24.HeaderStyle = ColumnHeaderStyle.None;
@@ -645,14 +645,14 @@ public sealed partial class MainForm2 : Form
 			withBlock24.UseCompatibleStateImageBehavior = false;
 			withBlock24.View = View.Details;
 			withBlock24.Visible = false;
-			withBlock24.SelectedIndexChanged +=OnListSelectionChanged;
+			withBlock24.SelectedIndexChanged +=OnPlayerEditorPageSelected;
 		}
 		{
-			ref var withBlock25 = ref InfoTimeHeader;
+			ref var withBlock25 = ref PlayerEditorHeader;
 			withBlock25.Width = 205;
 		}
 		{
-			ref var withBlock26 = ref ItemQuantityColumn;
+			ref var withBlock26 = ref ClubQuantityColumn;
 			withBlock26.AspectName = StringResources.LookupString(494073094);
 			withBlock26.IsEditable = false;
 			withBlock26.IsVisible = false;
@@ -661,7 +661,7 @@ public sealed partial class MainForm2 : Form
 			withBlock26.Width = 65;
 		}
 		{
-			ref var withBlock27 = ref ItemNoteColumn;
+			ref var withBlock27 = ref ClubNoteColumn;
 			withBlock27.AspectName = StringResources.LookupString(494050052);
 			withBlock27.IsEditable = false;
 			withBlock27.IsVisible = false;
@@ -670,7 +670,7 @@ public sealed partial class MainForm2 : Form
 			withBlock27.Width = 55;
 		}
 		{
-			ref var withBlock28 = ref ItemOwnerColumn;
+			ref var withBlock28 = ref ClubOwnerColumn;
 			withBlock28.AspectName = StringResources.LookupString(494073207);
 			withBlock28.DisplayIndex = 7;
 			withBlock28.IsEditable = false;
@@ -680,7 +680,7 @@ public sealed partial class MainForm2 : Form
 			withBlock28.Width = 75;
 		}
 		{
-			ref var withBlock29 = ref HistoryStatusColumn;
+			ref var withBlock29 = ref StaffStatusColumn;
 			withBlock29.AspectName = StringResources.LookupString(494049387);
 			withBlock29.DisplayIndex = 3;
 			withBlock29.IsEditable = false;
@@ -690,7 +690,7 @@ public sealed partial class MainForm2 : Form
 			withBlock29.Width = 90;
 		}
 		{
-			ref var withBlock30 = ref HistoryNoteColumn;
+			ref var withBlock30 = ref StaffNoteColumn;
 			withBlock30.AspectName = StringResources.LookupString(494073190);
 			withBlock30.DisplayIndex = 4;
 			withBlock30.IsEditable = false;
@@ -699,7 +699,7 @@ public sealed partial class MainForm2 : Form
 			withBlock30.Width = 82;
 		}
 		{
-			ref var withBlock31 = ref HistoryOwnerColumn;
+			ref var withBlock31 = ref StaffOwnerColumn;
 			withBlock31.AspectName = StringResources.LookupString(494073154);
 			withBlock31.IsEditable = false;
 			withBlock31.IsVisible = false;
@@ -890,7 +890,7 @@ public sealed partial class MainForm2 : Form
 			withBlock50.Visible = false;
 		}
 		{
-			ref var withBlock51 = ref HistoryQuantityColumn;
+			ref var withBlock51 = ref StaffQuantityColumn;
 			withBlock51.AspectName = StringResources.LookupString(494012994);
 			withBlock51.DisplayIndex = 3;
 			withBlock51.IsVisible = false;
@@ -901,12 +901,12 @@ public sealed partial class MainForm2 : Form
 			ref var withBlock52 = ref mainTabs;
 			withBlock52.Controls.Add(TabArchive);
 			withBlock52.Controls.Add(TabHistory);
-			withBlock52.Controls.Add(TabOverview);
-			withBlock52.Controls.Add(TabDetails);
-			withBlock52.Controls.Add(TabItems);
-			withBlock52.Controls.Add(TabReports);
-			withBlock52.Controls.Add(TabSettings);
-			withBlock52.Controls.Add(TabLog);
+			withBlock52.Controls.Add(TabClubs);
+			withBlock52.Controls.Add(TabGrounds);
+			withBlock52.Controls.Add(TabOfficials);
+			withBlock52.Controls.Add(TabNations);
+			withBlock52.Controls.Add(TabPlayers);
+			withBlock52.Controls.Add(TabStaff);
 			withBlock52.Controls.Add(TabAbout);
 			withBlock52.Controls.Add(TabStatus);
 			withBlock52.Location = new Point(230, 85);
@@ -1453,12 +1453,12 @@ public sealed partial class MainForm2 : Form
 			withBlock91.Text = StringResources.LookupString(494014070);
 		}
 		{
-			ref var withBlock92 = ref TabOverview;
+			ref var withBlock92 = ref TabClubs;
 			withBlock92.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock92.Controls.Add(VersionLabel);
-			withBlock92.Controls.Add(ItemSearchBox);
-			withBlock92.Controls.Add(ItemSearchButton);
-			withBlock92.Controls.Add(ItemObjectList);
+			withBlock92.Controls.Add(ClubSearchBox);
+			withBlock92.Controls.Add(ClubSearchButton);
+			withBlock92.Controls.Add(ClubList);
 			withBlock92.Location = new Point(4, 22);
 			withBlock92.Name = StringResources.LookupString(494014060);
 			withBlock92.Padding = new Padding(3);
@@ -1478,14 +1478,14 @@ public sealed partial class MainForm2 : Form
 			withBlock93.Text = StringResources.LookupString(494044904);
 		}
 		{
-			ref var withBlock94 = ref ItemSearchBox;
+			ref var withBlock94 = ref ClubSearchBox;
 			withBlock94.Location = new Point(97, 50);
 			withBlock94.Name = StringResources.LookupString(494013878);
 			withBlock94.Size = new Size(573, 20);
 			withBlock94.TabIndex = 9;
 		}
 		{
-			ref var withBlock95 = ref ItemSearchButton;
+			ref var withBlock95 = ref ClubSearchButton;
 			withBlock95.BackColor = Color.FromArgb(176, 196, 187);
 			withBlock95.FlatAppearance.BorderColor = Color.Gainsboro;
 			withBlock95.FlatStyle = FlatStyle.Flat;
@@ -1499,24 +1499,24 @@ public sealed partial class MainForm2 : Form
 			withBlock95.Text = StringResources.LookupString(494070415);
 			withBlock95.TextAlign = ContentAlignment.MiddleLeft;
 			withBlock95.UseVisualStyleBackColor = false;
-			withBlock95.Click +=OnFirstFilterTextChanged;
+			withBlock95.Click +=FilterClubs;
 		}
 		{
-			ref var withBlock96 = ref ItemObjectList;
-			withBlock96.AllColumns.Add(ItemNameColumn);
-			withBlock96.AllColumns.Add(ItemCodeColumn);
-			withBlock96.AllColumns.Add(ItemDateColumn);
-			withBlock96.AllColumns.Add(ItemStatusColumn);
-			withBlock96.AllColumns.Add(ItemQuantityColumn);
-			withBlock96.AllColumns.Add(ItemPriceColumn);
-			withBlock96.AllColumns.Add(ItemNoteColumn);
-			withBlock96.AllColumns.Add(ItemOwnerColumn);
+			ref var withBlock96 = ref ClubList;
+			withBlock96.AllColumns.Add(ClubNameColumn);
+			withBlock96.AllColumns.Add(ClubCodeColumn);
+			withBlock96.AllColumns.Add(ClubDateColumn);
+			withBlock96.AllColumns.Add(ClubStatusColumn);
+			withBlock96.AllColumns.Add(ClubQuantityColumn);
+			withBlock96.AllColumns.Add(ClubPriceColumn);
+			withBlock96.AllColumns.Add(ClubNoteColumn);
+			withBlock96.AllColumns.Add(ClubOwnerColumn);
 			withBlock96.AllColumns.Add(StatusCodeColumn);
 			withBlock96.AlternateRowBackColor = Color.FromArgb(236, 240, 243);
 			withBlock96.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock96.BorderStyle = BorderStyle.None;
 			withBlock96.CellEditUseWholeCell = false;
-			withBlock96.Columns.AddRange(new ColumnHeader[] {ItemNameColumn, ItemCodeColumn, ItemDateColumn, ItemStatusColumn, ItemPriceColumn});
+			withBlock96.Columns.AddRange(new ColumnHeader[] {ClubNameColumn, ClubCodeColumn, ClubDateColumn, ClubStatusColumn, ClubPriceColumn});
 			withBlock96.CopySelectionOnControlC = false;
 			withBlock96.CopySelectionOnControlCUsesDragSource = false;
 			withBlock96.Cursor = Cursors.Default;
@@ -1540,7 +1540,7 @@ public sealed partial class MainForm2 : Form
 			withBlock96.CellClick +=OnClubCellDoubleClick;
 		}
 		{
-			ref var withBlock97 = ref ItemNameColumn;
+			ref var withBlock97 = ref ClubNameColumn;
 			withBlock97.AspectName = StringResources.LookupString(494013839);
 			withBlock97.IsEditable = false;
 			withBlock97.MaximumWidth = 80;
@@ -1549,7 +1549,7 @@ public sealed partial class MainForm2 : Form
 			withBlock97.Width = 80;
 		}
 		{
-			ref var withBlock98 = ref ItemCodeColumn;
+			ref var withBlock98 = ref ClubCodeColumn;
 			withBlock98.AspectName = StringResources.LookupString(494049793);
 			withBlock98.IsEditable = false;
 			withBlock98.MinimumWidth = 170;
@@ -1557,7 +1557,7 @@ public sealed partial class MainForm2 : Form
 			withBlock98.Width = 206;
 		}
 		{
-			ref var withBlock99 = ref ItemDateColumn;
+			ref var withBlock99 = ref ClubDateColumn;
 			withBlock99.AspectName = StringResources.LookupString(494049387);
 			withBlock99.IsEditable = false;
 			withBlock99.MinimumWidth = 90;
@@ -1565,7 +1565,7 @@ public sealed partial class MainForm2 : Form
 			withBlock99.Width = 132;
 		}
 		{
-			ref var withBlock100 = ref ItemStatusColumn;
+			ref var withBlock100 = ref ClubStatusColumn;
 			withBlock100.AspectName = StringResources.LookupString(494044282);
 			withBlock100.IsEditable = false;
 			withBlock100.MinimumWidth = 90;
@@ -1573,7 +1573,7 @@ public sealed partial class MainForm2 : Form
 			withBlock100.Width = 102;
 		}
 		{
-			ref var withBlock101 = ref ItemPriceColumn;
+			ref var withBlock101 = ref ClubPriceColumn;
 			withBlock101.AspectName = StringResources.LookupString(494058941);
 			withBlock101.IsEditable = false;
 			withBlock101.MaximumWidth = 200;
@@ -1582,12 +1582,12 @@ public sealed partial class MainForm2 : Form
 			withBlock101.Width = 151;
 		}
 		{
-			ref var withBlock102 = ref TabDetails;
+			ref var withBlock102 = ref TabGrounds;
 			withBlock102.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock102.Controls.Add(BuildLabel);
-			withBlock102.Controls.Add(SecondObjectList);
-			withBlock102.Controls.Add(SecondSearchBox);
-			withBlock102.Controls.Add(SecondSearchButton);
+			withBlock102.Controls.Add(GroundList);
+			withBlock102.Controls.Add(GroundSearchBox);
+			withBlock102.Controls.Add(GroundSearchButton);
 			withBlock102.Location = new Point(4, 22);
 			withBlock102.Name = StringResources.LookupString(494013921);
 			withBlock102.Padding = new Padding(3);
@@ -1607,14 +1607,14 @@ public sealed partial class MainForm2 : Form
 			withBlock103.Text = StringResources.LookupString(494013917);
 		}
 		{
-			ref var withBlock104 = ref SecondObjectList;
-			withBlock104.AllColumns.Add(SecondNameColumn);
-			withBlock104.AllColumns.Add(SecondCodeColumn);
-			withBlock104.AllColumns.Add(SecondDateColumn);
+			ref var withBlock104 = ref GroundList;
+			withBlock104.AllColumns.Add(GroundNameColumn);
+			withBlock104.AllColumns.Add(GroundCodeColumn);
+			withBlock104.AllColumns.Add(GroundDateColumn);
 			withBlock104.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock104.BorderStyle = BorderStyle.None;
 			withBlock104.CellEditUseWholeCell = false;
-			withBlock104.Columns.AddRange(new ColumnHeader[] {SecondNameColumn, SecondCodeColumn, SecondDateColumn});
+			withBlock104.Columns.AddRange(new ColumnHeader[] {GroundNameColumn, GroundCodeColumn, GroundDateColumn});
 			withBlock104.CopySelectionOnControlC = false;
 			withBlock104.CopySelectionOnControlCUsesDragSource = false;
 			withBlock104.Cursor = Cursors.Default;
@@ -1635,7 +1635,7 @@ public sealed partial class MainForm2 : Form
 			withBlock104.VirtualMode = true;
 		}
 		{
-			ref var withBlock105 = ref SecondNameColumn;
+			ref var withBlock105 = ref GroundNameColumn;
 			withBlock105.AspectName = string.Empty;
 			withBlock105.IsEditable = false;
 			withBlock105.MaximumWidth = 40;
@@ -1644,7 +1644,7 @@ public sealed partial class MainForm2 : Form
 			withBlock105.Width = 40;
 		}
 		{
-			ref var withBlock106 = ref SecondCodeColumn;
+			ref var withBlock106 = ref GroundCodeColumn;
 			withBlock106.AspectName = StringResources.LookupString(494013742);
 			withBlock106.IsEditable = false;
 			withBlock106.MinimumWidth = 170;
@@ -1652,7 +1652,7 @@ public sealed partial class MainForm2 : Form
 			withBlock106.Width = 170;
 		}
 		{
-			ref var withBlock107 = ref SecondDateColumn;
+			ref var withBlock107 = ref GroundDateColumn;
 			withBlock107.AspectName = StringResources.LookupString(494013813);
 			withBlock107.IsEditable = false;
 			withBlock107.MinimumWidth = 90;
@@ -1660,14 +1660,14 @@ public sealed partial class MainForm2 : Form
 			withBlock107.Width = 90;
 		}
 		{
-			ref var withBlock108 = ref SecondSearchBox;
+			ref var withBlock108 = ref GroundSearchBox;
 			withBlock108.Location = new Point(97, 50);
 			withBlock108.Name = StringResources.LookupString(494013765);
 			withBlock108.Size = new Size(573, 20);
 			withBlock108.TabIndex = 11;
 		}
 		{
-			ref var withBlock109 = ref SecondSearchButton;
+			ref var withBlock109 = ref GroundSearchButton;
 			withBlock109.BackColor = Color.FromArgb(176, 196, 187);
 			withBlock109.FlatAppearance.BorderColor = Color.Gainsboro;
 			withBlock109.FlatStyle = FlatStyle.Flat;
@@ -1682,12 +1682,12 @@ public sealed partial class MainForm2 : Form
 			withBlock109.UseVisualStyleBackColor = false;
 		}
 		{
-			ref var withBlock110 = ref TabItems;
+			ref var withBlock110 = ref TabOfficials;
 			withBlock110.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock110.Controls.Add(AuthorLabel);
-			withBlock110.Controls.Add(ThirdObjectList);
-			withBlock110.Controls.Add(ThirdSearchBox);
-			withBlock110.Controls.Add(ThirdSearchButton);
+			withBlock110.Controls.Add(OfficialList);
+			withBlock110.Controls.Add(OfficialSearchBox);
+			withBlock110.Controls.Add(OfficialSearchButton);
 			withBlock110.Location = new Point(4, 22);
 			withBlock110.Name = StringResources.LookupString(494013613);
 			withBlock110.Size = new Size(714, 698);
@@ -1706,15 +1706,15 @@ public sealed partial class MainForm2 : Form
 			withBlock111.Text = StringResources.LookupString(494059552);
 		}
 		{
-			ref var withBlock112 = ref ThirdObjectList;
-			withBlock112.AllColumns.Add(ThirdNameColumn);
-			withBlock112.AllColumns.Add(ThirdCodeColumn);
-			withBlock112.AllColumns.Add(ThirdDateColumn);
-			withBlock112.AllColumns.Add(ThirdStatusColumn);
+			ref var withBlock112 = ref OfficialList;
+			withBlock112.AllColumns.Add(OfficialNameColumn);
+			withBlock112.AllColumns.Add(OfficialCodeColumn);
+			withBlock112.AllColumns.Add(OfficialDateColumn);
+			withBlock112.AllColumns.Add(OfficialStatusColumn);
 			withBlock112.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock112.BorderStyle = BorderStyle.None;
 			withBlock112.CellEditUseWholeCell = false;
-			withBlock112.Columns.AddRange(new ColumnHeader[] {ThirdNameColumn, ThirdCodeColumn, ThirdDateColumn, ThirdStatusColumn});
+			withBlock112.Columns.AddRange(new ColumnHeader[] {OfficialNameColumn, OfficialCodeColumn, OfficialDateColumn, OfficialStatusColumn});
 			withBlock112.CopySelectionOnControlC = false;
 			withBlock112.CopySelectionOnControlCUsesDragSource = false;
 			withBlock112.GridLines = true;
@@ -1735,7 +1735,7 @@ public sealed partial class MainForm2 : Form
 			withBlock112.CellClick +=OnOfficialCellDoubleClick;
 		}
 		{
-			ref var withBlock113 = ref ThirdNameColumn;
+			ref var withBlock113 = ref OfficialNameColumn;
 			withBlock113.AspectName = StringResources.LookupString(494051000);
 			withBlock113.IsEditable = false;
 			withBlock113.MaximumWidth = 120;
@@ -1744,7 +1744,7 @@ public sealed partial class MainForm2 : Form
 			withBlock113.Width = 120;
 		}
 		{
-			ref var withBlock114 = ref ThirdCodeColumn;
+			ref var withBlock114 = ref OfficialCodeColumn;
 			withBlock114.AspectName = StringResources.LookupString(494013672);
 			withBlock114.IsEditable = false;
 			withBlock114.MinimumWidth = 170;
@@ -1752,7 +1752,7 @@ public sealed partial class MainForm2 : Form
 			withBlock114.Width = 170;
 		}
 		{
-			ref var withBlock115 = ref ThirdDateColumn;
+			ref var withBlock115 = ref OfficialDateColumn;
 			withBlock115.AspectName = StringResources.LookupString(494013500);
 			withBlock115.IsEditable = false;
 			withBlock115.MinimumWidth = 90;
@@ -1760,21 +1760,21 @@ public sealed partial class MainForm2 : Form
 			withBlock115.Width = 90;
 		}
 		{
-			ref var withBlock116 = ref ThirdStatusColumn;
+			ref var withBlock116 = ref OfficialStatusColumn;
 			withBlock116.AspectName = StringResources.LookupString(494013462);
 			withBlock116.IsEditable = false;
 			withBlock116.Text = StringResources.LookupString(494044282);
 			withBlock116.Width = 82;
 		}
 		{
-			ref var withBlock117 = ref ThirdSearchBox;
+			ref var withBlock117 = ref OfficialSearchBox;
 			withBlock117.Location = new Point(97, 50);
 			withBlock117.Name = StringResources.LookupString(494013450);
 			withBlock117.Size = new Size(573, 20);
 			withBlock117.TabIndex = 13;
 		}
 		{
-			ref var withBlock118 = ref ThirdSearchButton;
+			ref var withBlock118 = ref OfficialSearchButton;
 			withBlock118.BackColor = Color.FromArgb(176, 196, 187);
 			withBlock118.FlatAppearance.BorderColor = Color.Gainsboro;
 			withBlock118.FlatStyle = FlatStyle.Flat;
@@ -1789,12 +1789,12 @@ public sealed partial class MainForm2 : Form
 			withBlock118.UseVisualStyleBackColor = false;
 		}
 		{
-			ref var withBlock119 = ref TabReports;
+			ref var withBlock119 = ref TabNations;
 			withBlock119.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock119.Controls.Add(LicenseLabel);
-			withBlock119.Controls.Add(FourthObjectList);
-			withBlock119.Controls.Add(FourthSearchBox);
-			withBlock119.Controls.Add(FourthSearchButton);
+			withBlock119.Controls.Add(NationList);
+			withBlock119.Controls.Add(NationSearchBox);
+			withBlock119.Controls.Add(NationSearchButton);
 			withBlock119.Location = new Point(4, 22);
 			withBlock119.Name = StringResources.LookupString(494013532);
 			withBlock119.Size = new Size(714, 698);
@@ -1813,15 +1813,15 @@ public sealed partial class MainForm2 : Form
 			withBlock120.Text = StringResources.LookupString(494067638);
 		}
 		{
-			ref var withBlock121 = ref FourthObjectList;
-			withBlock121.AllColumns.Add(FourthNameColumn);
-			withBlock121.AllColumns.Add(FourthCodeColumn);
-			withBlock121.AllColumns.Add(FourthDateColumn);
-			withBlock121.AllColumns.Add(FourthStatusColumn);
+			ref var withBlock121 = ref NationList;
+			withBlock121.AllColumns.Add(NationNameColumn);
+			withBlock121.AllColumns.Add(NationCodeColumn);
+			withBlock121.AllColumns.Add(NationDateColumn);
+			withBlock121.AllColumns.Add(NationStatusColumn);
 			withBlock121.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock121.BorderStyle = BorderStyle.None;
 			withBlock121.CellEditUseWholeCell = false;
-			withBlock121.Columns.AddRange(new ColumnHeader[] {FourthNameColumn, FourthCodeColumn, FourthDateColumn, FourthStatusColumn});
+			withBlock121.Columns.AddRange(new ColumnHeader[] {NationNameColumn, NationCodeColumn, NationDateColumn, NationStatusColumn});
 			withBlock121.CopySelectionOnControlC = false;
 			withBlock121.CopySelectionOnControlCUsesDragSource = false;
 			withBlock121.Cursor = Cursors.Default;
@@ -1843,7 +1843,7 @@ public sealed partial class MainForm2 : Form
 			withBlock121.CellClick +=OnNationCellDoubleClick;
 		}
 		{
-			ref var withBlock122 = ref FourthNameColumn;
+			ref var withBlock122 = ref NationNameColumn;
 			withBlock122.AspectName = StringResources.LookupString(494013839);
 			withBlock122.IsEditable = false;
 			withBlock122.MaximumWidth = 120;
@@ -1852,7 +1852,7 @@ public sealed partial class MainForm2 : Form
 			withBlock122.Width = 120;
 		}
 		{
-			ref var withBlock123 = ref FourthCodeColumn;
+			ref var withBlock123 = ref NationCodeColumn;
 			withBlock123.AspectName = StringResources.LookupString(494049387);
 			withBlock123.IsEditable = false;
 			withBlock123.MinimumWidth = 170;
@@ -1860,7 +1860,7 @@ public sealed partial class MainForm2 : Form
 			withBlock123.Width = 170;
 		}
 		{
-			ref var withBlock124 = ref FourthDateColumn;
+			ref var withBlock124 = ref NationDateColumn;
 			withBlock124.AspectName = StringResources.LookupString(494058941);
 			withBlock124.IsEditable = false;
 			withBlock124.MinimumWidth = 90;
@@ -1868,21 +1868,21 @@ public sealed partial class MainForm2 : Form
 			withBlock124.Width = 90;
 		}
 		{
-			ref var withBlock125 = ref FourthStatusColumn;
+			ref var withBlock125 = ref NationStatusColumn;
 			withBlock125.AspectName = StringResources.LookupString(494044282);
 			withBlock125.IsEditable = false;
 			withBlock125.Text = StringResources.LookupString(494044282);
 			withBlock125.Width = 82;
 		}
 		{
-			ref var withBlock126 = ref FourthSearchBox;
+			ref var withBlock126 = ref NationSearchBox;
 			withBlock126.Location = new Point(97, 50);
 			withBlock126.Name = StringResources.LookupString(494011295);
 			withBlock126.Size = new Size(573, 20);
 			withBlock126.TabIndex = 15;
 		}
 		{
-			ref var withBlock127 = ref FourthSearchButton;
+			ref var withBlock127 = ref NationSearchButton;
 			withBlock127.BackColor = Color.FromArgb(176, 196, 187);
 			withBlock127.FlatAppearance.BorderColor = Color.Gainsboro;
 			withBlock127.FlatStyle = FlatStyle.Flat;
@@ -1895,16 +1895,16 @@ public sealed partial class MainForm2 : Form
 			withBlock127.Text = StringResources.LookupString(494070415);
 			withBlock127.TextAlign = ContentAlignment.MiddleLeft;
 			withBlock127.UseVisualStyleBackColor = false;
-			withBlock127.Click +=OnThirdFilterTextChanged;
+			withBlock127.Click +=FilterNations;
 		}
 		{
-			ref var withBlock128 = ref TabSettings;
+			ref var withBlock128 = ref TabPlayers;
 			withBlock128.BackColor = Color.FromArgb(236, 240, 243);
-			withBlock128.Controls.Add(ImportStatusLabel);
+			withBlock128.Controls.Add(PlayerCountLabel);
 			withBlock128.Controls.Add(PathLabel);
-			withBlock128.Controls.Add(FifthObjectList);
-			withBlock128.Controls.Add(FifthSearchBox);
-			withBlock128.Controls.Add(FifthSearchButton);
+			withBlock128.Controls.Add(PlayerList);
+			withBlock128.Controls.Add(PlayerSearchBox);
+			withBlock128.Controls.Add(PlayerOptionsButton);
 			withBlock128.Location = new Point(4, 22);
 			withBlock128.Name = StringResources.LookupString(494011363);
 			withBlock128.Size = new Size(714, 698);
@@ -1912,7 +1912,7 @@ public sealed partial class MainForm2 : Form
 			withBlock128.Text = StringResources.LookupString(494065337);
 		}
 		{
-			ref var withBlock129 = ref ImportStatusLabel;
+			ref var withBlock129 = ref PlayerCountLabel;
 			withBlock129.Anchor = (AnchorStyles)(AnchorStyles.Left | AnchorStyles.Right);
 			withBlock129.AutoSize = true;
 			withBlock129.Font = new Font(StringResources.LookupString(494046403), 9F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
@@ -1935,18 +1935,18 @@ public sealed partial class MainForm2 : Form
 			withBlock130.Text = StringResources.LookupString(494048517);
 		}
 		{
-			ref var withBlock131 = ref FifthObjectList;
-			withBlock131.AllColumns.Add(FifthNameColumn);
-			withBlock131.AllColumns.Add(FifthCodeColumn);
+			ref var withBlock131 = ref PlayerList;
+			withBlock131.AllColumns.Add(PlayerPictureIdColumn);
+			withBlock131.AllColumns.Add(PlayerNameColumn);
 			withBlock131.AllColumns.Add(StatusNameColumn);
-			withBlock131.AllColumns.Add(FifthDateColumn);
-			withBlock131.AllColumns.Add(FifthStatusColumn);
+			withBlock131.AllColumns.Add(PlayerDateColumn);
+			withBlock131.AllColumns.Add(PlayerClubColumn);
 			withBlock131.AllColumns.Add(NotesNameColumn);
 			withBlock131.AllColumns.Add(NotesDateColumn);
 			withBlock131.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock131.BorderStyle = BorderStyle.None;
 			withBlock131.CellEditUseWholeCell = false;
-			withBlock131.Columns.AddRange(new ColumnHeader[] {FifthNameColumn, FifthCodeColumn, StatusNameColumn, FifthDateColumn, FifthStatusColumn, NotesNameColumn, NotesDateColumn});
+			withBlock131.Columns.AddRange(new ColumnHeader[] {PlayerPictureIdColumn, PlayerNameColumn, StatusNameColumn, PlayerDateColumn, PlayerClubColumn, NotesNameColumn, NotesDateColumn});
 			withBlock131.CopySelectionOnControlC = false;
 			withBlock131.CopySelectionOnControlCUsesDragSource = false;
 			withBlock131.GridLines = true;
@@ -1967,7 +1967,7 @@ public sealed partial class MainForm2 : Form
 			withBlock131.CellClick +=OnPlayerCellDoubleClick;
 		}
 		{
-			ref var withBlock132 = ref FifthNameColumn;
+			ref var withBlock132 = ref PlayerPictureIdColumn;
 			withBlock132.AspectName = StringResources.LookupString(494013839);
 			withBlock132.IsEditable = false;
 			withBlock132.MaximumWidth = 150;
@@ -1976,7 +1976,7 @@ public sealed partial class MainForm2 : Form
 			withBlock132.Width = 100;
 		}
 		{
-			ref var withBlock133 = ref FifthCodeColumn;
+			ref var withBlock133 = ref PlayerNameColumn;
 			withBlock133.AspectName = StringResources.LookupString(494011250);
 			withBlock133.IsEditable = false;
 			withBlock133.MinimumWidth = 170;
@@ -1990,7 +1990,7 @@ public sealed partial class MainForm2 : Form
 			withBlock134.Text = StringResources.LookupString(494011235);
 		}
 		{
-			ref var withBlock135 = ref FifthDateColumn;
+			ref var withBlock135 = ref PlayerDateColumn;
 			withBlock135.AspectName = StringResources.LookupString(494049387);
 			withBlock135.IsEditable = false;
 			withBlock135.MinimumWidth = 90;
@@ -1998,7 +1998,7 @@ public sealed partial class MainForm2 : Form
 			withBlock135.Width = 90;
 		}
 		{
-			ref var withBlock136 = ref FifthStatusColumn;
+			ref var withBlock136 = ref PlayerClubColumn;
 			withBlock136.AspectName = StringResources.LookupString(494011221);
 			withBlock136.Text = StringResources.LookupString(494053938);
 			withBlock136.Width = 82;
@@ -2014,14 +2014,14 @@ public sealed partial class MainForm2 : Form
 			withBlock138.Text = StringResources.LookupString(494071132);
 		}
 		{
-			ref var withBlock139 = ref FifthSearchBox;
+			ref var withBlock139 = ref PlayerSearchBox;
 			withBlock139.Location = new Point(97, 50);
 			withBlock139.Name = StringResources.LookupString(494011226);
 			withBlock139.Size = new Size(573, 20);
 			withBlock139.TabIndex = 17;
 		}
 		{
-			ref var withBlock140 = ref FifthSearchButton;
+			ref var withBlock140 = ref PlayerOptionsButton;
 			withBlock140.BackColor = Color.FromArgb(176, 196, 187);
 			withBlock140.FlatAppearance.BorderColor = Color.Gainsboro;
 			withBlock140.FlatStyle = FlatStyle.Flat;
@@ -2039,12 +2039,12 @@ public sealed partial class MainForm2 : Form
 			withBlock140.Click +=ShowPlayerOptionsMenu;
 		}
 		{
-			ref var withBlock141 = ref TabLog;
+			ref var withBlock141 = ref TabStaff;
 			withBlock141.BackColor = Color.FromArgb(236, 240, 243);
-			withBlock141.Controls.Add(ReportStatusLabel);
-			withBlock141.Controls.Add(HistoryObjectList);
-			withBlock141.Controls.Add(HistorySearchBox);
-			withBlock141.Controls.Add(HistorySearchButton);
+			withBlock141.Controls.Add(StaffCountLabel);
+			withBlock141.Controls.Add(StaffList);
+			withBlock141.Controls.Add(StaffSearchBox);
+			withBlock141.Controls.Add(StaffOptionsButton);
 			withBlock141.Controls.Add(CountLabel);
 			withBlock141.Location = new Point(4, 22);
 			withBlock141.Name = StringResources.LookupString(494011048);
@@ -2053,7 +2053,7 @@ public sealed partial class MainForm2 : Form
 			withBlock141.Text = StringResources.LookupString(494065333);
 		}
 		{
-			ref var withBlock142 = ref ReportStatusLabel;
+			ref var withBlock142 = ref StaffCountLabel;
 			withBlock142.Anchor = (AnchorStyles)(AnchorStyles.Left | AnchorStyles.Right);
 			withBlock142.AutoSize = true;
 			withBlock142.Font = new Font(StringResources.LookupString(494046403), 9F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
@@ -2065,20 +2065,20 @@ public sealed partial class MainForm2 : Form
 			withBlock142.TextAlign = ContentAlignment.MiddleCenter;
 		}
 		{
-			ref var withBlock143 = ref HistoryObjectList;
-			withBlock143.AllColumns.Add(HistoryNameColumn);
-			withBlock143.AllColumns.Add(HistoryCodeColumn);
-			withBlock143.AllColumns.Add(HistoryStatusColumn);
-			withBlock143.AllColumns.Add(HistoryDateColumn);
+			ref var withBlock143 = ref StaffList;
+			withBlock143.AllColumns.Add(StaffPictureIdColumn);
+			withBlock143.AllColumns.Add(StaffNameColumn);
+			withBlock143.AllColumns.Add(StaffStatusColumn);
+			withBlock143.AllColumns.Add(StaffDateColumn);
 			withBlock143.AllColumns.Add(ReportNameColumn);
-			withBlock143.AllColumns.Add(ReportDateColumn);
-			withBlock143.AllColumns.Add(HistoryQuantityColumn);
-			withBlock143.AllColumns.Add(HistoryNoteColumn);
-			withBlock143.AllColumns.Add(HistoryOwnerColumn);
+			withBlock143.AllColumns.Add(StaffCoachingTypeColumn);
+			withBlock143.AllColumns.Add(StaffQuantityColumn);
+			withBlock143.AllColumns.Add(StaffNoteColumn);
+			withBlock143.AllColumns.Add(StaffOwnerColumn);
 			withBlock143.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock143.BorderStyle = BorderStyle.None;
 			withBlock143.CellEditUseWholeCell = false;
-			withBlock143.Columns.AddRange(new ColumnHeader[] {HistoryNameColumn, HistoryCodeColumn, HistoryDateColumn, ReportNameColumn, ReportDateColumn});
+			withBlock143.Columns.AddRange(new ColumnHeader[] {StaffPictureIdColumn, StaffNameColumn, StaffDateColumn, ReportNameColumn, StaffCoachingTypeColumn});
 			withBlock143.CopySelectionOnControlC = false;
 			withBlock143.CopySelectionOnControlCUsesDragSource = false;
 			withBlock143.Cursor = Cursors.Default;
@@ -2100,7 +2100,7 @@ public sealed partial class MainForm2 : Form
 			withBlock143.CellClick +=OnStaffCellDoubleClick;
 		}
 		{
-			ref var withBlock144 = ref HistoryNameColumn;
+			ref var withBlock144 = ref StaffPictureIdColumn;
 			withBlock144.AspectName = StringResources.LookupString(494013839);
 			withBlock144.IsEditable = false;
 			withBlock144.MaximumWidth = 150;
@@ -2109,7 +2109,7 @@ public sealed partial class MainForm2 : Form
 			withBlock144.Width = 100;
 		}
 		{
-			ref var withBlock145 = ref HistoryCodeColumn;
+			ref var withBlock145 = ref StaffNameColumn;
 			withBlock145.AspectName = StringResources.LookupString(494011250);
 			withBlock145.IsEditable = false;
 			withBlock145.MinimumWidth = 170;
@@ -2117,7 +2117,7 @@ public sealed partial class MainForm2 : Form
 			withBlock145.Width = 170;
 		}
 		{
-			ref var withBlock146 = ref HistoryDateColumn;
+			ref var withBlock146 = ref StaffDateColumn;
 			withBlock146.AspectName = StringResources.LookupString(494011072);
 			withBlock146.IsEditable = false;
 			withBlock146.Text = StringResources.LookupString(494053938);
@@ -2130,20 +2130,20 @@ public sealed partial class MainForm2 : Form
 			withBlock147.Width = 80;
 		}
 		{
-			ref var withBlock148 = ref ReportDateColumn;
+			ref var withBlock148 = ref StaffCoachingTypeColumn;
 			withBlock148.AspectName = StringResources.LookupString(494010920);
 			withBlock148.Text = StringResources.LookupString(494010997);
 			withBlock148.Width = 80;
 		}
 		{
-			ref var withBlock149 = ref HistorySearchBox;
+			ref var withBlock149 = ref StaffSearchBox;
 			withBlock149.Location = new Point(97, 50);
 			withBlock149.Name = StringResources.LookupString(494010980);
 			withBlock149.Size = new Size(573, 20);
 			withBlock149.TabIndex = 19;
 		}
 		{
-			ref var withBlock150 = ref HistorySearchButton;
+			ref var withBlock150 = ref StaffOptionsButton;
 			withBlock150.BackColor = Color.FromArgb(176, 196, 187);
 			withBlock150.FlatAppearance.BorderColor = Color.Gainsboro;
 			withBlock150.FlatStyle = FlatStyle.Flat;
@@ -2309,24 +2309,24 @@ public sealed partial class MainForm2 : Form
 		SummaryLayoutPanel.PerformLayout();
 		DetailLayoutPanel.ResumeLayout(false);
 		DetailLayoutPanel.PerformLayout();
-		TabOverview.ResumeLayout(false);
-		TabOverview.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)ItemObjectList).EndInit();
-		TabDetails.ResumeLayout(false);
-		TabDetails.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)SecondObjectList).EndInit();
-		TabItems.ResumeLayout(false);
-		TabItems.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)ThirdObjectList).EndInit();
-		TabReports.ResumeLayout(false);
-		TabReports.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)FourthObjectList).EndInit();
-		TabSettings.ResumeLayout(false);
-		TabSettings.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)FifthObjectList).EndInit();
-		TabLog.ResumeLayout(false);
-		TabLog.PerformLayout();
-		((System.ComponentModel.ISupportInitialize)HistoryObjectList).EndInit();
+		TabClubs.ResumeLayout(false);
+		TabClubs.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)ClubList).EndInit();
+		TabGrounds.ResumeLayout(false);
+		TabGrounds.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)GroundList).EndInit();
+		TabOfficials.ResumeLayout(false);
+		TabOfficials.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)OfficialList).EndInit();
+		TabNations.ResumeLayout(false);
+		TabNations.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)NationList).EndInit();
+		TabPlayers.ResumeLayout(false);
+		TabPlayers.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)PlayerList).EndInit();
+		TabStaff.ResumeLayout(false);
+		TabStaff.PerformLayout();
+		((System.ComponentModel.ISupportInitialize)StaffList).EndInit();
 		TabAbout.ResumeLayout(false);
 		TabAbout.PerformLayout();
 		TabStatus.ResumeLayout(false);

@@ -38,9 +38,9 @@ public static class ModelFilters
     }
 
     /// <summary>The clubs of the first list.</summary>
-    public sealed class TextModelFilter : ShownTextFilter
+    public sealed class ClubTextFilter : ShownTextFilter
     {
-        public TextModelFilter(string text) : base(text) { }
+        public ClubTextFilter(string text) : base(text) { }
 
         protected override object[] ShownValues(object modelObject)
         {
@@ -50,9 +50,9 @@ public static class ModelFilters
     }
 
     /// <summary>The other sides of the fourth list.</summary>
-    public sealed class FourthListTextFilter : ShownTextFilter
+    public sealed class NationTextFilter : ShownTextFilter
     {
-        public FourthListTextFilter(string text) : base(text) { }
+        public NationTextFilter(string text) : base(text) { }
 
         protected override object[] ShownValues(object modelObject)
         {
@@ -62,9 +62,9 @@ public static class ModelFilters
     }
 
     /// <summary>The competitions of the third list.</summary>
-    public sealed class ThirdListTextFilter : ShownTextFilter
+    public sealed class OfficialTextFilter : ShownTextFilter
     {
-        public ThirdListTextFilter(string text) : base(text) { }
+        public OfficialTextFilter(string text) : base(text) { }
 
         protected override object[] ShownValues(object modelObject)
         {
@@ -74,9 +74,9 @@ public static class ModelFilters
     }
 
     /// <summary>The players of the fifth list.</summary>
-    public sealed class FifthListTextFilter : ShownTextFilter
+    public sealed class PlayerTextFilter : ShownTextFilter
     {
-        public FifthListTextFilter(string text) : base(text) { }
+        public PlayerTextFilter(string text) : base(text) { }
 
         protected override object[] ShownValues(object modelObject)
         {
@@ -86,9 +86,9 @@ public static class ModelFilters
     }
 
     /// <summary>The staff of the history list; a person without a coach record shows no coaching type.</summary>
-    public sealed class HistoryTextFilter : ShownTextFilter
+    public sealed class StaffTextFilter : ShownTextFilter
     {
-        public HistoryTextFilter(string text) : base(text) { }
+        public StaffTextFilter(string text) : base(text) { }
 
         protected override object[] ShownValues(object modelObject)
         {
@@ -113,7 +113,7 @@ public static class ModelFilters
     /// one) and his reputations from his actor data, which only players have, so the reputation
     /// ranges apply to players alone.
     /// </summary>
-    public class HistoryOptionsFilter : IModelFilter
+    public class StaffOptionsFilter : IModelFilter
     {
         private readonly int pictureFrom, pictureTo, ageFrom, ageTo;
         private readonly string name, nation, club;
@@ -121,7 +121,7 @@ public static class ModelFilters
         private readonly int homeFrom, homeTo, currentReputationFrom, currentReputationTo, worldFrom, worldTo;
         private readonly int wageFrom, wageTo;
 
-        public HistoryOptionsFilter(int pictureFrom, int pictureTo, int ageFrom, int ageTo, string name, string nation, string club,
+        public StaffOptionsFilter(int pictureFrom, int pictureTo, int ageFrom, int ageTo, string name, string nation, string club,
             int currentFrom, int currentTo, int potentialFrom, int potentialTo, int homeFrom, int homeTo,
             int currentReputationFrom, int currentReputationTo, int worldFrom, int worldTo, int wageFrom, int wageTo)
         {
@@ -157,13 +157,13 @@ public static class ModelFilters
     /// twelfth and thirteenth are never chosen) or for the best position, and a lowest rating for
     /// the left or the right foot. A lowest rating of 0 lets every player through.
     /// </summary>
-    public sealed class FifthListOptionsFilter : HistoryOptionsFilter
+    public sealed class PlayerOptionsFilter : StaffOptionsFilter
     {
         private readonly int valueFrom, valueTo;
         private readonly int[] positionLeast;
         private readonly int bestPositionLeast, leftFootLeast, rightFootLeast;
 
-        public FifthListOptionsFilter(int pictureFrom, int pictureTo, int ageFrom, int ageTo, string name, string nation, string club,
+        public PlayerOptionsFilter(int pictureFrom, int pictureTo, int ageFrom, int ageTo, string name, string nation, string club,
             int currentFrom, int currentTo, int potentialFrom, int potentialTo, int homeFrom, int homeTo,
             int currentReputationFrom, int currentReputationTo, int worldFrom, int worldTo, int wageFrom, int wageTo,
             int valueFrom, int valueTo, int position01, int position02, int position03, int position04, int position05,

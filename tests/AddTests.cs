@@ -69,7 +69,7 @@ public class AddTests
                     box.Text = typed;
                     Field<Button>(add, "extraButton1").PerformClick();
                 });
-                Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
+                Assert.Contains("1100000000", Rows(form, "PlayerList"));
             }
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 Player added = form.People.Last();
@@ -79,7 +79,7 @@ public class AddTests
                 // The second nation, and the leap-year dates read back as typed.
                 Assert.Equal(new object[] { (short)10, "Northland", new DateTime(1988, 9, 14), new DateTime(2016, 7, 1) }, new object[] { added.SecondNationId, added.SecondContactName,
                     Conversions.DayOfYearToDate(added.BirthDate.DayOfYear, added.BirthDate.Year), Conversions.DayOfYearToDate(added.JoinDate.DayOfYear, added.JoinDate.Year) });
-                Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
+                Assert.Contains("1100000000", Rows(form, "PlayerList"));
             }
         }
     }
@@ -100,7 +100,7 @@ public class AddTests
             Assert.Equal(Text(form, "Warning_PC7"), closer.Messages.Last()[1]);
             Assert.Equal(6, new OrderAdapter().Load(folder).GetRecords().Count);
             // The window's blank names stay its own: the player editor still shows Bruno's link to Adam.
-            DoubleClick(form, "FifthObjectList", form.Players[1]);
+            DoubleClick(form, "PlayerList", form.Players[1]);
             Assert.StartsWith("Adam", Field<ComboBox>(Field<LocalizedTextForm>(form, "playerEditor"), "axt").Text);
         }
     }
@@ -119,7 +119,7 @@ public class AddTests
                     // The rating and ability boxes keep the values they start with.
                     Field<Button>(add, "saveButton").PerformClick();
                 });
-                Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
+                Assert.Contains("1100000000", Rows(form, "StaffList"));
             }
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 // The new person takes the next person, coach and badge ids: 6, 2 and 2.
@@ -128,7 +128,7 @@ public class AddTests
                     new object[] { added.Id, added.FullName, added.RoleId, added.NationId, added.CoachId, added.InvoiceId, added.BirthDate.DayOfYear });
                 Assert.Equal(2, form.CoachRecords.Last().Stage);
                 Assert.Equal(new object[] { (short)2, (byte)1 }, new object[] { form.Badges.Last().Id, form.Badges.Last().dij });
-                Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
+                Assert.Contains("1100000000", Rows(form, "StaffList"));
             }
         }
     }
@@ -155,7 +155,7 @@ public class AddTests
                         Field<Button>(add, "saveButton").PerformClick();
                     });
                 }
-                Assert.Contains("504", Rows(form, "ItemObjectList"));
+                Assert.Contains("504", Rows(form, "ClubList"));
             }
             using (MainForm2 form = LoadedMainWindow(folder, true)) {
                 // Each club points at its nation and at a header of its own, the header at the
@@ -167,7 +167,7 @@ public class AddTests
                         new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Name, form.Cities[header.Flag].cityID, form.Cities[header.Flag].Region });
                     Assert.Equal("Glasgow", form.NamedCities[header.Flag].cityName);
                 }
-                Assert.Contains("504", Rows(form, "ItemObjectList"));
+                Assert.Contains("504", Rows(form, "ClubList"));
             }
         }
     }

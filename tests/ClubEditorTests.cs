@@ -24,7 +24,7 @@ public class ClubEditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "ItemObjectList", form.ClubSides[0]);
+                DoubleClick(form, "ClubList", form.ClubSides[0]);
                 StaffEditorForm editor = Field<StaffEditorForm>(form, "clubEditor");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "501", "Northtown Team", "Northtown", "North League", "20", "Northland" },
@@ -39,7 +39,7 @@ public class ClubEditorTests
                 Pick(editor, "cmbRival", "Southport");
                 Field<Button>(editor, "btnSave").PerformClick();
                 // Closing gives the list back and its people the club's new name.
-                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                Assert.True(Field<Control>(form, "SectionListView").Enabled);
                 Assert.StartsWith("Northtown City", form.Players[0].ClubName);
                 SaveAll(form);
             }
@@ -58,7 +58,7 @@ public class ClubEditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "ItemObjectList", form.ClubSides[1]);
+                DoubleClick(form, "ClubList", form.ClubSides[1]);
                 StaffEditorForm editor = Field<StaffEditorForm>(form, "clubEditor");
                 ComboBox scout = Field<ComboBox>(editor, "cmbScoutOne");
                 scout.SelectedIndex = scout.FindString("Felix");
@@ -94,7 +94,7 @@ public class ClubEditorTests
                 ClubRecord squad = form.ClubSides[0];
                 squad.Links[1] = 1;
                 squad.LinkCount = 2;
-                DoubleClick(form, "ItemObjectList", squad);
+                DoubleClick(form, "ClubList", squad);
                 StaffEditorForm editor = Field<StaffEditorForm>(form, "clubEditor");
                 // Carl's slot gets the empty entry.
                 Field<ComboBox>(editor, "cmbManager").SelectedIndex = 0;
@@ -122,7 +122,7 @@ public class ClubEditorTests
     {
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
-            DoubleClick(form, "ItemObjectList", form.ClubSides[0]);
+            DoubleClick(form, "ClubList", form.ClubSides[0]);
             StaffEditorForm editor = Field<StaffEditorForm>(form, "clubEditor");
             TextBox foreign = Field<TextBox>(editor, "txtMaxNumEngegForeign");
             foreign.Focus();
@@ -138,7 +138,7 @@ public class ClubEditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "FourthObjectList", form.Nations[0]);
+                DoubleClick(form, "NationList", form.Nations[0]);
                 EditorForm editor = Field<EditorForm>(form, "nationEditor");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Northland", "H", "Home", "16" }, new[] { "tlbxName", "tlbxStaffCode", "tlbxStaffName", "tlbxHeaderTotal" }.Select(name => box(name).Text));
@@ -157,7 +157,7 @@ public class ClubEditorTests
                 Click(box("lblColorBox1"));
                 closer.Drive = null;
                 Field<Button>(editor, "btnSave").PerformClick();
-                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                Assert.True(Field<Control>(form, "SectionListView").Enabled);
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
@@ -168,7 +168,7 @@ public class ClubEditorTests
                 Assert.Equal(41, reloaded.HeaderRecords[1].Total);
                 // Swapped with Southland, the nation takes Southland's settings and gives it its own.
                 reloaded.Nations[1].dcy = 7;
-                DoubleClick(reloaded, "FourthObjectList", nation);
+                DoubleClick(reloaded, "NationList", nation);
                 EditorForm swap = Field<EditorForm>(reloaded, "nationEditor");
                 Pick(swap, "cbxSwapClub", "Southland");
                 closer.Answer = "&Yes";
@@ -184,7 +184,7 @@ public class ClubEditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "FourthObjectList", form.Nations[0]);
+                DoubleClick(form, "NationList", form.Nations[0]);
                 EditorForm editor = Field<EditorForm>(form, "nationEditor");
                 ListBox slots = null;
                 closer.Drive = members => {

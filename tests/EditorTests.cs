@@ -19,7 +19,7 @@ public class EditorTests
                 // Club 2 has exactly two free slots left.
                 for (int i = 1; i < ClubRecord.SquadSize - 2; i++) form.Clubs[1].Links[i] = 1;
                 form.Clubs[1].LinkCount = ClubRecord.SquadSize - 2;
-                DoubleClick(form, "FifthObjectList", form.Players[0]);
+                DoubleClick(form, "PlayerList", form.Players[0]);
                 LocalizedTextForm editor = Field<LocalizedTextForm>(form, "playerEditor");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Adam", "Ashford", "10/02/1980", "Male", "Northland", "Northtown", "20" },
@@ -34,14 +34,14 @@ public class EditorTests
                 Button save = Field<Button>(editor, "generalBrowseButton");
                 ShowPages(save);
                 save.PerformClick();
-                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                Assert.True(Field<Control>(form, "SectionListView").Enabled);
                 // The move keeps each club's slot list at its full size.
                 Assert.All(form.Clubs.Take(2), c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
                 // Bruno, linked to person 0, also listed by club 1: saved with the second club box
                 // unchecked, he leaves club 1's list and count.
                 form.Clubs[0].Links[0] = 1;
                 form.Clubs[0].LinkCount = 1;
-                DoubleClick(form, "FifthObjectList", form.Players[1]);
+                DoubleClick(form, "PlayerList", form.Players[1]);
                 Field<CheckBox>(Field<LocalizedTextForm>(form, "playerEditor"), "bck").Checked = false;
                 Field<Button>(Field<LocalizedTextForm>(form, "playerEditor"), "generalBrowseButton").PerformClick();
                 SaveAll(form);
@@ -53,7 +53,7 @@ public class EditorTests
                 ClubRecord[] clubs = { reloaded.Clubs[0], reloaded.Clubs[1] };
                 Assert.Equal(new[] { "/0", "1,0/49" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1).Distinct()) + "/" + c.LinkCount));
                 // Opened again, the editor shows the dates as they were typed.
-                DoubleClick(reloaded, "FifthObjectList", adam);
+                DoubleClick(reloaded, "PlayerList", adam);
                 LocalizedTextForm editor = Field<LocalizedTextForm>(reloaded, "playerEditor");
                 Assert.Equal(new[] { "15/06/1988", "31/12/2020" }, new[] { "axk", "bci" }.Select(name => Field<TextBox>(editor, name).Text));
             }
@@ -66,7 +66,7 @@ public class EditorTests
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
             Player adam = form.Players[0];
-            DoubleClick(form, "FifthObjectList", adam);
+            DoubleClick(form, "PlayerList", adam);
             LocalizedTextForm editor = Field<LocalizedTextForm>(form, "playerEditor");
             TextBox birthDate = Field<TextBox>(editor, "axk");
             birthDate.Focus();
@@ -80,7 +80,7 @@ public class EditorTests
             Field<TextBox>(editor, "bbp").Text = "7";
             Field<Button>(editor, "localizedButton02").PerformClick();
             Assert.Equal(0, adam.Rating1);
-            Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+            Assert.True(Field<Control>(form, "SectionListView").Enabled);
         }
     }
 
@@ -90,10 +90,10 @@ public class EditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "HistoryObjectList", form.Staff.Single(p => p.Id == 5));
+                DoubleClick(form, "StaffList", form.Staff.Single(p => p.Id == 5));
                 RegistrationForm editor = Field<RegistrationForm>(form, "staffEditor");
                 // The main window's section list selects the editor's tabs.
-                Field<ListView>(form, "DebugListView").Items[1].Selected = true;
+                Field<ListView>(form, "StaffEditorListView").Items[1].Selected = true;
                 Assert.Equal(1, Field<TabControl>(editor, "settingsTabs").SelectedIndex);
                 TextBox ability = Field<TextBox>(editor, "currentAbilityBox");
                 Assert.Equal("1", ability.Text);
@@ -104,7 +104,7 @@ public class EditorTests
                 Assert.Equal("Southland", nation.Text);
                 nation.SelectedItem = nation.Items.OfType<TaggedCode>().Single(c => c.GetCode() == 10);
                 Field<Button>(editor, "saveButton").PerformClick();
-                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                Assert.True(Field<Control>(form, "SectionListView").Enabled);
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
@@ -112,7 +112,7 @@ public class EditorTests
                 // The rating over its cap is saved as the cap.
                 Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.Badges.Single(b => b.Id == felix.InvoiceId).dij });
                 // Opened again, the editor shows the birth date as it was typed.
-                DoubleClick(reloaded, "HistoryObjectList", felix);
+                DoubleClick(reloaded, "StaffList", felix);
                 Assert.Equal("14/07/1992", Field<TextBox>(Field<RegistrationForm>(reloaded, "staffEditor"), "birthDateBox").Text);
             }
         }
@@ -124,14 +124,14 @@ public class EditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "ThirdObjectList", form.Officials[0]);
+                DoubleClick(form, "OfficialList", form.Officials[0]);
                 SlotEditForm editor = Field<SlotEditForm>(form, "officialEditor");
                 TextBox name = Field<TextBox>(editor, "nameBox"), value = Field<TextBox>(editor, "valueBox");
                 Assert.Equal(new[] { "Ian Referee", "1" }, new[] { name.Text, value.Text });
                 name.Text = "Ian Umpire";
                 value.Text = "44";
                 Field<Button>(editor, "saveButton").PerformClick();
-                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                Assert.True(Field<Control>(form, "SectionListView").Enabled);
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {

@@ -50,9 +50,9 @@ public class LoadTests
             Assert.Equal(new[] { "London", "Manchester" }, form.NamedCities.Select(c => c.cityName));
 
             // The six lists: players, staff, clubs, nations, officials, grounds.
-            Assert.Equal(new[] { 2, 4, 2, 2, 2, 2 }, new[] { "FifthObjectList", "HistoryObjectList", "ItemObjectList", "FourthObjectList", "ThirdObjectList", "SecondObjectList" }
+            Assert.Equal(new[] { 2, 4, 2, 2, 2, 2 }, new[] { "PlayerList", "StaffList", "ClubList", "NationList", "OfficialList", "GroundList" }
                 .Select(name => Field<FastObjectListView>(form, name).GetItemCount()));
-            Assert.Equal(people[0].FullName, Field<OLVColumn>(form, "FifthCodeColumn").AspectGetter(form.Players[0]));
+            Assert.Equal(people[0].FullName, Field<OLVColumn>(form, "PlayerNameColumn").AspectGetter(form.Players[0]));
 
             // The import window, on the same folder, imports it in the background to the same names.
             closer.Drive = window => {

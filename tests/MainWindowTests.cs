@@ -40,22 +40,22 @@ public class MainWindowTests
             // The clubs page's search button; the players and staff pages by Enter.
             MainTabControl tabs = Field<MainTabControl>(form, "mainTabs");
             tabs.SelectedIndex = 2;
-            Field<TextBox>(form, "ItemSearchBox").Text = "SOUTH";
-            Field<Button>(form, "ItemSearchButton").PerformClick();
-            Assert.Equal(new[] { form.Clubs[1] }, Shown(form, "ItemObjectList"));
-            Field<TextBox>(form, "ItemSearchBox").Text = string.Empty;
-            Field<Button>(form, "ItemSearchButton").PerformClick();
-            Assert.Equal(2, Shown(form, "ItemObjectList").Count);
+            Field<TextBox>(form, "ClubSearchBox").Text = "SOUTH";
+            Field<Button>(form, "ClubSearchButton").PerformClick();
+            Assert.Equal(new[] { form.Clubs[1] }, Shown(form, "ClubList"));
+            Field<TextBox>(form, "ClubSearchBox").Text = string.Empty;
+            Field<Button>(form, "ClubSearchButton").PerformClick();
+            Assert.Equal(2, Shown(form, "ClubList").Count);
 
             MethodInfo enter = typeof(MainForm2).GetMethod("HandleEnterKey", Members);
             tabs.SelectedIndex = 6;
-            Field<TextBox>(form, "FifthSearchBox").Text = "brun";
+            Field<TextBox>(form, "PlayerSearchBox").Text = "brun";
             enter.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Return) });
-            Assert.Equal(new[] { form.People[1] }, Shown(form, "FifthObjectList"));
+            Assert.Equal(new[] { form.People[1] }, Shown(form, "PlayerList"));
             tabs.SelectedIndex = 7;
-            Field<TextBox>(form, "HistorySearchBox").Text = "zzz";
+            Field<TextBox>(form, "StaffSearchBox").Text = "zzz";
             enter.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Return) });
-            Assert.Empty(Shown(form, "HistoryObjectList"));
+            Assert.Empty(Shown(form, "StaffList"));
         }
     }
 
@@ -74,16 +74,16 @@ public class MainWindowTests
                 Field<Button>(options, "btnApply").PerformClick();
             });
             apply("PlayerOptionsMenuItem", 36, 60);
-            Assert.Equal(new[] { form.People[0] }, Shown(form, "FifthObjectList"));
+            Assert.Equal(new[] { form.People[0] }, Shown(form, "PlayerList"));
             apply("PlayerOptionsMenuItem", 0, 34);
-            Assert.Equal(S(494012171) + "0", Field<Label>(form, "ImportStatusLabel").Text);
+            Assert.Equal(S(494012171) + "0", Field<Label>(form, "PlayerCountLabel").Text);
             Open<OptionsForm>(form, "PlayerOptionsMenuItem", options => Field<Button>(options, "btnClearAll").PerformClick());
-            Assert.Equal(S(494012171) + "2", Field<Label>(form, "ImportStatusLabel").Text);
+            Assert.Equal(S(494012171) + "2", Field<Label>(form, "PlayerCountLabel").Text);
 
             // Staff (the about item): 34, 33, 32 and 31.
             apply("StaffOptionsMenuItem", 33, 34);
-            Assert.Equal(new[] { form.People[2], form.People[3] }, Shown(form, "HistoryObjectList"));
-            Assert.Equal(S(494012258) + "2", Field<Label>(form, "ReportStatusLabel").Text);
+            Assert.Equal(new[] { form.People[2], form.People[3] }, Shown(form, "StaffList"));
+            Assert.Equal(S(494012258) + "2", Field<Label>(form, "StaffCountLabel").Text);
         }
     }
 
