@@ -1,24 +1,24 @@
 public sealed partial class MainForm2 : System.Windows.Forms.Form
 {
-	static System.Func<ActorData, bool> ProductActivePredicate;
-	static System.Func<ActorData, short> ProductShortSelector;
-	static System.Func<Player, bool> OrderActivePredicate, OrderFilterPredicate;
-	static System.Func<Player, int> OrderFilterSelector;
-	static System.Func<Badge, bool> InvoiceActivePredicate;
-	static System.Func<Badge, short> InvoiceShortSelector;
-	static System.Func<CoachRecord, bool> ItemActivePredicate;
-	static System.Func<CoachRecord, short> ItemShortSelector;
-	static System.Func<RankRecord, bool> ShipmentActivePredicate;
-	static System.Func<RankRecord, short> ShipmentShortSelector;
-	static System.Func<TeamRecord, bool> DocumentActivePredicate;
-	static System.Func<TeamRecord, short> DocumentShortSelector;
-	static System.Func<CityInfo, bool> ProductFilterPredicate;
-	static System.Func<CityInfo, short> ProductShortFilterSelector;
-	static System.Func<CityInfo, int> ProductCountSelector;
-	static System.Func<HeaderRecord, bool> VendorActivePredicate;
-	static System.Func<HeaderRecord, int> VendorCountSelector, VendorSortSelector;
-	static System.Func<ClubRecord, bool> ContactFilterPredicate, ContactActivePredicate;
-	static System.Func<ClubRecord, int> ContactCountSelector;
+	static System.Func<ActorData, bool> HasDivisionIdDelegate;
+	static System.Func<ActorData, short> GetDivisionIdDelegate;
+	static System.Func<Player, bool> HasPictureIdDelegate, HasPictureIdFlagDelegate;
+	static System.Func<Player, int> GetPictureIdFlagDelegate;
+	static System.Func<Badge, bool> HasBadgeIdDelegate;
+	static System.Func<Badge, short> GetBadgeIdDelegate;
+	static System.Func<CoachRecord, bool> HasStageDelegate;
+	static System.Func<CoachRecord, short> GetStageDelegate;
+	static System.Func<RankRecord, bool> HasScoutIdDelegate;
+	static System.Func<RankRecord, short> GetScoutIdDelegate;
+	static System.Func<TeamRecord, bool> HasPhysioCodeDelegate;
+	static System.Func<TeamRecord, short> GetPhysioCodeDelegate;
+	static System.Func<CityInfo, bool> HasCityIdDelegate;
+	static System.Func<CityInfo, short> GetCityIdDelegate;
+	static System.Func<CityInfo, int> GetCityPopulationDelegate;
+	static System.Func<HeaderRecord, bool> HasHeaderIdDelegate;
+	static System.Func<HeaderRecord, int> GetHeaderIdDelegate, GetHeaderSeedDelegate;
+	static System.Func<ClubRecord, bool> HasTeamCodeDelegate, HasClubIdDelegate;
+	static System.Func<ClubRecord, int> GetTeamCodeIndexDelegate;
 
 	void OnPlayerCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
 	{
@@ -126,7 +126,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				System.Collections.Generic.List<HeaderRecord> competitions = HeaderRecords;
 				if (competitionMatcher == null)
 				{
-					competitionMatcher = new System.Predicate<HeaderRecord>(state.MatchesCompetition);
+					competitionMatcher = new System.Predicate<HeaderRecord>(state.MatchesHeader);
 				}
 				owner.nationEditor = new EditorForm(club, staff, competitions.Find(competitionMatcher), this.TopLevelControl);
 				nationEditor.TopLevel = false;
@@ -172,7 +172,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					System.Collections.Generic.List<ClubRecord> clubs = Clubs;
 					if (teamMatcher == null)
 					{
-						teamMatcher = new System.Predicate<ClubRecord>(filter.MatchesTeamDce);
+						teamMatcher = new System.Predicate<ClubRecord>(filter.MatchesClubId);
 					}
 					player.ClubName = clubs.Find(teamMatcher).Name;
 				}
@@ -191,7 +191,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 					System.Collections.Generic.List<ClubRecord> detailClubs = Clubs;
 					if (altMatcher == null)
 					{
-						altMatcher = new System.Predicate<ClubRecord>(updateState.MatchesTeamDceAlt);
+						altMatcher = new System.Predicate<ClubRecord>(updateState.MatchesClubIdAlt);
 					}
 					detailPlayer.ClubName = detailClubs.Find(altMatcher).Name;
 				}
@@ -246,23 +246,23 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		if (Divisions != null)
 		{
 			System.Collections.Generic.List<ActorData> divisions = Divisions;
-			if (ProductActivePredicate == null)
+			if (HasDivisionIdDelegate == null)
 			{
-				ProductActivePredicate = new System.Func<ActorData, bool>(HasDivisionId);
+				HasDivisionIdDelegate = new System.Func<ActorData, bool>(HasDivisionId);
 			}
-			System.Collections.Generic.IEnumerable<ActorData> activeDivisions = System.Linq.Enumerable.Where<ActorData>(divisions, ProductActivePredicate);
-			if (ProductShortSelector == null)
+			System.Collections.Generic.IEnumerable<ActorData> activeDivisions = System.Linq.Enumerable.Where<ActorData>(divisions, HasDivisionIdDelegate);
+			if (GetDivisionIdDelegate == null)
 			{
-				ProductShortSelector = new System.Func<ActorData, short>(GetDivisionId);
+				GetDivisionIdDelegate = new System.Func<ActorData, short>(GetDivisionId);
 			}
-			System.Collections.Generic.IEnumerable<short> divisionIds = System.Linq.Enumerable.Select<ActorData, short>(activeDivisions, ProductShortSelector);
+			System.Collections.Generic.IEnumerable<short> divisionIds = System.Linq.Enumerable.Select<ActorData, short>(activeDivisions, GetDivisionIdDelegate);
 			short maxDivisionId = System.Linq.Enumerable.Max<short>(divisionIds);
 			System.Collections.Generic.List<Player> players = People;
-			if (OrderActivePredicate == null)
+			if (HasPictureIdDelegate == null)
 			{
-				OrderActivePredicate = new System.Func<Player, bool>(HasPictureId);
+				HasPictureIdDelegate = new System.Func<Player, bool>(HasPictureId);
 			}
-			System.Collections.Generic.IEnumerable<Player> activePlayers = System.Linq.Enumerable.Where<Player>(players, OrderActivePredicate);
+			System.Collections.Generic.IEnumerable<Player> activePlayers = System.Linq.Enumerable.Where<Player>(players, HasPictureIdDelegate);
 			System.Collections.Generic.IEnumerable<int> pictureIds = System.Linq.Enumerable.Select<Player, int>(activePlayers, GetPictureIdValue);
 			int maxPictureId = System.Linq.Enumerable.Max<int>(pictureIds);
 			AddPlayerWindow = new MainForm(this.TopLevelControl, ClubCode, maxDivisionId, maxPictureId);
@@ -280,67 +280,67 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	{
 		if (Badges != null)
 		{
-			System.Collections.Generic.List<Badge> rounds = Badges;
-			if (InvoiceActivePredicate == null)
+			System.Collections.Generic.List<Badge> badges = Badges;
+			if (HasBadgeIdDelegate == null)
 			{
-				InvoiceActivePredicate = new System.Func<Badge, bool>(HasRound);
+				HasBadgeIdDelegate = new System.Func<Badge, bool>(HasBadgeId);
 			}
-			System.Collections.Generic.IEnumerable<Badge> activeRounds = System.Linq.Enumerable.Where<Badge>(rounds, InvoiceActivePredicate);
-			if (InvoiceShortSelector == null)
+			System.Collections.Generic.IEnumerable<Badge> badgesWithId = System.Linq.Enumerable.Where<Badge>(badges, HasBadgeIdDelegate);
+			if (GetBadgeIdDelegate == null)
 			{
-				InvoiceShortSelector = new System.Func<Badge, short>(GetRoundValue);
+				GetBadgeIdDelegate = new System.Func<Badge, short>(GetBadgeId);
 			}
-			System.Collections.Generic.IEnumerable<short> roundValues = System.Linq.Enumerable.Select<Badge, short>(activeRounds, InvoiceShortSelector);
-			short maxRound = System.Linq.Enumerable.Max<short>(roundValues);
+			System.Collections.Generic.IEnumerable<short> badgeIds = System.Linq.Enumerable.Select<Badge, short>(badgesWithId, GetBadgeIdDelegate);
+			short maxBadgeId = System.Linq.Enumerable.Max<short>(badgeIds);
 			System.Collections.Generic.List<Player> players = People;
-			if (OrderFilterPredicate == null)
+			if (HasPictureIdFlagDelegate == null)
 			{
-				OrderFilterPredicate = new System.Func<Player, bool>(HasPictureIdFlag);
+				HasPictureIdFlagDelegate = new System.Func<Player, bool>(HasPictureIdFlag);
 			}
-			System.Collections.Generic.IEnumerable<Player> flaggedPlayers = System.Linq.Enumerable.Where<Player>(players, OrderFilterPredicate);
-			if (OrderFilterSelector == null)
+			System.Collections.Generic.IEnumerable<Player> playersWithPicture = System.Linq.Enumerable.Where<Player>(players, HasPictureIdFlagDelegate);
+			if (GetPictureIdFlagDelegate == null)
 			{
-				OrderFilterSelector = new System.Func<Player, int>(GetPictureIdFlag);
+				GetPictureIdFlagDelegate = new System.Func<Player, int>(GetPictureIdFlag);
 			}
-			System.Collections.Generic.IEnumerable<int> flags = System.Linq.Enumerable.Select<Player, int>(flaggedPlayers, OrderFilterSelector);
-			int maxFlag = System.Linq.Enumerable.Max<int>(flags);
+			System.Collections.Generic.IEnumerable<int> pictureIds = System.Linq.Enumerable.Select<Player, int>(playersWithPicture, GetPictureIdFlagDelegate);
+			int maxPictureId = System.Linq.Enumerable.Max<int>(pictureIds);
 			System.Collections.Generic.List<CoachRecord> coaches = CoachRecords;
-			if (ItemActivePredicate == null)
+			if (HasStageDelegate == null)
 			{
-				ItemActivePredicate = new System.Func<CoachRecord, bool>(HasStage);
+				HasStageDelegate = new System.Func<CoachRecord, bool>(HasStage);
 			}
-			System.Collections.Generic.IEnumerable<CoachRecord> activeCoaches = System.Linq.Enumerable.Where<CoachRecord>(coaches, ItemActivePredicate);
-			if (ItemShortSelector == null)
+			System.Collections.Generic.IEnumerable<CoachRecord> activeCoaches = System.Linq.Enumerable.Where<CoachRecord>(coaches, HasStageDelegate);
+			if (GetStageDelegate == null)
 			{
-				ItemShortSelector = new System.Func<CoachRecord, short>(GetStage);
+				GetStageDelegate = new System.Func<CoachRecord, short>(GetStage);
 			}
-			System.Collections.Generic.IEnumerable<short> stages = System.Linq.Enumerable.Select<CoachRecord, short>(activeCoaches, ItemShortSelector);
+			System.Collections.Generic.IEnumerable<short> stages = System.Linq.Enumerable.Select<CoachRecord, short>(activeCoaches, GetStageDelegate);
 			short maxStage = System.Linq.Enumerable.Max<short>(stages);
-			System.Collections.Generic.List<RankRecord> ranks = ScoutRecords;
-			if (ShipmentActivePredicate == null)
+			System.Collections.Generic.List<RankRecord> scouts = ScoutRecords;
+			if (HasScoutIdDelegate == null)
 			{
-				ShipmentActivePredicate = new System.Func<RankRecord, bool>(HasGrade);
+				HasScoutIdDelegate = new System.Func<RankRecord, bool>(HasScoutId);
 			}
-			System.Collections.Generic.IEnumerable<RankRecord> activeRanks = System.Linq.Enumerable.Where<RankRecord>(ranks, ShipmentActivePredicate);
-			if (ShipmentShortSelector == null)
+			System.Collections.Generic.IEnumerable<RankRecord> scoutsWithId = System.Linq.Enumerable.Where<RankRecord>(scouts, HasScoutIdDelegate);
+			if (GetScoutIdDelegate == null)
 			{
-				ShipmentShortSelector = new System.Func<RankRecord, short>(GetGrade);
+				GetScoutIdDelegate = new System.Func<RankRecord, short>(GetScoutId);
 			}
-			System.Collections.Generic.IEnumerable<short> grades = System.Linq.Enumerable.Select<RankRecord, short>(activeRanks, ShipmentShortSelector);
-			short maxGrade = System.Linq.Enumerable.Max<short>(grades);
-			System.Collections.Generic.List<TeamRecord> teams = PhysioRecords;
-			if (DocumentActivePredicate == null)
+			System.Collections.Generic.IEnumerable<short> scoutIds = System.Linq.Enumerable.Select<RankRecord, short>(scoutsWithId, GetScoutIdDelegate);
+			short maxScoutId = System.Linq.Enumerable.Max<short>(scoutIds);
+			System.Collections.Generic.List<TeamRecord> physios = PhysioRecords;
+			if (HasPhysioCodeDelegate == null)
 			{
-				DocumentActivePredicate = new System.Func<TeamRecord, bool>(HasTier);
+				HasPhysioCodeDelegate = new System.Func<TeamRecord, bool>(HasPhysioCode);
 			}
-			System.Collections.Generic.IEnumerable<TeamRecord> activeTeams = System.Linq.Enumerable.Where<TeamRecord>(teams, DocumentActivePredicate);
-			if (DocumentShortSelector == null)
+			System.Collections.Generic.IEnumerable<TeamRecord> physiosWithCode = System.Linq.Enumerable.Where<TeamRecord>(physios, HasPhysioCodeDelegate);
+			if (GetPhysioCodeDelegate == null)
 			{
-				DocumentShortSelector = new System.Func<TeamRecord, short>(GetTier);
+				GetPhysioCodeDelegate = new System.Func<TeamRecord, short>(GetPhysioCode);
 			}
-			System.Collections.Generic.IEnumerable<short> tiers = System.Linq.Enumerable.Select<TeamRecord, short>(activeTeams, DocumentShortSelector);
-			short maxTier = System.Linq.Enumerable.Max<short>(tiers);
-			AddStaffWindow = new PlayerRegistrationForm(this.TopLevelControl, ClubCode, maxRound, maxFlag, maxStage, maxGrade, maxTier);
+			System.Collections.Generic.IEnumerable<short> physioCodes = System.Linq.Enumerable.Select<TeamRecord, short>(physiosWithCode, GetPhysioCodeDelegate);
+			short maxPhysioCode = System.Linq.Enumerable.Max<short>(physioCodes);
+			AddStaffWindow = new PlayerRegistrationForm(this.TopLevelControl, ClubCode, maxBadgeId, maxPictureId, maxStage, maxScoutId, maxPhysioCode);
 			AddStaffWindow.TopLevel = true;
 			AddStaffWindow.ShowDialog();
 			AddStaffWindow.BringToFront();
@@ -360,64 +360,64 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				if (CityLocations != null)
 				{
 					System.Collections.Generic.List<CityInfo> cities = Cities;
-					if (ProductFilterPredicate == null)
+					if (HasCityIdDelegate == null)
 					{
-						ProductFilterPredicate = new System.Func<CityInfo, bool>(HasCityId);
+						HasCityIdDelegate = new System.Func<CityInfo, bool>(HasCityId);
 					}
-					System.Collections.Generic.IEnumerable<CityInfo> activeCities = System.Linq.Enumerable.Where<CityInfo>(cities, ProductFilterPredicate);
-					if (ProductShortFilterSelector == null)
+					System.Collections.Generic.IEnumerable<CityInfo> activeCities = System.Linq.Enumerable.Where<CityInfo>(cities, HasCityIdDelegate);
+					if (GetCityIdDelegate == null)
 					{
-						ProductShortFilterSelector = new System.Func<CityInfo, short>(GetCityId);
+						GetCityIdDelegate = new System.Func<CityInfo, short>(GetCityId);
 					}
-					System.Collections.Generic.IEnumerable<short> cityIds = System.Linq.Enumerable.Select<CityInfo, short>(activeCities, ProductShortFilterSelector);
+					System.Collections.Generic.IEnumerable<short> cityIds = System.Linq.Enumerable.Select<CityInfo, short>(activeCities, GetCityIdDelegate);
 					short maxCityId = System.Linq.Enumerable.Max<short>(cityIds);
 					System.Collections.Generic.List<CityInfo> allCities = Cities;
-					if (ProductCountSelector == null)
+					if (GetCityPopulationDelegate == null)
 					{
-						ProductCountSelector = new System.Func<CityInfo, int>(GetCityDbv);
+						GetCityPopulationDelegate = new System.Func<CityInfo, int>(GetCityPopulation);
 					}
-					int nextCityDbv = System.Linq.Enumerable.Max<CityInfo>(allCities, ProductCountSelector) + 1;
-					System.Collections.Generic.List<int> competitionIds = new System.Collections.Generic.List<int>();
-					System.Collections.Generic.List<HeaderRecord> competitions = HeaderRecords;
-					if (VendorActivePredicate == null)
+					int nextCityPopulation = System.Linq.Enumerable.Max<CityInfo>(allCities, GetCityPopulationDelegate) + 1;
+					System.Collections.Generic.List<int> headerIds = new System.Collections.Generic.List<int>();
+					System.Collections.Generic.List<HeaderRecord> headers = HeaderRecords;
+					if (HasHeaderIdDelegate == null)
 					{
-						VendorActivePredicate = new System.Func<HeaderRecord, bool>(HasCompetition);
+						HasHeaderIdDelegate = new System.Func<HeaderRecord, bool>(HasHeaderId);
 					}
-					System.Collections.Generic.IEnumerable<HeaderRecord> activeCompetitions = System.Linq.Enumerable.Where<HeaderRecord>(competitions, VendorActivePredicate);
-					if (VendorCountSelector == null)
+					System.Collections.Generic.IEnumerable<HeaderRecord> headersWithId = System.Linq.Enumerable.Where<HeaderRecord>(headers, HasHeaderIdDelegate);
+					if (GetHeaderIdDelegate == null)
 					{
-						VendorCountSelector = new System.Func<HeaderRecord, int>(GetCompetitionId);
+						GetHeaderIdDelegate = new System.Func<HeaderRecord, int>(GetHeaderId);
 					}
-					System.Collections.Generic.IEnumerable<int> ids = System.Linq.Enumerable.Select<HeaderRecord, int>(activeCompetitions, VendorCountSelector);
-					competitionIds.AddRange(ids);
-					int competitionId = System.Linq.Enumerable.Max<int>(competitionIds);
-					System.Collections.Generic.List<HeaderRecord> allCompetitions = HeaderRecords;
-					if (VendorSortSelector == null)
+					System.Collections.Generic.IEnumerable<int> ids = System.Linq.Enumerable.Select<HeaderRecord, int>(headersWithId, GetHeaderIdDelegate);
+					headerIds.AddRange(ids);
+					int maxHeaderId = System.Linq.Enumerable.Max<int>(headerIds);
+					System.Collections.Generic.List<HeaderRecord> allHeaders = HeaderRecords;
+					if (GetHeaderSeedDelegate == null)
 					{
-						VendorSortSelector = new System.Func<HeaderRecord, int>(GetCompetitionDpz);
+						GetHeaderSeedDelegate = new System.Func<HeaderRecord, int>(GetHeaderSeed);
 					}
-					int nextCompetitionDpz = System.Linq.Enumerable.Max<HeaderRecord>(allCompetitions, VendorSortSelector) + 1;
-					System.Collections.Generic.List<ClubRecord> contacts = ClubSides;
-					if (ContactFilterPredicate == null)
+					int nextHeaderSeed = System.Linq.Enumerable.Max<HeaderRecord>(allHeaders, GetHeaderSeedDelegate) + 1;
+					System.Collections.Generic.List<ClubRecord> clubs = ClubSides;
+					if (HasTeamCodeDelegate == null)
 					{
-						ContactFilterPredicate = new System.Func<ClubRecord, bool>(HasTeamCode);
+						HasTeamCodeDelegate = new System.Func<ClubRecord, bool>(HasTeamCode);
 					}
-					System.Collections.Generic.IEnumerable<ClubRecord> codedContacts = System.Linq.Enumerable.Where<ClubRecord>(contacts, ContactFilterPredicate);
-					if (ContactCountSelector == null)
+					System.Collections.Generic.IEnumerable<ClubRecord> clubsWithCode = System.Linq.Enumerable.Where<ClubRecord>(clubs, HasTeamCodeDelegate);
+					if (GetTeamCodeIndexDelegate == null)
 					{
-						ContactCountSelector = new System.Func<ClubRecord, int>(GetTeamCodeIndex);
+						GetTeamCodeIndexDelegate = new System.Func<ClubRecord, int>(GetTeamCodeIndex);
 					}
-					System.Collections.Generic.IEnumerable<int> codeIndexes = System.Linq.Enumerable.Select<ClubRecord, int>(codedContacts, ContactCountSelector);
-					int maxCodeIndex = System.Linq.Enumerable.Max<int>(codeIndexes);
-					System.Collections.Generic.List<ClubRecord> teams = ClubSides;
-					if (ContactActivePredicate == null)
+					System.Collections.Generic.IEnumerable<int> clubCodes = System.Linq.Enumerable.Select<ClubRecord, int>(clubsWithCode, GetTeamCodeIndexDelegate);
+					int maxClubCode = System.Linq.Enumerable.Max<int>(clubCodes);
+					System.Collections.Generic.List<ClubRecord> clubSides = ClubSides;
+					if (HasClubIdDelegate == null)
 					{
-						ContactActivePredicate = new System.Func<ClubRecord, bool>(HasTeamDce);
+						HasClubIdDelegate = new System.Func<ClubRecord, bool>(HasClubId);
 					}
-					System.Collections.Generic.IEnumerable<ClubRecord> teamsWithDce = System.Linq.Enumerable.Where<ClubRecord>(teams, ContactActivePredicate);
-					System.Collections.Generic.IEnumerable<short> dceValues = System.Linq.Enumerable.Select<ClubRecord, short>(teamsWithDce, GetTeamDce);
-					short maxDce = System.Linq.Enumerable.Max<short>(dceValues);
-					AddClubWindow = new CityEditorForm(this.TopLevelControl, maxCityId, competitionId, maxCodeIndex, maxDce, nextCityDbv, nextCompetitionDpz);
+					System.Collections.Generic.IEnumerable<ClubRecord> clubsWithId = System.Linq.Enumerable.Where<ClubRecord>(clubSides, HasClubIdDelegate);
+					System.Collections.Generic.IEnumerable<short> clubIds = System.Linq.Enumerable.Select<ClubRecord, short>(clubsWithId, GetClubId);
+					short maxClubId = System.Linq.Enumerable.Max<short>(clubIds);
+					AddClubWindow = new CityEditorForm(this.TopLevelControl, maxCityId, maxHeaderId, maxClubCode, maxClubId, nextCityPopulation, nextHeaderSeed);
 					AddClubWindow.TopLevel = true;
 					AddClubWindow.ShowDialog();
 					AddClubWindow.BringToFront();

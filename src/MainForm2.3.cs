@@ -12,16 +12,16 @@ public sealed partial class MainForm2 : Form
     {
         PlayerPictureIdColumn.AspectGetter = SelectPictureId;
         PlayerNameColumn.AspectGetter = SelectFullName;
-        StatusNameColumn.AspectGetter = SelectLinkedDle;
-        PlayerDateColumn.AspectGetter = SelectDjp;
+        StatusNameColumn.AspectGetter = SelectAge;
+        PlayerDateColumn.AspectGetter = SelectNationName;
         PlayerClubColumn.AspectGetter = SelectClubName;
-        NotesNameColumn.AspectGetter = SelectDlj;
-        NotesDateColumn.AspectGetter = SelectDlk;
+        NotesNameColumn.AspectGetter = SelectStamina;
+        NotesDateColumn.AspectGetter = SelectVigor;
         StaffPictureIdColumn.AspectGetter = SelectPictureIdKey;
         StaffNameColumn.AspectGetter = SelectFullNameKey;
-        StaffDateColumn.AspectGetter = SelectDlwValue;
+        StaffDateColumn.AspectGetter = SelectClubRoleName;
         StaffQuantityColumn.AspectGetter = SelectDkxDin;
-        StaffStatusColumn.AspectGetter = SelectDjpKey;
+        StaffStatusColumn.AspectGetter = SelectNationNameKey;
         StaffCoachingTypeColumn.AspectGetter = SelectCoachingType;
         StaffNoteColumn.AspectGetter = SelectDkxDij;
         StaffOwnerColumn.AspectGetter = SelectDkxDik;
@@ -29,11 +29,11 @@ public sealed partial class MainForm2 : Form
         // block still run, but getters listed after the one that failed stay unset.
         try
         {
-            ClubNameColumn.AspectGetter = SelectTeamDcf;
-            ClubCodeColumn.AspectGetter = SelectTeamDci;
+            ClubNameColumn.AspectGetter = SelectClubCode;
+            ClubCodeColumn.AspectGetter = SelectClubShortName;
             ClubDateColumn.AspectGetter = SelectTeamDcl;
             ClubStatusColumn.AspectGetter = SelectTeamDdc;
-            ClubPriceColumn.AspectGetter = SelectTeamDdu;
+            ClubPriceColumn.AspectGetter = SelectClubLinkedPlayerName;
             ClubQuantityColumn.AspectGetter = SelectTeamDcx;
             ClubNoteColumn.AspectGetter = SelectTeamDcr;
             ClubOwnerColumn.AspectGetter = SelectTeamDct;
@@ -42,11 +42,11 @@ public sealed partial class MainForm2 : Form
         catch
         {
         }
-        NationNameColumn.AspectGetter = SelectTeamDcfKey;
+        NationNameColumn.AspectGetter = SelectClubCodeKey;
         NationCodeColumn.AspectGetter = SelectTeamDclKey;
-        NationDateColumn.AspectGetter = SelectTeamDduKey;
+        NationDateColumn.AspectGetter = SelectClubLinkedPlayerNameKey;
         NationStatusColumn.AspectGetter = SelectTeamDdcKey;
-        OfficialNameColumn.AspectGetter = SelectMatchDfi;
+        OfficialNameColumn.AspectGetter = SelectOfficialName;
         OfficialCodeColumn.AspectGetter = SelectMatchDge;
         OfficialDateColumn.AspectGetter = SelectMatchDgf;
         OfficialStatusColumn.AspectGetter = SelectMatchDfr;
@@ -110,10 +110,10 @@ public sealed partial class MainForm2 : Form
                 .ToList();
 
             // The same grouping and join is applied to clubs, keyed by team code.
-            List<ClubRecord> duplicateClubs = Clubs.GroupBy(GetTeamCode).SelectMany(SkipFirstPlayer).ToList();
+            List<ClubRecord> duplicateClubs = Clubs.GroupBy(GetTeamCode).SelectMany(SkipFirstClub).ToList();
             List<ClubRecord> sharedClubs = Clubs
                 .Join(duplicateClubs, GetTeamCodeValue, GetTeamCodeKey, PairTeams)
-                .OrderBy(GetPairedPlayerId)
+                .OrderBy(GetPairedClubCode)
                 .Select(GetPairedTeam)
                 .ToList();
 

@@ -370,7 +370,7 @@ public sealed partial class MainForm2 : Form
 			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016858) + num);
 			// djr is the value that ClubCodeFilter compares with ClubRecord.dce. Setting it to -1
 			// detaches the player from any club with a positive dce, which is the only kind
-			// HasTeamDce accepts.
+			// HasClubId accepts.
 			item2.djr = -1;
 			item2.ClubName = string.Empty;
 			// Both YearDay fields go back to day 1 of 1900, which is used here as the empty value
@@ -413,12 +413,12 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).FullName;
 	}
 
-	private static object SelectLinkedDle(object item)
+	private static object SelectAge(object item)
 	{
 		return ((Player)item).dle;
 	}
 
-	private static object SelectDjp(object item)
+	private static object SelectNationName(object item)
 	{
 		return ((Player)item).djp;
 	}
@@ -428,12 +428,12 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).ClubName;
 	}
 
-	private static object SelectDlj(object item)
+	private static object SelectStamina(object item)
 	{
 		return ((Player)item).dlj;
 	}
 
-	private static object SelectDlk(object item)
+	private static object SelectVigor(object item)
 	{
 		return ((Player)item).dlk;
 	}
@@ -448,7 +448,7 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).FullName;
 	}
 
-	private static object SelectDlwValue(object item)
+	private static object SelectClubRoleName(object item)
 	{
 		return ((Player)item).dlw();
 	}
@@ -458,7 +458,7 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).dkx.din;
 	}
 
-	private static object SelectDjpKey(object item)
+	private static object SelectNationNameKey(object item)
 	{
 		return ((Player)item).djp;
 	}
@@ -491,12 +491,12 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).dkx.dik;
 	}
 
-	private static object SelectTeamDcf(object item)
+	private static object SelectClubCode(object item)
 	{
 		return ((ClubRecord)item).dcf;
 	}
 
-	private static object SelectTeamDci(object item)
+	private static object SelectClubShortName(object item)
 	{
 		return ((ClubRecord)item).dci;
 	}
@@ -511,7 +511,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).ddc;
 	}
 
-	private static object SelectTeamDdu(object item)
+	private static object SelectClubLinkedPlayerName(object item)
 	{
 		return ((ClubRecord)item).ddu;
 	}
@@ -536,7 +536,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).dcy;
 	}
 
-	private static object SelectTeamDcfKey(object item)
+	private static object SelectClubCodeKey(object item)
 	{
 		return ((ClubRecord)item).dcf;
 	}
@@ -546,7 +546,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).dcl;
 	}
 
-	private static object SelectTeamDduKey(object item)
+	private static object SelectClubLinkedPlayerNameKey(object item)
 	{
 		return ((ClubRecord)item).ddu;
 	}
@@ -556,7 +556,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).ddc;
 	}
 
-	private static object SelectMatchDfi(object item)
+	private static object SelectOfficialName(object item)
 	{
 		return ((CharacterData)item).dfi;
 	}
@@ -633,7 +633,7 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Does the same for clubs grouped by dcf.
 	/// </summary>
-	private static IEnumerable<ClubRecord> SkipFirstPlayer(IGrouping<int, ClubRecord> group)
+	private static IEnumerable<ClubRecord> SkipFirstClub(IGrouping<int, ClubRecord> group)
 	{
 		return group.Skip(1);
 	}
@@ -653,7 +653,7 @@ public sealed partial class MainForm2 : Form
 		return new FirstSecondPair<ClubRecord, ClubRecord>(first, second);
 	}
 
-	private static int GetPairedPlayerId(FirstSecondPair<ClubRecord, ClubRecord> pair)
+	private static int GetPairedClubCode(FirstSecondPair<ClubRecord, ClubRecord> pair)
 	{
 		return pair.GetFirstItem().dcf;
 	}
@@ -687,12 +687,12 @@ public sealed partial class MainForm2 : Form
 		return item.PictureID;
 	}
 
-	private static bool HasRound(Badge item)
+	private static bool HasBadgeId(Badge item)
 	{
 		return item.dii > 0;
 	}
 
-	private static short GetRoundValue(Badge item)
+	private static short GetBadgeId(Badge item)
 	{
 		return item.dii;
 	}
@@ -717,22 +717,22 @@ public sealed partial class MainForm2 : Form
 		return item.dey;
 	}
 
-	private static bool HasGrade(RankRecord item)
+	private static bool HasScoutId(RankRecord item)
 	{
 		return item.Id > 0;
 	}
 
-	private static short GetGrade(RankRecord item)
+	private static short GetScoutId(RankRecord item)
 	{
 		return item.Id;
 	}
 
-	private static bool HasTier(TeamRecord item)
+	private static bool HasPhysioCode(TeamRecord item)
 	{
 		return item.Code > 0;
 	}
 
-	private static short GetTier(TeamRecord item)
+	private static short GetPhysioCode(TeamRecord item)
 	{
 		return item.Code;
 	}
@@ -747,22 +747,22 @@ public sealed partial class MainForm2 : Form
 		return item.cityID;
 	}
 
-	private static int GetCityDbv(CityInfo item)
+	private static int GetCityPopulation(CityInfo item)
 	{
 		return item.Population;
 	}
 
-	private static bool HasCompetition(HeaderRecord item)
+	private static bool HasHeaderId(HeaderRecord item)
 	{
 		return item.Ident > 0;
 	}
 
-	private static int GetCompetitionId(HeaderRecord item)
+	private static int GetHeaderId(HeaderRecord item)
 	{
 		return item.Ident;
 	}
 
-	private static int GetCompetitionDpz(HeaderRecord item)
+	private static int GetHeaderSeed(HeaderRecord item)
 	{
 		return item.Seed;
 	}
@@ -777,12 +777,12 @@ public sealed partial class MainForm2 : Form
 		return item.dcf;
 	}
 
-	private static bool HasTeamDce(ClubRecord item)
+	private static bool HasClubId(ClubRecord item)
 	{
 		return item.dce > 0;
 	}
 
-	private static short GetTeamDce(ClubRecord item)
+	private static short GetClubId(ClubRecord item)
 	{
 		return item.dce;
 	}
@@ -963,7 +963,7 @@ public sealed partial class MainForm2 : Form
 		/// Matches the competition whose Ident equals the captured club's ddb. Team must be set
 		/// before this is used.
 		/// </summary>
-		public bool MatchesCompetition(HeaderRecord item)
+		public bool MatchesHeader(HeaderRecord item)
 		{
 			return item.Ident == Team.ddb;
 		}
@@ -977,7 +977,7 @@ public sealed partial class MainForm2 : Form
 		/// Matches clubs whose dce equals the captured player's djr. After the release pass djr is
 		/// -1, so no club with a positive dce matches.
 		/// </summary>
-		public bool MatchesTeamDce(ClubRecord item)
+		public bool MatchesClubId(ClubRecord item)
 		{
 			return item.dce == Player.djr;
 		}
@@ -987,7 +987,7 @@ public sealed partial class MainForm2 : Form
 	{
 		public Player Player;
 
-		public bool MatchesTeamDceAlt(ClubRecord item)
+		public bool MatchesClubIdAlt(ClubRecord item)
 		{
 			return item.dce == Player.djr;
 		}
