@@ -12,16 +12,16 @@ public sealed partial class MainForm2 : Form
     {
         PlayerPictureIdColumn.AspectGetter = SelectPictureId;
         PlayerNameColumn.AspectGetter = SelectFullName;
-        StatusNameColumn.AspectGetter = SelectAge;
-        PlayerDateColumn.AspectGetter = SelectNationName;
+        PlayerAgeColumn.AspectGetter = SelectAge;
+        PlayerNationColumn.AspectGetter = SelectNationName;
         PlayerClubColumn.AspectGetter = SelectClubName;
-        NotesNameColumn.AspectGetter = SelectStamina;
-        NotesDateColumn.AspectGetter = SelectVigor;
+        PlayerStaminaColumn.AspectGetter = SelectStamina;
+        PlayerVigorColumn.AspectGetter = SelectVigor;
         StaffPictureIdColumn.AspectGetter = SelectPictureIdKey;
         StaffNameColumn.AspectGetter = SelectFullNameKey;
-        StaffDateColumn.AspectGetter = SelectClubRoleName;
+        StaffRoleColumn.AspectGetter = SelectClubRoleName;
         StaffQuantityColumn.AspectGetter = SelectDkxDin;
-        StaffStatusColumn.AspectGetter = SelectNationNameKey;
+        StaffNationColumn.AspectGetter = SelectNationNameKey;
         StaffCoachingTypeColumn.AspectGetter = SelectCoachingType;
         StaffNoteColumn.AspectGetter = SelectDkxDij;
         StaffOwnerColumn.AspectGetter = SelectDkxDik;
@@ -29,11 +29,11 @@ public sealed partial class MainForm2 : Form
         // block still run, but getters listed after the one that failed stay unset.
         try
         {
-            ClubNameColumn.AspectGetter = SelectClubCode;
-            ClubCodeColumn.AspectGetter = SelectClubShortName;
+            ClubCodeColumn.AspectGetter = SelectClubCode;
+            ClubShortNameColumn.AspectGetter = SelectClubShortName;
             ClubDateColumn.AspectGetter = SelectTeamDcl;
             ClubStatusColumn.AspectGetter = SelectTeamDdc;
-            ClubPriceColumn.AspectGetter = SelectClubLinkedPlayerName;
+            ClubLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerName;
             ClubQuantityColumn.AspectGetter = SelectTeamDcx;
             ClubNoteColumn.AspectGetter = SelectTeamDcr;
             ClubOwnerColumn.AspectGetter = SelectTeamDct;
@@ -44,7 +44,7 @@ public sealed partial class MainForm2 : Form
         }
         NationNameColumn.AspectGetter = SelectClubCodeKey;
         NationCodeColumn.AspectGetter = SelectTeamDclKey;
-        NationDateColumn.AspectGetter = SelectClubLinkedPlayerNameKey;
+        NationLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerNameKey;
         NationStatusColumn.AspectGetter = SelectTeamDdcKey;
         OfficialNameColumn.AspectGetter = SelectOfficialName;
         OfficialCodeColumn.AspectGetter = SelectMatchDge;

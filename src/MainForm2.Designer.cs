@@ -103,7 +103,7 @@ public sealed partial class MainForm2 : Form
 		ClubQuantityColumn = new BrightIdeasSoftware.OLVColumn();
 		ClubNoteColumn = new BrightIdeasSoftware.OLVColumn();
 		ClubOwnerColumn = new BrightIdeasSoftware.OLVColumn();
-		StaffStatusColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffNationColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffNoteColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffOwnerColumn = new BrightIdeasSoftware.OLVColumn();
 		AddMenu = new ContextMenuStrip(components);
@@ -174,11 +174,11 @@ public sealed partial class MainForm2 : Form
 		ClubSearchBox = new TextBox();
 		ClubSearchButton = new Button();
 		ClubList = new BrightIdeasSoftware.FastObjectListView();
-		ClubNameColumn = new BrightIdeasSoftware.OLVColumn();
 		ClubCodeColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubShortNameColumn = new BrightIdeasSoftware.OLVColumn();
 		ClubDateColumn = new BrightIdeasSoftware.OLVColumn();
 		ClubStatusColumn = new BrightIdeasSoftware.OLVColumn();
-		ClubPriceColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubLinkedPlayerColumn = new BrightIdeasSoftware.OLVColumn();
 		TabGrounds = new TabPage();
 		BuildLabel = new Label();
 		GroundList = new BrightIdeasSoftware.FastObjectListView();
@@ -201,7 +201,7 @@ public sealed partial class MainForm2 : Form
 		NationList = new BrightIdeasSoftware.FastObjectListView();
 		NationNameColumn = new BrightIdeasSoftware.OLVColumn();
 		NationCodeColumn = new BrightIdeasSoftware.OLVColumn();
-		NationDateColumn = new BrightIdeasSoftware.OLVColumn();
+		NationLinkedPlayerColumn = new BrightIdeasSoftware.OLVColumn();
 		NationStatusColumn = new BrightIdeasSoftware.OLVColumn();
 		NationSearchBox = new TextBox();
 		NationSearchButton = new Button();
@@ -211,11 +211,11 @@ public sealed partial class MainForm2 : Form
 		PlayerList = new BrightIdeasSoftware.FastObjectListView();
 		PlayerPictureIdColumn = new BrightIdeasSoftware.OLVColumn();
 		PlayerNameColumn = new BrightIdeasSoftware.OLVColumn();
-		StatusNameColumn = new BrightIdeasSoftware.OLVColumn();
-		PlayerDateColumn = new BrightIdeasSoftware.OLVColumn();
+		PlayerAgeColumn = new BrightIdeasSoftware.OLVColumn();
+		PlayerNationColumn = new BrightIdeasSoftware.OLVColumn();
 		PlayerClubColumn = new BrightIdeasSoftware.OLVColumn();
-		NotesNameColumn = new BrightIdeasSoftware.OLVColumn();
-		NotesDateColumn = new BrightIdeasSoftware.OLVColumn();
+		PlayerStaminaColumn = new BrightIdeasSoftware.OLVColumn();
+		PlayerVigorColumn = new BrightIdeasSoftware.OLVColumn();
 		PlayerSearchBox = new TextBox();
 		PlayerOptionsButton = new Button();
 		TabStaff = new TabPage();
@@ -223,7 +223,7 @@ public sealed partial class MainForm2 : Form
 		StaffList = new BrightIdeasSoftware.FastObjectListView();
 		StaffPictureIdColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffNameColumn = new BrightIdeasSoftware.OLVColumn();
-		StaffDateColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffRoleColumn = new BrightIdeasSoftware.OLVColumn();
 		ReportNameColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffCoachingTypeColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffSearchBox = new TextBox();
@@ -680,7 +680,7 @@ public sealed partial class MainForm2 : Form
 			withBlock28.Width = 75;
 		}
 		{
-			ref var withBlock29 = ref StaffStatusColumn;
+			ref var withBlock29 = ref StaffNationColumn;
 			withBlock29.AspectName = StringResources.LookupString(494049387);
 			withBlock29.DisplayIndex = 3;
 			withBlock29.IsEditable = false;
@@ -1503,12 +1503,12 @@ public sealed partial class MainForm2 : Form
 		}
 		{
 			ref var withBlock96 = ref ClubList;
-			withBlock96.AllColumns.Add(ClubNameColumn);
 			withBlock96.AllColumns.Add(ClubCodeColumn);
+			withBlock96.AllColumns.Add(ClubShortNameColumn);
 			withBlock96.AllColumns.Add(ClubDateColumn);
 			withBlock96.AllColumns.Add(ClubStatusColumn);
 			withBlock96.AllColumns.Add(ClubQuantityColumn);
-			withBlock96.AllColumns.Add(ClubPriceColumn);
+			withBlock96.AllColumns.Add(ClubLinkedPlayerColumn);
 			withBlock96.AllColumns.Add(ClubNoteColumn);
 			withBlock96.AllColumns.Add(ClubOwnerColumn);
 			withBlock96.AllColumns.Add(StatusCodeColumn);
@@ -1516,7 +1516,7 @@ public sealed partial class MainForm2 : Form
 			withBlock96.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock96.BorderStyle = BorderStyle.None;
 			withBlock96.CellEditUseWholeCell = false;
-			withBlock96.Columns.AddRange(new ColumnHeader[] {ClubNameColumn, ClubCodeColumn, ClubDateColumn, ClubStatusColumn, ClubPriceColumn});
+			withBlock96.Columns.AddRange(new ColumnHeader[] {ClubCodeColumn, ClubShortNameColumn, ClubDateColumn, ClubStatusColumn, ClubLinkedPlayerColumn});
 			withBlock96.CopySelectionOnControlC = false;
 			withBlock96.CopySelectionOnControlCUsesDragSource = false;
 			withBlock96.Cursor = Cursors.Default;
@@ -1540,7 +1540,7 @@ public sealed partial class MainForm2 : Form
 			withBlock96.CellClick +=OnClubCellDoubleClick;
 		}
 		{
-			ref var withBlock97 = ref ClubNameColumn;
+			ref var withBlock97 = ref ClubCodeColumn;
 			withBlock97.AspectName = StringResources.LookupString(494013839);
 			withBlock97.IsEditable = false;
 			withBlock97.MaximumWidth = 80;
@@ -1549,7 +1549,7 @@ public sealed partial class MainForm2 : Form
 			withBlock97.Width = 80;
 		}
 		{
-			ref var withBlock98 = ref ClubCodeColumn;
+			ref var withBlock98 = ref ClubShortNameColumn;
 			withBlock98.AspectName = StringResources.LookupString(494049793);
 			withBlock98.IsEditable = false;
 			withBlock98.MinimumWidth = 170;
@@ -1573,7 +1573,7 @@ public sealed partial class MainForm2 : Form
 			withBlock100.Width = 102;
 		}
 		{
-			ref var withBlock101 = ref ClubPriceColumn;
+			ref var withBlock101 = ref ClubLinkedPlayerColumn;
 			withBlock101.AspectName = StringResources.LookupString(494058941);
 			withBlock101.IsEditable = false;
 			withBlock101.MaximumWidth = 200;
@@ -1816,12 +1816,12 @@ public sealed partial class MainForm2 : Form
 			ref var withBlock121 = ref NationList;
 			withBlock121.AllColumns.Add(NationNameColumn);
 			withBlock121.AllColumns.Add(NationCodeColumn);
-			withBlock121.AllColumns.Add(NationDateColumn);
+			withBlock121.AllColumns.Add(NationLinkedPlayerColumn);
 			withBlock121.AllColumns.Add(NationStatusColumn);
 			withBlock121.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock121.BorderStyle = BorderStyle.None;
 			withBlock121.CellEditUseWholeCell = false;
-			withBlock121.Columns.AddRange(new ColumnHeader[] {NationNameColumn, NationCodeColumn, NationDateColumn, NationStatusColumn});
+			withBlock121.Columns.AddRange(new ColumnHeader[] {NationNameColumn, NationCodeColumn, NationLinkedPlayerColumn, NationStatusColumn});
 			withBlock121.CopySelectionOnControlC = false;
 			withBlock121.CopySelectionOnControlCUsesDragSource = false;
 			withBlock121.Cursor = Cursors.Default;
@@ -1860,7 +1860,7 @@ public sealed partial class MainForm2 : Form
 			withBlock123.Width = 170;
 		}
 		{
-			ref var withBlock124 = ref NationDateColumn;
+			ref var withBlock124 = ref NationLinkedPlayerColumn;
 			withBlock124.AspectName = StringResources.LookupString(494058941);
 			withBlock124.IsEditable = false;
 			withBlock124.MinimumWidth = 90;
@@ -1938,15 +1938,15 @@ public sealed partial class MainForm2 : Form
 			ref var withBlock131 = ref PlayerList;
 			withBlock131.AllColumns.Add(PlayerPictureIdColumn);
 			withBlock131.AllColumns.Add(PlayerNameColumn);
-			withBlock131.AllColumns.Add(StatusNameColumn);
-			withBlock131.AllColumns.Add(PlayerDateColumn);
+			withBlock131.AllColumns.Add(PlayerAgeColumn);
+			withBlock131.AllColumns.Add(PlayerNationColumn);
 			withBlock131.AllColumns.Add(PlayerClubColumn);
-			withBlock131.AllColumns.Add(NotesNameColumn);
-			withBlock131.AllColumns.Add(NotesDateColumn);
+			withBlock131.AllColumns.Add(PlayerStaminaColumn);
+			withBlock131.AllColumns.Add(PlayerVigorColumn);
 			withBlock131.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock131.BorderStyle = BorderStyle.None;
 			withBlock131.CellEditUseWholeCell = false;
-			withBlock131.Columns.AddRange(new ColumnHeader[] {PlayerPictureIdColumn, PlayerNameColumn, StatusNameColumn, PlayerDateColumn, PlayerClubColumn, NotesNameColumn, NotesDateColumn});
+			withBlock131.Columns.AddRange(new ColumnHeader[] {PlayerPictureIdColumn, PlayerNameColumn, PlayerAgeColumn, PlayerNationColumn, PlayerClubColumn, PlayerStaminaColumn, PlayerVigorColumn});
 			withBlock131.CopySelectionOnControlC = false;
 			withBlock131.CopySelectionOnControlCUsesDragSource = false;
 			withBlock131.GridLines = true;
@@ -1984,13 +1984,13 @@ public sealed partial class MainForm2 : Form
 			withBlock133.Width = 170;
 		}
 		{
-			ref var withBlock134 = ref StatusNameColumn;
+			ref var withBlock134 = ref PlayerAgeColumn;
 			withBlock134.AspectName = string.Empty;
 			withBlock134.IsEditable = false;
 			withBlock134.Text = StringResources.LookupString(494011235);
 		}
 		{
-			ref var withBlock135 = ref PlayerDateColumn;
+			ref var withBlock135 = ref PlayerNationColumn;
 			withBlock135.AspectName = StringResources.LookupString(494049387);
 			withBlock135.IsEditable = false;
 			withBlock135.MinimumWidth = 90;
@@ -2004,12 +2004,12 @@ public sealed partial class MainForm2 : Form
 			withBlock136.Width = 82;
 		}
 		{
-			ref var withBlock137 = ref NotesNameColumn;
+			ref var withBlock137 = ref PlayerStaminaColumn;
 			withBlock137.AspectName = StringResources.LookupString(494071140);
 			withBlock137.Text = StringResources.LookupString(494071140);
 		}
 		{
-			ref var withBlock138 = ref NotesDateColumn;
+			ref var withBlock138 = ref PlayerVigorColumn;
 			withBlock138.AspectName = StringResources.LookupString(494071132);
 			withBlock138.Text = StringResources.LookupString(494071132);
 		}
@@ -2068,8 +2068,8 @@ public sealed partial class MainForm2 : Form
 			ref var withBlock143 = ref StaffList;
 			withBlock143.AllColumns.Add(StaffPictureIdColumn);
 			withBlock143.AllColumns.Add(StaffNameColumn);
-			withBlock143.AllColumns.Add(StaffStatusColumn);
-			withBlock143.AllColumns.Add(StaffDateColumn);
+			withBlock143.AllColumns.Add(StaffNationColumn);
+			withBlock143.AllColumns.Add(StaffRoleColumn);
 			withBlock143.AllColumns.Add(ReportNameColumn);
 			withBlock143.AllColumns.Add(StaffCoachingTypeColumn);
 			withBlock143.AllColumns.Add(StaffQuantityColumn);
@@ -2078,7 +2078,7 @@ public sealed partial class MainForm2 : Form
 			withBlock143.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock143.BorderStyle = BorderStyle.None;
 			withBlock143.CellEditUseWholeCell = false;
-			withBlock143.Columns.AddRange(new ColumnHeader[] {StaffPictureIdColumn, StaffNameColumn, StaffDateColumn, ReportNameColumn, StaffCoachingTypeColumn});
+			withBlock143.Columns.AddRange(new ColumnHeader[] {StaffPictureIdColumn, StaffNameColumn, StaffRoleColumn, ReportNameColumn, StaffCoachingTypeColumn});
 			withBlock143.CopySelectionOnControlC = false;
 			withBlock143.CopySelectionOnControlCUsesDragSource = false;
 			withBlock143.Cursor = Cursors.Default;
@@ -2117,7 +2117,7 @@ public sealed partial class MainForm2 : Form
 			withBlock145.Width = 170;
 		}
 		{
-			ref var withBlock146 = ref StaffDateColumn;
+			ref var withBlock146 = ref StaffRoleColumn;
 			withBlock146.AspectName = StringResources.LookupString(494011072);
 			withBlock146.IsEditable = false;
 			withBlock146.Text = StringResources.LookupString(494053938);

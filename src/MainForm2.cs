@@ -26,12 +26,12 @@ public sealed partial class MainForm2 : Form
 	private RoundedGroupBox ItemsGroupBox;
 	private ListView DataListView;
 	private FastObjectListView ClubList;
-	private OLVColumn ClubNameColumn;
 	private OLVColumn ClubCodeColumn;
+	private OLVColumn ClubShortNameColumn;
 	private OLVColumn ClubDateColumn;
 	private OLVColumn ClubStatusColumn;
 	private OLVColumn ClubQuantityColumn;
-	private OLVColumn ClubPriceColumn;
+	private OLVColumn ClubLinkedPlayerColumn;
 	private OLVColumn ClubNoteColumn;
 	private OLVColumn ClubOwnerColumn;
 	private TextBox ClubSearchBox;
@@ -52,7 +52,7 @@ public sealed partial class MainForm2 : Form
 	private FastObjectListView NationList;
 	private OLVColumn NationNameColumn;
 	private OLVColumn NationCodeColumn;
-	private OLVColumn NationDateColumn;
+	private OLVColumn NationLinkedPlayerColumn;
 	private OLVColumn NationStatusColumn;
 	private TextBox NationSearchBox;
 	private Button NationSearchButton;
@@ -61,7 +61,7 @@ public sealed partial class MainForm2 : Form
 	private FastObjectListView PlayerList;
 	private OLVColumn PlayerPictureIdColumn;
 	private OLVColumn PlayerNameColumn;
-	private OLVColumn PlayerDateColumn;
+	private OLVColumn PlayerNationColumn;
 	private OLVColumn PlayerClubColumn;
 	private TabPage TabArchive;
 	private ListView SectionListView;
@@ -81,8 +81,8 @@ public sealed partial class MainForm2 : Form
 	private FastObjectListView StaffList;
 	private OLVColumn StaffPictureIdColumn;
 	private OLVColumn StaffNameColumn;
-	private OLVColumn StaffDateColumn;
-	private OLVColumn StaffStatusColumn;
+	private OLVColumn StaffRoleColumn;
+	private OLVColumn StaffNationColumn;
 	private OLVColumn StaffQuantityColumn;
 	private OLVColumn StaffNoteColumn;
 	private OLVColumn StaffOwnerColumn;
@@ -107,7 +107,7 @@ public sealed partial class MainForm2 : Form
 	private TableLayoutPanel StatusLayoutPanel;
 	private Label StatusTitleLabel;
 	private Label StatusValueLabel;
-	private OLVColumn StatusNameColumn;
+	private OLVColumn PlayerAgeColumn;
 	private OLVColumn StatusCodeColumn;
 	private TableLayoutPanel NotesLayoutPanel;
 	private Label NotesTitleLabel;
@@ -116,8 +116,8 @@ public sealed partial class MainForm2 : Form
 	private Label ExportStatusLabel;
 	private RichTextBox NotesTextBox;
 	private Label NotesLabel;
-	private OLVColumn NotesNameColumn;
-	private OLVColumn NotesDateColumn;
+	private OLVColumn PlayerStaminaColumn;
+	private OLVColumn PlayerVigorColumn;
 	private ToolStripMenuItem AddClubMenuItem;
 	private BackgroundWorker ImportWorker;
 	private ToolStripMenuItem AddNameMenuItem;
