@@ -163,7 +163,7 @@ public sealed partial class MainForm2 : Form
 			progressWindow.progressBar.Refresh();
 			progressWindow.messageLabel.Refresh();
 			PrerequisiteChecker checker = new PrerequisiteChecker();
-			bool flag = checker.TryTranslate(CheckedFolder, resourceManager, culture, progressWindow);
+			checker.TryTranslate(CheckedFolder, resourceManager, culture, progressWindow);
 			// The checker hides its progress window only on failure; closing it is the caller's part.
 			progressWindow.Hide();
 		}
@@ -178,9 +178,8 @@ public sealed partial class MainForm2 : Form
 	public void ApplyCulture()
 	{
 		//Language Handler
-		string cul = CultureName;
 		resourceManager = new ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
-		culture = CultureInfo.CreateSpecificCulture(cul);
+		culture = CultureInfo.CreateSpecificCulture(CultureName);
 		MainGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494011430), culture);
 		FileMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494011412), culture);
 		AddMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494011418), culture);

@@ -334,7 +334,7 @@ public sealed partial class MainForm2 : Form
 			withBlock3.FlatStyle = FlatStyle.Flat;
 			withBlock3.Font = new Font(StringResources.LookupString(494046403), 8.25F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock3.ForeColor = Color.Black;
-			withBlock3.Image = (Image)Resources2.GetBitmap03();
+			withBlock3.Image = Resources2.GetBitmap03();
 			withBlock3.ImageAlign = ContentAlignment.MiddleRight;
 			withBlock3.Location = new Point(12, 12);
 			withBlock3.Name = StringResources.LookupString(494073507);
@@ -947,7 +947,7 @@ public sealed partial class MainForm2 : Form
 		{
 			ref var withBlock55 = ref FooterPanel;
 			withBlock55.Anchor = AnchorStyles.Left;
-			withBlock55.BackgroundImage = (Image)Resources2.GetBitmap12();
+			withBlock55.BackgroundImage = Resources2.GetBitmap12();
 			withBlock55.BackgroundImageLayout = ImageLayout.Center;
 			withBlock55.Location = new Point(3, 65);
 			withBlock55.Name = StringResources.LookupString(494012812);
@@ -2027,7 +2027,7 @@ public sealed partial class MainForm2 : Form
 			withBlock140.FlatStyle = FlatStyle.Flat;
 			withBlock140.Font = new Font(StringResources.LookupString(494046403), 8.25F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock140.ForeColor = Color.Black;
-			withBlock140.Image = (Image)Resources2.GetBitmap03();
+			withBlock140.Image = Resources2.GetBitmap03();
 			withBlock140.ImageAlign = ContentAlignment.MiddleRight;
 			withBlock140.Location = new Point(6, 47);
 			withBlock140.Name = StringResources.LookupString(494011059);
@@ -2149,7 +2149,7 @@ public sealed partial class MainForm2 : Form
 			withBlock150.FlatStyle = FlatStyle.Flat;
 			withBlock150.Font = new Font(StringResources.LookupString(494046403), 8.25F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock150.ForeColor = Color.Black;
-			withBlock150.Image = (Image)Resources2.GetBitmap03();
+			withBlock150.Image = Resources2.GetBitmap03();
 			withBlock150.ImageAlign = ContentAlignment.MiddleRight;
 			withBlock150.Location = new Point(6, 47);
 			withBlock150.Name = StringResources.LookupString(494010963);

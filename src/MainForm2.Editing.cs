@@ -122,7 +122,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				SectionListView.Enabled = false;
 				MainForm2 owner = this;
 				ClubRecord club = state.Team;
-				ClubStaffRecord staff = ClubStaffRecords[(int)state.Team.StaffIndex];
+				ClubStaffRecord staff = ClubStaffRecords[state.Team.StaffIndex];
 				System.Collections.Generic.List<HeaderRecord> competitions = HeaderRecords;
 				if (competitionMatcher == null)
 				{

@@ -445,10 +445,10 @@ public sealed partial class MainForm2 : Form
             short physioCount = (short)PhysioRecords.Count;
             // The panel list is disabled while the embedded editor is open.
             SectionListView.Enabled = false;
-            // header.Flag is cast to int and used as an index into Cities. If Find returns
+            // header.Flag is used as an index into Cities. If Find returns
             // no header, or Flag is outside the list, this line throws. The staff counts are
             // narrowed to short, so a count above 32767 wraps around.
-            clubEditor = new StaffEditorForm(clickState.Team, HeaderRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, Cities[(int)header.Flag], coachCount, scoutCount, physioCount);
+            clubEditor = new StaffEditorForm(clickState.Team, HeaderRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, Cities[header.Flag], coachCount, scoutCount, physioCount);
             // TopLevel must be false before Parent is set, because WinForms does not let a
             // top-level form be given a parent. This embeds the editor inside TabClubs.
             clubEditor.TopLevel = false;

@@ -35,12 +35,12 @@ public sealed partial class MainForm2 : Form {
         this.DataListView.HeaderStyle = ColumnHeaderStyle.None;
         this.DataListView.Visible = false;
         this.navigationTree.Visible = true;
-        this.navigationTree.Location = new Point(3, 0x1c);
+        this.navigationTree.Location = new Point(3, 28);
         this.navigationTree.ExpandAll();
         // Selects the first child of the first root node. The call to OnTreeNodeSelected with
         // nulls then shows that page without a click.
         this.navigationTree.SelectedNode = this.navigationTree.Nodes[0].Nodes[0];
-        this.DataListView.Location = new Point(3, 0x100);
+        this.DataListView.Location = new Point(3, 256);
         this.OnTreeNodeSelected(null, null);
     }
 
@@ -497,8 +497,8 @@ public sealed partial class MainForm2 : Form {
             // The tag is the first character of the notice. FirstOrDefault returns '\0' when the
             // notice is empty, so this does not throw.
             scout.SetTag(Enumerable.FirstOrDefault<char>(scout.GetNotice()).ToString());
-            scout.SetLabel(Conversions.GetDescription((Enum)(ScoutRoles)scout.Level) ?? StringResources.LookupString(494059425));
-            scout.SetHeading(Conversions.GetDescription((Enum)(ScoutRole)scout.Level) ?? StringResources.LookupString(494059425));
+            scout.SetLabel(Conversions.GetDescription((ScoutRoles)scout.Level) ?? StringResources.LookupString(494059425));
+            scout.SetHeading(Conversions.GetDescription((ScoutRole)scout.Level) ?? StringResources.LookupString(494059425));
         }
     }
 
@@ -509,8 +509,8 @@ public sealed partial class MainForm2 : Form {
             // The footer is the first character of the notes, or '\0' when they are empty. The
             // title set from GetName is replaced by the description on the next line.
             physio.SetFooter(Enumerable.FirstOrDefault<char>(physio.GetNotes()).ToString());
-            physio.SetTitle(Conversions.GetDescription((Enum)(PhysioRoles)physio.Rank) ?? StringResources.LookupString(494059425));
-            physio.SetSummary(Conversions.GetDescription((Enum)(PhysioSpecialty)physio.Rank) ?? StringResources.LookupString(494059425));
+            physio.SetTitle(Conversions.GetDescription((PhysioRoles)physio.Rank) ?? StringResources.LookupString(494059425));
+            physio.SetSummary(Conversions.GetDescription((PhysioSpecialty)physio.Rank) ?? StringResources.LookupString(494059425));
         }
     }
 
@@ -541,7 +541,7 @@ public sealed partial class MainForm2 : Form {
                 // LinkedPlayerIndex is a position in People, not an id, and -1 means no
                 // linked player. The MemberId slots below are matched by predicate instead.
                 if (context.Team.LinkedPlayerIndex != -1) {
-                    context.Team.LinkedPlayerName = this.People[(int)context.Team.LinkedPlayerIndex].FullName;
+                    context.Team.LinkedPlayerName = this.People[context.Team.LinkedPlayerIndex].FullName;
                 }
                 if (context.Team.MemberId1 != -1) {
                     if (member1Match == null) {
@@ -679,7 +679,7 @@ public sealed partial class MainForm2 : Form {
     private void LinkClubStaffGrounds() {
         foreach (ClubStaffRecord staff in this.ClubStaffRecords) {
             if (staff.GroundIndex != -1) {
-                staff.AssignedGround = this.Grounds[(int)staff.GroundIndex];
+                staff.AssignedGround = this.Grounds[staff.GroundIndex];
             }
         }
     }
