@@ -338,13 +338,13 @@ public sealed partial class MainForm2 : Form
 		// A single counter runs across both loops, so the reported value climbs from 0 to clubs
 		// plus players. That matches the progress bar Maximum set in StartReleaseAll; for example 40
 		// clubs and 900 players give values 0 to 939 against a Maximum of 940.
-		int num = 0;
-		foreach (ClubRecord item in ClubSides)
+		int visited = 0;
+		foreach (ClubRecord club in ClubSides)
 		{
-			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016868) + num);
+			(sender as BackgroundWorker).ReportProgress(visited, StringResources.LookupString(494016868) + visited);
 			// The list is iterated through a ToList copy because the loop body removes from and
 			// adds to dde. Enumerating dde directly while changing it would throw.
-			foreach (short code in item.dde.ToList<short>())
+			foreach (short code in club.dde.ToList<short>())
 			{
 				// Each occupied slot is swapped for a -1 entry rather than just removed, so dde
 				// keeps its original count. For example {12, -1, 7} becomes {-1, -1, -1}. Entries
@@ -354,31 +354,31 @@ public sealed partial class MainForm2 : Form
 					// Remove takes out the first entry equal to code. Duplicate codes are still
 					// handled, because each copy is a separate item in the snapshot and each one
 					// triggers its own Remove and Add.
-					item.dde.Remove(code);
-					item.dde.Add((short)-1);
+					club.dde.Remove(code);
+					club.dde.Add((short)-1);
 				}
 			}
 			// The club's ddd count is reset to zero once its list holds only -1 entries.
-			item.ddd = Convert.ToByte(0);
-			num++;
+			club.ddd = Convert.ToByte(0);
+			visited++;
 		}
 		// The second pass continues from the club count, so the progress value keeps rising
 		// instead of restarting at zero.
-		foreach (Player item2 in Players)
+		foreach (Player player in Players)
 		{
-			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016858) + num);
+			(sender as BackgroundWorker).ReportProgress(visited, StringResources.LookupString(494016858) + visited);
 			// djr is the value that ClubCodeFilter compares with ClubRecord.dce. Setting it to -1
 			// detaches the player from any club with a positive dce, which is the only kind
 			// HasClubId accepts.
-			item2.djr = -1;
-			item2.ClubName = string.Empty;
+			player.djr = -1;
+			player.ClubName = string.Empty;
 			// Both YearDay fields go back to day 1 of 1900, which is used here as the empty value
 			// rather than null.
-			item2.djt = new YearDay(1, 1900);
-			item2.djv = new YearDay(1, 1900);
-			item2.djw = 0;
-			item2.djx = 0;
-			num++;
+			player.djt = new YearDay(1, 1900);
+			player.djv = new YearDay(1, 1900);
+			player.djw = 0;
+			player.djx = 0;
+			visited++;
 		}
 	}
 

@@ -515,7 +515,7 @@ public sealed partial class MainForm2 : Form {
     }
 
     /// <summary>
-    /// Fills in names and status text on each staff row and splits Clubs into two lists by
+    /// Fills in names and status text on each club row and splits Clubs into two lists by
     /// Category. It reads Player.FullName, so LinkPersonNames must have run first.
     /// </summary>
     private void LinkClubs() {
@@ -631,8 +631,8 @@ public sealed partial class MainForm2 : Form {
                         context.Team.StatusText = StringResources.LookupString(494069638);
                         break;
                 }
-                // Category 0 goes to the secondary list and every other category to the tertiary
-                // list. Each row lands in exactly one of them.
+                // Category 0 goes to ClubSides and every other category to NationalSides, the
+                // national sides. Each row lands in exactly one of them.
                 if (context.Team.Category == 0) {
                     this.ClubSides.Add(context.Team);
                 }
@@ -644,7 +644,7 @@ public sealed partial class MainForm2 : Form {
     }
 
     /// <summary>
-    /// The parent is looked up only among tertiary rows, so LinkClubs must run first to
+    /// The parent is looked up only among NationalSides, so LinkClubs must run first to
     /// fill that list.
     /// </summary>
     private void LinkParentNations() {

@@ -273,7 +273,7 @@ public sealed partial class MainForm2 : Form
 	public CityEditorForm AddClubWindow;
 	public SettingsForm SettingsWindow;
 	ProgressForm progressWindow;
-	ProgressForm secondarySortState;
+	ProgressForm secondProgressWindow;
 	OptionsForm playerOptions;
 	OptionsForm staffOptions;
 	/// <summary>

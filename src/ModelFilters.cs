@@ -37,7 +37,7 @@ public static class ModelFilters
         }
     }
 
-    /// <summary>The clubs of the first list.</summary>
+    /// <summary>The clubs of the club list.</summary>
     public sealed class ClubTextFilter : ShownTextFilter
     {
         public ClubTextFilter(string text) : base(text) { }
@@ -49,7 +49,7 @@ public static class ModelFilters
         }
     }
 
-    /// <summary>The other sides of the fourth list.</summary>
+    /// <summary>The national sides of the nation list.</summary>
     public sealed class NationTextFilter : ShownTextFilter
     {
         public NationTextFilter(string text) : base(text) { }
@@ -61,7 +61,7 @@ public static class ModelFilters
         }
     }
 
-    /// <summary>The competitions of the third list.</summary>
+    /// <summary>The officials of the official list.</summary>
     public sealed class OfficialTextFilter : ShownTextFilter
     {
         public OfficialTextFilter(string text) : base(text) { }
@@ -73,7 +73,7 @@ public static class ModelFilters
         }
     }
 
-    /// <summary>The players of the fifth list.</summary>
+    /// <summary>The players of the player list.</summary>
     public sealed class PlayerTextFilter : ShownTextFilter
     {
         public PlayerTextFilter(string text) : base(text) { }
@@ -85,7 +85,7 @@ public static class ModelFilters
         }
     }
 
-    /// <summary>The staff of the history list; a person without a coach record shows no coaching type.</summary>
+    /// <summary>The staff of the staff list; a person without a coach record shows no coaching type.</summary>
     public sealed class StaffTextFilter : ShownTextFilter
     {
         public StaffTextFilter(string text) : base(text) { }
@@ -108,7 +108,7 @@ public static class ModelFilters
     }
 
     /// <summary>
-    /// The staff of the history list: picture id, age, name, nation and club, the two abilities,
+    /// The staff of the staff list: picture id, age, name, nation and club, the two abilities,
     /// the three reputations and the wage. A person's abilities come from his staff Badge (0 without
     /// one) and his reputations from his actor data, which only players have, so the reputation
     /// ranges apply to players alone.
@@ -152,7 +152,7 @@ public static class ModelFilters
     }
 
     /// <summary>
-    /// The players of the fifth list: everything the history filter checks, with the abilities the
+    /// The players of the player list: everything the staff filter checks, with the abilities the
     /// player took from his actor data, then the value, a lowest rating for one position (the
     /// twelfth and thirteenth are never chosen) or for the best position, and a lowest rating for
     /// the left or the right foot. A lowest rating of 0 lets every player through.
