@@ -10,7 +10,7 @@ public sealed partial class MainForm2 : Form
 	
 		MainGroupBox = new RoundedGroupBoxesVB.RoundedGroupBox();
 		SectionListView = new ListView();
-		ArchiveNameHeader = new ColumnHeader();
+		SectionHeader = new ColumnHeader();
 		ListViewItem panelItem1;
 		string[] panelItem1Text = { StringResources.LookupString(494073735) };
 		panelItem1 = new ListViewItem(panelItem1Text, - 1, Color.Empty, Color.Empty, new Font(StringResources.LookupString(494046403), 9.75F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0)));
@@ -42,7 +42,7 @@ public sealed partial class MainForm2 : Form
 		logItem1 = new ListViewItem(StringResources.LookupString(494047401), StringResources.LookupString(494046432));
 		logItem2 = new ListViewItem(StringResources.LookupString(494073736), StringResources.LookupString(494046363));
 		logItem3 = new ListViewItem(StringResources.LookupString(494073848), StringResources.LookupString(494044043));
-		NotesLabel = new Label();
+		FolderLabel = new Label();
 		StaffEditorListView = new ListView();
 		StaffEditorHeader = new ColumnHeader();
 		ListViewItem debugItem1;
@@ -69,7 +69,7 @@ public sealed partial class MainForm2 : Form
 		ListViewItem warningItem;
 		warningItem = new ListViewItem(StringResources.LookupString(494047401), StringResources.LookupString(494046327));
 		DataListView = new ListView();
-		ArchiveDateHeader = new ColumnHeader();
+		DataHeader = new ColumnHeader();
 		ListViewItem listItem1;
 		ListViewItem listItem2;
 		ListViewItem listItem3;
@@ -170,7 +170,7 @@ public sealed partial class MainForm2 : Form
 		ReportLabel15 = new Label();
 		ReportLabel16 = new Label();
 		TabClubs = new TabPage();
-		VersionLabel = new Label();
+		ClubsTitleLabel = new Label();
 		ClubSearchBox = new TextBox();
 		ClubSearchButton = new Button();
 		ClubList = new BrightIdeasSoftware.FastObjectListView();
@@ -180,7 +180,7 @@ public sealed partial class MainForm2 : Form
 		ClubStatusColumn = new BrightIdeasSoftware.OLVColumn();
 		ClubLinkedPlayerColumn = new BrightIdeasSoftware.OLVColumn();
 		TabGrounds = new TabPage();
-		BuildLabel = new Label();
+		GroundsTitleLabel = new Label();
 		GroundList = new BrightIdeasSoftware.FastObjectListView();
 		GroundNameColumn = new BrightIdeasSoftware.OLVColumn();
 		GroundCodeColumn = new BrightIdeasSoftware.OLVColumn();
@@ -188,7 +188,7 @@ public sealed partial class MainForm2 : Form
 		GroundSearchBox = new TextBox();
 		GroundSearchButton = new Button();
 		TabOfficials = new TabPage();
-		AuthorLabel = new Label();
+		OfficialsTitleLabel = new Label();
 		OfficialList = new BrightIdeasSoftware.FastObjectListView();
 		OfficialNameColumn = new BrightIdeasSoftware.OLVColumn();
 		OfficialCodeColumn = new BrightIdeasSoftware.OLVColumn();
@@ -197,7 +197,7 @@ public sealed partial class MainForm2 : Form
 		OfficialSearchBox = new TextBox();
 		OfficialSearchButton = new Button();
 		TabNations = new TabPage();
-		LicenseLabel = new Label();
+		NationsTitleLabel = new Label();
 		NationList = new BrightIdeasSoftware.FastObjectListView();
 		NationNameColumn = new BrightIdeasSoftware.OLVColumn();
 		NationCodeColumn = new BrightIdeasSoftware.OLVColumn();
@@ -207,7 +207,7 @@ public sealed partial class MainForm2 : Form
 		NationSearchButton = new Button();
 		TabPlayers = new TabPage();
 		PlayerCountLabel = new Label();
-		PathLabel = new Label();
+		PlayersTitleLabel = new Label();
 		PlayerList = new BrightIdeasSoftware.FastObjectListView();
 		PlayerPictureIdColumn = new BrightIdeasSoftware.OLVColumn();
 		PlayerNameColumn = new BrightIdeasSoftware.OLVColumn();
@@ -228,7 +228,7 @@ public sealed partial class MainForm2 : Form
 		StaffCoachingTypeColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffSearchBox = new TextBox();
 		StaffOptionsButton = new Button();
-		CountLabel = new Label();
+		StaffTitleLabel = new Label();
 		TabAbout = new TabPage();
 		SizeLabel = new Label();
 		TabStatus = new TabPage();
@@ -302,7 +302,7 @@ public sealed partial class MainForm2 : Form
 			ref var withBlock1 = ref SectionListView;
 			withBlock1.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock1.BorderStyle = BorderStyle.None;
-			withBlock1.Columns.AddRange(new ColumnHeader[] {ArchiveNameHeader});
+			withBlock1.Columns.AddRange(new ColumnHeader[] {SectionHeader});
 			withBlock1.Font = new Font(StringResources.LookupString(494046403), 9.75F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock1.FullRowSelect = true;
 			withBlock1.HeaderStyle = ColumnHeaderStyle.None;
@@ -320,7 +320,7 @@ public sealed partial class MainForm2 : Form
 			withBlock1.SelectedIndexChanged +=OnPanelSelectionChanged;
 		}
 		{
-			ref var withBlock2 = ref ArchiveNameHeader;
+			ref var withBlock2 = ref SectionHeader;
 			withBlock2.Text = string.Empty;
 			withBlock2.Width = 205;
 		}
@@ -416,7 +416,7 @@ public sealed partial class MainForm2 : Form
 			withBlock10.CaptionVisible = true;
 			withBlock10.Controls.Add(NationEditorListView);
 			withBlock10.Controls.Add(ClubEditorListView);
-			withBlock10.Controls.Add(NotesLabel);
+			withBlock10.Controls.Add(FolderLabel);
 			withBlock10.Controls.Add(StaffEditorListView);
 			withBlock10.Controls.Add(navigationTree);
 			withBlock10.Controls.Add(OfficialEditorListView);
@@ -511,7 +511,7 @@ public sealed partial class MainForm2 : Form
 			withBlock15.Width = 205;
 		}
 		{
-			ref var withBlock16 = ref NotesLabel;
+			ref var withBlock16 = ref FolderLabel;
 			withBlock16.AutoSize = true;
 			withBlock16.Font = new Font(StringResources.LookupString(494046403), 9F);
 			withBlock16.ForeColor = Color.Black;
@@ -604,7 +604,7 @@ public sealed partial class MainForm2 : Form
 			ref var withBlock22 = ref DataListView;
 			withBlock22.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock22.BorderStyle = BorderStyle.None;
-			withBlock22.Columns.AddRange(new ColumnHeader[] {ArchiveDateHeader});
+			withBlock22.Columns.AddRange(new ColumnHeader[] {DataHeader});
 			withBlock22.Font = new Font(StringResources.LookupString(494046403), 9.75F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock22.FullRowSelect = true;
 			withBlock22.HeaderStyle = ColumnHeaderStyle.None;
@@ -622,7 +622,7 @@ public sealed partial class MainForm2 : Form
 			withBlock22.SelectedIndexChanged +=ShowTabForSelection;
 		}
 		{
-			ref var withBlock23 = ref ArchiveDateHeader;
+			ref var withBlock23 = ref DataHeader;
 			withBlock23.Width = 205;
 		}
 		{
@@ -1455,7 +1455,7 @@ public sealed partial class MainForm2 : Form
 		{
 			ref var withBlock92 = ref TabClubs;
 			withBlock92.BackColor = Color.FromArgb(236, 240, 243);
-			withBlock92.Controls.Add(VersionLabel);
+			withBlock92.Controls.Add(ClubsTitleLabel);
 			withBlock92.Controls.Add(ClubSearchBox);
 			withBlock92.Controls.Add(ClubSearchButton);
 			withBlock92.Controls.Add(ClubList);
@@ -1467,7 +1467,7 @@ public sealed partial class MainForm2 : Form
 			withBlock92.Text = StringResources.LookupString(494014045);
 		}
 		{
-			ref var withBlock93 = ref VersionLabel;
+			ref var withBlock93 = ref ClubsTitleLabel;
 			withBlock93.AutoSize = true;
 			withBlock93.Font = new Font(StringResources.LookupString(494046403), 14.25F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock93.ForeColor = Color.FromArgb(153, 153, 153);
@@ -1584,7 +1584,7 @@ public sealed partial class MainForm2 : Form
 		{
 			ref var withBlock102 = ref TabGrounds;
 			withBlock102.BackColor = Color.FromArgb(236, 240, 243);
-			withBlock102.Controls.Add(BuildLabel);
+			withBlock102.Controls.Add(GroundsTitleLabel);
 			withBlock102.Controls.Add(GroundList);
 			withBlock102.Controls.Add(GroundSearchBox);
 			withBlock102.Controls.Add(GroundSearchButton);
@@ -1596,7 +1596,7 @@ public sealed partial class MainForm2 : Form
 			withBlock102.Text = StringResources.LookupString(494013917);
 		}
 		{
-			ref var withBlock103 = ref BuildLabel;
+			ref var withBlock103 = ref GroundsTitleLabel;
 			withBlock103.AutoSize = true;
 			withBlock103.Font = new Font(StringResources.LookupString(494046403), 14.25F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock103.ForeColor = Color.FromArgb(153, 153, 153);
@@ -1684,7 +1684,7 @@ public sealed partial class MainForm2 : Form
 		{
 			ref var withBlock110 = ref TabOfficials;
 			withBlock110.BackColor = Color.FromArgb(236, 240, 243);
-			withBlock110.Controls.Add(AuthorLabel);
+			withBlock110.Controls.Add(OfficialsTitleLabel);
 			withBlock110.Controls.Add(OfficialList);
 			withBlock110.Controls.Add(OfficialSearchBox);
 			withBlock110.Controls.Add(OfficialSearchButton);
@@ -1695,7 +1695,7 @@ public sealed partial class MainForm2 : Form
 			withBlock110.Text = StringResources.LookupString(494013587);
 		}
 		{
-			ref var withBlock111 = ref AuthorLabel;
+			ref var withBlock111 = ref OfficialsTitleLabel;
 			withBlock111.AutoSize = true;
 			withBlock111.Font = new Font(StringResources.LookupString(494046403), 14.25F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock111.ForeColor = Color.FromArgb(153, 153, 153);
@@ -1791,7 +1791,7 @@ public sealed partial class MainForm2 : Form
 		{
 			ref var withBlock119 = ref TabNations;
 			withBlock119.BackColor = Color.FromArgb(236, 240, 243);
-			withBlock119.Controls.Add(LicenseLabel);
+			withBlock119.Controls.Add(NationsTitleLabel);
 			withBlock119.Controls.Add(NationList);
 			withBlock119.Controls.Add(NationSearchBox);
 			withBlock119.Controls.Add(NationSearchButton);
@@ -1802,7 +1802,7 @@ public sealed partial class MainForm2 : Form
 			withBlock119.Text = StringResources.LookupString(494013519);
 		}
 		{
-			ref var withBlock120 = ref LicenseLabel;
+			ref var withBlock120 = ref NationsTitleLabel;
 			withBlock120.AutoSize = true;
 			withBlock120.Font = new Font(StringResources.LookupString(494046403), 14.25F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock120.ForeColor = Color.FromArgb(153, 153, 153);
@@ -1901,7 +1901,7 @@ public sealed partial class MainForm2 : Form
 			ref var withBlock128 = ref TabPlayers;
 			withBlock128.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock128.Controls.Add(PlayerCountLabel);
-			withBlock128.Controls.Add(PathLabel);
+			withBlock128.Controls.Add(PlayersTitleLabel);
 			withBlock128.Controls.Add(PlayerList);
 			withBlock128.Controls.Add(PlayerSearchBox);
 			withBlock128.Controls.Add(PlayerOptionsButton);
@@ -1924,7 +1924,7 @@ public sealed partial class MainForm2 : Form
 			withBlock129.TextAlign = ContentAlignment.MiddleCenter;
 		}
 		{
-			ref var withBlock130 = ref PathLabel;
+			ref var withBlock130 = ref PlayersTitleLabel;
 			withBlock130.AutoSize = true;
 			withBlock130.Font = new Font(StringResources.LookupString(494046403), 14.25F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock130.ForeColor = Color.FromArgb(153, 153, 153);
@@ -2045,7 +2045,7 @@ public sealed partial class MainForm2 : Form
 			withBlock141.Controls.Add(StaffList);
 			withBlock141.Controls.Add(StaffSearchBox);
 			withBlock141.Controls.Add(StaffOptionsButton);
-			withBlock141.Controls.Add(CountLabel);
+			withBlock141.Controls.Add(StaffTitleLabel);
 			withBlock141.Location = new Point(4, 22);
 			withBlock141.Name = StringResources.LookupString(494011048);
 			withBlock141.Size = new Size(714, 698);
@@ -2161,7 +2161,7 @@ public sealed partial class MainForm2 : Form
 			withBlock150.Click +=ShowStaffOptionsMenu;
 		}
 		{
-			ref var withBlock151 = ref CountLabel;
+			ref var withBlock151 = ref StaffTitleLabel;
 			withBlock151.AutoSize = true;
 			withBlock151.Font = new Font(StringResources.LookupString(494046403), 14.25F, FontStyle.Regular, GraphicsUnit.Point,  System.Convert.ToByte(0));
 			withBlock151.ForeColor = Color.FromArgb(153, 153, 153);

@@ -294,7 +294,7 @@ public sealed partial class MainForm2 : Form {
             MessageDialog.ShowAnimated(e.Error.Message, this.resourceManager.GetString(StringResources.LookupString(494060294), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.Fade);
             return;
         }
-        this.NotesLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010434), this.culture) + this.FolderName;
+        this.FolderLabel.Text = this.resourceManager.GetString(StringResources.LookupString(494010434), this.culture) + this.FolderName;
         MessageDialog.ShowAnimated(this.resourceManager.GetString(StringResources.LookupString(494012348), this.culture), this.resourceManager.GetString(StringResources.LookupString(494045300), this.culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
     }
 

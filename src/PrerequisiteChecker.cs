@@ -21,13 +21,13 @@ public sealed class PrerequisiteChecker : ILocalizedTextMatcher
         /// all missing names, hides progressForm and returns false; the caller still owns and
         /// closes the form.
         /// </summary>
-        public bool TryTranslate(string startingFilesPath, ResourceManager testResourceManager, System.Globalization.CultureInfo culture, ProgressForm progressForm)
+        public bool TryTranslate(string startingFilesPath, ResourceManager resourceManager, System.Globalization.CultureInfo culture, ProgressForm progressForm)
         {
-                List<string> @strMissingFiles = new List<string>();
+                List<string> strMissingFiles = new List<string>();
 
                 // This notice is shown before any check runs, so it appears even when every file
                 // is present.
-                MessageDialog.ShowAnimated(testResourceManager.GetString(StringResources.LookupString(494070966), culture), testResourceManager.GetString(StringResources.LookupString(494070933), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
+                MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494070966), culture), resourceManager.GetString(StringResources.LookupString(494070933), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.FadeIn);
 
                 // The path is formed by plain concatenation, so each looked-up file name starts
                 // with its own directory separator.
@@ -36,31 +36,31 @@ public sealed class PrerequisiteChecker : ILocalizedTextMatcher
                 {
                     // The user sees the localized display name from the resource, not the file
                     // path that was probed.
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494071039), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494071039), culture));
                 }
 
                 bool booCheckHighroll = this.FileExists(startingFilesPath + StringResources.LookupString(494070999));
                 if (!booCheckHighroll)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494070983), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494070983), culture));
                 }
 
                 bool booCheckEnvelope = this.FileExists(startingFilesPath + StringResources.LookupString(494070844));
                 if (!booCheckEnvelope)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494070828), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494070828), culture));
                 }
 
                 bool booCheckIcon = this.FileExists(startingFilesPath + StringResources.LookupString(494070789));
                 if (!booCheckIcon)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494070896), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494070896), culture));
                 }
 
                 bool booCheckWave = this.FileExists(startingFilesPath + StringResources.LookupString(494070868));
                 if (!booCheckWave)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494070861), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494070861), culture));
                 }
 
                 // Each image is checked in five formats (PNG, BMP, JPEG, GIF, TIF), and every one
@@ -68,61 +68,61 @@ public sealed class PrerequisiteChecker : ILocalizedTextMatcher
                 bool booCheckLogPNG = this.FileExists(startingFilesPath + StringResources.LookupString(494068666));
                 if (!booCheckLogPNG)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068628), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068628), culture));
                 }
 
                 bool booCheckLogBMP = this.FileExists(startingFilesPath + StringResources.LookupString(494068623));
                 if (!booCheckLogBMP)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068708), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068708), culture));
                 }
 
                 bool booCheckLogJPEG = this.FileExists(startingFilesPath + StringResources.LookupString(494068696));
                 if (!booCheckLogJPEG)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068682), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068682), culture));
                 }
 
                 bool booCheckLogGIF = this.FileExists(startingFilesPath + StringResources.LookupString(494068525));
                 if (!booCheckLogGIF)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068510), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068510), culture));
                 }
 
                 bool booCheckLogTIF = this.FileExists(startingFilesPath + StringResources.LookupString(494068593));
                 if (!booCheckLogTIF)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068587), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068587), culture));
                 }
 
                 bool booCheckMapPNG = this.FileExists(startingFilesPath + StringResources.LookupString(494068555));
                 if (!booCheckMapPNG)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068388), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068388), culture));
                 }
 
                 bool booCheckMapBMP = this.FileExists(startingFilesPath + StringResources.LookupString(494068382));
                 if (!booCheckMapBMP)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068471), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068471), culture));
                 }
 
                 bool booCheckMapJPEG = this.FileExists(startingFilesPath + StringResources.LookupString(494068459));
                 if (!booCheckMapJPEG)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068419), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068419), culture));
                 }
 
                 bool booCheckMapGIF = this.FileExists(startingFilesPath + StringResources.LookupString(494068262));
                 if (!booCheckMapGIF)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068254), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068254), culture));
                 }
 
                 bool booCheckMapTIF = this.FileExists(startingFilesPath + StringResources.LookupString(494068349));
                 if (!booCheckMapTIF)
                 {
-                    strMissingFiles.Add(testResourceManager.GetString(StringResources.LookupString(494068333), culture));
+                    strMissingFiles.Add(resourceManager.GetString(StringResources.LookupString(494068333), culture));
                 }
 
                 // Names are joined one per line; with three missing files the message body has
@@ -135,7 +135,7 @@ public sealed class PrerequisiteChecker : ILocalizedTextMatcher
                 // can be listed yet not fail.
                 if (!booCheckBlue | !booCheckHighroll | !booCheckEnvelope | !booCheckIcon | !booCheckWave | !booCheckLogPNG | !booCheckLogBMP | !booCheckLogJPEG | !booCheckLogGIF | !booCheckLogTIF | !booCheckMapBMP | !booCheckMapJPEG | !booCheckMapGIF | !booCheckMapPNG | !booCheckMapTIF)
                 {
-                    MessageDialog.ShowAnimated(testResourceManager.GetString(StringResources.LookupString(494068314), culture) + Environment.NewLine + strMissingFilesList, testResourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.FadeIn);
+                    MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494068314), culture) + Environment.NewLine + strMissingFilesList, resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.Ok, MessageDialog.IconKind.Error, MessageDialog.AnimationKind.FadeIn);
                     progressForm.Hide();
                     return false;
                 }
