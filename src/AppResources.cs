@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 /// <summary>
 /// Dialog that adds a first, second or common name. The kind list holds the three captions the
-/// main window's ApplyResult tells the kinds apart by. The new name and its name record get the
-/// ids that follow the main window's loaded lists, and ApplyResult writes them to the files. This
+/// main window's ApplyAddedName tells the kinds apart by. The new name and its name record get the
+/// ids that follow the main window's loaded lists, and ApplyAddedName writes them to the files. This
 /// class's assembly also holds the resource set the windows read their texts from.
 /// </summary>
 public sealed class AppResources : Form
@@ -65,7 +65,7 @@ public sealed class AppResources : Form
 				result.SetFooter(new AccountRecord { NameId = name.GetId(), Id = (short)mainForm.CommonNameRecords.Count });
 				break;
 		}
-		mainForm.ApplyResult(result);
+		mainForm.ApplyAddedName(result);
 		Close();
 	}
 

@@ -8,7 +8,7 @@ using FMM17PreEd.Models.FMMPEObjects;
 /// Dialog that adds a club together with its city and its ground header. The city is placed at
 /// the coordinates of a known city location picked from the main window's list, the header points
 /// at the new city, and the club at the header and at the nation picked for it. Each record gets
-/// the id after the highest one the main window passes in, and the main window's ApplyPackage
+/// the id after the highest one the main window passes in, and the main window's ApplyAddedClub
 /// appends them to the files.
 /// </summary>
 public sealed class CityEditorForm : Form
@@ -177,7 +177,7 @@ public sealed class CityEditorForm : Form
 		package.SetIndex(city);
 		package.SetRecord(header);
 		package.SetEntry(club);
-		mainForm.ApplyPackage(package);
+		mainForm.ApplyAddedClub(package);
 		Close();
 	}
 

@@ -638,7 +638,7 @@ public sealed partial class MainForm : Form {
         this.currentBatch = newrecord;
         MainForm2 winningForm2 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         // The batch is handed to the editor window found by name, like in the constructor.
-        winningForm2.ApplySlot(currentBatch);
+        winningForm2.ApplyAddedPlayer(currentBatch);
 
         // This is set only after the editor has accepted the batch. The click handler uses it to
         // decide whether to close.

@@ -438,7 +438,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	public void ApplyResult(ResultContainer result)
+	public void ApplyAddedName(ResultContainer result)
 	{
 		int position = NameStore.AppendRecord(SelectedFolder, result.GetRoster());
 		if (result.GetCaption() == StringResources.LookupString(494049802))
@@ -467,7 +467,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	public void ApplySlot(SlotEntry slot)
+	public void ApplyAddedPlayer(SlotEntry slot)
 	{
 		SaveData();
 		PersonStore.AppendRecord(SelectedFolder, slot.GetProfile());
@@ -481,11 +481,11 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		NationSearchBox.Text = string.Empty;
 		this.BindListViews();
 		ConfigureColumnGetters();
-		this.FilterClubs((object)null, (System.EventArgs)null);
-		this.FilterOfficials((object)null, (System.EventArgs)null);
-		this.FilterNations((object)null, (System.EventArgs)null);
-		this.FilterPlayers((object)null, (System.EventArgs)null);
-		this.FilterStaff((object)null, (System.EventArgs)null);
+		this.FilterClubs(null, null);
+		this.FilterOfficials(null, null);
+		this.FilterNations(null, null);
+		this.FilterPlayers(null, null);
+		this.FilterStaff(null, null);
 		this.LoadClubs();
 		this.LoadPeople();
 		this.LoadDivisions();
@@ -507,7 +507,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		dataLoaded = true;
 	}
 	
-	public void ApplyPendingRecords()
+	public void ApplyAddedStaff()
 	{
 		SaveData();
 		PlayerRegistrationForm registrationForm = (PlayerRegistrationForm)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494061715)];
@@ -548,7 +548,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.BindListViews();
 	}
 	
-	public void ApplyPackage(PackageSet package)
+	public void ApplyAddedClub(PackageSet package)
 	{
 		SaveData();
 		CityStore.AppendRecord(SelectedFolder, package.GetTally());
@@ -581,7 +581,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		reader.Close();
 		System.IO.FileStream writeStream = System.IO.File.OpenWrite(SelectedFolder + StringResources.LookupString(494070914));
 		System.IO.BinaryWriter writer = new System.IO.BinaryWriter(writeStream);
-		writer.BaseStream.Position = (long)countPosition;
+		writer.BaseStream.Position = countPosition;
 		writer.Write((short)(count + 1));
 		writer.BaseStream.Position = writer.BaseStream.Length;
 		writer.Write(record.Stage);
@@ -592,7 +592,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		RefreshViews();
 	}
 	
-	public void AddRankRecord(short id, byte level)
+	public void AddScoutRecord(short id, byte level)
 	{
 		SaveData();
 		RankRecord record = new RankRecord(id, level, 0);
@@ -604,7 +604,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		reader.Close();
 		System.IO.FileStream writeStream = System.IO.File.OpenWrite(SelectedFolder + MessageStrings.Label13);
 		System.IO.BinaryWriter writer = new System.IO.BinaryWriter(writeStream);
-		writer.BaseStream.Position = (long)countPosition;
+		writer.BaseStream.Position = countPosition;
 		writer.Write((short)(count + 1));
 		writer.BaseStream.Position = writer.BaseStream.Length;
 		writer.Write(record.Id);
@@ -614,7 +614,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		RefreshViews();
 	}
 	
-	public void AddTeamRecord(short code, byte rank)
+	public void AddPhysioRecord(short code, byte rank)
 	{
 		SaveData();
 		TeamRecord record = new TeamRecord(code, rank, 0);
@@ -626,7 +626,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		reader.Close();
 		System.IO.FileStream writeStream = System.IO.File.OpenWrite(SelectedFolder + MessageStrings.Label12);
 		System.IO.BinaryWriter writer = new System.IO.BinaryWriter(writeStream);
-		writer.BaseStream.Position = (long)countPosition;
+		writer.BaseStream.Position = countPosition;
 		writer.Write((short)(count + 1));
 		writer.BaseStream.Position = writer.BaseStream.Length;
 		writer.Write(record.Code);

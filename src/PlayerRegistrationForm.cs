@@ -9,7 +9,7 @@ using static StaffEnums;
 /// Dialog that adds a member of staff: the person, his staff Badge and, by his role, a scout
 /// (RankRecord), physio (TeamRecord) or coach (CoachRecord) record. Each new record gets the id
 /// after the highest one the main window passes in. The records go into pendingRecords, from
-/// which the main window's ApplyPendingRecords appends them to the files; it finds this window
+/// which the main window's ApplyAddedStaff appends them to the files; it finds this window
 /// by its name, so it must still be open then.
 /// </summary>
 public sealed class PlayerRegistrationForm : Form
@@ -139,7 +139,7 @@ public sealed class PlayerRegistrationForm : Form
 			record.SetActive(true);
 		}
 		pendingRecords = new List<SaveState> { record };
-		((MainForm2)owner).ApplyPendingRecords();
+		((MainForm2)owner).ApplyAddedStaff();
 		MessageDialog.ShowAnimated(resources.GetString("Success_PC1", culture), resources.GetString("Info_PC1", culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 		Close();
 	}

@@ -2504,7 +2504,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddl = id, (club, name) => club.den(name),
                           person => person.dkq, (person, value) => person.dkq = value,
-                          (form, id) => form.AddRankRecord(id, (byte)14));
+                          (form, id) => form.AddScoutRecord(id, (byte)14));
     }
 
     public void AssignScoutTwo(CodedLabel selection)
@@ -2513,7 +2513,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddm = id, (club, name) => club.deo(name),
                           person => person.dkq, (person, value) => person.dkq = value,
-                          (form, id) => form.AddRankRecord(id, (byte)14));
+                          (form, id) => form.AddScoutRecord(id, (byte)14));
     }
 
     public void AssignScoutThree(CodedLabel selection)
@@ -2522,7 +2522,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.ddn = id, (club, name) => club.dep(name),
                           person => person.dkq, (person, value) => person.dkq = value,
-                          (form, id) => form.AddRankRecord(id, (byte)14));
+                          (form, id) => form.AddScoutRecord(id, (byte)14));
     }
 
     /// <summary>
@@ -2534,7 +2534,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddo = id, (club, name) => club.deq(name),
                           person => person.dkr, (person, value) => person.dkr = value,
-                          (form, id) => form.AddTeamRecord(id, (byte)12));
+                          (form, id) => form.AddPhysioRecord(id, (byte)12));
     }
 
     private void AssignPhysioTwo(CodedLabel selection)
@@ -2543,7 +2543,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddp = id, (club, name) => club.der(name),
                           person => person.dkr, (person, value) => person.dkr = value,
-                          (form, id) => form.AddTeamRecord(id, (byte)12));
+                          (form, id) => form.AddPhysioRecord(id, (byte)12));
     }
 
     private void AssignPhysioThree(CodedLabel selection)
@@ -2552,7 +2552,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.ddq = id, (club, name) => club.des(name),
                           person => person.dkr, (person, value) => person.dkr = value,
-                          (form, id) => form.AddTeamRecord(id, (byte)12));
+                          (form, id) => form.AddPhysioRecord(id, (byte)12));
     }
 
     /// <summary>
