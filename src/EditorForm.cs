@@ -660,7 +660,7 @@ public sealed class EditorForm : Form
    private void EditorForm_FormClosed(object sender, FormClosedEventArgs e)
    {
       var mainForm = (MainForm2) Application.OpenForms[StringResources.LookupString(494045916)];
-      mainForm.CloseSlotPanel();
+      mainForm.CloseOfficialAndNationEditors();
    }
 
    //Tracks which header text boxes have been changed

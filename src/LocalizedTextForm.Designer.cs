@@ -310,7 +310,7 @@ public sealed partial class LocalizedTextForm : Form
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)
 	{
 		MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-		mainForm.ClosePlayerTextPanel();
+		mainForm.ClosePlayerEditor();
 	}
 
 	private void ValidateBirthDate(object sender, EventArgs e)

@@ -367,7 +367,7 @@ public sealed partial class MainForm2 : Form
 		foreach (Player player in Players)
 		{
 			(sender as BackgroundWorker).ReportProgress(visited, StringResources.LookupString(494016858) + visited);
-			// djr is the value that ClubCodeFilter compares with ClubRecord.dce. Setting it to -1
+			// djr is the value that PlayerClubContext compares with ClubRecord.dce. Setting it to -1
 			// detaches the player from any club with a positive dce, which is the only kind
 			// HasClubId accepts.
 			player.djr = -1;
@@ -942,7 +942,7 @@ public sealed partial class MainForm2 : Form
 
 	private sealed class OfficialClickState
 	{
-		public CharacterData Fixture;
+		public CharacterData Official;
 
 		/// <summary>
 		/// Matches the record whose Name equals the clicked row's Name, so the first record of that
@@ -950,7 +950,7 @@ public sealed partial class MainForm2 : Form
 		/// </summary>
 		public bool Matches(CharacterData item)
 		{
-			return item.Name == Fixture.Name;
+			return item.Name == Official.Name;
 		}
 	}
 
@@ -968,7 +968,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class ClubCodeFilter
+	private sealed class PlayerClubContext
 	{
 		public Player Player;
 
@@ -982,7 +982,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class MemberNameUpdateState
+	private sealed class StaffClubContext
 	{
 		public Player Player;
 

@@ -22,13 +22,13 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 
 	void OnPlayerCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
 	{
-		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
+		if (e.ClickCount == 2 & e.Column != null)
 		{
 			bool isLinked;
 			ClubRecord playerClub;
 			System.Func<ClubRecord, bool> clubMatcher = null;
 			MainForm2.PlayerClickState state = new MainForm2.PlayerClickState();
-			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
+			state.Player = (Player)e.Model;
 			SectionListView.Enabled = false;
 			System.Collections.Generic.List<ClubRecord> matchingClubs = new System.Collections.Generic.List<ClubRecord>();
 			foreach (ClubRecord club in Clubs)
@@ -72,10 +72,10 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	void OnStaffCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
 	{
-		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
+		if (e.ClickCount == 2 & e.Column != null)
 		{
 			MainForm2.StaffClickState state = new MainForm2.StaffClickState();
-			state.Player = (Player)((BrightIdeasSoftware.CellEventArgs)e).Model;
+			state.Player = (Player)e.Model;
 			SectionListView.Enabled = false;
 			staffEditor = new RegistrationForm(state.Player, Badges.Find(new System.Predicate<Badge>(state.Matches)), this.TopLevelControl);
 			staffEditor.TopLevel = false;
@@ -92,17 +92,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	void OnOfficialCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
 	{
-		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
+		if (e.ClickCount == 2 & e.Column != null)
 		{
 			MainForm2.OfficialClickState state = new MainForm2.OfficialClickState();
-			state.Fixture = (CharacterData)((BrightIdeasSoftware.CellEventArgs)e).Model;
+			state.Official = (CharacterData)e.Model;
 			SectionListView.Enabled = false;
-			officialEditor = new SlotEditForm(state.Fixture, Officials.Find(new System.Predicate<CharacterData>(state.Matches)), this.TopLevelControl);
+			officialEditor = new SlotEditForm(state.Official, Officials.Find(new System.Predicate<CharacterData>(state.Matches)), this.TopLevelControl);
 			officialEditor.TopLevel = false;
 			officialEditor.Parent = TabOfficials;
 			officialEditor.Show();
 			officialEditor.BringToFront();
-			ItemsGroupBox.Caption = state.Fixture.Name;
+			ItemsGroupBox.Caption = state.Official.Name;
 			DataListView.Visible = false;
 			DataListView.Location = new System.Drawing.Point(3, 256);
 			OfficialEditorListView.Location = new System.Drawing.Point(3, 28);
@@ -112,23 +112,23 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	void OnNationCellDoubleClick(object sender, BrightIdeasSoftware.CellClickEventArgs e)
 	{
-		if (((BrightIdeasSoftware.CellEventArgs)e).ClickCount == 2 & ((BrightIdeasSoftware.CellEventArgs)e).Column != null)
+		if (e.ClickCount == 2 & e.Column != null)
 		{
-			System.Predicate<HeaderRecord> competitionMatcher = null;
+			System.Predicate<HeaderRecord> headerMatcher = null;
 			MainForm2.NationClickState state = new MainForm2.NationClickState();
-			state.Team = (ClubRecord)((BrightIdeasSoftware.CellEventArgs)e).Model;
+			state.Team = (ClubRecord)e.Model;
 			if (!state.Team.ParentName.Contains(StringResources.LookupString(494045885)) & !state.Team.ParentName.Contains(StringResources.LookupString(494045858)) & !state.Team.ParentName.Contains(StringResources.LookupString(494045846)) & !state.Team.ParentName.Contains(StringResources.LookupString(494045825)) & !state.Team.ParentName.Contains(StringResources.LookupString(494012068)))
 			{
 				SectionListView.Enabled = false;
 				MainForm2 owner = this;
 				ClubRecord club = state.Team;
 				ClubStaffRecord staff = ClubStaffRecords[state.Team.StaffIndex];
-				System.Collections.Generic.List<HeaderRecord> competitions = HeaderRecords;
-				if (competitionMatcher == null)
+				System.Collections.Generic.List<HeaderRecord> headers = HeaderRecords;
+				if (headerMatcher == null)
 				{
-					competitionMatcher = new System.Predicate<HeaderRecord>(state.MatchesHeader);
+					headerMatcher = new System.Predicate<HeaderRecord>(state.MatchesHeader);
 				}
-				owner.nationEditor = new EditorForm(club, staff, competitions.Find(competitionMatcher), this.TopLevelControl);
+				owner.nationEditor = new EditorForm(club, staff, headers.Find(headerMatcher), this.TopLevelControl);
 				nationEditor.TopLevel = false;
 				nationEditor.Parent = TabNations;
 				nationEditor.Show();
@@ -142,7 +142,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		}
 	}
 	
-	public void ClosePlayerTextPanel()
+	public void ClosePlayerEditor()
 	{
 		SectionListView.Enabled = true;
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
@@ -152,48 +152,48 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		PlayerEditorListView.Location = new System.Drawing.Point(3, 256);
 	}
 	
-	public void CloseClubNamePanel()
+	public void CloseClubEditor()
 	{
 		SectionListView.Enabled = true;
-		System.Predicate<ClubRecord> teamMatcher;
-		MainForm2.ClubCodeFilter filter;
-		System.Predicate<ClubRecord> altMatcher;
-		MainForm2.MemberNameUpdateState updateState;
-		using (System.Collections.Generic.List<Player>.Enumerator summaryEnumerator = Players.GetEnumerator())
+		System.Predicate<ClubRecord> clubMatcher;
+		MainForm2.PlayerClubContext playerContext;
+		System.Predicate<ClubRecord> staffClubMatcher;
+		MainForm2.StaffClubContext staffContext;
+		using (System.Collections.Generic.List<Player>.Enumerator playerEnumerator = Players.GetEnumerator())
 		{
-			teamMatcher = null;
-			filter = new MainForm2.ClubCodeFilter();
-			while (summaryEnumerator.MoveNext())
+			clubMatcher = null;
+			playerContext = new MainForm2.PlayerClubContext();
+			while (playerEnumerator.MoveNext())
 			{
-				filter.Player = summaryEnumerator.Current;
-				if (filter.Player.ClubId != -1)
+				playerContext.Player = playerEnumerator.Current;
+				if (playerContext.Player.ClubId != -1)
 				{
-					Player player = filter.Player;
+					Player player = playerContext.Player;
 					System.Collections.Generic.List<ClubRecord> clubs = Clubs;
-					if (teamMatcher == null)
+					if (clubMatcher == null)
 					{
-						teamMatcher = new System.Predicate<ClubRecord>(filter.MatchesClubId);
+						clubMatcher = new System.Predicate<ClubRecord>(playerContext.MatchesClubId);
 					}
-					player.ClubName = clubs.Find(teamMatcher).Name;
+					player.ClubName = clubs.Find(clubMatcher).Name;
 				}
 			}
 		}
-		using (System.Collections.Generic.List<Player>.Enumerator detailEnumerator = Staff.GetEnumerator())
+		using (System.Collections.Generic.List<Player>.Enumerator staffEnumerator = Staff.GetEnumerator())
 		{
-			altMatcher = null;
-			updateState = new MainForm2.MemberNameUpdateState();
-			while (detailEnumerator.MoveNext())
+			staffClubMatcher = null;
+			staffContext = new MainForm2.StaffClubContext();
+			while (staffEnumerator.MoveNext())
 			{
-				updateState.Player = detailEnumerator.Current;
-				if (updateState.Player.ClubId != -1)
+				staffContext.Player = staffEnumerator.Current;
+				if (staffContext.Player.ClubId != -1)
 				{
-					Player detailPlayer = updateState.Player;
-					System.Collections.Generic.List<ClubRecord> detailClubs = Clubs;
-					if (altMatcher == null)
+					Player staffMember = staffContext.Player;
+					System.Collections.Generic.List<ClubRecord> staffClubs = Clubs;
+					if (staffClubMatcher == null)
 					{
-						altMatcher = new System.Predicate<ClubRecord>(updateState.MatchesClubIdAlt);
+						staffClubMatcher = new System.Predicate<ClubRecord>(staffContext.MatchesClubIdAlt);
 					}
-					detailPlayer.ClubName = detailClubs.Find(altMatcher).Name;
+					staffMember.ClubName = staffClubs.Find(staffClubMatcher).Name;
 				}
 			}
 		}
@@ -204,7 +204,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		ClubEditorListView.Location = new System.Drawing.Point(3, 256);
 	}
 	
-	public void CloseSlotPanel()
+	public void CloseOfficialAndNationEditors()
 	{
 		SectionListView.Enabled = true;
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
@@ -216,7 +216,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		NationEditorListView.Location = new System.Drawing.Point(3, 256);
 	}
 	
-	public void CloseRegistrationPanel()
+	public void CloseStaffEditor()
 	{
 		SectionListView.Enabled = true;
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);

@@ -181,7 +181,7 @@ public sealed class RegistrationForm : Form
 
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)
 	{
-		((MainForm2)owner).CloseRegistrationPanel();
+		((MainForm2)owner).CloseStaffEditor();
 	}
 
 	private void ValidateBirthDate(object sender, EventArgs e)

@@ -97,7 +97,7 @@ public sealed class SlotEditForm : Form
 
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)
 	{
-		((MainForm2)owner).CloseSlotPanel();
+		((MainForm2)owner).CloseOfficialAndNationEditors();
 	}
 
 	private void InitializeComponent()

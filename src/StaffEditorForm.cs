@@ -2562,7 +2562,7 @@ public sealed class StaffEditorForm : Form
     private void StaffEditorForm_FormClosed(object sender, FormClosedEventArgs e)
     {
         var mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-        mainForm.CloseClubNamePanel();
+        mainForm.CloseClubEditor();
     }
 
     private void chkRival_CheckedChanged(object sender, EventArgs e)
