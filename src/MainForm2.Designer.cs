@@ -455,7 +455,7 @@ public sealed partial class MainForm2 : Form
 			withBlock11.UseCompatibleStateImageBehavior = false;
 			withBlock11.View = View.Details;
 			withBlock11.Visible = false;
-			withBlock11.SelectedIndexChanged +=OnPlaceholderBClick;
+			withBlock11.SelectedIndexChanged +=OnNationEditorPageSelected;
 		}
 		{
 			ref var withBlock12 = ref NationEditorHeader;
@@ -594,7 +594,7 @@ public sealed partial class MainForm2 : Form
 			withBlock20.UseCompatibleStateImageBehavior = false;
 			withBlock20.View = View.Details;
 			withBlock20.Visible = false;
-			withBlock20.SelectedIndexChanged +=OnPlaceholderAClick;
+			withBlock20.SelectedIndexChanged +=OnOfficialEditorPageSelected;
 		}
 		{
 			ref var withBlock21 = ref OfficialEditorHeader;

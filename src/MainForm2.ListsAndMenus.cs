@@ -327,11 +327,11 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void OnPlaceholderAClick(object sender, EventArgs e)
+    private void OnOfficialEditorPageSelected(object sender, EventArgs e)
     {
     }
 
-    private void OnPlaceholderBClick(object sender, EventArgs e)
+    private void OnNationEditorPageSelected(object sender, EventArgs e)
     {
     }
 
