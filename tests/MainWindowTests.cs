@@ -67,7 +67,7 @@ public class MainWindowTests
             form = LoadedMainWindow(NewFolder());
         }
         using (form) {
-            // Players (the help item): born 1980 and 1981, so 36 and 35 at the reference date.
+            // Players (the player options item): born 1980 and 1981, so 36 and 35 at the reference date.
             Action<string, int, int> apply = (item, from, to) => Open<OptionsForm>(form, item, options => {
                 Field<NumericUpDown>(options, "nudBoundaryFrom").Value = from;
                 Field<NumericUpDown>(options, "nudBoundaryTo").Value = to;
@@ -80,7 +80,7 @@ public class MainWindowTests
             Open<OptionsForm>(form, "PlayerOptionsMenuItem", options => Field<Button>(options, "btnClearAll").PerformClick());
             Assert.Equal(S(494012171) + "2", Field<Label>(form, "PlayerCountLabel").Text);
 
-            // Staff (the about item): 34, 33, 32 and 31.
+            // Staff (the staff options item): 34, 33, 32 and 31.
             apply("StaffOptionsMenuItem", 33, 34);
             Assert.Equal(new[] { form.People[2], form.People[3] }, Shown(form, "StaffList"));
             Assert.Equal(S(494012258) + "2", Field<Label>(form, "StaffCountLabel").Text);
