@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 /// <summary>
 /// Dialog that adds a first, second or common name. The kind list holds the three captions the
-/// main window's ApplyResult tells the kinds apart by. The new name and its name record get the
-/// ids that follow the main window's loaded lists, and ApplyResult writes them to the files. This
+/// main window's ApplyAddedName tells the kinds apart by. The new name and its name record get the
+/// ids that follow the main window's loaded lists, and ApplyAddedName writes them to the files. This
 /// class's assembly also holds the resource set the windows read their texts from.
 /// </summary>
 public sealed class AppResources : Form
@@ -44,7 +44,7 @@ public sealed class AppResources : Form
 		MainForm2 mainForm = (MainForm2)owner;
 		// A name's id is its offset in the name table; the new one goes after the last name and
 		// its terminating zero.
-		NameEntry last = mainForm.PaymentRecords[mainForm.PaymentRecords.Count - 1];
+		NameEntry last = mainForm.Names[mainForm.Names.Count - 1];
 		NameEntry name = new NameEntry();
 		name.SetName(nameBox.Text);
 		name.SetOffset(last.GetOffset() + Encoding.GetEncoding(1252).GetByteCount(last.GetName()) + 1);
@@ -56,16 +56,16 @@ public sealed class AppResources : Form
 		switch (kindCombo.SelectedIndex)
 		{
 			case 0:
-				result.SetFirstNameRecord(new ContractRecord { NameId = name.GetOffset(), Id = (short)mainForm.ContractRecords.Count });
+				result.SetFirstNameRecord(new ContractRecord { NameId = name.GetOffset(), Id = (short)mainForm.FirstNameRecords.Count });
 				break;
 			case 1:
-				result.SetOption(new OptionalRecord { Offset = name.GetOffset(), Size = (short)mainForm.TransferRecords.Count });
+				result.SetOption(new OptionalRecord { Offset = name.GetOffset(), Size = (short)mainForm.SecondNameRecords.Count });
 				break;
 			case 2:
-				result.SetCommonNameRecord(new AccountRecord { NameId = name.GetOffset(), Id = (short)mainForm.AccountRecords.Count });
+				result.SetCommonNameRecord(new AccountRecord { NameId = name.GetOffset(), Id = (short)mainForm.CommonNameRecords.Count });
 				break;
 		}
-		mainForm.ApplyResult(result);
+		mainForm.ApplyAddedName(result);
 		Close();
 	}
 

@@ -8,7 +8,7 @@ using FMM17PreEd.Models.FMMPEObjects;
 /// Dialog that adds a club together with its city and its ground header. The city is placed at
 /// the coordinates of a known city location picked from the main window's list, the header points
 /// at the new city, and the club at the header and at the nation picked for it. Each record gets
-/// the id after the highest one the main window passes in, and the main window's ApplyPackage
+/// the id after the highest one the main window passes in, and the main window's ApplyAddedClub
 /// appends them to the files.
 /// </summary>
 public sealed class CityEditorForm : Form
@@ -125,7 +125,7 @@ public sealed class CityEditorForm : Form
 	{
 		MainForm2 mainForm = (MainForm2)owner;
 		TaggedCode nationCode = (TaggedCode)nationCombo.SelectedItem;
-		ClubRecord nation = mainForm.AssistantRecords.Find(record => record.ClubId == nationCode.GetCode());
+		ClubRecord nation = mainForm.Nations.Find(record => record.ClubId == nationCode.GetCode());
 		cityLocations location = (cityLocations)locationCombo.SelectedItem;
 		CityInfo city = new CityInfo
 		{
@@ -145,7 +145,7 @@ public sealed class CityEditorForm : Form
 		{
 			Ident = maxHeaderId + 1,
 			Seed = nextHeaderSeed,
-			Flag = (short)mainForm.PlayerRecords.Count,
+			Flag = (short)mainForm.Cities.Count,
 			Total = Convert.ToInt32(totalBox.Text),
 			Sum = Convert.ToInt32(sumBox.Text),
 			Name = groundNameBox.Text
@@ -177,7 +177,7 @@ public sealed class CityEditorForm : Form
 		package.SetCity(city);
 		package.SetHeader(header);
 		package.SetClub(club);
-		mainForm.ApplyPackage(package);
+		mainForm.ApplyAddedClub(package);
 		Close();
 	}
 

@@ -78,10 +78,10 @@ public sealed class EditorForm : Form
       MainForm2 mainForm = (MainForm2) this.ownerControl;
 
       //Adds every club name to both club combo boxes
-      foreach (ClubRecord club in mainForm.AssistantRecords)
+      foreach (ClubRecord club in mainForm.Nations)
       {
          // The linked-club box is never sorted, so its item index stays equal to the record's
-         // position in AssistantRecords. The index saved in LinkedClubIndex relies on this.
+         // position in Nations. The index saved in LinkedClubIndex relies on this.
          this.cbxSwapClub.Items.Add(new TaggedCode(club.Name, club.ClubId));
          this.cbxLinkedClub.Items.Add(new TaggedCode(club.Name, club.ClubId));
       }
@@ -95,7 +95,7 @@ public sealed class EditorForm : Form
       this.cbxLinkedClub.SelectedIndex = this.staffRecord.LinkedClubIndex;
 
       //Adds every named player to the player combo box
-      foreach (Player player in mainForm.ClubDetails)
+      foreach (Player player in mainForm.Staff)
       {
          // Players with no name are left out, so every listed entry can be found again by name.
          if (player.FullName != null)
@@ -427,8 +427,8 @@ public sealed class EditorForm : Form
 
             // Both lookups match on name, so two clubs with the same name resolve to the first
             // match.
-            ClubRecord originalClub = mainForm.AssistantRecords.Find(club => club.Name == OriginalName);
-            ClubRecord selectedClub = mainForm.AssistantRecords.Find(club => club.Name == selectedClubName);
+            ClubRecord originalClub = mainForm.Nations.Find(club => club.Name == OriginalName);
+            ClubRecord selectedClub = mainForm.Nations.Find(club => club.Name == selectedClubName);
 
             OriginalX = originalClub.dcy;
             OriginalY = originalClub.dda;
@@ -546,15 +546,15 @@ public sealed class EditorForm : Form
 
                MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-               ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.Name == this.sourceRecord.Name);
-               Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
+               ClubRecord currentClub = mainForm.Nations.Find(club => club.Name == this.sourceRecord.Name);
+               Player selectedPlayer = mainForm.Staff.Find(player => player.FullName == playerName);
 
                //Frees the club the player is linked to
                if (selectedPlayer.CallupNationId != -1)
                {
                   // The occupied club is found by the player's name in LinkedPlayerName, not by the player's
                   // CallupNationId.
-                  ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.LinkedPlayerName == playerName);
+                  ClubRecord occupiedClub = mainForm.Nations.Find(club => club.LinkedPlayerName == playerName);
                   occupiedClub.LinkedPlayerIndex = -1;
                   occupiedClub.LinkedPlayerName = null;
                }
@@ -585,12 +585,12 @@ public sealed class EditorForm : Form
 
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.Name == this.sourceRecord.Name);
-            Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == LinkedPlayerName);
-            Player selectedPlayer = mainForm.ClubDetails.Find(player => player.FullName == playerName);
+            ClubRecord currentClub = mainForm.Nations.Find(club => club.Name == this.sourceRecord.Name);
+            Player currentPlayer = mainForm.Staff.Find(player => player.FullName == LinkedPlayerName);
+            Player selectedPlayer = mainForm.Staff.Find(player => player.FullName == playerName);
             // This lookup runs before any change, so the occupied club is the one holding the
             // chosen player when the dialog confirms.
-            ClubRecord occupiedClub = mainForm.AssistantRecords.Find(club => club.LinkedPlayerName == playerName);
+            ClubRecord occupiedClub = mainForm.Nations.Find(club => club.LinkedPlayerName == playerName);
 
             if (selectedPlayer.CallupNationId != -1)
             {
@@ -643,8 +643,8 @@ public sealed class EditorForm : Form
 
             MainForm2 mainForm = (MainForm2) this.ownerControl;
 
-            ClubRecord currentClub = mainForm.AssistantRecords.Find(club => club.Name == this.sourceRecord.Name);
-            Player currentPlayer = mainForm.ClubDetails.Find(player => player.FullName == LinkedPlayerName);
+            ClubRecord currentClub = mainForm.Nations.Find(club => club.Name == this.sourceRecord.Name);
+            Player currentPlayer = mainForm.Staff.Find(player => player.FullName == LinkedPlayerName);
 
             currentClub.LinkedPlayerName = null;
             // -1 on both sides means not linked, which matches the checks used when linking.
@@ -659,7 +659,7 @@ public sealed class EditorForm : Form
    private void EditorForm_FormClosed(object sender, FormClosedEventArgs e)
    {
       var mainForm = (MainForm2) Application.OpenForms[StringResources.LookupString(494045916)];
-      mainForm.CloseSlotPanel();
+      mainForm.CloseOfficialAndNationEditors();
    }
 
    //Tracks which header text boxes have been changed

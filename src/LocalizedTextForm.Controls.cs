@@ -48,41 +48,41 @@ public sealed partial class LocalizedTextForm : Form
 		pictureId = editedPlayer.PictureID;
 		MainForm2 mainForm = (MainForm2)ownerWindow;
 
-		List<FirstName> firstNames = mainForm.BatchEntriesSecondary;
+		List<FirstName> firstNames = mainForm.AllFirstNames;
 		firstNames.Sort(CompareByFirstName);
 		firstNameCombo.DisplayMember = "Fname";
 		firstNameCombo.ValueMember = "FirstNameId";
 		firstNameCombo.DataSource = firstNames;
 		firstNameCombo.SelectedValue = (int)editedPlayer.FirstNameId;
-		List<SecondName> secondNames = mainForm.AuditEntriesSecondary;
+		List<SecondName> secondNames = mainForm.AllSecondNames;
 		secondNames.Sort(CompareBySurname);
 		secondNameCombo.DisplayMember = "Sname";
 		secondNameCombo.ValueMember = "SecondNameId";
 		secondNameCombo.DataSource = secondNames;
 		secondNameCombo.SelectedValue = (int)editedPlayer.SecondNameId;
 		// The blank entries go into copies, so the main window's lists stay as they are.
-		List<CommonName> commonNames = new List<CommonName>(mainForm.CostEntriesSecondary);
+		List<CommonName> commonNames = new List<CommonName>(mainForm.AllCommonNames);
 		commonNames.Insert(0, new CommonName { CommonNameID = -1, Cname = string.Empty });
 		commonNames.Sort(CompareByCommonName);
 		commonNameCombo.DisplayMember = "Cname";
 		commonNameCombo.ValueMember = "CommonNameID";
 		commonNameCombo.DataSource = commonNames;
 		commonNameCombo.SelectedValue = (int)editedPlayer.CommonNameId;
-		List<Nationality> nationalities = new List<Nationality>(mainForm.LedgerEntries);
+		List<Nationality> nationalities = new List<Nationality>(mainForm.Nationalities);
 		nationalities.Insert(0, new Nationality { NationalityName = string.Empty, NationCallup = 0 });
 		nationalities.Sort(CompareByNationality);
 		callupNationCombo.DisplayMember = "NationalityName";
 		callupNationCombo.ValueMember = "NationCallup";
 		callupNationCombo.DataSource = nationalities;
 		callupNationCombo.SelectedValue = (int)editedPlayer.CallupNationId;
-		List<PersonAlias> aliases = new List<PersonAlias>(mainForm.ClubViews);
+		List<PersonAlias> aliases = new List<PersonAlias>(mainForm.PersonAliases);
 		aliases.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = -1 });
 		aliases.Sort(CompareByAlias);
 		personAliasCombo.DisplayMember = "Pname";
 		personAliasCombo.ValueMember = "PersonNameId";
 		personAliasCombo.DataSource = aliases;
 		personAliasCombo.SelectedValue = (int)editedPlayer.FirstRelatedPersonIndex;
-		List<PersonName> names = new List<PersonName>(mainForm.AdjustmentEntries);
+		List<PersonName> names = new List<PersonName>(mainForm.PersonNames);
 		names.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = -1 });
 		names.Sort(CompareByPersonName);
 		personNameCombo.DisplayMember = "Pname";
@@ -92,7 +92,7 @@ public sealed partial class LocalizedTextForm : Form
 		genderCombo.DataSource = Enum.GetValues(typeof(RoleKind.Gender));
 		genderCombo.SelectedItem = (RoleKind.Gender)editedPlayer.Gender;
 
-		foreach (ClubRecord nation in mainForm.AssistantRecords)
+		foreach (ClubRecord nation in mainForm.Nations)
 		{
 			nationCombo.Items.Add(new TaggedCode(nation.Name, nation.ClubId));
 			secondNationCombo.Items.Add(new TagCode(nation.Name, nation.ClubId));
@@ -101,7 +101,7 @@ public sealed partial class LocalizedTextForm : Form
 		secondNationCombo.Sorted = true;
 		SelectByCode(nationCombo, editedPlayer.NationId);
 		SelectByCode(secondNationCombo, editedPlayer.SecondNationId);
-		foreach (ClubRecord club in mainForm.ContactRecords)
+		foreach (ClubRecord club in mainForm.Clubs)
 		{
 			extraClubCombo.Items.Add(new TaggedCode(club.ShortName, club.ClubId));
 			clubCombo.Items.Add(new TaggedCode(club.ShortName, club.ClubId));

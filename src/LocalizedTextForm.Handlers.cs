@@ -107,8 +107,8 @@ public sealed partial class LocalizedTextForm : Form
 			if (clubId != clubHolder.Club.GetCode())
 			{
 				MainForm2 mainForm = (MainForm2)ownerWindow;
-				ClubRecord currentClub = mainForm.ContactRecords.Find(IsCurrentClub);
-				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == clubHolder.Club.GetCode());
+				ClubRecord currentClub = mainForm.Clubs.Find(IsCurrentClub);
+				ClubRecord targetClub = mainForm.Clubs.Find((ClubRecord club) => club.FlagTeamID == clubHolder.Club.GetCode());
 				int freeSlots = targetClub.Links.Count(IsMissing);
 				if (targetClub.Links.Contains(-1) && freeSlots > 1)
 				{
@@ -139,7 +139,7 @@ public sealed partial class LocalizedTextForm : Form
 			if (clubId != clubHolder.Club.GetCode())
 			{
 				MainForm2 mainForm = (MainForm2)ownerWindow;
-				ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == clubHolder.Club.GetCode());
+				ClubRecord targetClub = mainForm.Clubs.Find((ClubRecord club) => club.FlagTeamID == clubHolder.Club.GetCode());
 				int freeSlots = targetClub.Links.Count(IsMissing);
 				if (targetClub.Links.Contains(-1) && freeSlots > 1)
 				{
@@ -164,7 +164,7 @@ public sealed partial class LocalizedTextForm : Form
 			if (clubId != -1)
 			{
 				MainForm2 mainForm = (MainForm2)ownerWindow;
-				ClubRecord currentClub = mainForm.ContactRecords.Find(IsCurrentClub);
+				ClubRecord currentClub = mainForm.Clubs.Find(IsCurrentClub);
 				if (currentClub.Links.Any(IsEditedPlayer))
 				{
 					currentClub.LinkCount--;
@@ -184,8 +184,8 @@ public sealed partial class LocalizedTextForm : Form
 				if (secondClubHolder.SecondClub.GetCode() != clubId && secondClubId != secondClubHolder.SecondClub.GetCode())
 				{
 					MainForm2 mainForm = (MainForm2)ownerWindow;
-					ClubRecord secondClub = mainForm.ContactRecords.Find(IsSecondClub);
-					ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == secondClubHolder.SecondClub.GetCode());
+					ClubRecord secondClub = mainForm.Clubs.Find(IsSecondClub);
+					ClubRecord targetClub = mainForm.Clubs.Find((ClubRecord club) => club.FlagTeamID == secondClubHolder.SecondClub.GetCode());
 					int freeSlots = targetClub.Links.Count(IsMissing);
 					if (targetClub.Links.Contains(-1) && freeSlots > 1)
 					{
@@ -210,7 +210,7 @@ public sealed partial class LocalizedTextForm : Form
 				if (secondClubHolder.SecondClub.GetCode() != clubId && clubId != secondClubHolder.SecondClub.GetCode())
 				{
 					MainForm2 mainForm = (MainForm2)ownerWindow;
-					ClubRecord targetClub = mainForm.ContactRecords.Find((ClubRecord club) => club.FlagTeamID == secondClubHolder.SecondClub.GetCode());
+					ClubRecord targetClub = mainForm.Clubs.Find((ClubRecord club) => club.FlagTeamID == secondClubHolder.SecondClub.GetCode());
 					int freeSlots = targetClub.Links.Count(IsMissing);
 					if (targetClub.Links.Contains(-1) && freeSlots > 1)
 					{
@@ -229,7 +229,7 @@ public sealed partial class LocalizedTextForm : Form
 		if (!secondClubCheck.Checked && clubId != secondClubId && secondClubId != -1)
 		{
 			MainForm2 mainForm = (MainForm2)ownerWindow;
-			ClubRecord secondClub = mainForm.ContactRecords.Find(IsSecondClub);
+			ClubRecord secondClub = mainForm.Clubs.Find(IsSecondClub);
 			if (secondClub.Links.Any(IsEditedPlayer))
 			{
 				secondClub.LinkCount--;
@@ -305,7 +305,7 @@ public sealed partial class LocalizedTextForm : Form
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)
 	{
 		MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-		mainForm.ClosePlayerTextPanel();
+		mainForm.ClosePlayerEditor();
 	}
 
 	private void ValidateBirthDate(object sender, EventArgs e)
@@ -433,7 +433,7 @@ public sealed partial class LocalizedTextForm : Form
 			}
 			secondClubCombo.Enabled = true;
 			secondClubCombo.Items.Clear();
-			foreach (ClubRecord item in mainForm.ContactRecords)
+			foreach (ClubRecord item in mainForm.Clubs)
 			{
 				secondClubCombo.Items.Add(new TaggedCode(item.ShortName, item.ClubId));
 			}
@@ -470,7 +470,7 @@ public sealed partial class LocalizedTextForm : Form
 		if (secondClubCheck.Checked && clubId != secondClubId)
 		{
 			MainForm2 mainForm = (MainForm2)ownerWindow;
-			ClubRecord club = mainForm.ContactRecords.Find(IsSecondClub);
+			ClubRecord club = mainForm.Clubs.Find(IsSecondClub);
 			club.Links.Remove(editedPlayer.Id);
 			club.Links.Add(-1);
 			secondClubCheck.Checked = false;

@@ -101,7 +101,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             MainForm2 mainWindow = ((MainForm2)System.Windows.Forms.Application.OpenForms[StringResources.LookupString(494045916)]);
             // List.Find returns the type's default when nothing matches, and the dereference below
             // then throws for a reference type.
-            Player player = mainWindow.ClubSummaries.Find(new Predicate<Player>(filter.Matches));
+            Player player = mainWindow.Players.Find(new Predicate<Player>(filter.Matches));
             var details = player.ActorData;
             generalTextBox7.Text = System.Convert.ToString(details.Extent);
             generalTextBox8.Text = System.Convert.ToString(details.Stride);

@@ -295,20 +295,20 @@ public sealed partial class MainForm : Form {
         showDetails = mainWindow.ShowDetails;
 
 
-        List<FirstName> firstNames = mainWindow.BatchEntriesSecondary;
+        List<FirstName> firstNames = mainWindow.AllFirstNames;
         // List.Sort reorders the editor's own list in place, so the editor sees the new order too.
         firstNames.Sort(CompareByFirstName);
         firstNameCombo.DataSource = firstNames;
         firstNameCombo.DisplayMember = "Fname";
         firstNameCombo.ValueMember = "FirstNameId";
 
-        List<SecondName> secondNames = mainWindow.AuditEntriesSecondary;
+        List<SecondName> secondNames = mainWindow.AllSecondNames;
         secondNames.Sort(CompareBySurname);
         secondNameCombo.DataSource = secondNames;
         secondNameCombo.DisplayMember = StringResources.LookupString(494049301);
         secondNameCombo.ValueMember = StringResources.LookupString(494049305);
 
-        List<CommonName> commonNames = mainWindow.CostEntriesSecondary;
+        List<CommonName> commonNames = mainWindow.AllCommonNames;
         // The blank entry with id -1 is inserted into the editor's list itself, not into a copy
         // made by this form.
         commonNames.Insert(0, new CommonName { CommonNameID = -1, Cname = string.Empty });
@@ -319,7 +319,7 @@ public sealed partial class MainForm : Form {
 
         genderCombo.DataSource = Enum.GetValues(typeof(RoleKind.Gender));
 
-        foreach (ClubRecord club in mainWindow.ContactRecords)
+        foreach (ClubRecord club in mainWindow.Clubs)
         {
             clubCombo.Items.Add(new TaggedCode(club.Name, club.ClubId));
         }
@@ -327,31 +327,31 @@ public sealed partial class MainForm : Form {
         // choice stays at index 0. An empty selection later means no club record.
         clubCombo.Items.Insert(0, string.Empty);
 
-        for (int i = 0; i < mainWindow.AssistantRecords.Count; i++)
+        for (int i = 0; i < mainWindow.Nations.Count; i++)
         {
             // A record is left out of the nation list when its Name contains any one of these four
             // codes.
-            if (!mainWindow.AssistantRecords[i].Name.Contains("19531") && !mainWindow.AssistantRecords[i].Name.Contains("19461") && !mainWindow.AssistantRecords[i].Name.Contains("19451") && !mainWindow.AssistantRecords[i].Name.Contains("19421"))
+            if (!mainWindow.Nations[i].Name.Contains("19531") && !mainWindow.Nations[i].Name.Contains("19461") && !mainWindow.Nations[i].Name.Contains("19451") && !mainWindow.Nations[i].Name.Contains("19421"))
             {
                 // The tag holds ClubId, which AddPlayer later writes as NationId.
-                nationCombo.Items.Add(new TaggedCode(mainWindow.AssistantRecords[i].Name, mainWindow.AssistantRecords[i].ClubId));
+                nationCombo.Items.Add(new TaggedCode(mainWindow.Nations[i].Name, mainWindow.Nations[i].ClubId));
             }
         }
         nationCombo.Sorted = true;
 
 
 
-        for (int i = 0; i < mainWindow.AssistantRecords.Count; i++)
+        for (int i = 0; i < mainWindow.Nations.Count; i++)
         {
-            if (!mainWindow.AssistantRecords[i].Name.Contains("19531") && !mainWindow.AssistantRecords[i].Name.Contains("19461") && !mainWindow.AssistantRecords[i].Name.Contains("19451") && !mainWindow.AssistantRecords[i].Name.Contains("19421"))
+            if (!mainWindow.Nations[i].Name.Contains("19531") && !mainWindow.Nations[i].Name.Contains("19461") && !mainWindow.Nations[i].Name.Contains("19451") && !mainWindow.Nations[i].Name.Contains("19421"))
             {
                 // The tag holds ClubId, as the first nationality's does; it becomes SecondNationId.
-                secondNationCombo.Items.Add(new TagCode(mainWindow.AssistantRecords[i].Name, mainWindow.AssistantRecords[i].ClubId));
+                secondNationCombo.Items.Add(new TagCode(mainWindow.Nations[i].Name, mainWindow.Nations[i].ClubId));
             }
         }
         secondNationCombo.Sorted = true;
 
-        List<Nationality> nationalities = mainWindow.LedgerEntries;
+        List<Nationality> nationalities = mainWindow.Nationalities;
         // Callup value 0 marks the blank choice. AddPlayer turns 0 into -1.
         nationalities.Insert(0, new Nationality { NationalityName = string.Empty, NationCallup = 0 });
         nationalities.Sort(CompareByNationality);
@@ -359,14 +359,14 @@ public sealed partial class MainForm : Form {
         callupNationCombo.DisplayMember = "NationalityName";
         callupNationCombo.ValueMember = "NationCallup";
 
-        foreach (ClubRecord club in mainWindow.ContactRecords)
+        foreach (ClubRecord club in mainWindow.Clubs)
         {
             birthCountryCombo.Items.Add(new TaggedCode(club.Name, club.ClubId));
         }
 
         birthCountryCombo.Sorted = true;
 
-        List<PersonAlias> personAliases = new List<PersonAlias>(mainWindow.ClubViews);
+        List<PersonAlias> personAliases = new List<PersonAlias>(mainWindow.PersonAliases);
         // The blank entry sits at index 0 after sorting, which AddPlayer relies on to mean "no
         // first name". This assumes the comparer keeps the empty name first.
         personAliases.Insert(0, new PersonAlias { Pname = string.Empty, PersonNameId = 0 });
@@ -375,7 +375,7 @@ public sealed partial class MainForm : Form {
         firstLinkedPersonCombo.DisplayMember = "Pname";
         firstLinkedPersonCombo.ValueMember = "PersonNameId";
 
-        List<PersonName> personNames = new List<PersonName>(mainWindow.AdjustmentEntries);
+        List<PersonName> personNames = new List<PersonName>(mainWindow.PersonNames);
         // Same rule as the first names: index 0 must be the blank entry.
         personNames.Insert(0, new PersonName { Pname = string.Empty, PersonNameId = 0 });
         personNames.Sort(CompareByPersonName);
@@ -618,7 +618,7 @@ public sealed partial class MainForm : Form {
         if (filter.Club != null)
         {
             MainForm2 mainWindow = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-            List<ClubRecord> clubs = mainWindow.ContactRecordsSecondary;
+            List<ClubRecord> clubs = mainWindow.ClubSides;
             var club = clubs.Find(filter.Matches);
             var unsetLinks = club.Links.Count(IsUnset);
             if (club.Links.Contains(-1) && unsetLinks > 1)
@@ -638,7 +638,7 @@ public sealed partial class MainForm : Form {
         this.currentBatch = newrecord;
         MainForm2 editor = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         // The batch is handed to the editor window found by name, like in the constructor.
-        editor.ApplySlot(currentBatch);
+        editor.ApplyAddedPlayer(currentBatch);
 
         // This is set only after the editor has accepted the batch. The click handler uses it to
         // decide whether to close.

@@ -132,7 +132,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         // never counted twice by this branch.
         if (person.BadgeId != -1 && person.CoachId == -1 && person.PhysioId == -1 && person.ScoutId == -1)
         {
-            person.Badge = mainForm.InvoiceRecords.Find(context.Matches);
+            person.Badge = mainForm.Badges.Find(context.Matches);
 
             if (string.IsNullOrEmpty(person.ClubName))
             {
@@ -173,7 +173,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         {
             // Find returning null here throws, so every contact id other than -1 must have a
             // matching contact record.
-            person.ClubName = mainForm.ContactRecords.Find(context.Matches).Name;
+            person.ClubName = mainForm.Clubs.Find(context.Matches).Name;
         }
     }
 
@@ -183,19 +183,19 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         if (person.LinkedContactId != -1)
         {
-            person.LinkedContactName = mainForm.ContactRecords.Find(context.Matches).Name;
+            person.LinkedContactName = mainForm.Clubs.Find(context.Matches).Name;
         }
 
         if (person.FirstRelatedPersonIndex != -1)
         {
             // The index is used directly, so it must lie within the club records or an
             // out-of-range exception follows.
-            person.FirstRelatedPersonName = mainForm.ClubRecords[person.FirstRelatedPersonIndex].FullName;
+            person.FirstRelatedPersonName = mainForm.People[person.FirstRelatedPersonIndex].FullName;
         }
 
         if (person.SecondRelatedPersonIndex != -1)
         {
-            person.SecondRelatedPersonName = mainForm.ClubRecords[person.SecondRelatedPersonIndex].FullName;
+            person.SecondRelatedPersonName = mainForm.People[person.SecondRelatedPersonIndex].FullName;
         }
     }
 
@@ -232,14 +232,14 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         ContactContext context = new ContactContext { Person = person };
 
         // The first contact is looked up without an id check, so a missing match throws here.
-        person.NationName = mainForm.ContactRecordsTertiary.Find(context.MatchesFirstContact).Name;
+        person.NationName = mainForm.NationalSides.Find(context.MatchesFirstContact).Name;
         person.SecondNationName = person.SecondNationId != -1
-            ? mainForm.ContactRecordsTertiary.Find(context.MatchesSecondContact).Name
+            ? mainForm.NationalSides.Find(context.MatchesSecondContact).Name
             : string.Empty;
 
         if (person.ThirdNationId != -1)
         {
-            person.ThirdNationName = mainForm.ContactRecordsTertiary.Find(context.MatchesThirdContact).Name;
+            person.ThirdNationName = mainForm.NationalSides.Find(context.MatchesThirdContact).Name;
         }
     }
 

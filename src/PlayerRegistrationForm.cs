@@ -9,7 +9,7 @@ using static StaffEnums;
 /// Dialog that adds a member of staff: the person, his staff Badge and, by his role, a scout
 /// (RankRecord), physio (TeamRecord) or coach (CoachRecord) record. Each new record gets the id
 /// after the highest one the main window passes in. The records go into pendingRecords, from
-/// which the main window's ApplyPendingRecords appends them to the files; it finds this window
+/// which the main window's ApplyAddedStaff appends them to the files; it finds this window
 /// by its name, so it must still be open then.
 /// </summary>
 public sealed class PlayerRegistrationForm : Form
@@ -54,15 +54,15 @@ public sealed class PlayerRegistrationForm : Form
 
 		pictureIdBox.Text = Convert.ToString(pictureId);
 		// Copies, so the main window's lists keep their order; only the common name may stay empty.
-		List<FirstName> firstNames = new List<FirstName>(mainForm.BatchEntriesSecondary);
+		List<FirstName> firstNames = new List<FirstName>(mainForm.AllFirstNames);
 		firstNames.Sort((left, right) => left.Fname.CompareTo(right.Fname));
 		firstNameCombo.DisplayMember = "Fname";
 		firstNameCombo.DataSource = firstNames;
-		List<SecondName> secondNames = new List<SecondName>(mainForm.AuditEntriesSecondary);
+		List<SecondName> secondNames = new List<SecondName>(mainForm.AllSecondNames);
 		secondNames.Sort((left, right) => left.Sname.CompareTo(right.Sname));
 		secondNameCombo.DisplayMember = "Sname";
 		secondNameCombo.DataSource = secondNames;
-		List<CommonName> commonNames = new List<CommonName>(mainForm.CostEntriesSecondary);
+		List<CommonName> commonNames = new List<CommonName>(mainForm.AllCommonNames);
 		commonNames.Insert(0, new CommonName { CommonNameID = -1, Cname = string.Empty });
 		commonNames.Sort((left, right) => left.Cname.CompareTo(right.Cname));
 		commonNameCombo.DisplayMember = "Cname";
@@ -139,7 +139,7 @@ public sealed class PlayerRegistrationForm : Form
 			record.SetHasCoach(true);
 		}
 		pendingRecords = new List<SaveState> { record };
-		((MainForm2)owner).ApplyPendingRecords();
+		((MainForm2)owner).ApplyAddedStaff();
 		MessageDialog.ShowAnimated(resources.GetString("Success_PC1", culture), resources.GetString("Info_PC1", culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 		Close();
 	}

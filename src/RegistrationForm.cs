@@ -104,7 +104,7 @@ public sealed class RegistrationForm : Form
 	/// <summary>The national sides of the main window, by name, as the editors list them.</summary>
 	internal static void FillNations(ComboBox box, MainForm2 mainForm)
 	{
-		foreach (ClubRecord nation in mainForm.AssistantRecords)
+		foreach (ClubRecord nation in mainForm.Nations)
 		{
 			box.Items.Add(new TaggedCode(nation.Name, nation.ClubId));
 		}
@@ -181,7 +181,7 @@ public sealed class RegistrationForm : Form
 
 	private void HandleFormClosed(object sender, FormClosedEventArgs e)
 	{
-		((MainForm2)owner).CloseRegistrationPanel();
+		((MainForm2)owner).CloseStaffEditor();
 	}
 
 	private void ValidateBirthDate(object sender, EventArgs e)

@@ -1540,7 +1540,7 @@ public sealed class StaffEditorForm : Form
             {
                 // Find returns null when no summary has this id, and that null is still added to
                 // the list.
-                Player person = mainForm.ClubSummaries.Find(p => p.Id == personId);
+                Player person = mainForm.Players.Find(p => p.Id == personId);
                 squadPeople.Add(person);
             }
         }
@@ -1567,9 +1567,9 @@ public sealed class StaffEditorForm : Form
 
     private void KitStyleInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
-        for (int index = 0; index < mainForm.AssistantRecords.Count; index++)
+        for (int index = 0; index < mainForm.Nations.Count; index++)
         {
-            var record = mainForm.AssistantRecords[index];
+            var record = mainForm.Nations[index];
             // Records whose Name contains any of these four markers are left out of the kit style
             // list.
             if (!record.Name.Contains(StringResources.LookupString(494045885)) &&
@@ -1588,7 +1588,7 @@ public sealed class StaffEditorForm : Form
 
     private void KitSwapInit(MainForm2 mainForm)
     {
-        foreach (ClubRecord club in mainForm.ContactRecords)
+        foreach (ClubRecord club in mainForm.Clubs)
         {
             cmbKitSwap.Items.Add(new TaggedCode(club.Name, club.ClubId));
         }
@@ -1601,7 +1601,7 @@ public sealed class StaffEditorForm : Form
 
     private void PersonInit(MainForm2 mainForm)
     {
-        foreach (Player person in mainForm.ClubDetails)
+        foreach (Player person in mainForm.Staff)
         {
             if (person.FullName != null)
             {
@@ -1620,7 +1620,7 @@ public sealed class StaffEditorForm : Form
     private void RivalInit(ClubRecord selectedClub, MainForm2 mainForm)
     {
         var rivals = new List<TaggedCode>();
-        foreach (ClubRecord club in mainForm.ContactRecords)
+        foreach (ClubRecord club in mainForm.Clubs)
         {
             rivals.Add(new TaggedCode(club.Name, club.ClubId));
         }
@@ -1683,7 +1683,7 @@ public sealed class StaffEditorForm : Form
     {
         var choices = new List<CodedLabel>();
         choices.Add(new CodedLabel(string.Empty, -1));
-        foreach (Player person in mainForm.ClubDetails)
+        foreach (Player person in mainForm.Staff)
         {
             // People whose RoleId is Manager or PlayerManager are never offered as staff.
             if (person.RoleId != (byte)StaffRole.Manager && person.RoleId != (byte)StaffRole.PlayerManager)
@@ -1702,7 +1702,7 @@ public sealed class StaffEditorForm : Form
     {
         if (personId != -1)
         {
-            Player person = mainForm.ClubDetails.Find(p => p.Id == personId);
+            Player person = mainForm.Staff.Find(p => p.Id == personId);
             combo.SelectedIndex = combo.FindString(person.GetDisplayName());
         }
     }
@@ -1792,10 +1792,10 @@ public sealed class StaffEditorForm : Form
         }
         initClubRecord.LinkCount = 0;
         var mainForm = (MainForm2)main;
-        List<Player> clubPlayers = mainForm.ClubSummaries.Where(p => p.ClubId == initClubRecord.ClubId).ToList();
+        List<Player> clubPlayers = mainForm.Players.Where(p => p.ClubId == initClubRecord.ClubId).ToList();
         foreach (Player player in clubPlayers)
         {
-            foreach (ClubRecord club in mainForm.ContactRecords)
+            foreach (ClubRecord club in mainForm.Clubs)
             {
                 // Removing the id and appending -1 keeps each club's slot list at a constant
                 // length. LinkCount is counted down to match.
@@ -1807,7 +1807,7 @@ public sealed class StaffEditorForm : Form
                 }
             }
         }
-        foreach (Player player in mainForm.ClubSummaries)
+        foreach (Player player in mainForm.Players)
         {
             if (player.ClubId == initClubRecord.ClubId)
             {
@@ -2001,7 +2001,7 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// The order matters. SaveNames rewrites Name, and the later steps find this club in
-    /// ContactRecords by Name. Each step catches its own errors, so one failure does not stop the
+    /// Clubs by Name. Each step catches its own errors, so one failure does not stop the
     /// steps after it.
     /// </summary>
     private void SaveChanges()
@@ -2193,7 +2193,7 @@ public sealed class StaffEditorForm : Form
                     // Clubs are matched by Name text. The swap uses the snapshot taken in
                     // StoreKitInit, so kit edits made on this form do not travel to the other
                     // club.
-                    ClubRecord other = mainForm.ContactRecords.Find(c => c.Name == otherName);
+                    ClubRecord other = mainForm.Clubs.Find(c => c.Name == otherName);
                     pendingStrength = other.dcy;
                     pendingSpeed = other.dda;
                     pendingStamina = other.dcz;
@@ -2202,8 +2202,8 @@ public sealed class StaffEditorForm : Form
                     pendingAge = other.ddf;
                     // The values are copied through the pending fields, so each club receives the
                     // other's kit.
-                    ClubRecord current = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
-                    ClubRecord target = mainForm.ContactRecords.Find(c => c.Name == otherName);
+                    ClubRecord current = mainForm.Clubs.Find(c => c.Name == initClubRecord.Name);
+                    ClubRecord target = mainForm.Clubs.Find(c => c.Name == otherName);
                     current.dcy = Convert.ToInt16(pendingStrength);
                     current.dda = Convert.ToInt16(pendingSpeed);
                     current.dcz = Convert.ToInt16(pendingStamina);
@@ -2248,13 +2248,13 @@ public sealed class StaffEditorForm : Form
                     var chosen = (TaggedCode)cmbPerson.SelectedItem;
                     string personName = chosen.GetLabel();
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
-                    Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
+                    ClubRecord club = mainForm.Clubs.Find(c => c.Name == initClubRecord.Name);
+                    Player person = mainForm.Staff.Find(p => p.FullName == personName);
                     // If the chosen person belonged to another club, that club's person slot is
                     // emptied first, so no two clubs point at the same person.
                     if (person.ClubId != -1)
                     {
-                        ClubRecord previousClub = mainForm.ContactRecords.Find(c => c.ClubId == person.ClubId);
+                        ClubRecord previousClub = mainForm.Clubs.Find(c => c.ClubId == person.ClubId);
                         previousClub.LinkedPlayerIndex = -1;
                         previousClub.LinkedPlayerName = string.Empty;
                     }
@@ -2289,12 +2289,12 @@ public sealed class StaffEditorForm : Form
                     var chosen = (TaggedCode)cmbPerson.SelectedItem;
                     string personName = chosen.GetLabel();
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
-                    Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
-                    Player person = mainForm.ClubDetails.Find(p => p.FullName == personName);
+                    ClubRecord club = mainForm.Clubs.Find(c => c.Name == initClubRecord.Name);
+                    Player current = mainForm.Staff.Find(p => p.FullName == savedPersonName);
+                    Player person = mainForm.Staff.Find(p => p.FullName == personName);
                     // Find returns null when person.ClubId is -1. otherClub is only used inside the
                     // branch where ClubId is not -1.
-                    ClubRecord otherClub = mainForm.ContactRecords.Find(c => c.ClubId == person.ClubId);
+                    ClubRecord otherClub = mainForm.Clubs.Find(c => c.ClubId == person.ClubId);
                     // The incoming person is at another club, so the two clubs exchange people.
                     if (person.ClubId != -1)
                     {
@@ -2355,8 +2355,8 @@ public sealed class StaffEditorForm : Form
                 if (answer == DialogResult.Yes)
                 {
                     var mainForm = (MainForm2)main;
-                    ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
-                    Player current = mainForm.ClubDetails.Find(p => p.FullName == savedPersonName);
+                    ClubRecord club = mainForm.Clubs.Find(c => c.Name == initClubRecord.Name);
+                    Player current = mainForm.Staff.Find(p => p.FullName == savedPersonName);
                     club.LinkedPlayerName = string.Empty;
                     club.LinkedPlayerIndex = -1;
                     current.ClubId = -1;
@@ -2398,8 +2398,8 @@ public sealed class StaffEditorForm : Form
             return;
         }
         var mainForm = (MainForm2)main;
-        Player previous = mainForm.ClubDetails.Find(p => p.Id == savedId);
-        ClubRecord club = mainForm.ContactRecords.Find(c => c.Name == initClubRecord.Name);
+        Player previous = mainForm.Staff.Find(p => p.Id == savedId);
+        ClubRecord club = mainForm.Clubs.Find(c => c.Name == initClubRecord.Name);
         // Code -1 is the empty entry, so the slot's previous holder is released and the slot
         // emptied.
         if (selection.GetCode() == -1)
@@ -2411,7 +2411,7 @@ public sealed class StaffEditorForm : Form
         }
         short personId = selection.GetCode();
         string label = selection.GetLabel();
-        Player person = mainForm.ClubDetails.Find(p => p.Id == personId);
+        Player person = mainForm.Staff.Find(p => p.Id == personId);
         // The previous holder is released before the new one is attached. An id of -1 means the
         // slot was empty.
         if (savedId != -1)
@@ -2419,7 +2419,7 @@ public sealed class StaffEditorForm : Form
             ReleaseStaffMember(previous);
         }
         // The new person's former club has whichever slot he held there cleared.
-        ClubRecord formerClub = mainForm.ContactRecords.Find(c => c.ClubId == person.ClubId);
+        ClubRecord formerClub = mainForm.Clubs.Find(c => c.ClubId == person.ClubId);
         if (formerClub != null)
         {
             formerClub.ReleaseMember(personId);
@@ -2502,7 +2502,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.MemberId6 = id, (club, name) => club.SetMemberName6(name),
                           person => person.ScoutId, (person, value) => person.ScoutId = value,
-                          (form, id) => form.AddRankRecord(id, 14));
+                          (form, id) => form.AddScoutRecord(id, 14));
     }
 
     public void AssignScoutTwo(CodedLabel selection)
@@ -2511,7 +2511,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.MemberId7 = id, (club, name) => club.SetMemberName7(name),
                           person => person.ScoutId, (person, value) => person.ScoutId = value,
-                          (form, id) => form.AddRankRecord(id, 14));
+                          (form, id) => form.AddScoutRecord(id, 14));
     }
 
     public void AssignScoutThree(CodedLabel selection)
@@ -2520,7 +2520,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Scout),
                           (club, id) => club.MemberId8 = id, (club, name) => club.SetMemberName8(name),
                           person => person.ScoutId, (person, value) => person.ScoutId = value,
-                          (form, id) => form.AddRankRecord(id, 14));
+                          (form, id) => form.AddScoutRecord(id, 14));
     }
 
     /// <summary>
@@ -2532,7 +2532,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.MemberId9 = id, (club, name) => club.SetMemberName9(name),
                           person => person.PhysioId, (person, value) => person.PhysioId = value,
-                          (form, id) => form.AddTeamRecord(id, 12));
+                          (form, id) => form.AddPhysioRecord(id, 12));
     }
 
     private void AssignPhysioTwo(CodedLabel selection)
@@ -2541,7 +2541,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.MemberId10 = id, (club, name) => club.SetMemberName10(name),
                           person => person.PhysioId, (person, value) => person.PhysioId = value,
-                          (form, id) => form.AddTeamRecord(id, 12));
+                          (form, id) => form.AddPhysioRecord(id, 12));
     }
 
     private void AssignPhysioThree(CodedLabel selection)
@@ -2550,7 +2550,7 @@ public sealed class StaffEditorForm : Form
                           Conversions.GetDescription(RoleKind.StaffPosition.Physio),
                           (club, id) => club.MemberId11 = id, (club, name) => club.SetMemberName11(name),
                           person => person.PhysioId, (person, value) => person.PhysioId = value,
-                          (form, id) => form.AddTeamRecord(id, 12));
+                          (form, id) => form.AddPhysioRecord(id, 12));
     }
 
     /// <summary>
@@ -2560,7 +2560,7 @@ public sealed class StaffEditorForm : Form
     private void StaffEditorForm_FormClosed(object sender, FormClosedEventArgs e)
     {
         var mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-        mainForm.CloseClubNamePanel();
+        mainForm.CloseClubEditor();
     }
 
     private void chkRival_CheckedChanged(object sender, EventArgs e)

@@ -51,7 +51,7 @@ public class AddTests
         clubs.AppendRecord(folder, nation);
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                AddThrough<MainForm>(form, closer, "SecondCopyMenuItem", add => {
+                AddThrough<MainForm>(form, closer, "AddPlayerMenuItem", add => {
                     // The search fills every box from the chosen player; the user picks the rest.
                     Field<TextBox>(add, "searchBox").Text = "adam";
                     Field<Button>(add, "copyButton").PerformClick();
@@ -69,17 +69,17 @@ public class AddTests
                     box.Text = typed;
                     Field<Button>(add, "addButton").PerformClick();
                 });
-                Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
+                Assert.Contains("1100000000", Rows(form, "PlayerList"));
             }
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                Player added = form.ClubRecords.Last();
+                Player added = form.People.Last();
                 Assert.Equal(new object[] { (short)6, 1100000000, "Southport", (short)11, 15 },
                     new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.ActorDataId).Stamina });
-                Assert.Single(form.ContactRecords.Single(c => c.Name == "Southport").Links, (short)6);
+                Assert.Single(form.Clubs.Single(c => c.Name == "Southport").Links, (short)6);
                 // The second nation, and the leap-year dates read back as typed.
                 Assert.Equal(new object[] { (short)10, "Northland", new DateTime(1988, 9, 14), new DateTime(2016, 7, 1) }, new object[] { added.SecondNationId, added.SecondNationName,
                     Conversions.DayOfYearToDate(added.BirthDate.DayOfYear, added.BirthDate.Year), Conversions.DayOfYearToDate(added.JoinDate.DayOfYear, added.JoinDate.Year) });
-                Assert.Contains("1100000000", Rows(form, "FifthObjectList"));
+                Assert.Contains("1100000000", Rows(form, "PlayerList"));
             }
         }
     }
@@ -90,7 +90,7 @@ public class AddTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder)) {
-            AddThrough<MainForm>(form, closer, "SecondCopyMenuItem", add => {
+            AddThrough<MainForm>(form, closer, "AddPlayerMenuItem", add => {
                 Field<TextBox>(add, "searchBox").Text = "adam";
                 Field<Button>(add, "copyButton").PerformClick();
                 Field<Button>(add, "addButton").PerformClick();
@@ -100,8 +100,8 @@ public class AddTests
             Assert.Equal(Text(form, "Warning_PC7"), closer.Messages.Last()[1]);
             Assert.Equal(6, new OrderAdapter().Load(folder).GetRecords().Count);
             // The window's blank names stay its own: the player editor still shows Bruno's link to Adam.
-            DoubleClick(form, "FifthObjectList", form.ClubSummaries[1]);
-            Assert.StartsWith("Adam", Field<ComboBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "personAliasCombo").Text);
+            DoubleClick(form, "PlayerList", form.Players[1]);
+            Assert.StartsWith("Adam", Field<ComboBox>(Field<LocalizedTextForm>(form, "playerEditor"), "personAliasCombo").Text);
         }
     }
 
@@ -111,7 +111,7 @@ public class AddTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                AddThrough<PlayerRegistrationForm>(form, closer, "SecondPasteMenuItem", add => {
+                AddThrough<PlayerRegistrationForm>(form, closer, "AddStaffMenuItem", add => {
                     Pick(add, "firstNameCombo", "Emil");
                     Pick(add, "secondNameCombo", "Clarke");
                     Pick(add, "nationCombo", "Northland");
@@ -119,16 +119,16 @@ public class AddTests
                     // The rating and ability boxes keep the values they start with.
                     Field<Button>(add, "saveButton").PerformClick();
                 });
-                Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
+                Assert.Contains("1100000000", Rows(form, "StaffList"));
             }
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 // The new person takes the next person, coach and badge ids: 6, 2 and 2.
-                Player added = form.ClubRecords.Last();
+                Player added = form.People.Last();
                 Assert.Equal(new object[] { (short)6, "Emil" + S(494066731) + "Clarke", (byte)RoleKind.StaffPosition.Coach, (short)10, (short)2, (short)2, (short)(new DateTime(1988, 3, 15).DayOfYear - 1) },
                     new object[] { added.Id, added.FullName, added.RoleId, added.NationId, added.CoachId, added.BadgeId, added.BirthDate.DayOfYear });
                 Assert.Equal(2, form.CoachRecords.Last().Id);
-                Assert.Equal(new object[] { (short)2, (byte)1 }, new object[] { form.InvoiceRecords.Last().Id, form.InvoiceRecords.Last().CurrentAbility });
-                Assert.Contains("1100000000", Rows(form, "HistoryObjectList"));
+                Assert.Equal(new object[] { (short)2, (byte)1 }, new object[] { form.Badges.Last().Id, form.Badges.Last().CurrentAbility });
+                Assert.Contains("1100000000", Rows(form, "StaffList"));
             }
         }
     }
@@ -143,7 +143,7 @@ public class AddTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder, true)) {
                 foreach (string name in names) {
-                    AddThrough<CityEditorForm>(form, closer, "NotesMenuItem", add => {
+                    AddThrough<CityEditorForm>(form, closer, "AddClubMenuItem", add => {
                         Field<TextBox>(add, "nameBox").Text = name + " United";
                         Field<TextBox>(add, "shortNameBox").Text = name;
                         Field<TextBox>(add, "groundNameBox").Text = name + park;
@@ -155,19 +155,19 @@ public class AddTests
                         Field<Button>(add, "saveButton").PerformClick();
                     });
                 }
-                Assert.Contains("504", Rows(form, "ItemObjectList"));
+                Assert.Contains("504", Rows(form, "ClubList"));
             }
             using (MainForm2 form = LoadedMainWindow(folder, true)) {
                 // Each club points at its nation and at a header of its own, the header at the
                 // club's new city, which lies at Glasgow.
                 for (int i = 0; i < names.Length; i++) {
-                    ClubRecord club = form.ContactRecords[2 + i];
-                    HeaderRecord header = form.VendorRecords.Single(h => h.Ident == club.ddb);
+                    ClubRecord club = form.Clubs[2 + i];
+                    HeaderRecord header = form.HeaderRecords.Single(h => h.Ident == club.ddb);
                     Assert.Equal(new object[] { names[i] + " United", (short)(3 + i), 503 + i, (short)11, (names[i] + park).Substring(0, 51), (short)(2 + i), (short)11 },
-                        new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Name, form.PlayerRecords[header.Flag].cityID, form.PlayerRecords[header.Flag].Region });
-                    Assert.Equal("Glasgow", form.PlayerSubset[header.Flag].cityName);
+                        new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Name, form.Cities[header.Flag].cityID, form.Cities[header.Flag].Region });
+                    Assert.Equal("Glasgow", form.NamedCities[header.Flag].cityName);
                 }
-                Assert.Contains("504", Rows(form, "ItemObjectList"));
+                Assert.Contains("504", Rows(form, "ClubList"));
             }
         }
     }
@@ -178,10 +178,10 @@ public class AddTests
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
             // Player details switched on after a load without them: no city locations yet.
-            form.IncludePlayerDetails = true;
-            Field<ToolStripMenuItem>(form, "NotesMenuItem").PerformClick();
+            form.IncludeCityNames = true;
+            Field<ToolStripMenuItem>(form, "AddClubMenuItem").PerformClick();
             Assert.Equal(Text(form, S(494012033)), closer.Messages.Last()[1]);
-            Assert.Null(form.ValidationField);
+            Assert.Null(form.AddClubWindow);
         }
     }
 
@@ -192,7 +192,7 @@ public class AddTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 for (int kind = 0; kind < 3; kind++) {
-                    AddThrough<AppResources>(form, closer, "ImportMenuItem", add => {
+                    AddThrough<AppResources>(form, closer, "AddNameMenuItem", add => {
                         Field<ComboBox>(add, "kindCombo").SelectedIndex = kind;
                         Field<TextBox>(add, "nameBox").Text = "Gustav" + kind;
                         Field<Button>(add, "saveButton").PerformClick();
@@ -201,9 +201,9 @@ public class AddTests
             }
             // Each joins its list (the one the add-player window offers) at the list's next id.
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                Assert.Equal("Gustav0", form.BatchEntriesSecondary.Single(n => n.FirstNameId == 6).Fname);
-                Assert.Equal("Gustav1", form.AuditEntriesSecondary.Single(n => n.SecondNameId == 6).Sname);
-                Assert.Equal("Gustav2", form.CostEntriesSecondary.Single(n => n.CommonNameID == 1).Cname);
+                Assert.Equal("Gustav0", form.AllFirstNames.Single(n => n.FirstNameId == 6).Fname);
+                Assert.Equal("Gustav1", form.AllSecondNames.Single(n => n.SecondNameId == 6).Sname);
+                Assert.Equal("Gustav2", form.AllCommonNames.Single(n => n.CommonNameID == 1).Cname);
             }
         }
     }
@@ -215,7 +215,7 @@ public class AddTests
         byte[] names = File.ReadAllBytes(folder + MessageStrings.Label15);
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder)) {
-            AddThrough<AppResources>(form, closer, "ImportMenuItem", add => Field<Button>(add, "saveButton").PerformClick());
+            AddThrough<AppResources>(form, closer, "AddNameMenuItem", add => Field<Button>(add, "saveButton").PerformClick());
             Assert.Equal(Text(form, S(494047127)), closer.Messages.Last()[1]);
             Assert.Equal(names, File.ReadAllBytes(folder + MessageStrings.Label15));
         }

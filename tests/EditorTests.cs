@@ -17,10 +17,10 @@ public class EditorTests
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 // Club 2 has exactly two free slots left.
-                for (int i = 1; i < ClubRecord.SquadSize - 2; i++) form.ContactRecords[1].Links[i] = 1;
-                form.ContactRecords[1].LinkCount = ClubRecord.SquadSize - 2;
-                DoubleClick(form, "FifthObjectList", form.ClubSummaries[0]);
-                LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
+                for (int i = 1; i < ClubRecord.SquadSize - 2; i++) form.Clubs[1].Links[i] = 1;
+                form.Clubs[1].LinkCount = ClubRecord.SquadSize - 2;
+                DoubleClick(form, "PlayerList", form.Players[0]);
+                LocalizedTextForm editor = Field<LocalizedTextForm>(form, "playerEditor");
                 Func<string, Control> box = name => Field<Control>(editor, name);
                 Assert.Equal(new[] { "Adam", "Ashford", "10/02/1980", "Male", "Northland", "Northtown", "20" },
                     new[] { "firstNameCombo", "secondNameCombo", "birthDateBox", "genderCombo", "nationCombo", "clubCombo", "tierBox" }.Select(name => box(name).Text));
@@ -34,27 +34,27 @@ public class EditorTests
                 Button save = Field<Button>(editor, "saveButton1");
                 ShowPages(save);
                 save.PerformClick();
-                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                Assert.True(Field<Control>(form, "SectionListView").Enabled);
                 // The move keeps each club's slot list at its full size.
-                Assert.All(form.ContactRecords.Take(2), c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
+                Assert.All(form.Clubs.Take(2), c => Assert.Equal(ClubRecord.SquadSize, c.Links.Count));
                 // Bruno, linked to person 0, also listed by club 1: saved with the second club box
                 // unchecked, he leaves club 1's list and count.
-                form.ContactRecords[0].Links[0] = 1;
-                form.ContactRecords[0].LinkCount = 1;
-                DoubleClick(form, "FifthObjectList", form.ClubSummaries[1]);
-                Field<CheckBox>(Field<LocalizedTextForm>(form, "reportBuilder"), "secondClubCheck").Checked = false;
-                Field<Button>(Field<LocalizedTextForm>(form, "reportBuilder"), "saveButton1").PerformClick();
+                form.Clubs[0].Links[0] = 1;
+                form.Clubs[0].LinkCount = 1;
+                DoubleClick(form, "PlayerList", form.Players[1]);
+                Field<CheckBox>(Field<LocalizedTextForm>(form, "playerEditor"), "secondClubCheck").Checked = false;
+                Field<Button>(Field<LocalizedTextForm>(form, "playerEditor"), "saveButton1").PerformClick();
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                Player adam = reloaded.ClubSummaries.Single(p => p.Id == 0);
-                Assert.Equal(new[] { new DateTime(1988, 6, 15).DayOfYear - 1, 20, 9, 2, 0 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId, reloaded.ClubSummaries[1].FirstRelatedPersonIndex });
+                Player adam = reloaded.Players.Single(p => p.Id == 0);
+                Assert.Equal(new[] { new DateTime(1988, 6, 15).DayOfYear - 1, 20, 9, 2, 0 }, new int[] { adam.BirthDate.DayOfYear, adam.Rating1, adam.ActorData.Tier, adam.ClubId, reloaded.Players[1].FirstRelatedPersonIndex });
                 // Adam's slot moved from club 1 to a free slot of club 2.
-                ClubRecord[] clubs = { reloaded.ContactRecords[0], reloaded.ContactRecords[1] };
+                ClubRecord[] clubs = { reloaded.Clubs[0], reloaded.Clubs[1] };
                 Assert.Equal(new[] { "/0", "1,0/49" }, clubs.Select(c => string.Join(",", c.Links.Where(l => l != -1).Distinct()) + "/" + c.LinkCount));
                 // Opened again, the editor shows the dates as they were typed.
-                DoubleClick(reloaded, "FifthObjectList", adam);
-                LocalizedTextForm editor = Field<LocalizedTextForm>(reloaded, "reportBuilder");
+                DoubleClick(reloaded, "PlayerList", adam);
+                LocalizedTextForm editor = Field<LocalizedTextForm>(reloaded, "playerEditor");
                 Assert.Equal(new[] { "15/06/1988", "31/12/2020" }, new[] { "birthDateBox", "extraDateBox" }.Select(name => Field<TextBox>(editor, name).Text));
             }
         }
@@ -65,9 +65,9 @@ public class EditorTests
     {
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
-            Player adam = form.ClubSummaries[0];
-            DoubleClick(form, "FifthObjectList", adam);
-            LocalizedTextForm editor = Field<LocalizedTextForm>(form, "reportBuilder");
+            Player adam = form.Players[0];
+            DoubleClick(form, "PlayerList", adam);
+            LocalizedTextForm editor = Field<LocalizedTextForm>(form, "playerEditor");
             TextBox birthDate = Field<TextBox>(editor, "birthDateBox");
             birthDate.Focus();
             birthDate.Text = "31/02/1985";
@@ -80,7 +80,7 @@ public class EditorTests
             Field<TextBox>(editor, "rating1Box").Text = "7";
             Field<Button>(editor, "exitButton1").PerformClick();
             Assert.Equal(0, adam.Rating1);
-            Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+            Assert.True(Field<Control>(form, "SectionListView").Enabled);
         }
     }
 
@@ -90,10 +90,10 @@ public class EditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "HistoryObjectList", form.ClubDetails.Single(p => p.Id == 5));
-                RegistrationForm editor = Field<RegistrationForm>(form, "exportService");
+                DoubleClick(form, "StaffList", form.Staff.Single(p => p.Id == 5));
+                RegistrationForm editor = Field<RegistrationForm>(form, "staffEditor");
                 // The main window's section list selects the editor's tabs.
-                Field<ListView>(form, "DebugListView").Items[1].Selected = true;
+                Field<ListView>(form, "StaffEditorListView").Items[1].Selected = true;
                 Assert.Equal(1, Field<TabControl>(editor, "settingsTabs").SelectedIndex);
                 TextBox ability = Field<TextBox>(editor, "currentAbilityBox");
                 Assert.Equal("1", ability.Text);
@@ -104,16 +104,16 @@ public class EditorTests
                 Assert.Equal("Southland", nation.Text);
                 nation.SelectedItem = nation.Items.OfType<TaggedCode>().Single(c => c.GetCode() == 10);
                 Field<Button>(editor, "saveButton").PerformClick();
-                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                Assert.True(Field<Control>(form, "SectionListView").Enabled);
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                Player felix = reloaded.ClubDetails.Single(p => p.Id == 5);
+                Player felix = reloaded.Staff.Single(p => p.Id == 5);
                 // The rating over its cap is saved as the cap.
-                Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.InvoiceRecords.Single(b => b.Id == felix.BadgeId).CurrentAbility });
+                Assert.Equal(new[] { 20, 10, 150 }, new int[] { felix.Rating1, felix.NationId, reloaded.Badges.Single(b => b.Id == felix.BadgeId).CurrentAbility });
                 // Opened again, the editor shows the birth date as it was typed.
-                DoubleClick(reloaded, "HistoryObjectList", felix);
-                Assert.Equal("14/07/1992", Field<TextBox>(Field<RegistrationForm>(reloaded, "exportService"), "birthDateBox").Text);
+                DoubleClick(reloaded, "StaffList", felix);
+                Assert.Equal("14/07/1992", Field<TextBox>(Field<RegistrationForm>(reloaded, "staffEditor"), "birthDateBox").Text);
             }
         }
     }
@@ -124,18 +124,18 @@ public class EditorTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser()) {
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                DoubleClick(form, "ThirdObjectList", form.CustomerRecords[0]);
-                SlotEditForm editor = Field<SlotEditForm>(form, "itemRepository");
+                DoubleClick(form, "OfficialList", form.Officials[0]);
+                SlotEditForm editor = Field<SlotEditForm>(form, "officialEditor");
                 TextBox name = Field<TextBox>(editor, "nameBox"), value = Field<TextBox>(editor, "valueBox");
                 Assert.Equal(new[] { "Ian Referee", "1" }, new[] { name.Text, value.Text });
                 name.Text = "Ian Umpire";
                 value.Text = "44";
                 Field<Button>(editor, "saveButton").PerformClick();
-                Assert.True(Field<Control>(form, "ArchiveListView").Enabled);
+                Assert.True(Field<Control>(form, "SectionListView").Enabled);
                 SaveAll(form);
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
-                CharacterData row = reloaded.CustomerRecords[0];
+                CharacterData row = reloaded.Officials[0];
                 Assert.Equal(new object[] { "Ian Umpire", (short)44, (short)4 }, new object[] { row.Name, row.Value, row.GetFirst() });
             }
         }

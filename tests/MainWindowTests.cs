@@ -40,22 +40,22 @@ public class MainWindowTests
             // The clubs page's search button; the players and staff pages by Enter.
             MainTabControl tabs = Field<MainTabControl>(form, "mainTabs");
             tabs.SelectedIndex = 2;
-            Field<TextBox>(form, "ItemSearchBox").Text = "SOUTH";
-            Field<Button>(form, "ItemSearchButton").PerformClick();
-            Assert.Equal(new[] { form.ContactRecords[1] }, Shown(form, "ItemObjectList"));
-            Field<TextBox>(form, "ItemSearchBox").Text = string.Empty;
-            Field<Button>(form, "ItemSearchButton").PerformClick();
-            Assert.Equal(2, Shown(form, "ItemObjectList").Count);
+            Field<TextBox>(form, "ClubSearchBox").Text = "SOUTH";
+            Field<Button>(form, "ClubSearchButton").PerformClick();
+            Assert.Equal(new[] { form.Clubs[1] }, Shown(form, "ClubList"));
+            Field<TextBox>(form, "ClubSearchBox").Text = string.Empty;
+            Field<Button>(form, "ClubSearchButton").PerformClick();
+            Assert.Equal(2, Shown(form, "ClubList").Count);
 
             MethodInfo enter = typeof(MainForm2).GetMethod("HandleEnterKey", Members);
             tabs.SelectedIndex = 6;
-            Field<TextBox>(form, "FifthSearchBox").Text = "brun";
+            Field<TextBox>(form, "PlayerSearchBox").Text = "brun";
             enter.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Return) });
-            Assert.Equal(new[] { form.ClubRecords[1] }, Shown(form, "FifthObjectList"));
+            Assert.Equal(new[] { form.People[1] }, Shown(form, "PlayerList"));
             tabs.SelectedIndex = 7;
-            Field<TextBox>(form, "HistorySearchBox").Text = "zzz";
+            Field<TextBox>(form, "StaffSearchBox").Text = "zzz";
             enter.Invoke(form, new object[] { form, new KeyEventArgs(Keys.Return) });
-            Assert.Empty(Shown(form, "HistoryObjectList"));
+            Assert.Empty(Shown(form, "StaffList"));
         }
     }
 
@@ -67,23 +67,23 @@ public class MainWindowTests
             form = LoadedMainWindow(NewFolder());
         }
         using (form) {
-            // Players (the help item): born 1980 and 1981, so 36 and 35 at the reference date.
+            // Players (the player options item): born 1980 and 1981, so 36 and 35 at the reference date.
             Action<string, int, int> apply = (item, from, to) => Open<OptionsForm>(form, item, options => {
                 Field<NumericUpDown>(options, "nudAgeFrom").Value = from;
                 Field<NumericUpDown>(options, "nudAgeTo").Value = to;
                 Field<Button>(options, "btnApply").PerformClick();
             });
-            apply("ExportMenuItem", 36, 60);
-            Assert.Equal(new[] { form.ClubRecords[0] }, Shown(form, "FifthObjectList"));
-            apply("ExportMenuItem", 0, 34);
-            Assert.Equal(S(494012171) + "0", Field<Label>(form, "ImportStatusLabel").Text);
-            Open<OptionsForm>(form, "ExportMenuItem", options => Field<Button>(options, "btnClearAll").PerformClick());
-            Assert.Equal(S(494012171) + "2", Field<Label>(form, "ImportStatusLabel").Text);
+            apply("PlayerOptionsMenuItem", 36, 60);
+            Assert.Equal(new[] { form.People[0] }, Shown(form, "PlayerList"));
+            apply("PlayerOptionsMenuItem", 0, 34);
+            Assert.Equal(S(494012171) + "0", Field<Label>(form, "PlayerCountLabel").Text);
+            Open<OptionsForm>(form, "PlayerOptionsMenuItem", options => Field<Button>(options, "btnClearAll").PerformClick());
+            Assert.Equal(S(494012171) + "2", Field<Label>(form, "PlayerCountLabel").Text);
 
-            // Staff (the about item): 34, 33, 32 and 31.
-            apply("ReportMenuItem", 33, 34);
-            Assert.Equal(new[] { form.ClubRecords[2], form.ClubRecords[3] }, Shown(form, "HistoryObjectList"));
-            Assert.Equal(S(494012258) + "2", Field<Label>(form, "ReportStatusLabel").Text);
+            // Staff (the staff options item): 34, 33, 32 and 31.
+            apply("StaffOptionsMenuItem", 33, 34);
+            Assert.Equal(new[] { form.People[2], form.People[3] }, Shown(form, "StaffList"));
+            Assert.Equal(S(494012258) + "2", Field<Label>(form, "StaffCountLabel").Text);
         }
     }
 
@@ -94,10 +94,10 @@ public class MainWindowTests
         string folder = NewFolder();
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(folder)) {
-            Click(form, "StartImportMenuItem");
+            Click(form, "ReleaseAllMenuItem");
             Until(() => closer.Messages.Any(m => m[1] == S(494016701)));
             Dictionary<string, byte[]> before = Directory.GetFiles(folder).ToDictionary(file => file, File.ReadAllBytes);
-            Click(form, "CopyMenuItem");
+            Click(form, "SaveMenuItem");
             foreach (KeyValuePair<string, byte[]> file in before.Where(f => f.Key != folder + MessageStrings.Label09 && f.Key != folder + MessageStrings.Label04)) {
                 Assert.True(file.Value.SequenceEqual(File.ReadAllBytes(file.Key)), file.Key);
             }
@@ -117,17 +117,17 @@ public class MainWindowTests
         using (DialogCloser closer = new DialogCloser { Answer = "&No" })
         using (MainForm2 form = new MainForm2()) {
             form.Show();
-            Click(form, "DeleteMenuItem");
+            Click(form, "ExitMenuItem");
             Assert.False(form.IsDisposed);
             closer.Answer = "&Yes";
-            Click(form, "DeleteMenuItem");
+            Click(form, "ExitMenuItem");
             Assert.Equal(2, closer.Messages.Count);
             Assert.True(form.IsDisposed);
             // A question closed without a button answers None, not the last dialog's Yes.
             closer.Answer = null;
             using (MainForm2 second = new MainForm2()) {
                 second.Show();
-                Click(second, "DeleteMenuItem");
+                Click(second, "ExitMenuItem");
                 Assert.Equal(3, closer.Messages.Count);
                 Assert.False(second.IsDisposed);
             }
@@ -152,7 +152,7 @@ public class MainWindowTests
         try {
             using (DialogCloser closer = new DialogCloser())
             using (MainForm2 form = LoadedMainWindow(folder)) {
-                Click(form, "ImportPasteMenuItem");
+                Click(form, "ExportDuplicatesMenuItem");
                 Assert.Equal(S(494012388) + 1 + S(494012374) + 1 + S(494012215), closer.Messages.Last()[1]);
             }
         } finally {
@@ -175,10 +175,10 @@ public class MainWindowTests
                 }
                 using (DialogCloser closer = new DialogCloser()) {
                     Field<FolderBrowserDialog>(form, "folderDialog").SelectedPath = folder;
-                    Click(form, "HelpMenuItem");
+                    Click(form, "CheckFolderMenuItem");
                     Assert.Equal(missing == null ? S(494070966) : S(494068314) + Environment.NewLine + S(494071039), closer.Messages.Last()[1]);
                 }
-                Assert.False(Field<Form>(form, "primarySortState").Visible);
+                Assert.False(Field<Form>(form, "progressWindow").Visible);
             }
         }
     }
@@ -189,11 +189,11 @@ public class MainWindowTests
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = new MainForm2()) {
             form.Show();
-            foreach (string item in new[] { "StartImportMenuItem", "CopyMenuItem", "ImportPasteMenuItem" }) {
+            foreach (string item in new[] { "ReleaseAllMenuItem", "SaveMenuItem", "ExportDuplicatesMenuItem" }) {
                 Click(form, item);
             }
-            typeof(MainForm2).GetMethod("ApplyFirstFilter", Members).Invoke(form, null);
-            typeof(MainForm2).GetMethod("ApplySecondFilter", Members).Invoke(form, null);
+            typeof(MainForm2).GetMethod("ApplyPlayerOptions", Members).Invoke(form, null);
+            typeof(MainForm2).GetMethod("ApplyStaffOptions", Members).Invoke(form, null);
             Assert.Equal(Enumerable.Repeat(S(494050035), 5), closer.Messages.Select(m => m[1]));
         }
     }
@@ -203,7 +203,7 @@ public class MainWindowTests
     {
         using (MainForm2 form = new MainForm2()) {
             form.Show();
-            Open<SettingsForm>(form, "ImportCopyMenuItem", settings => {
+            Open<SettingsForm>(form, "SettingsMenuItem", settings => {
                 Pick(settings, "languageCombo", "JA");
                 Field<CheckBox>(settings, "buildCheck").Checked = true;
                 Field<CheckBox>(settings, "loadCheck").Checked = true;
@@ -213,10 +213,10 @@ public class MainWindowTests
                 }
             });
             Assert.Equal(new object[] { "ja-JP", "ja-JP", true, true, false },
-                new object[] { form.CultureName, Field<System.Globalization.CultureInfo>(form, "culture").Name, form.IncludePlayerDetails, form.ShowHidden, form.ShowDetails });
+                new object[] { form.CultureName, Field<System.Globalization.CultureInfo>(form, "culture").Name, form.IncludeCityNames, form.ShowHidden, form.ShowDetails });
 
             bool shown = false;
-            Open<SettingsForm>(form, "ImportCopyMenuItem", settings => {
+            Open<SettingsForm>(form, "SettingsMenuItem", settings => {
                 // Opened again, it shows the language and flags as the main window has them.
                 shown = Field<ComboBox>(settings, "languageCombo").Text == "JA" && Field<CheckBox>(settings, "buildCheck").Checked
                     && Field<CheckBox>(settings, "loadCheck").Checked && !Field<CheckBox>(settings, "optimiseCheck").Checked;
@@ -225,7 +225,7 @@ public class MainWindowTests
                 Field<Button>(settings, "cancelButton").PerformClick();
             });
             Assert.True(shown);
-            Assert.Equal(new[] { true, true, false }, new[] { form.IncludePlayerDetails, form.ShowHidden, form.ShowDetails });
+            Assert.Equal(new[] { true, true, false }, new[] { form.IncludeCityNames, form.ShowHidden, form.ShowDetails });
         }
     }
 }

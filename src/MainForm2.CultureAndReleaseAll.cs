@@ -17,7 +17,7 @@ using RoundedGroupBoxesVB;
 
 public sealed partial class MainForm2 : Form
 {
-	private ToolStripMenuItem StartImportMenuItem;
+	private ToolStripMenuItem ReleaseAllMenuItem;
 
 	/// <summary>
 	/// Enter is marked handled so the key goes no further, and the filter for the selected tab is
@@ -31,23 +31,23 @@ public sealed partial class MainForm2 : Form
 			e.Handled = true;
 			if (mainTabs.SelectedIndex == 2)
 			{
-				OnFirstFilterTextChanged(null, null);
+				FilterClubs(null, null);
 			}
 			if (mainTabs.SelectedIndex == 4)
 			{
-				OnFourthFilterTextChanged(null, null);
+				FilterOfficials(null, null);
 			}
 			if (mainTabs.SelectedIndex == 5)
 			{
-				OnThirdFilterTextChanged(null, null);
+				FilterNations(null, null);
 			}
 			if (mainTabs.SelectedIndex == 6)
 			{
-				OnSecondFilterTextChanged(null, null);
+				FilterPlayers(null, null);
 			}
 			if (mainTabs.SelectedIndex == 7)
 			{
-				OnFifthFilterTextChanged(null, null);
+				FilterStaff(null, null);
 			}
 		}
 	}
@@ -81,52 +81,52 @@ public sealed partial class MainForm2 : Form
 	/// The dialog is created once and reused on later clicks. ShowDialog is modal, so BringToFront
 	/// runs only after the dialog has closed.
 	/// </summary>
-	private void ShowHelpDialog(object sender, EventArgs e)
+	private void ShowPlayerOptions(object sender, EventArgs e)
 	{
-		if (helpDialog != null)
+		if (playerOptions != null)
 		{
-			helpDialog.TopLevel = true;
-			helpDialog.ShowDialog();
-			helpDialog.BringToFront();
+			playerOptions.TopLevel = true;
+			playerOptions.ShowDialog();
+			playerOptions.BringToFront();
 			return;
 		}
-		helpDialog = new OptionsForm(StringResources.LookupString(494065337));
-		helpDialog.TopLevel = true;
-		helpDialog.ShowDialog();
-		helpDialog.BringToFront();
+		playerOptions = new OptionsForm(StringResources.LookupString(494065337));
+		playerOptions.TopLevel = true;
+		playerOptions.ShowDialog();
+		playerOptions.BringToFront();
 	}
 
 	/// <summary>
 	/// The menu is dropped just below the button, at an offset equal to its height, and focus is
 	/// then returned to the form.
 	/// </summary>
-	private void ShowClubMenu(object sender, EventArgs e)
+	private void ShowPlayerOptionsMenu(object sender, EventArgs e)
 	{
-		ExportContextMenu.Show(FifthSearchButton, new Point(0, FifthSearchButton.Height));
+		PlayerOptionsMenu.Show(PlayerOptionsButton, new Point(0, PlayerOptionsButton.Height));
 		Focus();
 	}
 
 	/// <summary>
-	/// Follows the same create-once, reuse-later pattern as ShowHelpDialog.
+	/// Follows the same create-once, reuse-later pattern as ShowPlayerOptions.
 	/// </summary>
-	private void ShowAboutDialog(object sender, EventArgs e)
+	private void ShowStaffOptions(object sender, EventArgs e)
 	{
-		if (aboutDialog != null)
+		if (staffOptions != null)
 		{
-			aboutDialog.TopLevel = true;
-			aboutDialog.ShowDialog();
-			aboutDialog.BringToFront();
+			staffOptions.TopLevel = true;
+			staffOptions.ShowDialog();
+			staffOptions.BringToFront();
 			return;
 		}
-		aboutDialog = new OptionsForm(StringResources.LookupString(494065333));
-		aboutDialog.TopLevel = true;
-		aboutDialog.ShowDialog();
-		aboutDialog.BringToFront();
+		staffOptions = new OptionsForm(StringResources.LookupString(494065333));
+		staffOptions.TopLevel = true;
+		staffOptions.ShowDialog();
+		staffOptions.BringToFront();
 	}
 
-	private void ShowPlayerMenu(object sender, EventArgs e)
+	private void ShowStaffOptionsMenu(object sender, EventArgs e)
 	{
-		ReportContextMenu.Show(HistorySearchButton, new Point(0, HistorySearchButton.Height));
+		StaffOptionsMenu.Show(StaffOptionsButton, new Point(0, StaffOptionsButton.Height));
 		Focus();
 	}
 
@@ -134,7 +134,7 @@ public sealed partial class MainForm2 : Form
 	/// Sets the application, thread and UI culture before the folder dialog opens, so the data is
 	/// parsed and formatted under one fixed culture no matter what the machine is set to.
 	/// </summary>
-	private void ChooseFolderAndImport(object sender, EventArgs e)
+	private void ChooseFolderAndCheck(object sender, EventArgs e)
 	{
 		CultureInfo cultureInfo = new CultureInfo(StringResources.LookupString(494051324));
 		Application.CurrentCulture = cultureInfo;
@@ -155,17 +155,17 @@ public sealed partial class MainForm2 : Form
 			progressForm.Location = new Point(left + 20, top + 150);
 			// The window is stored in a field so the checker and the later handlers can update it
 			// and hide it.
-			primarySortState = progressForm;
-			SelectedFolder2 = folderDialog.SelectedPath;
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494010514), culture);
+			progressWindow = progressForm;
+			CheckedFolder = folderDialog.SelectedPath;
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494010514), culture);
 			// The bar starts at 10 of its default 0 to 100 range before the checker takes over.
-			primarySortState.progressBar.Value = 10;
-			primarySortState.progressBar.Refresh();
-			primarySortState.messageLabel.Refresh();
+			progressWindow.progressBar.Value = 10;
+			progressWindow.progressBar.Refresh();
+			progressWindow.messageLabel.Refresh();
 			PrerequisiteChecker checker = new PrerequisiteChecker();
-			bool flag = checker.TryTranslate(SelectedFolder2, resourceManager, culture, primarySortState);
+			checker.TryTranslate(CheckedFolder, resourceManager, culture, progressWindow);
 			// The checker hides its progress window only on failure; closing it is the caller's part.
-			primarySortState.Hide();
+			progressWindow.Hide();
 		}
 	}
 
@@ -178,27 +178,26 @@ public sealed partial class MainForm2 : Form
 	public void ApplyCulture()
 	{
 		//Language Handler
-		string cul = CultureName;
 		resourceManager = new ResourceManager(StringResources.LookupString(494047224), typeof(AppResources).Assembly);
-		culture = CultureInfo.CreateSpecificCulture(cul);
+		culture = CultureInfo.CreateSpecificCulture(CultureName);
 		MainGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494011430), culture);
-		BrowseButton.Text = resourceManager.GetString(StringResources.LookupString(494011412), culture);
-		RefreshButton.Text = resourceManager.GetString(StringResources.LookupString(494011418), culture);
+		FileMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494011412), culture);
+		AddMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494011418), culture);
 		ItemsGroupBox.Caption = resourceManager.GetString(StringResources.LookupString(494012055), culture);
-		ItemSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		SecondSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		ThirdSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		FourthSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		FifthSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		HistorySearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
-		ExportButton.Text = resourceManager.GetString(StringResources.LookupString(494071874), culture);
+		ClubSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		GroundSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		OfficialSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		NationSearchButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		PlayerOptionsButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		StaffOptionsButton.Text = resourceManager.GetString(StringResources.LookupString(494011400), culture);
+		ToolsMenuButton.Text = resourceManager.GetString(StringResources.LookupString(494071874), culture);
 		ReportButton.Text = resourceManager.GetString(StringResources.LookupString(494011512), culture);
-		VersionLabel.Text = resourceManager.GetString(StringResources.LookupString(494047079), culture);
-		BuildLabel.Text = resourceManager.GetString(StringResources.LookupString(494011496), culture);
-		AuthorLabel.Text = resourceManager.GetString(StringResources.LookupString(494011460), culture);
-		LicenseLabel.Text = resourceManager.GetString(StringResources.LookupString(494017458), culture);
-		PathLabel.Text = resourceManager.GetString(StringResources.LookupString(494017453), culture);
-		CountLabel.Text = resourceManager.GetString(StringResources.LookupString(494017436), culture);
+		ClubsTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494047079), culture);
+		GroundsTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494011496), culture);
+		OfficialsTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494011460), culture);
+		NationsTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017458), culture);
+		PlayersTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017453), culture);
+		StaffTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017436), culture);
 		UpdatedLabel.Text = resourceManager.GetString(StringResources.LookupString(494017421), culture);
 		HeaderTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017522), culture);
 		DetailTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017492), culture);
@@ -212,95 +211,95 @@ public sealed partial class MainForm2 : Form
 		ExportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494017374), culture);
 		ReportLabel1.Text = resourceManager.GetString(StringResources.LookupString(494017354), culture);
 		ReportLabel2.Text = resourceManager.GetString(StringResources.LookupString(494017188), culture);
-		ImportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture);
-		ReportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture);
+		PlayerCountLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture);
+		StaffCountLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture);
 		ReportTitleLabel.Text = resourceManager.GetString(StringResources.LookupString(494017168), culture);
 		// List items are the shared prefix string followed by the localized text.
-		LogListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		LogListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017153), culture);
-		ErrorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		WarningListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		InfoListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		// This line sets InfoListView item 0 to the same text as the line before it.
-		InfoListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
-		InfoListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017264), culture);
-		InfoListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
-		InfoListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
-		InfoListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050399), culture);
-		InfoListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048186), culture);
-		InfoListView.Items[6].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047579), culture);
-		InfoListView.Items[7].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047953), culture);
-		DebugListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059472), culture);
-		DebugListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059320), culture);
-		DebugListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
-		DebugListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
-		DebugListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059057), culture);
-		ArchiveListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011412), culture);
-		ArchiveListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494012055), culture);
-		ItemListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017250), culture);
-		ItemListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011496), culture);
-		ItemListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011460), culture);
-		ItemListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017458), culture);
-		ItemListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017453), culture);
-		ItemListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017436), culture);
-		ItemNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		ItemCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
-		ItemDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
-		ItemStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
-		ItemPriceColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
-		SecondNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		SecondCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
-		SecondDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
-		ThirdNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		ThirdCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017060), culture);
-		ThirdDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
-		ThirdStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
-		FourthNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		FourthCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
-		FourthStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
-		FourthDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
-		HistoryNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		HistoryCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
-		HistoryDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
-		HistoryQuantityColumn.Text = resourceManager.GetString(StringResources.LookupString(494050839), culture);
-		HistoryStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
-		HistoryNoteColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
-		HistoryOwnerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
-		FifthNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		FifthCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
-		StatusNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017137), culture);
-		FifthDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
-		FifthStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
-		NotesNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
-		NotesDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
+		ClubEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		ClubEditorListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017153), culture);
+		NationEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		OfficialEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		PlayerEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		// This line sets PlayerEditorListView item 0 to the same text as the line before it.
+		PlayerEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047422), culture);
+		PlayerEditorListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017264), culture);
+		PlayerEditorListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
+		PlayerEditorListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
+		PlayerEditorListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050399), culture);
+		PlayerEditorListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048186), culture);
+		PlayerEditorListView.Items[6].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047579), culture);
+		PlayerEditorListView.Items[7].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494047953), culture);
+		StaffEditorListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059472), culture);
+		StaffEditorListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059320), culture);
+		StaffEditorListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494048202), culture);
+		StaffEditorListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494050615), culture);
+		StaffEditorListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494059057), culture);
+		SectionListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011412), culture);
+		SectionListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494012055), culture);
+		DataListView.Items[0].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017250), culture);
+		DataListView.Items[1].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011496), culture);
+		DataListView.Items[2].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494011460), culture);
+		DataListView.Items[3].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017458), culture);
+		DataListView.Items[4].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017453), culture);
+		DataListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017436), culture);
+		ClubCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		ClubShortNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		ClubDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
+		ClubStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		ClubLinkedPlayerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
+		GroundNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		GroundCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		GroundDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
+		OfficialNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		OfficialCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017060), culture);
+		OfficialDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
+		OfficialStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		NationNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		NationCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
+		NationStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		NationLinkedPlayerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
+		StaffPictureIdColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		StaffNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		StaffRoleColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
+		StaffQuantityColumn.Text = resourceManager.GetString(StringResources.LookupString(494050839), culture);
+		StaffNationColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
+		StaffNoteColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
+		StaffOwnerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
+		PlayerPictureIdColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		PlayerNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		PlayerAgeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017137), culture);
+		PlayerNationColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
+		PlayerClubColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
+		PlayerStaminaColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
+		PlayerVigorColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
 		navigationTree.Nodes[0].Nodes[0].Text = resourceManager.GetString(StringResources.LookupString(494017421), culture);
 		navigationTree.Nodes[0].Nodes[1].Text = resourceManager.GetString(StringResources.LookupString(494047422), culture);
 		navigationTree.Nodes[0].Nodes[2].Text = resourceManager.GetString(StringResources.LookupString(494017293), culture);
-		PasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017124), culture);
-		CopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017130), culture);
-		DeleteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494012086), culture);
-		SecondCopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017114), culture);
-		SecondPasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016948), culture);
-		NotesMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016942), culture);
-		ImportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016897), culture);
-		StartImportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017021), culture);
-		ImportCopyMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017001), culture);
-		ImportPasteMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016964), culture);
-		ExportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
-		ReportMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
+		LoadFolderMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017124), culture);
+		SaveMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017130), culture);
+		ExitMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494012086), culture);
+		AddPlayerMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017114), culture);
+		AddStaffMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016948), culture);
+		AddClubMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016942), culture);
+		AddNameMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016897), culture);
+		ReleaseAllMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017021), culture);
+		SettingsMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494017001), culture);
+		ExportDuplicatesMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016964), culture);
+		PlayerOptionsMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
+		StaffOptionsMenuItem.Text = resourceManager.GetString(StringResources.LookupString(494016821), culture);
 	}
 
 	/// <summary>
 	/// Starts the background release of all players and clubs. Divisions being null is taken to
 	/// mean no data folder has been loaded yet, and the user is warned instead.
 	/// </summary>
-	private void StartImport(object sender, EventArgs e)
+	private void StartReleaseAll(object sender, EventArgs e)
 	{
 		if (Divisions != null)
 		{
 			// A BackgroundWorker throws if RunWorkerAsync is called while it is still busy, so a
 			// second request gets a message instead of starting another run.
-			if (ReportWorker.IsBusy)
+			if (ReleaseWorker.IsBusy)
 			{
 				MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494016775), culture), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 				return;
@@ -310,18 +309,18 @@ public sealed partial class MainForm2 : Form
 			ProgressForm progressForm = new ProgressForm();
 			progressForm.Show();
 			progressForm.Location = new Point(left + 20, top + 150);
-			primarySortState = progressForm;
-			primarySortState.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494016815), culture);
+			progressWindow = progressForm;
+			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494016815), culture);
 			// The bar Maximum is the total number of items the worker will visit, clubs plus
 			// players, so ReportProgress values are item counts rather than percentages.
-			int total = ContactRecordsSecondary.Count<ClubRecord>() + ClubSummaries.Count<Player>();
-			primarySortState.progressBar.Maximum = total;
+			int total = ClubSides.Count<ClubRecord>() + Players.Count<Player>();
+			progressWindow.progressBar.Maximum = total;
 			// The bar starts at 10, or at Maximum when fewer items come: a ProgressBar rejects a
 			// Value above its Maximum.
-			primarySortState.progressBar.Value = Math.Min(10, total);
-			primarySortState.progressBar.Refresh();
-			primarySortState.messageLabel.Refresh();
-			ReportWorker.RunWorkerAsync();
+			progressWindow.progressBar.Value = Math.Min(10, total);
+			progressWindow.progressBar.Refresh();
+			progressWindow.messageLabel.Refresh();
+			ReleaseWorker.RunWorkerAsync();
 		}
 		else
 		{
@@ -332,20 +331,20 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Background DoWork handler that releases every player from his club and empties every club
 	/// squad. It runs on a worker thread, so it must not touch form controls; progress text goes
-	/// out through ReportProgress and is applied on the UI thread by ReportImportProgress.
+	/// out through ReportProgress and is applied on the UI thread by ReportReleaseProgress.
 	/// </summary>
-	private void RunImportWork(object sender, DoWorkEventArgs e)
+	private void RunReleaseAll(object sender, DoWorkEventArgs e)
 	{
 		// A single counter runs across both loops, so the reported value climbs from 0 to clubs
-		// plus players. That matches the progress bar Maximum set in StartImport; for example 40
+		// plus players. That matches the progress bar Maximum set in StartReleaseAll; for example 40
 		// clubs and 900 players give values 0 to 939 against a Maximum of 940.
-		int num = 0;
-		foreach (ClubRecord item in ContactRecordsSecondary)
+		int visited = 0;
+		foreach (ClubRecord club in ClubSides)
 		{
-			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016868) + num);
+			(sender as BackgroundWorker).ReportProgress(visited, StringResources.LookupString(494016868) + visited);
 			// The list is iterated through a ToList copy because the loop body removes from and
 			// adds to Links. Enumerating Links directly while changing it would throw.
-			foreach (short code in item.Links.ToList<short>())
+			foreach (short code in club.Links.ToList<short>())
 			{
 				// Each occupied slot is swapped for a -1 entry rather than just removed, so Links
 				// keeps its original count. For example {12, -1, 7} becomes {-1, -1, -1}. Entries
@@ -355,31 +354,31 @@ public sealed partial class MainForm2 : Form
 					// Remove takes out the first entry equal to code. Duplicate codes are still
 					// handled, because each copy is a separate item in the snapshot and each one
 					// triggers its own Remove and Add.
-					item.Links.Remove(code);
-					item.Links.Add((short)-1);
+					club.Links.Remove(code);
+					club.Links.Add((short)-1);
 				}
 			}
 			// The club's LinkCount is reset to zero once its list holds only -1 entries.
-			item.LinkCount = Convert.ToByte(0);
-			num++;
+			club.LinkCount = Convert.ToByte(0);
+			visited++;
 		}
 		// The second pass continues from the club count, so the progress value keeps rising
 		// instead of restarting at zero.
-		foreach (Player item2 in ClubSummaries)
+		foreach (Player player in Players)
 		{
-			(sender as BackgroundWorker).ReportProgress(num, StringResources.LookupString(494016858) + num);
-			// ClubId is the value that ClubCodeFilter compares with ClubRecord.ClubId. Setting it to -1
+			(sender as BackgroundWorker).ReportProgress(visited, StringResources.LookupString(494016858) + visited);
+			// ClubId is the value that PlayerClubContext compares with ClubRecord.ClubId. Setting it to -1
 			// detaches the player from any club with a positive ClubId, which is the only kind
-			// HasTeamDce accepts.
-			item2.ClubId = -1;
-			item2.ClubName = string.Empty;
+			// HasClubId accepts.
+			player.ClubId = -1;
+			player.ClubName = string.Empty;
 			// Both YearDay fields go back to day 1 of 1900, which is used here as the empty value
 			// rather than null.
-			item2.djt = new YearDay(1, 1900);
-			item2.JoinDate = new YearDay(1, 1900);
-			item2.djw = 0;
-			item2.djx = 0;
-			num++;
+			player.djt = new YearDay(1, 1900);
+			player.JoinDate = new YearDay(1, 1900);
+			player.djw = 0;
+			player.djx = 0;
+			visited++;
 		}
 	}
 
@@ -387,19 +386,19 @@ public sealed partial class MainForm2 : Form
 	/// Runs on the UI thread. ProgressPercentage here holds an item count, which stays within range
 	/// because Maximum was set to the same total.
 	/// </summary>
-	private void ReportImportProgress(object sender, ProgressChangedEventArgs e)
+	private void ReportReleaseProgress(object sender, ProgressChangedEventArgs e)
 	{
-		primarySortState.progressBar.Value = e.ProgressPercentage;
-		primarySortState.messageLabel.Text = (e.UserState as string);
+		progressWindow.progressBar.Value = e.ProgressPercentage;
+		progressWindow.messageLabel.Text = (e.UserState as string);
 	}
 
 	/// <summary>
-	/// Hides the progress window that StartImport created and stored in primarySortState, then
+	/// Hides the progress window that StartReleaseAll created and stored in progressWindow, then
 	/// shows the completion message.
 	/// </summary>
-	private void FinishImport(object sender, RunWorkerCompletedEventArgs e)
+	private void FinishReleaseAll(object sender, RunWorkerCompletedEventArgs e)
 	{
-		primarySortState.Hide();
+		progressWindow.Hide();
 		MessageDialog.ShowAnimated(StringResources.LookupString(494016701), resourceManager.GetString(StringResources.LookupString(494045485), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Information, MessageDialog.AnimationKind.Fade);
 	}
 
@@ -413,12 +412,12 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).FullName;
 	}
 
-	private static object SelectLinkedDle(object item)
+	private static object SelectAge(object item)
 	{
 		return ((Player)item).Age;
 	}
 
-	private static object SelectDjp(object item)
+	private static object SelectNationName(object item)
 	{
 		return ((Player)item).NationName;
 	}
@@ -428,12 +427,12 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).ClubName;
 	}
 
-	private static object SelectDlj(object item)
+	private static object SelectStamina(object item)
 	{
 		return ((Player)item).Stamina;
 	}
 
-	private static object SelectDlk(object item)
+	private static object SelectVigor(object item)
 	{
 		return ((Player)item).Vigor;
 	}
@@ -448,7 +447,7 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).FullName;
 	}
 
-	private static object SelectDlwValue(object item)
+	private static object SelectClubRoleName(object item)
 	{
 		return ((Player)item).ClubRoleName;
 	}
@@ -458,7 +457,7 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).Badge.din;
 	}
 
-	private static object SelectDjpKey(object item)
+	private static object SelectNationNameKey(object item)
 	{
 		return ((Player)item).NationName;
 	}
@@ -491,12 +490,12 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).Badge.PotentialAbility;
 	}
 
-	private static object SelectTeamDcf(object item)
+	private static object SelectClubCode(object item)
 	{
 		return ((ClubRecord)item).Code;
 	}
 
-	private static object SelectTeamDci(object item)
+	private static object SelectClubShortName(object item)
 	{
 		return ((ClubRecord)item).ShortName;
 	}
@@ -511,7 +510,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).ddc;
 	}
 
-	private static object SelectTeamDdu(object item)
+	private static object SelectClubLinkedPlayerName(object item)
 	{
 		return ((ClubRecord)item).LinkedPlayerName;
 	}
@@ -536,7 +535,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).dcy;
 	}
 
-	private static object SelectTeamDcfKey(object item)
+	private static object SelectClubCodeKey(object item)
 	{
 		return ((ClubRecord)item).Code;
 	}
@@ -546,7 +545,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).KitLabel;
 	}
 
-	private static object SelectTeamDduKey(object item)
+	private static object SelectClubLinkedPlayerNameKey(object item)
 	{
 		return ((ClubRecord)item).LinkedPlayerName;
 	}
@@ -556,7 +555,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).ddc;
 	}
 
-	private static object SelectMatchDfi(object item)
+	private static object SelectOfficialName(object item)
 	{
 		return ((CharacterData)item).Name;
 	}
@@ -633,7 +632,7 @@ public sealed partial class MainForm2 : Form
 	/// <summary>
 	/// Does the same for clubs grouped by Code.
 	/// </summary>
-	private static IEnumerable<ClubRecord> SkipFirstPlayer(IGrouping<int, ClubRecord> group)
+	private static IEnumerable<ClubRecord> SkipFirstClub(IGrouping<int, ClubRecord> group)
 	{
 		return group.Skip(1);
 	}
@@ -653,7 +652,7 @@ public sealed partial class MainForm2 : Form
 		return new FirstSecondPair<ClubRecord, ClubRecord>(first, second);
 	}
 
-	private static int GetPairedPlayerId(FirstSecondPair<ClubRecord, ClubRecord> pair)
+	private static int GetPairedClubCode(FirstSecondPair<ClubRecord, ClubRecord> pair)
 	{
 		return pair.GetFirstItem().Code;
 	}
@@ -687,12 +686,12 @@ public sealed partial class MainForm2 : Form
 		return item.PictureID;
 	}
 
-	private static bool HasRound(Badge item)
+	private static bool HasBadgeId(Badge item)
 	{
 		return item.Id > 0;
 	}
 
-	private static short GetRoundValue(Badge item)
+	private static short GetBadgeId(Badge item)
 	{
 		return item.Id;
 	}
@@ -717,22 +716,22 @@ public sealed partial class MainForm2 : Form
 		return item.Id;
 	}
 
-	private static bool HasGrade(RankRecord item)
+	private static bool HasScoutId(RankRecord item)
 	{
 		return item.Id > 0;
 	}
 
-	private static short GetGrade(RankRecord item)
+	private static short GetScoutId(RankRecord item)
 	{
 		return item.Id;
 	}
 
-	private static bool HasTier(TeamRecord item)
+	private static bool HasPhysioCode(TeamRecord item)
 	{
 		return item.Code > 0;
 	}
 
-	private static short GetTier(TeamRecord item)
+	private static short GetPhysioCode(TeamRecord item)
 	{
 		return item.Code;
 	}
@@ -747,22 +746,22 @@ public sealed partial class MainForm2 : Form
 		return item.cityID;
 	}
 
-	private static int GetCityDbv(CityInfo item)
+	private static int GetCityPopulation(CityInfo item)
 	{
 		return item.Population;
 	}
 
-	private static bool HasCompetition(HeaderRecord item)
+	private static bool HasHeaderId(HeaderRecord item)
 	{
 		return item.Ident > 0;
 	}
 
-	private static int GetCompetitionId(HeaderRecord item)
+	private static int GetHeaderId(HeaderRecord item)
 	{
 		return item.Ident;
 	}
 
-	private static int GetCompetitionDpz(HeaderRecord item)
+	private static int GetHeaderSeed(HeaderRecord item)
 	{
 		return item.Seed;
 	}
@@ -777,17 +776,17 @@ public sealed partial class MainForm2 : Form
 		return item.Code;
 	}
 
-	private static bool HasTeamDce(ClubRecord item)
+	private static bool HasClubId(ClubRecord item)
 	{
 		return item.ClubId > 0;
 	}
 
-	private static short GetTeamDce(ClubRecord item)
+	private static short GetClubId(ClubRecord item)
 	{
 		return item.ClubId;
 	}
 
-	private sealed class StaffRowContext
+	private sealed class ClubRowContext
 	{
 		public ClubRecord Team;
 
@@ -851,7 +850,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class StaffCategoryContext
+	private sealed class ParentNationContext
 	{
 		public ClubRecord Team;
 
@@ -864,7 +863,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class ClubRowContext
+	private sealed class PersonNameContext
 	{
 		public Player Player;
 
@@ -888,7 +887,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class ClubClickState
+	private sealed class PlayerClickState
 	{
 		public Player Player;
 
@@ -909,7 +908,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class ItemClickState
+	private sealed class ClubClickState
 	{
 		public ClubRecord Team;
 
@@ -928,7 +927,7 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class PlayerClickState
+	private sealed class StaffClickState
 	{
 		public Player Player;
 
@@ -941,9 +940,9 @@ public sealed partial class MainForm2 : Form
 		}
 	}
 
-	private sealed class FixtureCapture
+	private sealed class OfficialClickState
 	{
-		public CharacterData Fixture;
+		public CharacterData Official;
 
 		/// <summary>
 		/// Matches the record whose Name equals the clicked row's Name, so the first record of that
@@ -951,11 +950,11 @@ public sealed partial class MainForm2 : Form
 		/// </summary>
 		public bool Matches(CharacterData item)
 		{
-			return item.Name == Fixture.Name;
+			return item.Name == Official.Name;
 		}
 	}
 
-	private sealed class FixtureClickState
+	private sealed class NationClickState
 	{
 		public ClubRecord Team;
 
@@ -963,13 +962,13 @@ public sealed partial class MainForm2 : Form
 		/// Matches the competition whose Ident equals the captured club's ddb. Team must be set
 		/// before this is used.
 		/// </summary>
-		public bool MatchesCompetition(HeaderRecord item)
+		public bool MatchesHeader(HeaderRecord item)
 		{
 			return item.Ident == Team.ddb;
 		}
 	}
 
-	private sealed class ClubCodeFilter
+	private sealed class PlayerClubContext
 	{
 		public Player Player;
 
@@ -977,17 +976,17 @@ public sealed partial class MainForm2 : Form
 		/// Matches clubs whose ClubId equals the captured player's ClubId. After the release pass ClubId is
 		/// -1, so no club with a positive ClubId matches.
 		/// </summary>
-		public bool MatchesTeamDce(ClubRecord item)
+		public bool MatchesClubId(ClubRecord item)
 		{
 			return item.ClubId == Player.ClubId;
 		}
 	}
 
-	private sealed class MemberNameUpdateState
+	private sealed class StaffClubContext
 	{
 		public Player Player;
 
-		public bool MatchesTeamDceAlt(ClubRecord item)
+		public bool MatchesClubIdAlt(ClubRecord item)
 		{
 			return item.ClubId == Player.ClubId;
 		}

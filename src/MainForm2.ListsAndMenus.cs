@@ -10,80 +10,80 @@ public sealed partial class MainForm2 : Form
 {
     private void ConfigureColumnGetters()
     {
-        FifthNameColumn.AspectGetter = SelectPictureId;
-        FifthCodeColumn.AspectGetter = SelectFullName;
-        StatusNameColumn.AspectGetter = SelectLinkedDle;
-        FifthDateColumn.AspectGetter = SelectDjp;
-        FifthStatusColumn.AspectGetter = SelectClubName;
-        NotesNameColumn.AspectGetter = SelectDlj;
-        NotesDateColumn.AspectGetter = SelectDlk;
-        HistoryNameColumn.AspectGetter = SelectPictureIdKey;
-        HistoryCodeColumn.AspectGetter = SelectFullNameKey;
-        HistoryDateColumn.AspectGetter = SelectDlwValue;
-        HistoryQuantityColumn.AspectGetter = SelectDkxDin;
-        HistoryStatusColumn.AspectGetter = SelectDjpKey;
-        ReportDateColumn.AspectGetter = SelectCoachingType;
-        HistoryNoteColumn.AspectGetter = SelectDkxDij;
-        HistoryOwnerColumn.AspectGetter = SelectDkxDik;
+        PlayerPictureIdColumn.AspectGetter = SelectPictureId;
+        PlayerNameColumn.AspectGetter = SelectFullName;
+        PlayerAgeColumn.AspectGetter = SelectAge;
+        PlayerNationColumn.AspectGetter = SelectNationName;
+        PlayerClubColumn.AspectGetter = SelectClubName;
+        PlayerStaminaColumn.AspectGetter = SelectStamina;
+        PlayerVigorColumn.AspectGetter = SelectVigor;
+        StaffPictureIdColumn.AspectGetter = SelectPictureIdKey;
+        StaffNameColumn.AspectGetter = SelectFullNameKey;
+        StaffRoleColumn.AspectGetter = SelectClubRoleName;
+        StaffQuantityColumn.AspectGetter = SelectDkxDin;
+        StaffNationColumn.AspectGetter = SelectNationNameKey;
+        StaffCoachingTypeColumn.AspectGetter = SelectCoachingType;
+        StaffNoteColumn.AspectGetter = SelectDkxDij;
+        StaffOwnerColumn.AspectGetter = SelectDkxDik;
         // Any exception while assigning these getters is swallowed. The assignments after this
         // block still run, but getters listed after the one that failed stay unset.
         try
         {
-            ItemNameColumn.AspectGetter = SelectTeamDcf;
-            ItemCodeColumn.AspectGetter = SelectTeamDci;
-            ItemDateColumn.AspectGetter = SelectTeamDcl;
-            ItemStatusColumn.AspectGetter = SelectTeamDdc;
-            ItemPriceColumn.AspectGetter = SelectTeamDdu;
-            ItemQuantityColumn.AspectGetter = SelectTeamDcx;
-            ItemNoteColumn.AspectGetter = SelectTeamDcr;
-            ItemOwnerColumn.AspectGetter = SelectTeamDct;
+            ClubCodeColumn.AspectGetter = SelectClubCode;
+            ClubShortNameColumn.AspectGetter = SelectClubShortName;
+            ClubDateColumn.AspectGetter = SelectTeamDcl;
+            ClubStatusColumn.AspectGetter = SelectTeamDdc;
+            ClubLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerName;
+            ClubQuantityColumn.AspectGetter = SelectTeamDcx;
+            ClubNoteColumn.AspectGetter = SelectTeamDcr;
+            ClubOwnerColumn.AspectGetter = SelectTeamDct;
             StatusCodeColumn.AspectGetter = SelectTeamDcy;
         }
         catch
         {
         }
-        FourthNameColumn.AspectGetter = SelectTeamDcfKey;
-        FourthCodeColumn.AspectGetter = SelectTeamDclKey;
-        FourthDateColumn.AspectGetter = SelectTeamDduKey;
-        FourthStatusColumn.AspectGetter = SelectTeamDdcKey;
-        ThirdNameColumn.AspectGetter = SelectMatchDfi;
-        ThirdCodeColumn.AspectGetter = SelectMatchDge;
-        ThirdDateColumn.AspectGetter = SelectMatchDgf;
-        ThirdStatusColumn.AspectGetter = SelectMatchDfr;
+        NationNameColumn.AspectGetter = SelectClubCodeKey;
+        NationCodeColumn.AspectGetter = SelectTeamDclKey;
+        NationLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerNameKey;
+        NationStatusColumn.AspectGetter = SelectTeamDdcKey;
+        OfficialNameColumn.AspectGetter = SelectOfficialName;
+        OfficialCodeColumn.AspectGetter = SelectMatchDge;
+        OfficialDateColumn.AspectGetter = SelectMatchDgf;
+        OfficialStatusColumn.AspectGetter = SelectMatchDfr;
         // This column uses an empty AspectName instead of an AspectGetter.
-        SecondNameColumn.AspectName = string.Empty;
-        SecondCodeColumn.AspectGetter = SelectVenueDgg;
-        SecondDateColumn.AspectGetter = SelectVenueDgh;
+        GroundNameColumn.AspectName = string.Empty;
+        GroundCodeColumn.AspectGetter = SelectVenueDgg;
+        GroundDateColumn.AspectGetter = SelectVenueDgh;
     }
 
-    private void OnFirstDropDownClick(object sender, EventArgs e)
+    private void ShowFileMenu(object sender, EventArgs e)
     {
         // The offset (0, button height) opens the menu directly below the button's left edge. The
         // same placement is used in the two handlers that follow.
-        PrimaryContextMenu.Show(BrowseButton, new Point(0, BrowseButton.Height));
+        FileMenu.Show(FileMenuButton, new Point(0, FileMenuButton.Height));
         this.Focus();
     }
 
-    private void OnSecondDropDownClick(object sender, EventArgs e)
+    private void ShowAddMenu(object sender, EventArgs e)
     {
-        SecondContextMenu.Show(RefreshButton, new Point(0, RefreshButton.Height));
+        AddMenu.Show(AddMenuButton, new Point(0, AddMenuButton.Height));
         this.Focus();
     }
 
-    private void OnThirdDropDownClick(object sender, EventArgs e)
+    private void ShowToolsMenu(object sender, EventArgs e)
     {
-        ImportContextMenu.Show(ExportButton, new Point(0, ExportButton.Height));
+        ToolsMenu.Show(ToolsMenuButton, new Point(0, ToolsMenuButton.Height));
         this.Focus();
     }
 
-    private void OpenChildDialog(object sender, EventArgs e)
+    private void OpenSettingsDialog(object sender, EventArgs e)
     {
-        ConfigField = new SettingsForm(this.TopLevelControl);
-        ConfigField.TopLevel = true;
+        SettingsWindow = new SettingsForm(this.TopLevelControl);
+        SettingsWindow.TopLevel = true;
         // ShowDialog blocks until the settings form closes, so BringToFront only runs after that.
-        ConfigField.ShowDialog();
-        ConfigField.BringToFront();
-        ConfigField.Dispose();
+        SettingsWindow.ShowDialog();
+        SettingsWindow.BringToFront();
+        SettingsWindow.Dispose();
     }
 
     /// <summary>
@@ -91,29 +91,29 @@ public sealed partial class MainForm2 : Form
     /// id, then clubs that share a team code. If Divisions is null, nothing is written and a
     /// warning dialog is shown.
     /// </summary>
-    private void ExportPictureList(object sender, EventArgs e)
+    private void ExportDuplicates(object sender, EventArgs e)
     {
         if (Divisions != null)
         {
             // Groups players by picture id and keeps what SkipFirstPlayer returns from each group.
             // Its count is the player figure shown in the final message, not the number of lines
             // written.
-            List<Player> duplicatePlayers = ClubRecords.GroupBy(GetPictureId).SelectMany(SkipFirstPlayer).ToList();
+            List<Player> duplicatePlayers = People.GroupBy(GetPictureId).SelectMany(SkipFirstPlayer).ToList();
             // Joins every player back against that list by picture id. A player matches once for
             // each kept entry with its id. For example, if SkipFirstPlayer drops only the first of
             // three players with the same id, 2 entries are kept and all 3 players are written
             // twice, giving 6 lines.
-            List<Player> sharedPlayers = ClubRecords
+            List<Player> sharedPlayers = People
                 .Join(duplicatePlayers, GetPlayerPictureId, GetPlayerPictureIdKey, PairPlayers)
                 .OrderBy(GetPairedPlayerId)
                 .Select(GetPairedPlayer)
                 .ToList();
 
             // The same grouping and join is applied to clubs, keyed by team code.
-            List<ClubRecord> duplicateClubs = ContactRecords.GroupBy(GetTeamCode).SelectMany(SkipFirstPlayer).ToList();
-            List<ClubRecord> sharedClubs = ContactRecords
+            List<ClubRecord> duplicateClubs = Clubs.GroupBy(GetTeamCode).SelectMany(SkipFirstClub).ToList();
+            List<ClubRecord> sharedClubs = Clubs
                 .Join(duplicateClubs, GetTeamCodeValue, GetTeamCodeKey, PairTeams)
-                .OrderBy(GetPairedPlayerId)
+                .OrderBy(GetPairedClubCode)
                 .Select(GetPairedTeam)
                 .ToList();
 
@@ -158,77 +158,77 @@ public sealed partial class MainForm2 : Form
         MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
-    private void OnFirstFilterTextChanged(object sender, EventArgs e)
+    private void FilterClubs(object sender, EventArgs e)
     {
-        string text = ItemSearchBox.Text;
+        string text = ClubSearchBox.Text;
         // The empty filter is assigned first and the typed text second. Only the second filter
         // stays in effect. The same pattern is used in the other text-filter handlers below.
-        ItemObjectList.ModelFilter = new ModelFilters.TextModelFilter(string.Empty);
-        ItemObjectList.ModelFilter = new ModelFilters.TextModelFilter(text);
-        ItemObjectList.Refresh();
+        ClubList.ModelFilter = new ModelFilters.ClubTextFilter(string.Empty);
+        ClubList.ModelFilter = new ModelFilters.ClubTextFilter(text);
+        ClubList.Refresh();
     }
 
-    private void OnSecondFilterTextChanged(object sender, EventArgs e)
+    private void FilterPlayers(object sender, EventArgs e)
     {
-        string text = FifthSearchBox.Text;
-        FifthObjectList.ModelFilter = new ModelFilters.FifthListTextFilter(string.Empty);
-        FifthObjectList.ModelFilter = new ModelFilters.FifthListTextFilter(text);
-        FifthObjectList.Refresh();
+        string text = PlayerSearchBox.Text;
+        PlayerList.ModelFilter = new ModelFilters.PlayerTextFilter(string.Empty);
+        PlayerList.ModelFilter = new ModelFilters.PlayerTextFilter(text);
+        PlayerList.Refresh();
     }
 
-    internal void ApplyFirstFilter()
+    internal void ApplyPlayerOptions()
     {
         if (Divisions != null)
         {
             // The options form must already be open under this name. If it is not, the lookup
             // yields null and reading its fields throws.
             OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
-            FifthObjectList.ModelFilter = new ModelFilters.FifthListOptionsFilter(options.PictureFrom, options.PictureTo, options.AgeFrom, options.AgeTo, options.NameText, options.NationText, options.ClubText, options.CurrentAbilityFrom, options.CurrentAbilityTo, options.PotentialAbilityFrom, options.PotentialAbilityTo, options.HomeReputationFrom, options.HomeReputationTo, options.CurrentReputationFrom, options.CurrentReputationTo, options.WorldReputationFrom, options.WorldReputationTo, options.WageFrom, options.WageTo, options.ValueFrom, options.ValueTo, options.PositionLeast01, options.PositionLeast02, options.PositionLeast03, options.PositionLeast04, options.PositionLeast05, options.PositionLeast06, options.PositionLeast07, options.PositionLeast08, options.PositionLeast09, options.PositionLeast10, options.PositionLeast11, options.PositionLeast12, options.PositionLeast13, options.BestPositionLeast, options.LeftFootLeast, options.RightFootLeast);
-            FifthObjectList.Refresh();
+            PlayerList.ModelFilter = new ModelFilters.PlayerOptionsFilter(options.PictureFrom, options.PictureTo, options.AgeFrom, options.AgeTo, options.NameText, options.NationText, options.ClubText, options.CurrentAbilityFrom, options.CurrentAbilityTo, options.PotentialAbilityFrom, options.PotentialAbilityTo, options.HomeReputationFrom, options.HomeReputationTo, options.CurrentReputationFrom, options.CurrentReputationTo, options.WorldReputationFrom, options.WorldReputationTo, options.WageFrom, options.WageTo, options.ValueFrom, options.ValueTo, options.PositionLeast01, options.PositionLeast02, options.PositionLeast03, options.PositionLeast04, options.PositionLeast05, options.PositionLeast06, options.PositionLeast07, options.PositionLeast08, options.PositionLeast09, options.PositionLeast10, options.PositionLeast11, options.PositionLeast12, options.PositionLeast13, options.BestPositionLeast, options.LeftFootLeast, options.RightFootLeast);
+            PlayerList.Refresh();
             // The count is taken after Refresh, so the label shows how many rows passed the
             // filter.
-            int count = FifthObjectList.GetItemCount();
-            ImportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture) + Convert.ToString(count);
+            int count = PlayerList.GetItemCount();
+            PlayerCountLabel.Text = resourceManager.GetString(StringResources.LookupString(494012171), culture) + Convert.ToString(count);
             return;
         }
         MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
     }
 
-    private void OnThirdFilterTextChanged(object sender, EventArgs e)
+    private void FilterNations(object sender, EventArgs e)
     {
-        string text = FourthSearchBox.Text;
-        FourthObjectList.ModelFilter = new ModelFilters.FourthListTextFilter(string.Empty);
-        FourthObjectList.ModelFilter = new ModelFilters.FourthListTextFilter(text);
-        FourthObjectList.Refresh();
+        string text = NationSearchBox.Text;
+        NationList.ModelFilter = new ModelFilters.NationTextFilter(string.Empty);
+        NationList.ModelFilter = new ModelFilters.NationTextFilter(text);
+        NationList.Refresh();
     }
 
-    private void OnFourthFilterTextChanged(object sender, EventArgs e)
+    private void FilterOfficials(object sender, EventArgs e)
     {
-        string text = ThirdSearchBox.Text;
-        ThirdObjectList.ModelFilter = new ModelFilters.ThirdListTextFilter(string.Empty);
-        ThirdObjectList.ModelFilter = new ModelFilters.ThirdListTextFilter(text);
-        ThirdObjectList.Refresh();
+        string text = OfficialSearchBox.Text;
+        OfficialList.ModelFilter = new ModelFilters.OfficialTextFilter(string.Empty);
+        OfficialList.ModelFilter = new ModelFilters.OfficialTextFilter(text);
+        OfficialList.Refresh();
     }
 
-    private void OnFifthFilterTextChanged(object sender, EventArgs e)
+    private void FilterStaff(object sender, EventArgs e)
     {
-        string text = HistorySearchBox.Text;
-        HistoryObjectList.ModelFilter = new ModelFilters.HistoryTextFilter(string.Empty);
-        HistoryObjectList.ModelFilter = new ModelFilters.HistoryTextFilter(text);
-        HistoryObjectList.Refresh();
+        string text = StaffSearchBox.Text;
+        StaffList.ModelFilter = new ModelFilters.StaffTextFilter(string.Empty);
+        StaffList.ModelFilter = new ModelFilters.StaffTextFilter(text);
+        StaffList.Refresh();
     }
 
-    internal void ApplySecondFilter()
+    internal void ApplyStaffOptions()
     {
         if (Divisions != null)
         {
             OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
             // This takes only the first nineteen option values, a smaller set than
-            // ApplyFirstFilter passes.
-            HistoryObjectList.ModelFilter = new ModelFilters.HistoryOptionsFilter(options.PictureFrom, options.PictureTo, options.AgeFrom, options.AgeTo, options.NameText, options.NationText, options.ClubText, options.CurrentAbilityFrom, options.CurrentAbilityTo, options.PotentialAbilityFrom, options.PotentialAbilityTo, options.HomeReputationFrom, options.HomeReputationTo, options.CurrentReputationFrom, options.CurrentReputationTo, options.WorldReputationFrom, options.WorldReputationTo, options.WageFrom, options.WageTo);
-            HistoryObjectList.Refresh();
-            int count = HistoryObjectList.GetItemCount();
-            ReportStatusLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture) + Convert.ToString(count);
+            // ApplyPlayerOptions passes.
+            StaffList.ModelFilter = new ModelFilters.StaffOptionsFilter(options.PictureFrom, options.PictureTo, options.AgeFrom, options.AgeTo, options.NameText, options.NationText, options.ClubText, options.CurrentAbilityFrom, options.CurrentAbilityTo, options.PotentialAbilityFrom, options.PotentialAbilityTo, options.HomeReputationFrom, options.HomeReputationTo, options.CurrentReputationFrom, options.CurrentReputationTo, options.WorldReputationFrom, options.WorldReputationTo, options.WageFrom, options.WageTo);
+            StaffList.Refresh();
+            int count = StaffList.GetItemCount();
+            StaffCountLabel.Text = resourceManager.GetString(StringResources.LookupString(494012258), culture) + Convert.ToString(count);
             return;
         }
         MessageDialog.ShowAnimated(resourceManager.GetString(StringResources.LookupString(494050035), culture), resourceManager.GetString(StringResources.LookupString(494060294), culture), MessageDialog.ButtonSet.OK, MessageDialog.IconKind.Warning, MessageDialog.AnimationKind.Fade);
@@ -246,16 +246,16 @@ public sealed partial class MainForm2 : Form
 
     private void OnPanelSelectionChanged(object sender, EventArgs e)
     {
-        if (ArchiveListView.SelectedItems.Count != 1)
+        if (SectionListView.SelectedItems.Count != 1)
         {
             return;
         }
         // Row 0 shows the tree and row 1 shows the item list. Whichever is hidden is moved to (3,
         // 256), so the visible one takes the top position.
-        switch (ArchiveListView.SelectedIndices[0])
+        switch (SectionListView.SelectedIndices[0])
         {
             case 0:
-                ItemListView.Visible = false;
+                DataListView.Visible = false;
                 navigationTree.Visible = true;
                 navigationTree.Location = new Point(3, 28);
                 navigationTree.ExpandAll();
@@ -264,16 +264,16 @@ public sealed partial class MainForm2 : Form
                 // Passing null args makes OnTreeNodeSelected treat the selection as index 0, which
                 // opens TabArchive.
                 OnTreeNodeSelected(null, null);
-                ItemListView.Location = new Point(3, 256);
+                DataListView.Location = new Point(3, 256);
                 break;
             case 1:
-                ItemListView.Visible = true;
+                DataListView.Visible = true;
                 navigationTree.Visible = false;
-                ItemListView.Location = new Point(3, 28);
+                DataListView.Location = new Point(3, 28);
                 navigationTree.Location = new Point(3, 256);
-                ItemListView.SelectedItems.Clear();
-                // This requires ItemListView to contain at least one item.
-                ItemListView.Items[0].Selected = true;
+                DataListView.SelectedItems.Clear();
+                // This requires DataListView to contain at least one item.
+                DataListView.Items[0].Selected = true;
                 // With null args, the tab is chosen from the row just selected.
                 ShowTabForSelection(null, null);
                 break;
@@ -282,43 +282,43 @@ public sealed partial class MainForm2 : Form
 
     private void ShowTabForSelection(object sender, EventArgs e)
     {
-        if (ItemListView.SelectedItems.Count != 1)
+        if (DataListView.SelectedItems.Count != 1)
         {
             return;
         }
         // Rows 0 to 5 map to tabs in this fixed order. Any other index leaves the current tab
         // unchanged.
-        switch (ItemListView.SelectedIndices[0])
+        switch (DataListView.SelectedIndices[0])
         {
             case 0:
-                mainTabs.SelectedTab = TabOverview;
+                mainTabs.SelectedTab = TabClubs;
                 break;
             case 1:
-                mainTabs.SelectedTab = TabDetails;
+                mainTabs.SelectedTab = TabGrounds;
                 break;
             case 2:
-                mainTabs.SelectedTab = TabItems;
+                mainTabs.SelectedTab = TabOfficials;
                 break;
             case 3:
-                mainTabs.SelectedTab = TabReports;
+                mainTabs.SelectedTab = TabNations;
                 break;
             case 4:
-                mainTabs.SelectedTab = TabSettings;
+                mainTabs.SelectedTab = TabPlayers;
                 break;
             case 5:
-                mainTabs.SelectedTab = TabLog;
+                mainTabs.SelectedTab = TabStaff;
                 break;
         }
     }
 
-    private void OnMenuSelectionChanged(object sender, EventArgs e)
+    private void OnClubEditorPageSelected(object sender, EventArgs e)
     {
-        if (LogListView.SelectedItems.Count != 1)
+        if (ClubEditorListView.SelectedItems.Count != 1)
         {
             return;
         }
         StaffEditorForm editor = (StaffEditorForm)Application.OpenForms[StringResources.LookupString(494060457)];
-        int index = LogListView.SelectedIndices[0];
+        int index = ClubEditorListView.SelectedIndices[0];
         // Only rows 0 to 2 forward to the staff editor tab control, using the row number as the
         // tab index.
         if (index >= 0 && index <= 2)
@@ -327,24 +327,24 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void OnPlaceholderAClick(object sender, EventArgs e)
+    private void OnOfficialEditorPageSelected(object sender, EventArgs e)
     {
     }
 
-    private void OnPlaceholderBClick(object sender, EventArgs e)
+    private void OnNationEditorPageSelected(object sender, EventArgs e)
     {
     }
 
-    private void OnListSelectionChanged(object sender, EventArgs e)
+    private void OnPlayerEditorPageSelected(object sender, EventArgs e)
     {
-        if (InfoListView.SelectedItems.Count != 1)
+        if (PlayerEditorListView.SelectedItems.Count != 1)
         {
             return;
         }
         int tabIndex;
         // List rows do not map to tabs in the same order. For example, row 1 opens tab 6 and row 3
         // opens tab 5. Keep this table in step with the tab order on the text form.
-        switch (InfoListView.SelectedIndices[0])
+        switch (PlayerEditorListView.SelectedIndices[0])
         {
             case 0:
                 tabIndex = 0;
@@ -377,13 +377,13 @@ public sealed partial class MainForm2 : Form
         SelectTabOnForm(textForm, StringResources.LookupString(494048865), tabIndex);
     }
 
-    private void OnSecondListSelectionChanged(object sender, EventArgs e)
+    private void OnStaffEditorPageSelected(object sender, EventArgs e)
     {
-        if (DebugListView.SelectedItems.Count != 1)
+        if (StaffEditorListView.SelectedItems.Count != 1)
         {
             return;
         }
-        int index = DebugListView.SelectedIndices[0];
+        int index = StaffEditorListView.SelectedIndices[0];
         // Only rows 0 to 4 are forwarded, using the row number as the tab index.
         if (index < 0 || index > 4)
         {
@@ -431,37 +431,37 @@ public sealed partial class MainForm2 : Form
         }
     }
 
-    private void OnCellDoubleClick(object sender, CellClickEventArgs e)
+    private void OnClubCellDoubleClick(object sender, CellClickEventArgs e)
     {
         if (e.ClickCount == 2 && e.Column != null)
         {
             // ClickCount is checked as well, so only a double click on a real column opens the
             // editor. e.Model must be a ClubRecord, otherwise the cast throws.
-            ItemClickState clickState = new ItemClickState();
+            ClubClickState clickState = new ClubClickState();
             clickState.Team = (ClubRecord)e.Model;
-            HeaderRecord header = VendorRecords.Find(clickState.MatchesPrimaryRecord);
+            HeaderRecord header = HeaderRecords.Find(clickState.MatchesPrimaryRecord);
             short coachCount = (short)CoachRecords.Count;
             short scoutCount = (short)ScoutRecords.Count;
             short physioCount = (short)PhysioRecords.Count;
             // The panel list is disabled while the embedded editor is open.
-            ArchiveListView.Enabled = false;
-            // header.Flag is cast to int and used as an index into PlayerRecords. If Find returns
+            SectionListView.Enabled = false;
+            // header.Flag is used as an index into Cities. If Find returns
             // no header, or Flag is outside the list, this line throws. The staff counts are
             // narrowed to short, so a count above 32767 wraps around.
-            searchIndex = new StaffEditorForm(clickState.Team, VendorRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, PlayerRecords[(int)header.Flag], coachCount, scoutCount, physioCount);
+            clubEditor = new StaffEditorForm(clickState.Team, HeaderRecords.Find(clickState.MatchesSecondaryRecord), this.TopLevelControl, Cities[header.Flag], coachCount, scoutCount, physioCount);
             // TopLevel must be false before Parent is set, because WinForms does not let a
-            // top-level form be given a parent. This embeds the editor inside TabOverview.
-            searchIndex.TopLevel = false;
-            searchIndex.Parent = TabOverview;
-            searchIndex.Show();
-            searchIndex.BringToFront();
+            // top-level form be given a parent. This embeds the editor inside TabClubs.
+            clubEditor.TopLevel = false;
+            clubEditor.Parent = TabClubs;
+            clubEditor.Show();
+            clubEditor.BringToFront();
             ItemsGroupBox.Caption = clickState.Team.Name;
             // This swaps which list sits at the top slot (3, 28). The hidden list is parked at (3,
             // 256), the same layout used in OnPanelSelectionChanged.
-            ItemListView.Visible = false;
-            ItemListView.Location = new Point(3, 256);
-            LogListView.Location = new Point(3, 28);
-            LogListView.Visible = true;
+            DataListView.Visible = false;
+            DataListView.Location = new Point(3, 256);
+            ClubEditorListView.Location = new Point(3, 28);
+            ClubEditorListView.Visible = true;
         }
     }
 }
