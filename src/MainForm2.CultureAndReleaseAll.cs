@@ -452,7 +452,7 @@ public sealed partial class MainForm2 : Form
 		return ((Player)item).ClubRoleName;
 	}
 
-	private static object SelectDkxDin(object item)
+	private static object SelectBadgeDin(object item)
 	{
 		return ((Player)item).Badge.din;
 	}
@@ -480,12 +480,12 @@ public sealed partial class MainForm2 : Form
 		return result;
 	}
 
-	private static object SelectDkxDij(object item)
+	private static object SelectBadgeCurrentAbility(object item)
 	{
 		return ((Player)item).Badge.CurrentAbility;
 	}
 
-	private static object SelectDkxDik(object item)
+	private static object SelectBadgePotentialAbility(object item)
 	{
 		return ((Player)item).Badge.PotentialAbility;
 	}
@@ -500,12 +500,12 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).ShortName;
 	}
 
-	private static object SelectTeamDcl(object item)
+	private static object SelectClubKitLabel(object item)
 	{
 		return ((ClubRecord)item).KitLabel;
 	}
 
-	private static object SelectTeamDdc(object item)
+	private static object SelectClubDdc(object item)
 	{
 		return ((ClubRecord)item).ddc;
 	}
@@ -515,22 +515,22 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).LinkedPlayerName;
 	}
 
-	private static object SelectTeamDcx(object item)
+	private static object SelectClubDcx(object item)
 	{
 		return ((ClubRecord)item).dcx;
 	}
 
-	private static object SelectTeamDcr(object item)
+	private static object SelectClubDcr(object item)
 	{
 		return ((ClubRecord)item).dcr;
 	}
 
-	private static object SelectTeamDct(object item)
+	private static object SelectClubDct(object item)
 	{
 		return ((ClubRecord)item).dct;
 	}
 
-	private static object SelectTeamDcy(object item)
+	private static object SelectClubDcy(object item)
 	{
 		return ((ClubRecord)item).dcy;
 	}
@@ -540,7 +540,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).Code;
 	}
 
-	private static object SelectTeamDclKey(object item)
+	private static object SelectClubKitLabelKey(object item)
 	{
 		return ((ClubRecord)item).KitLabel;
 	}
@@ -550,7 +550,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).LinkedPlayerName;
 	}
 
-	private static object SelectTeamDdcKey(object item)
+	private static object SelectClubDdcKey(object item)
 	{
 		return ((ClubRecord)item).ddc;
 	}
@@ -560,27 +560,27 @@ public sealed partial class MainForm2 : Form
 		return ((CharacterData)item).Name;
 	}
 
-	private static object SelectMatchDge(object item)
+	private static object SelectOfficialFirst(object item)
 	{
 		return ((CharacterData)item).GetFirst();
 	}
 
-	private static object SelectMatchDgf(object item)
+	private static object SelectOfficialSecond(object item)
 	{
 		return ((CharacterData)item).GetSecond();
 	}
 
-	private static object SelectMatchDfr(object item)
+	private static object SelectOfficialValue(object item)
 	{
 		return ((CharacterData)item).Value;
 	}
 
-	private static object SelectVenueDgg(object item)
+	private static object SelectGroundName(object item)
 	{
 		return ((Ground)item).Name;
 	}
 
-	private static object SelectVenueDgh(object item)
+	private static object SelectGroundDgh(object item)
 	{
 		return ((Ground)item).dgh;
 	}

@@ -20,40 +20,40 @@ public sealed partial class MainForm2 : Form
         StaffPictureIdColumn.AspectGetter = SelectPictureIdKey;
         StaffNameColumn.AspectGetter = SelectFullNameKey;
         StaffRoleColumn.AspectGetter = SelectClubRoleName;
-        StaffQuantityColumn.AspectGetter = SelectDkxDin;
+        StaffQuantityColumn.AspectGetter = SelectBadgeDin;
         StaffNationColumn.AspectGetter = SelectNationNameKey;
         StaffCoachingTypeColumn.AspectGetter = SelectCoachingType;
-        StaffNoteColumn.AspectGetter = SelectDkxDij;
-        StaffOwnerColumn.AspectGetter = SelectDkxDik;
+        StaffNoteColumn.AspectGetter = SelectBadgeCurrentAbility;
+        StaffOwnerColumn.AspectGetter = SelectBadgePotentialAbility;
         // Any exception while assigning these getters is swallowed. The assignments after this
         // block still run, but getters listed after the one that failed stay unset.
         try
         {
             ClubCodeColumn.AspectGetter = SelectClubCode;
             ClubShortNameColumn.AspectGetter = SelectClubShortName;
-            ClubDateColumn.AspectGetter = SelectTeamDcl;
-            ClubStatusColumn.AspectGetter = SelectTeamDdc;
+            ClubDateColumn.AspectGetter = SelectClubKitLabel;
+            ClubStatusColumn.AspectGetter = SelectClubDdc;
             ClubLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerName;
-            ClubQuantityColumn.AspectGetter = SelectTeamDcx;
-            ClubNoteColumn.AspectGetter = SelectTeamDcr;
-            ClubOwnerColumn.AspectGetter = SelectTeamDct;
-            StatusCodeColumn.AspectGetter = SelectTeamDcy;
+            ClubQuantityColumn.AspectGetter = SelectClubDcx;
+            ClubNoteColumn.AspectGetter = SelectClubDcr;
+            ClubOwnerColumn.AspectGetter = SelectClubDct;
+            StatusCodeColumn.AspectGetter = SelectClubDcy;
         }
         catch
         {
         }
         NationNameColumn.AspectGetter = SelectClubCodeKey;
-        NationCodeColumn.AspectGetter = SelectTeamDclKey;
+        NationCodeColumn.AspectGetter = SelectClubKitLabelKey;
         NationLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerNameKey;
-        NationStatusColumn.AspectGetter = SelectTeamDdcKey;
+        NationStatusColumn.AspectGetter = SelectClubDdcKey;
         OfficialNameColumn.AspectGetter = SelectOfficialName;
-        OfficialCodeColumn.AspectGetter = SelectMatchDge;
-        OfficialDateColumn.AspectGetter = SelectMatchDgf;
-        OfficialStatusColumn.AspectGetter = SelectMatchDfr;
+        OfficialCodeColumn.AspectGetter = SelectOfficialFirst;
+        OfficialDateColumn.AspectGetter = SelectOfficialSecond;
+        OfficialStatusColumn.AspectGetter = SelectOfficialValue;
         // This column uses an empty AspectName instead of an AspectGetter.
         GroundNameColumn.AspectName = string.Empty;
-        GroundCodeColumn.AspectGetter = SelectVenueDgg;
-        GroundDateColumn.AspectGetter = SelectVenueDgh;
+        GroundCodeColumn.AspectGetter = SelectGroundName;
+        GroundDateColumn.AspectGetter = SelectGroundDgh;
     }
 
     private void ShowFileMenu(object sender, EventArgs e)

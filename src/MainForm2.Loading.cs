@@ -15,7 +15,7 @@ using System.Windows.Forms;
 
 public sealed partial class MainForm2 : Form {
     public List<Ground> Grounds;
-    public int PhysioCount;
+    public int PhysioStartOffset;
 
     /// <summary>
     /// All six object lists share one header style object.
@@ -269,7 +269,7 @@ public sealed partial class MainForm2 : Form {
         this.BindListViews();
         this.ConfigureColumnGetters();
         ((BackgroundWorker)sender).ReportProgress(98, this.resourceManager.GetString(StringResources.LookupString(494010479), this.culture));
-        // Player details are optional and run last, after the list views are bound.
+        // City names are optional and run last, after the list views are bound.
         if (this.IncludeCityNames) {
             this.LoadCityNames();
         }
@@ -300,104 +300,104 @@ public sealed partial class MainForm2 : Form {
 
     private void LoadCoaches() {
         RecordSet<CoachRecord> records = this.CoachStore.Load(this.SelectedFolder);
-        this.CoachCount = records.GetStartOffset();
+        this.CoachStartOffset = records.GetStartOffset();
         this.CoachRecords = records.GetRecords();
     }
 
     private void LoadCities() {
         RecordSet<CityInfo> records = this.CityStore.Load(this.SelectedFolder);
-        this.CityCount = records.GetStartOffset();
+        this.CityStartOffset = records.GetStartOffset();
         this.Cities = records.GetRecords();
     }
 
     private void LoadClubs() {
         RecordSet<ClubRecord> records = this.ClubStore.Load(this.SelectedFolder);
-        this.ClubCount = records.GetStartOffset();
+        this.ClubStartOffset = records.GetStartOffset();
         this.Clubs = records.GetRecords();
     }
 
     private void LoadGrounds() {
         RecordSet<Ground> records = this.GroundStore.Load(this.SelectedFolder);
-        this.RatingCount = records.GetStartOffset();
+        this.GroundStartOffset = records.GetStartOffset();
         this.Grounds = records.GetRecords();
     }
 
     private void LoadOfficials() {
         RecordSet<CharacterData> records = this.OfficialStore.Load(this.SelectedFolder);
-        this.OfficialCount = records.GetStartOffset();
+        this.OfficialStartOffset = records.GetStartOffset();
         this.Officials = records.GetRecords();
     }
 
     private void LoadClubStaff() {
         RecordSet<ClubStaffRecord> records = this.ClubStaffStore.Load(this.SelectedFolder);
-        this.ClubStaffCount = records.GetStartOffset();
+        this.ClubStaffStartOffset = records.GetStartOffset();
         this.ClubStaffRecords = records.GetRecords();
     }
 
     private void LoadBadges() {
         RecordSet<Badge> records = this.BadgeStore.Load(this.SelectedFolder);
-        this.BadgeCount = records.GetStartOffset();
+        this.BadgeStartOffset = records.GetStartOffset();
         this.Badges = records.GetRecords();
     }
 
     private void LoadPeople() {
         RecordSet<Player> records = this.PersonStore.Load(this.SelectedFolder);
-        this.PersonCount = records.GetStartOffset();
+        this.PersonStartOffset = records.GetStartOffset();
         this.ClubCode = records.GetRecordCount();
         this.People = records.GetRecords();
     }
 
     private void LoadDivisions() {
         RecordSet<ActorData> records = this.DivisionStore.Load(this.SelectedFolder);
-        this.DivisionCount = records.GetStartOffset();
+        this.DivisionStartOffset = records.GetStartOffset();
         this.Divisions = records.GetRecords();
     }
 
     private void LoadLeagues() {
         RecordSet<StatBlock> records = this.StatBlockStore.Load(this.SelectedFolder);
-        this.LeagueCount = records.GetStartOffset();
+        this.StatBlockStartOffset = records.GetStartOffset();
         this.StatBlocks = records.GetRecords();
     }
 
     private void LoadPhysio() {
         RecordSet<TeamRecord> records = this.PhysioStore.Load(this.SelectedFolder);
-        this.PhysioCount = records.GetStartOffset();
+        this.PhysioStartOffset = records.GetStartOffset();
         this.PhysioRecords = records.GetRecords();
     }
 
     private void LoadScouts() {
         RecordSet<RankRecord> records = this.ScoutStore.Load(this.SelectedFolder);
-        this.ScoutCount = records.GetStartOffset();
+        this.ScoutStartOffset = records.GetStartOffset();
         this.ScoutRecords = records.GetRecords();
     }
 
     private void LoadHeaders() {
         RecordSet<HeaderRecord> records = this.HeaderStore.Load(this.SelectedFolder);
-        this.HeaderCount = records.GetStartOffset();
+        this.HeaderStartOffset = records.GetStartOffset();
         this.HeaderRecords = records.GetRecords();
     }
 
     private void LoadNames() {
         RecordSet<NameEntry> records = this.NameStore.Load(this.SelectedFolder);
-        this.NameCount = records.GetStartOffset();
+        this.NameStartOffset = records.GetStartOffset();
         this.Names = records.GetRecords();
     }
 
     private void LoadFirstNameRecords() {
         RecordSet<ContractRecord> records = this.FirstNameStore.Load(this.SelectedFolder);
-        this.FirstNameCount = records.GetStartOffset();
+        this.FirstNameStartOffset = records.GetStartOffset();
         this.FirstNameRecords = records.GetRecords();
     }
 
     private void LoadSecondNameRecords() {
         RecordSet<OptionalRecord> records = this.SecondNameStore.Load(this.SelectedFolder);
-        this.SecondNameCount = records.GetStartOffset();
+        this.SecondNameStartOffset = records.GetStartOffset();
         this.SecondNameRecords = records.GetRecords();
     }
 
     private void LoadCommonNameRecords() {
         RecordSet<AccountRecord> records = this.CommonNameStore.Load(this.SelectedFolder);
-        this.CommonNameCount = records.GetStartOffset();
+        this.CommonNameStartOffset = records.GetStartOffset();
         this.CommonNameRecords = records.GetRecords();
     }
 

@@ -238,26 +238,26 @@ public sealed partial class MainForm2 : Form
 	public System.Collections.Generic.List<CityInfo> productRecordList = new System.Collections.Generic.List<CityInfo>();
 
 	/// <summary>
-	/// These counters start at zero and are not tied to the list sizes by any code here. They have
-	/// to be updated together with the matching lists.
+	/// Each file's offset of its first record, as its store's Load returned it; the saves write the
+	/// matching list back from there.
 	/// </summary>
-	public int CoachCount;
-	public int CityCount;
-	public int ClubCount;
-	public int RatingCount;
-	public int OfficialCount;
-	public int ClubStaffCount;
-	public int NameCount;
-	public int BadgeCount;
-	public int PersonCount;
-	public int DivisionCount;
-	public int LeagueCount;
+	public int CoachStartOffset;
+	public int CityStartOffset;
+	public int ClubStartOffset;
+	public int GroundStartOffset;
+	public int OfficialStartOffset;
+	public int ClubStaffStartOffset;
+	public int NameStartOffset;
+	public int BadgeStartOffset;
+	public int PersonStartOffset;
+	public int DivisionStartOffset;
+	public int StatBlockStartOffset;
 	public int GroundCount;
-	public int ScoutCount;
-	public int HeaderCount;
-	public int FirstNameCount;
-	public int SecondNameCount;
-	public int CommonNameCount;
+	public int ScoutStartOffset;
+	public int HeaderStartOffset;
+	public int FirstNameStartOffset;
+	public int SecondNameStartOffset;
+	public int CommonNameStartOffset;
 	/// <summary>
 	/// These dialog fields are not created in the constructor. Each stays null until the code that
 	/// opens it assigns an instance.

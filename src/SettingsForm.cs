@@ -25,7 +25,7 @@ public sealed class SettingsForm : Form
     private ResourceManager resourceManager;
     private System.Globalization.CultureInfo culture;
 
-    public bool IncludePlayerDetails;
+    public bool IncludeCityNames;
     public bool ShowHidden;
     public bool ShowDetails;
 
@@ -246,7 +246,7 @@ public sealed class SettingsForm : Form
     {
         // Flags go to the main window only on Save; Cancel leaves them there unchanged.
         MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-        mainForm.IncludeCityNames = IncludePlayerDetails;
+        mainForm.IncludeCityNames = IncludeCityNames;
         mainForm.ShowHidden = ShowHidden;
         mainForm.ShowDetails = ShowDetails;
         // CultureName is set before ApplyCulture so the main window reloads its texts with the new
@@ -265,18 +265,18 @@ public sealed class SettingsForm : Form
     }
 
     /// <summary>
-    /// Keeps IncludePlayerDetails equal to the build box's state; the two branches together cover both
+    /// Keeps IncludeCityNames equal to the build box's state; the two branches together cover both
     /// states.
     /// </summary>
     private void BuildCheck_CheckedChanged(object sender, EventArgs e)
     {
         if (buildCheck.Checked)
         {
-            IncludePlayerDetails = true;
+            IncludeCityNames = true;
         }
         if (!buildCheck.Checked)
         {
-            IncludePlayerDetails = false;
+            IncludeCityNames = false;
         }
     }
 

@@ -177,7 +177,7 @@ public class AddTests
     {
         using (DialogCloser closer = new DialogCloser())
         using (MainForm2 form = LoadedMainWindow(NewFolder())) {
-            // Player details switched on after a load without them: no city locations yet.
+            // City names switched on after a load without them: no city locations yet.
             form.IncludeCityNames = true;
             Field<ToolStripMenuItem>(form, "AddClubMenuItem").PerformClick();
             Assert.Equal(Text(form, S(494012033)), closer.Messages.Last()[1]);
