@@ -44,15 +44,15 @@ public sealed class ClubRecord
 
     public byte League;
 
-    public byte dcr;
+    public byte MaxTransAcc;
 
-    public byte dcs;
+    public byte MaxForeign;
 
-    public int dct;
+    public int BuyBoard;
 
-    public int dcu;
+    public int SellBoard;
 
-    public int dcv;
+    public int LoanBoard;
 
     public short dcx;
 
@@ -62,9 +62,9 @@ public sealed class ClubRecord
 
     public short dda;
 
-    public int ddb;
+    public int HeaderId;
 
-    public short ddc;
+    public short Rating;
 
     public byte LinkCount;
 
@@ -139,17 +139,17 @@ public sealed class ClubRecord
         this.KitColour3 = Color.FromArgb(this.KitColourValues[2]);
         this.KitColour4 = Color.FromArgb(this.KitColourValues[3]);
         this.League = reader.ReadByte();
-        this.dcr = reader.ReadByte();
-        this.dcs = reader.ReadByte();
-        this.dct = reader.ReadInt32();
-        this.dcu = reader.ReadInt32();
-        this.dcv = reader.ReadInt32();
+        this.MaxTransAcc = reader.ReadByte();
+        this.MaxForeign = reader.ReadByte();
+        this.BuyBoard = reader.ReadInt32();
+        this.SellBoard = reader.ReadInt32();
+        this.LoanBoard = reader.ReadInt32();
         this.dcx = reader.ReadInt16();
         this.dcy = reader.ReadInt16();
         this.dcz = reader.ReadInt16();
         this.dda = reader.ReadInt16();
-        this.ddb = reader.ReadInt32();
-        this.ddc = reader.ReadInt16();
+        this.HeaderId = reader.ReadInt32();
+        this.Rating = reader.ReadInt16();
         this.LinkCount = reader.ReadByte();
         for (int i = 0; i < SquadSize; i++) {
             this.Links.Add(reader.ReadInt16());
@@ -217,17 +217,17 @@ public sealed class ClubRecord
             writer.Write(colour);
         }
         writer.Write(this.League);
-        writer.Write(this.dcr);
-        writer.Write(this.dcs);
-        writer.Write(this.dct);
-        writer.Write(this.dcu);
-        writer.Write(this.dcv);
+        writer.Write(this.MaxTransAcc);
+        writer.Write(this.MaxForeign);
+        writer.Write(this.BuyBoard);
+        writer.Write(this.SellBoard);
+        writer.Write(this.LoanBoard);
         writer.Write(this.dcx);
         writer.Write(this.dcy);
         writer.Write(this.dcz);
         writer.Write(this.dda);
-        writer.Write(this.ddb);
-        writer.Write(this.ddc);
+        writer.Write(this.HeaderId);
+        writer.Write(this.Rating);
         writer.Write(this.LinkCount);
         // Links keeps its slot count: the editors swap a freed slot for -1 instead of removing it.
         foreach (short link in this.Links) {

@@ -57,11 +57,11 @@ public sealed class EditorForm : Form
       this.tlbxShortName.Text = System.Convert.ToString(clubRecord.ShortName);
       this.tlbxStaffCode.Text = System.Convert.ToString(staffRecord.StaffCode);
       this.tlbxStaffName.Text = System.Convert.ToString(staffRecord.StaffName);
-      this.tlbxRating.Text = System.Convert.ToString(clubRecord.ddc);
-      this.tlbxStatA.Text = System.Convert.ToString(clubRecord.dcr);
-      this.tlbxStatB.Text = System.Convert.ToString(clubRecord.dct);
-      this.tlbxStatC.Text = System.Convert.ToString(clubRecord.dcu);
-      this.tlbxStatD.Text = System.Convert.ToString(clubRecord.dcv);
+      this.tlbxRating.Text = System.Convert.ToString(clubRecord.Rating);
+      this.tlbxStatA.Text = System.Convert.ToString(clubRecord.MaxTransAcc);
+      this.tlbxStatB.Text = System.Convert.ToString(clubRecord.BuyBoard);
+      this.tlbxStatC.Text = System.Convert.ToString(clubRecord.SellBoard);
+      this.tlbxStatD.Text = System.Convert.ToString(clubRecord.LoanBoard);
 
       //Shows the header values, or disables their boxes when there is no header
       if (this.headerRecord != null)
@@ -212,7 +212,7 @@ public sealed class EditorForm : Form
       }
       else
       {
-         this.tlbxRating.Text = this.sourceRecord.ddc.ToString();
+         this.tlbxRating.Text = this.sourceRecord.Rating.ToString();
       }
    }
 
@@ -325,10 +325,10 @@ public sealed class EditorForm : Form
          // them and shows a notice instead.
          if (this.cbxSwapClub.SelectedIndex <= 0)
          {
-            this.sourceRecord.ddc = System.Convert.ToInt16(this.tlbxRating.Text);
-            this.sourceRecord.dct = System.Convert.ToInt32(this.tlbxStatB.Text);
-            this.sourceRecord.dcu = System.Convert.ToInt32(this.tlbxStatC.Text);
-            this.sourceRecord.dcv = System.Convert.ToInt32(this.tlbxStatD.Text);
+            this.sourceRecord.Rating = System.Convert.ToInt16(this.tlbxRating.Text);
+            this.sourceRecord.BuyBoard = System.Convert.ToInt32(this.tlbxStatB.Text);
+            this.sourceRecord.SellBoard = System.Convert.ToInt32(this.tlbxStatC.Text);
+            this.sourceRecord.LoanBoard = System.Convert.ToInt32(this.tlbxStatD.Text);
 
             int recordNameLength = this.sourceRecord.Name.Length;
             int textNameLength = this.tlbxName.Text.Length;

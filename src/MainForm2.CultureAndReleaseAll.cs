@@ -507,7 +507,7 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectClubDdc(object item)
 	{
-		return ((ClubRecord)item).ddc;
+		return ((ClubRecord)item).Rating;
 	}
 
 	private static object SelectClubLinkedPlayerName(object item)
@@ -522,12 +522,12 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectClubDcr(object item)
 	{
-		return ((ClubRecord)item).dcr;
+		return ((ClubRecord)item).MaxTransAcc;
 	}
 
 	private static object SelectClubDct(object item)
 	{
-		return ((ClubRecord)item).dct;
+		return ((ClubRecord)item).BuyBoard;
 	}
 
 	private static object SelectClubDcy(object item)
@@ -552,7 +552,7 @@ public sealed partial class MainForm2 : Form
 
 	private static object SelectClubDdcKey(object item)
 	{
-		return ((ClubRecord)item).ddc;
+		return ((ClubRecord)item).Rating;
 	}
 
 	private static object SelectOfficialName(object item)
@@ -913,17 +913,17 @@ public sealed partial class MainForm2 : Form
 		public ClubRecord Team;
 
 		/// <summary>
-		/// Both match the header whose Ident equals the clicked club's ddb: the first gives the
+		/// Both match the header whose Ident equals the clicked club's HeaderId: the first gives the
 		/// city index, the second is handed to the staff editor.
 		/// </summary>
 		public bool MatchesPrimaryRecord(HeaderRecord item)
 		{
-			return item.Ident == Team.ddb;
+			return item.Ident == Team.HeaderId;
 		}
 
 		public bool MatchesSecondaryRecord(HeaderRecord item)
 		{
-			return item.Ident == Team.ddb;
+			return item.Ident == Team.HeaderId;
 		}
 	}
 
@@ -959,12 +959,12 @@ public sealed partial class MainForm2 : Form
 		public ClubRecord Team;
 
 		/// <summary>
-		/// Matches the competition whose Ident equals the captured club's ddb. Team must be set
+		/// Matches the competition whose Ident equals the captured club's HeaderId. Team must be set
 		/// before this is used.
 		/// </summary>
 		public bool MatchesHeader(HeaderRecord item)
 		{
-			return item.Ident == Team.ddb;
+			return item.Ident == Team.HeaderId;
 		}
 	}
 

@@ -45,7 +45,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             ClubRecord team = (ClubRecord)modelObject;
-            return new object[] { team.Code, team.ShortName, team.KitLabel, team.ddc, team.LinkedPlayerName };
+            return new object[] { team.Code, team.ShortName, team.KitLabel, team.Rating, team.LinkedPlayerName };
         }
     }
 
@@ -57,7 +57,7 @@ public static class ModelFilters
         protected override object[] ShownValues(object modelObject)
         {
             ClubRecord team = (ClubRecord)modelObject;
-            return new object[] { team.Code, team.KitLabel, team.LinkedPlayerName, team.ddc };
+            return new object[] { team.Code, team.KitLabel, team.LinkedPlayerName, team.Rating };
         }
     }
 

@@ -1520,9 +1520,9 @@ public sealed class StaffEditorForm : Form
         txtClubID.Text = Convert.ToString(selectedClub.Code);
         txtName.Text = Convert.ToString(selectedClub.Name);
         txtAbbrev.Text = Convert.ToString(selectedClub.ShortName);
-        txtRating.Text = Convert.ToString(selectedClub.ddc);
-        txtMaxTransAcc.Text = Convert.ToString(selectedClub.dcr);
-        txtMaxForeign.Text = Convert.ToString(selectedClub.dcs);
+        txtRating.Text = Convert.ToString(selectedClub.Rating);
+        txtMaxTransAcc.Text = Convert.ToString(selectedClub.MaxTransAcc);
+        txtMaxForeign.Text = Convert.ToString(selectedClub.MaxForeign);
         // The stored league is 1 to 3 and maps to combo index 0 to 2. A stored 0 gives -1, which
         // leaves the combo empty.
         cmbLeague.SelectedIndex = selectedClub.League - 1;
@@ -1548,9 +1548,9 @@ public sealed class StaffEditorForm : Form
 
     private void BoardInit(ClubRecord selectedClub)
     {
-        txtBuyBoard.Text = Convert.ToString(selectedClub.dct);
-        txtSellBoard.Text = Convert.ToString(selectedClub.dcu);
-        txtLoanBoard.Text = Convert.ToString(selectedClub.dcv);
+        txtBuyBoard.Text = Convert.ToString(selectedClub.BuyBoard);
+        txtSellBoard.Text = Convert.ToString(selectedClub.SellBoard);
+        txtLoanBoard.Text = Convert.ToString(selectedClub.LoanBoard);
         // With no header record, both dissatisfaction boxes stay empty and disabled.
         if (board != null)
         {
@@ -1902,13 +1902,13 @@ public sealed class StaffEditorForm : Form
         }
         else
         {
-            txtRating.Text = initClubRecord.ddc.ToString();
+            txtRating.Text = initClubRecord.Rating.ToString();
         }
     }
 
     /// <summary>
     /// This is wired to both limit boxes and checks the box that was left. Values above 20 or
-    /// below 1 are replaced, and non-numbers revert to the stored dcr or dcs.
+    /// below 1 are replaced, and non-numbers revert to the stored MaxTransAcc or MaxForeign.
     /// </summary>
     private void txtLimit_Leave(object sender, EventArgs e)
     {
@@ -1927,7 +1927,7 @@ public sealed class StaffEditorForm : Form
         }
         else
         {
-            tb.Text = (tb == txtMaxTransAcc ? initClubRecord.dcr : initClubRecord.dcs).ToString();
+            tb.Text = (tb == txtMaxTransAcc ? initClubRecord.MaxTransAcc : initClubRecord.MaxForeign).ToString();
         }
     }
 
@@ -2069,9 +2069,9 @@ public sealed class StaffEditorForm : Form
         {
             // Assignments before a failing Convert stay applied. Everything after it in this
             // method is skipped.
-            initClubRecord.dct = Convert.ToInt32(txtBuyBoard.Text);
-            initClubRecord.dcu = Convert.ToInt32(txtSellBoard.Text);
-            initClubRecord.dcv = Convert.ToInt32(txtLoanBoard.Text);
+            initClubRecord.BuyBoard = Convert.ToInt32(txtBuyBoard.Text);
+            initClubRecord.SellBoard = Convert.ToInt32(txtSellBoard.Text);
+            initClubRecord.LoanBoard = Convert.ToInt32(txtLoanBoard.Text);
             // With no header record there is no board to write the dissatisfaction and briefing to.
             if (board != null)
             {
@@ -2108,9 +2108,9 @@ public sealed class StaffEditorForm : Form
             // The club id is written even when chkEditClubID is unchecked. In that case the box
             // holds the original id.
             initClubRecord.Code = Convert.ToInt32(txtClubID.Text);
-            initClubRecord.ddc = Convert.ToInt16(txtRating.Text);
-            initClubRecord.dcr = Convert.ToByte(txtMaxTransAcc.Text);
-            initClubRecord.dcs = Convert.ToByte(txtMaxForeign.Text);
+            initClubRecord.Rating = Convert.ToInt16(txtRating.Text);
+            initClubRecord.MaxTransAcc = Convert.ToByte(txtMaxTransAcc.Text);
+            initClubRecord.MaxForeign = Convert.ToByte(txtMaxForeign.Text);
             byte leagueNumber;
             // League text maps to 1 to 3. Anything else, including no selection, stores 0.
             string league = cmbLeague.Text;

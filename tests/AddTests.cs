@@ -162,7 +162,7 @@ public class AddTests
                 // club's new city, which lies at Glasgow.
                 for (int i = 0; i < names.Length; i++) {
                     ClubRecord club = form.Clubs[2 + i];
-                    HeaderRecord header = form.HeaderRecords.Single(h => h.Ident == club.ddb);
+                    HeaderRecord header = form.HeaderRecords.Single(h => h.Ident == club.HeaderId);
                     Assert.Equal(new object[] { names[i] + " United", (short)(3 + i), 503 + i, (short)11, (names[i] + park).Substring(0, 51), (short)(2 + i), (short)11 },
                         new object[] { club.Name, club.ClubId, club.Code, club.ParentIndex, header.Name, form.Cities[header.Flag].cityID, form.Cities[header.Flag].Region });
                     Assert.Equal("Glasgow", form.NamedCities[header.Flag].cityName);

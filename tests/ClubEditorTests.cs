@@ -45,7 +45,7 @@ public class ClubEditorTests
             }
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 ClubRecord club = reloaded.ClubSides[0];
-                Assert.Equal(new object[] { "Northtown City", (short)300, (byte)5, (short)2 }, new object[] { club.Name, club.ddc, club.dcr, club.RivalId });
+                Assert.Equal(new object[] { "Northtown City", (short)300, (byte)5, (short)2 }, new object[] { club.Name, club.Rating, club.MaxTransAcc, club.RivalId });
                 Assert.Equal(new object[] { "North Board", 33 }, new object[] { reloaded.HeaderRecords[0].Name, reloaded.HeaderRecords[0].Total });
                 Assert.Equal(4, reloaded.Cities[0].Tier);
             }
@@ -163,7 +163,7 @@ public class ClubEditorTests
             using (MainForm2 reloaded = LoadedMainWindow(folder)) {
                 ClubRecord nation = reloaded.Nations[0];
                 ClubStaffRecord kit = reloaded.ClubStaffRecords[0];
-                Assert.Equal(new object[] { "North Republic", "Northrep", (short)77, 0x123456 }, new object[] { nation.Name, nation.ShortName, nation.ddc, nation.KitColourValues[0] });
+                Assert.Equal(new object[] { "North Republic", "Northrep", (short)77, 0x123456 }, new object[] { nation.Name, nation.ShortName, nation.Rating, nation.KitColourValues[0] });
                 Assert.Equal(new object[] { "North Republic", "Away", "NR", 0x123456 }, new object[] { kit.ClubName, kit.StaffName, kit.StaffCode, kit.KitColourValues[0] });
                 Assert.Equal(41, reloaded.HeaderRecords[1].Total);
                 // Swapped with Southland, the nation takes Southland's settings and gives it its own.

@@ -49,7 +49,7 @@ public static class SampleData
             Club(11, "Southland", 1, 2, -1, -1, new short[0]),
         };
         // The boards (header Idents) of the clubs and of Northland; a club's kit style is a nation's short name.
-        clubs[0].ddb = 1; clubs[1].ddb = 2; clubs[2].ddb = 2;
+        clubs[0].HeaderId = 1; clubs[1].HeaderId = 2; clubs[2].HeaderId = 2;
         clubs[0].KitLabel = "Northland"; clubs[1].KitLabel = "Southland";
         RecordFile(folder + MessageStrings.Label04, clubs.Length, false, w => { foreach (ClubRecord c in clubs) c.Save(w); });
 
