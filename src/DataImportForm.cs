@@ -773,7 +773,7 @@ public sealed class DataImportForm : Form
 			((BackgroundWorker)sender).ReportProgress(90, resourceManager.GetString(StringResources.LookupString(494069704), culture));
 
 			// Clubs is narrowed to regular clubs only after nation names have been filled in for
-			// every club. From here on, the ClubId and LinkedContactId lookups below search only
+			// every club. From here on, the ClubId and LinkedClubId lookups below search only
 			// clubs whose Category is 0.
 			Clubs = RegularClubs;
 			ReserveClubList = ReserveClubs;
@@ -880,9 +880,9 @@ public sealed class DataImportForm : Form
 					person.ClubName = Clubs.Find(c => c.ClubId == person.ClubId).Name;
 				}
 
-				if (person.LinkedContactId != -1)
+				if (person.LinkedClubId != -1)
 				{
-					person.LinkedContactName = Clubs.Find(c => c.ClubId == person.LinkedContactId).Name;
+					person.LinkedClubName = Clubs.Find(c => c.ClubId == person.LinkedClubId).Name;
 				}
 
 				if (person.BirthDate.DayOfYear != -1 && person.BirthDate.Year != -1)

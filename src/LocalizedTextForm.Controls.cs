@@ -121,8 +121,8 @@ public sealed partial class LocalizedTextForm : Form
 		feetBox.Text = editedPlayer.LeftFoot + "/" + editedPlayer.RightFoot;
 		extentBox.Text = Convert.ToString(editedPlayer.ActorData.Extent);
 		strideBox.Text = Convert.ToString(editedPlayer.ActorData.Stride);
-		wageBox.Text = Convert.ToString(editedPlayer.djw);
-		valueBox.Text = Convert.ToString(editedPlayer.djx);
+		wageBox.Text = Convert.ToString(editedPlayer.FullCurrentAbility);
+		valueBox.Text = Convert.ToString(editedPlayer.FullPotentialAbility);
 		currentReputationBox.Text = Convert.ToString(editedPlayer.ActorData.OffsetY);
 		homeReputationBox.Text = Convert.ToString(editedPlayer.ActorData.OffsetX);
 		worldReputationBox.Text = Convert.ToString(editedPlayer.ActorData.Span);

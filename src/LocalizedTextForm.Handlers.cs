@@ -95,8 +95,8 @@ public sealed partial class LocalizedTextForm : Form
 		editedPlayer.CommonNameId = Convert.ToInt16(commonNameCombo.SelectedValue);
 		editedPlayer.ActorData.Extent = Convert.ToInt16(extentBox.Text);
 		editedPlayer.ActorData.Stride = Convert.ToInt16(strideBox.Text);
-		editedPlayer.djw = Convert.ToInt32(wageBox.Text);
-		editedPlayer.djx = Convert.ToInt32(valueBox.Text);
+		editedPlayer.FullCurrentAbility = Convert.ToInt32(wageBox.Text);
+		editedPlayer.FullPotentialAbility = Convert.ToInt32(valueBox.Text);
 		editedPlayer.ActorData.OffsetY = Convert.ToInt16(currentReputationBox.Text);
 		editedPlayer.ActorData.OffsetX = Convert.ToInt16(homeReputationBox.Text);
 		editedPlayer.ActorData.Span = Convert.ToInt16(worldReputationBox.Text);

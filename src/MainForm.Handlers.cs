@@ -107,8 +107,8 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
             generalTextBox8.Text = System.Convert.ToString(details.Stride);
             // The two values are joined with a slash, e.g. 12 and 34 show as "12/34".
             feetBox.Text = player.LeftFoot.ToString() + '/' + player.RightFoot.ToString();
-            potentialAbilityBox.Text = System.Convert.ToString(player.djx);
-            currentAbilityBox.Text = System.Convert.ToString(player.djw);
+            potentialAbilityBox.Text = System.Convert.ToString(player.FullPotentialAbility);
+            currentAbilityBox.Text = System.Convert.ToString(player.FullCurrentAbility);
             generalTextBox6.Text = System.Convert.ToString(details.OffsetY);
             generalTextBox4.Text = System.Convert.ToString(details.OffsetX);
             generalTextBox5.Text = System.Convert.ToString(details.Span);

@@ -376,8 +376,8 @@ public sealed partial class MainForm2 : Form
 			// rather than null.
 			player.djt = new YearDay(1, 1900);
 			player.JoinDate = new YearDay(1, 1900);
-			player.djw = 0;
-			player.djx = 0;
+			player.FullCurrentAbility = 0;
+			player.FullPotentialAbility = 0;
 			visited++;
 		}
 	}

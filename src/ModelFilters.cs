@@ -147,7 +147,7 @@ public static class ModelFilters
                 && InRange(currentAbility, currentFrom, currentTo) && InRange(potentialAbility, potentialFrom, potentialTo)
                 && (actor == null || (InRange(actor.OffsetX, homeFrom, homeTo) && InRange(actor.OffsetY, currentReputationFrom, currentReputationTo)
                     && InRange(actor.Span, worldFrom, worldTo)))
-                && InRange(person.djw, wageFrom, wageTo);
+                && InRange(person.FullCurrentAbility, wageFrom, wageTo);
         }
     }
 
@@ -197,7 +197,7 @@ public static class ModelFilters
                 }
                 best = Math.Max(best, ratings[i]);
             }
-            return Matches(player, player.Stamina, player.Vigor) && InRange(player.djx, valueFrom, valueTo) && best >= bestPositionLeast
+            return Matches(player, player.Stamina, player.Vigor) && InRange(player.FullPotentialAbility, valueFrom, valueTo) && best >= bestPositionLeast
                 && player.LeftFoot >= leftFootLeast && player.RightFoot >= rightFootLeast;
         }
     }

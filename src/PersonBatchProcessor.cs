@@ -34,12 +34,12 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
             // they must run after it.
             BuildPositions(person);
             CopyPhysicalData(person);
-            // The club name from a contact overrides the empty text set earlier; the display name
+            // The club name from a club record overrides the empty text set earlier; the display name
             // below depends on this running first.
             ResolveClubName(person, mainForm);
             ResolveLinkedNames(person, mainForm);
             CalculateAge(person);
-            ResolveContactNames(person, mainForm);
+            ResolveNationNames(person, mainForm);
 
             // With no club name only a suffix is added; otherwise the club name, with one resource
             // text removed, is wrapped between two resource texts.
@@ -86,7 +86,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
     /// </summary>
     private static void AddIfPlayer(Player person, List<Player> players, MainForm2 mainForm)
     {
-        ClubContext context = new ClubContext { Person = person };
+        ActorDataContext context = new ActorDataContext { Person = person };
 
         if (person.ActorDataId != -1)
         {
@@ -171,8 +171,8 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         if (person.ClubId != -1)
         {
-            // Find returning null here throws, so every contact id other than -1 must have a
-            // matching contact record.
+            // Find returning null here throws, so every club id other than -1 must have a
+            // matching club record.
             person.ClubName = mainForm.Clubs.Find(context.Matches).Name;
         }
     }
@@ -181,14 +181,14 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
     {
         LinkedNameContext context = new LinkedNameContext { Person = person };
 
-        if (person.LinkedContactId != -1)
+        if (person.LinkedClubId != -1)
         {
-            person.LinkedContactName = mainForm.Clubs.Find(context.Matches).Name;
+            person.LinkedClubName = mainForm.Clubs.Find(context.Matches).Name;
         }
 
         if (person.FirstRelatedPersonIndex != -1)
         {
-            // The index is used directly, so it must lie within the club records or an
+            // The index is used directly, so it must lie within the people list or an
             // out-of-range exception follows.
             person.FirstRelatedPersonName = mainForm.People[person.FirstRelatedPersonIndex].FullName;
         }
@@ -227,19 +227,19 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         }
     }
 
-    private static void ResolveContactNames(Player person, MainForm2 mainForm)
+    private static void ResolveNationNames(Player person, MainForm2 mainForm)
     {
-        ContactContext context = new ContactContext { Person = person };
+        NationContext context = new NationContext { Person = person };
 
-        // The first contact is looked up without an id check, so a missing match throws here.
-        person.NationName = mainForm.NationalSides.Find(context.MatchesFirstContact).Name;
+        // The first nation is looked up without an id check, so a missing match throws here.
+        person.NationName = mainForm.NationalSides.Find(context.MatchesNation).Name;
         person.SecondNationName = person.SecondNationId != -1
-            ? mainForm.NationalSides.Find(context.MatchesSecondContact).Name
+            ? mainForm.NationalSides.Find(context.MatchesSecondNation).Name
             : string.Empty;
 
         if (person.ThirdNationId != -1)
         {
-            person.ThirdNationName = mainForm.NationalSides.Find(context.MatchesThirdContact).Name;
+            person.ThirdNationName = mainForm.NationalSides.Find(context.MatchesThirdNation).Name;
         }
     }
 
@@ -284,7 +284,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         public bool Matches(ClubRecord item)
         {
-            return item.ClubId == Person.LinkedContactId;
+            return item.ClubId == Person.LinkedClubId;
         }
     }
 
@@ -308,27 +308,27 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
         }
     }
 
-    private sealed partial class ContactContext
+    private sealed partial class NationContext
     {
         public Player Person;
 
-        public bool MatchesFirstContact(ClubRecord item)
+        public bool MatchesNation(ClubRecord item)
         {
             return item.ClubId == Person.NationId;
         }
 
-        public bool MatchesSecondContact(ClubRecord item)
+        public bool MatchesSecondNation(ClubRecord item)
         {
             return item.ClubId == Person.SecondNationId;
         }
 
-        public bool MatchesThirdContact(ClubRecord item)
+        public bool MatchesThirdNation(ClubRecord item)
         {
             return item.ClubId == Person.ThirdNationId;
         }
     }
 
-    private sealed partial class ClubContext
+    private sealed partial class ActorDataContext
     {
         public Player Person;
 

@@ -42,10 +42,10 @@ public sealed class Player
 
     public YearDay JoinDate = new YearDay(0, 1900);
 
-    /// <summary>Stored in tens: djw gives the full amount (the editors cap it at 300000).</summary>
+    /// <summary>Stored in tens: FullCurrentAbility gives the full amount (the editors cap it at 300000).</summary>
     public short CurrentAbility;
 
-    /// <summary>Stored in thousands: djx gives the full amount (capped at 31000000).</summary>
+    /// <summary>Stored in thousands: FullPotentialAbility gives the full amount (capped at 31000000).</summary>
     public ushort PotentialAbility;
 
     public byte Rating1;
@@ -95,7 +95,7 @@ public sealed class Player
 
     public short BadgeId = -1;
 
-    public short LinkedContactId = -1;
+    public short LinkedClubId = -1;
 
     public short FirstRelatedPersonIndex = -1;
 
@@ -126,7 +126,7 @@ public sealed class Player
 
     public string ThirdNationName;
 
-    public string LinkedContactName;
+    public string LinkedClubName;
 
     public string FirstRelatedPersonName;
 
@@ -162,9 +162,9 @@ public sealed class Player
 
     private string displayName;
 
-    public int djw { get => CurrentAbility * 10; set => CurrentAbility = (short)(value / 10); }
+    public int FullCurrentAbility { get => CurrentAbility * 10; set => CurrentAbility = (short)(value / 10); }
 
-    public int djx { get => PotentialAbility * 1000; set => PotentialAbility = (ushort)(value / 1000); }
+    public int FullPotentialAbility { get => PotentialAbility * 1000; set => PotentialAbility = (ushort)(value / 1000); }
 
     /// <summary>The name shown in the staff lists: full name, then the club in brackets.</summary>
     public void SetDisplayName(string text) => displayName = text;
@@ -223,7 +223,7 @@ public sealed class Player
         this.ScoutId = reader.ReadInt16();
         this.PhysioId = reader.ReadInt16();
         this.BadgeId = reader.ReadInt16();
-        this.LinkedContactId = reader.ReadInt16();
+        this.LinkedClubId = reader.ReadInt16();
         this.FirstRelatedPersonIndex = reader.ReadInt16();
         this.SecondRelatedPersonIndex = reader.ReadInt16();
         this.djt = new YearDay(reader);
@@ -277,7 +277,7 @@ public sealed class Player
         writer.Write(this.ScoutId);
         writer.Write(this.PhysioId);
         writer.Write(this.BadgeId);
-        writer.Write(this.LinkedContactId);
+        writer.Write(this.LinkedClubId);
         writer.Write(this.FirstRelatedPersonIndex);
         writer.Write(this.SecondRelatedPersonIndex);
         this.djt.Save(writer);

@@ -32,7 +32,7 @@ public class LoadTests
             Assert.Equal("Brunao", people[1].FullName);
             Assert.Equal("Bruno" + S(494067806) + "Brunao" + S(494067777) + "Barros", people[1].LongName);
             Assert.Equal(new[] { "Northtown Team", "Northland", "Southport", "36" },
-                new[] { people[0].ClubName, people[0].NationName, people[0].LinkedContactName, people[0].Age.ToString() });
+                new[] { people[0].ClubName, people[0].NationName, people[0].LinkedClubName, people[0].Age.ToString() });
             Assert.Equal(people[0].FullName, people[1].FirstRelatedPersonName);
             Assert.Equal(15, people[0].Stamina);
             Assert.Equal(new[] { "Coach", "General", "First Team", "Rehab" },

@@ -35,7 +35,7 @@ public static class SampleData
         };
         people[1].CommonNameId = 0;
         people[1].FirstRelatedPersonIndex = 0;
-        people[0].LinkedContactId = 2;
+        people[0].LinkedClubId = 2;
         people[2].CoachId = 0;
         people[3].ScoutId = 0;
         people[4].PhysioId = 0;
