@@ -18,7 +18,7 @@ public sealed class EventRecordStore : IRecordFileStore<OptionalRecord>
         BinaryReader binFileReaderRTF = new BinaryReader(content_rtf);
         binFileReaderRTF.ReadBytes(9);
         Int16 recordCount = binFileReaderRTF.ReadInt16();
-        Int32 header = (Int32)(binFileReaderRTF.BaseStream.Position);
+        Int32 startOffset = (Int32)(binFileReaderRTF.BaseStream.Position);
         List<OptionalRecord> content = new List<OptionalRecord>();
 
         for (int a = 0; a < recordCount; a++)
@@ -28,12 +28,12 @@ public sealed class EventRecordStore : IRecordFileStore<OptionalRecord>
         }
         binFileReaderRTF.Close();
         RecordSet<OptionalRecord> fileContent = new RecordSet<OptionalRecord>();
-        fileContent.StartOffset = header;
+        fileContent.StartOffset = startOffset;
         fileContent.Records = content;
         return fileContent;
     }
 
-    public void Save(string entity_folder_path, List<OptionalRecord> content_changed_row, long header)
+    public void Save(string entity_folder_path, List<OptionalRecord> records, long startPosition)
     {
         throw new NotImplementedException();
     }

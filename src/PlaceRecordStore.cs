@@ -19,7 +19,7 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
         binFileReaderFTDP.ReadBytes(9); //8 byte header + 1 byte for 
         Int32 recordCount = binFileReaderFTDP.ReadInt16();
 
-        Int32 header = (Int32)(binFileReaderFTDP.BaseStream.Position);
+        Int32 startOffset = (Int32)(binFileReaderFTDP.BaseStream.Position);
 
         List<TeamRecord> content = new List<TeamRecord>();
 
@@ -31,20 +31,20 @@ public sealed class PlaceRecordStore : IRecordFileStore<TeamRecord>
         binFileReaderFTDP.Close();
  
         RecordSet<TeamRecord> fileContent = new RecordSet<TeamRecord>();
-        fileContent.StartOffset = header;
+        fileContent.StartOffset = startOffset;
         fileContent.Records = content;
         return fileContent;
     }
 
-    public void Save(string entity_folder_path, List<TeamRecord> content_changed_row, long header)
+    public void Save(string entity_folder_path, List<TeamRecord> records, long startPosition)
     {
         /*
          * Writing to a position at the header.
          * */
         using FileStream content_ftdp = File.OpenWrite(entity_folder_path + (MessageStrings.Label12));
         BinaryWriter binFileWriterFTDP = new BinaryWriter(content_ftdp);
-        binFileWriterFTDP.BaseStream.Position = header;
-        foreach (var rowContent in content_changed_row)
+        binFileWriterFTDP.BaseStream.Position = startPosition;
+        foreach (var rowContent in records)
         {
             rowContent.Save(binFileWriterFTDP);
         }

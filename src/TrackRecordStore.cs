@@ -20,7 +20,7 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
         Int16 rgoCount = binFileReader.ReadInt16();
 
         List<ActorData> fileRows = new List<ActorData>();
-        int header = (Int32)(binFileReader.BaseStream.Position);
+        int startOffset = (Int32)(binFileReader.BaseStream.Position);
 
         ActorData rowContent;
         for (int i = 0; i < rgoCount; ++i)
@@ -30,17 +30,17 @@ public sealed class TrackRecordStore : IRecordFileStore<ActorData>
         }
         binFileReader.Close();
         RecordSet<ActorData> fileContent = new RecordSet<ActorData>();
-        fileContent.StartOffset = header;
+        fileContent.StartOffset = startOffset;
         fileContent.Records = fileRows;
         return fileContent;
     }
 
-    public void Save(string entity_folder_path, List<ActorData> content_changed_row, long header)
+    public void Save(string entity_folder_path, List<ActorData> records, long startPosition)
     {
         using FileStream content = File.OpenWrite(entity_folder_path + (MessageStrings.Label10));
         BinaryWriter binFileWriter = new BinaryWriter(content);
-        binFileWriter.BaseStream.Position = header;
-        foreach (var rowContent in content_changed_row)
+        binFileWriter.BaseStream.Position = startPosition;
+        foreach (var rowContent in records)
         {
             rowContent.Save(binFileWriter);
         }

@@ -19,7 +19,7 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
         fileSSRBinReader.ReadBytes(9); //reading the initial header.
         Int32 ssrCount = fileSSRBinReader.ReadInt32();
         List<StatBlock> content = new List<StatBlock>();
-        int header = (Int32)(fileSSRBinReader.BaseStream.Position);
+        int startOffset = (Int32)(fileSSRBinReader.BaseStream.Position);
 
         StatBlock rowContent;
         for (int i = 0; i < ssrCount; ++i)
@@ -29,7 +29,7 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
         }
         fileSSRBinReader.Close();
         RecordSet<StatBlock> fileContent = new RecordSet<StatBlock>();
-        fileContent.StartOffset = header;
+        fileContent.StartOffset = startOffset;
         fileContent.Records = content;
         return fileContent;
     }
@@ -39,7 +39,7 @@ public sealed class ZoneRecordStore : IRecordFileStore<StatBlock>
         throw new NotImplementedException();
     }
 
-    public void Save(string entity_folder_path, List<StatBlock> content_changed_row, long header)
+    public void Save(string entity_folder_path, List<StatBlock> records, long startPosition)
     {
         throw new NotImplementedException();
     }
