@@ -288,7 +288,7 @@ public sealed partial class MainForm : Form {
 
         pictureIdBox.Text = Convert.ToString(DefaultPictureId);
 
-        //load firstNames into the boxes
+        //load nations into the boxes
         MainForm2 mainWindow = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
         // The editor window is looked up by its form name and cast directly. The creator
         // therefore has to be opened while that window is open.
