@@ -14,7 +14,7 @@ public sealed partial class MainForm : Form {
     CultureInfo culture;
 
     public short playerId;
-    public short maxDivisionId;
+    public short maxActorDataId;
     public Int32 DefaultPictureId;
     //used to decide if to create new player
     public bool playerAdded = false;
@@ -241,13 +241,13 @@ public sealed partial class MainForm : Form {
     private Label genderLabel;
     private TextBox notesBox;
 
-    public MainForm(Control callingform, short playerId, short maxDivisionId, Int32 maxPictureId)
+    public MainForm(Control callingform, short playerId, short maxActorDataId, Int32 maxPictureId)
     {
         InitializeComponent();
         formatter = new FlagCodeBuilder();
         this.ApplyResources();
 
-        this.maxDivisionId = maxDivisionId;
+        this.maxActorDataId = maxActorDataId;
         DefaultPictureId = maxPictureId;
         // Identifiers below 1100000000 are raised to that floor, and anything at or above it gets
         // the next number. For example, 500 becomes 1100000000 and 1100000005 becomes 1100000006.
@@ -530,9 +530,9 @@ public sealed partial class MainForm : Form {
         player.Rating6 = Convert.ToByte(playerRating6Box.Text);
         player.Rating7 = Convert.ToByte(playerRating7Box.Text);
         player.Rating8 = Convert.ToByte(playerRating8Box.Text);
-        // ActorDataId and the ActorData Identifier both use maxDivisionId + 1, so the two records share
+        // ActorDataId and the ActorData Identifier both use maxActorDataId + 1, so the two records share
         // that value.
-        player.ActorDataId = Convert.ToInt16(maxDivisionId + 1);
+        player.ActorDataId = Convert.ToInt16(maxActorDataId + 1);
         player.LoanClubId = Convert.ToInt16(-1);
         player.FutureClubId = Convert.ToInt16(-1);
         player.PreviousClubId = Convert.ToInt16(-1);
@@ -549,7 +549,7 @@ public sealed partial class MainForm : Form {
         // type throws, and nothing is added.
         newrecord.SetActor(new ActorData
         {
-            Identifier = Convert.ToInt16(maxDivisionId + 1),
+            Identifier = Convert.ToInt16(maxActorDataId + 1),
             Counter = Convert.ToInt32(-1),
             Mode = Convert.ToByte(extraTextBox1.Text),
             Phase = Convert.ToByte(extraTextBox2.Text),

@@ -290,12 +290,12 @@ public sealed partial class MainForm2 : Form
 	}
 
 	/// <summary>
-	/// Starts the background release of all players and clubs. Divisions being null is taken to
+	/// Starts the background release of all players and clubs. ActorDataRecords being null is taken to
 	/// mean no data folder has been loaded yet, and the user is warned instead.
 	/// </summary>
 	private void StartReleaseAll(object sender, EventArgs e)
 	{
-		if (Divisions != null)
+		if (ActorDataRecords != null)
 		{
 			// A BackgroundWorker throws if RunWorkerAsync is called while it is still busy, so a
 			// second request gets a message instead of starting another run.
@@ -666,12 +666,12 @@ public sealed partial class MainForm2 : Form
 	/// The Has* predicates below accept only positive ids, so entries with a zero or negative id
 	/// are filtered out. Each matching Get* returns the same field.
 	/// </summary>
-	private static bool HasDivisionId(ActorData item)
+	private static bool HasActorDataId(ActorData item)
 	{
 		return item.Identifier > 0;
 	}
 
-	private static short GetDivisionId(ActorData item)
+	private static short GetActorDataId(ActorData item)
 	{
 		return item.Identifier;
 	}
@@ -706,12 +706,12 @@ public sealed partial class MainForm2 : Form
 		return item.PictureID;
 	}
 
-	private static bool HasStage(CoachRecord item)
+	private static bool HasCoachId(CoachRecord item)
 	{
 		return item.Id > 0;
 	}
 
-	private static short GetStage(CoachRecord item)
+	private static short GetCoachId(CoachRecord item)
 	{
 		return item.Id;
 	}

@@ -1,13 +1,13 @@
 public sealed partial class MainForm2 : System.Windows.Forms.Form
 {
-	static System.Func<ActorData, bool> HasDivisionIdDelegate;
-	static System.Func<ActorData, short> GetDivisionIdDelegate;
+	static System.Func<ActorData, bool> HasActorDataIdDelegate;
+	static System.Func<ActorData, short> GetActorDataIdDelegate;
 	static System.Func<Player, bool> HasPictureIdDelegate, HasPictureIdFlagDelegate;
 	static System.Func<Player, int> GetPictureIdFlagDelegate;
 	static System.Func<Badge, bool> HasBadgeIdDelegate;
 	static System.Func<Badge, short> GetBadgeIdDelegate;
-	static System.Func<CoachRecord, bool> HasStageDelegate;
-	static System.Func<CoachRecord, short> GetStageDelegate;
+	static System.Func<CoachRecord, bool> HasCoachIdDelegate;
+	static System.Func<CoachRecord, short> GetCoachIdDelegate;
 	static System.Func<RankRecord, bool> HasScoutIdDelegate;
 	static System.Func<RankRecord, short> GetScoutIdDelegate;
 	static System.Func<TeamRecord, bool> HasPhysioCodeDelegate;
@@ -57,7 +57,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 				playerClub = System.Linq.Enumerable.Single<ClubRecord>(candidates, clubMatcher);
 				matchingClubs.Remove(playerClub);
 			}
-			playerEditor = new LocalizedTextForm(state.Player, Divisions.Find(new System.Predicate<ActorData>(state.Matches)), matchingClubs[0], this.TopLevelControl);
+			playerEditor = new LocalizedTextForm(state.Player, ActorDataRecords.Find(new System.Predicate<ActorData>(state.Matches)), matchingClubs[0], this.TopLevelControl);
 			playerEditor.TopLevel = false;
 			playerEditor.Parent = TabPlayers;
 			playerEditor.Show();
@@ -228,7 +228,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	void OnAddNameClick(object sender, System.EventArgs e)
 	{
-		if (Divisions != null)
+		if (ActorDataRecords != null)
 		{
 			AddNameWindow = new AppResources(this.TopLevelControl);
 			AddNameWindow.TopLevel = true;
@@ -243,20 +243,20 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	
 	void OnAddPlayerClick(object sender, System.EventArgs e)
 	{
-		if (Divisions != null)
+		if (ActorDataRecords != null)
 		{
-			System.Collections.Generic.List<ActorData> divisions = Divisions;
-			if (HasDivisionIdDelegate == null)
+			System.Collections.Generic.List<ActorData> actorDataRecords = ActorDataRecords;
+			if (HasActorDataIdDelegate == null)
 			{
-				HasDivisionIdDelegate = new System.Func<ActorData, bool>(HasDivisionId);
+				HasActorDataIdDelegate = new System.Func<ActorData, bool>(HasActorDataId);
 			}
-			System.Collections.Generic.IEnumerable<ActorData> activeDivisions = System.Linq.Enumerable.Where<ActorData>(divisions, HasDivisionIdDelegate);
-			if (GetDivisionIdDelegate == null)
+			System.Collections.Generic.IEnumerable<ActorData> actorDataWithId = System.Linq.Enumerable.Where<ActorData>(actorDataRecords, HasActorDataIdDelegate);
+			if (GetActorDataIdDelegate == null)
 			{
-				GetDivisionIdDelegate = new System.Func<ActorData, short>(GetDivisionId);
+				GetActorDataIdDelegate = new System.Func<ActorData, short>(GetActorDataId);
 			}
-			System.Collections.Generic.IEnumerable<short> divisionIds = System.Linq.Enumerable.Select<ActorData, short>(activeDivisions, GetDivisionIdDelegate);
-			short maxDivisionId = System.Linq.Enumerable.Max<short>(divisionIds);
+			System.Collections.Generic.IEnumerable<short> actorDataIds = System.Linq.Enumerable.Select<ActorData, short>(actorDataWithId, GetActorDataIdDelegate);
+			short maxActorDataId = System.Linq.Enumerable.Max<short>(actorDataIds);
 			System.Collections.Generic.List<Player> players = People;
 			if (HasPictureIdDelegate == null)
 			{
@@ -265,7 +265,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			System.Collections.Generic.IEnumerable<Player> activePlayers = System.Linq.Enumerable.Where<Player>(players, HasPictureIdDelegate);
 			System.Collections.Generic.IEnumerable<int> pictureIds = System.Linq.Enumerable.Select<Player, int>(activePlayers, GetPictureIdValue);
 			int maxPictureId = System.Linq.Enumerable.Max<int>(pictureIds);
-			AddPlayerWindow = new MainForm(this.TopLevelControl, ClubCode, maxDivisionId, maxPictureId);
+			AddPlayerWindow = new MainForm(this.TopLevelControl, PersonCount, maxActorDataId, maxPictureId);
 			AddPlayerWindow.TopLevel = true;
 			AddPlayerWindow.ShowDialog();
 			AddPlayerWindow.BringToFront();
@@ -305,17 +305,17 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			System.Collections.Generic.IEnumerable<int> pictureIds = System.Linq.Enumerable.Select<Player, int>(playersWithPicture, GetPictureIdFlagDelegate);
 			int maxPictureId = System.Linq.Enumerable.Max<int>(pictureIds);
 			System.Collections.Generic.List<CoachRecord> coaches = CoachRecords;
-			if (HasStageDelegate == null)
+			if (HasCoachIdDelegate == null)
 			{
-				HasStageDelegate = new System.Func<CoachRecord, bool>(HasStage);
+				HasCoachIdDelegate = new System.Func<CoachRecord, bool>(HasCoachId);
 			}
-			System.Collections.Generic.IEnumerable<CoachRecord> activeCoaches = System.Linq.Enumerable.Where<CoachRecord>(coaches, HasStageDelegate);
-			if (GetStageDelegate == null)
+			System.Collections.Generic.IEnumerable<CoachRecord> coachesWithId = System.Linq.Enumerable.Where<CoachRecord>(coaches, HasCoachIdDelegate);
+			if (GetCoachIdDelegate == null)
 			{
-				GetStageDelegate = new System.Func<CoachRecord, short>(GetStage);
+				GetCoachIdDelegate = new System.Func<CoachRecord, short>(GetCoachId);
 			}
-			System.Collections.Generic.IEnumerable<short> stages = System.Linq.Enumerable.Select<CoachRecord, short>(activeCoaches, GetStageDelegate);
-			short maxStage = System.Linq.Enumerable.Max<short>(stages);
+			System.Collections.Generic.IEnumerable<short> coachIds = System.Linq.Enumerable.Select<CoachRecord, short>(coachesWithId, GetCoachIdDelegate);
+			short maxCoachId = System.Linq.Enumerable.Max<short>(coachIds);
 			System.Collections.Generic.List<RankRecord> scouts = ScoutRecords;
 			if (HasScoutIdDelegate == null)
 			{
@@ -340,7 +340,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			}
 			System.Collections.Generic.IEnumerable<short> physioCodes = System.Linq.Enumerable.Select<TeamRecord, short>(physiosWithCode, GetPhysioCodeDelegate);
 			short maxPhysioCode = System.Linq.Enumerable.Max<short>(physioCodes);
-			AddStaffWindow = new PlayerRegistrationForm(this.TopLevelControl, ClubCode, maxBadgeId, maxPictureId, maxStage, maxScoutId, maxPhysioCode);
+			AddStaffWindow = new PlayerRegistrationForm(this.TopLevelControl, PersonCount, maxBadgeId, maxPictureId, maxCoachId, maxScoutId, maxPhysioCode);
 			AddStaffWindow.TopLevel = true;
 			AddStaffWindow.ShowDialog();
 			AddStaffWindow.BringToFront();
@@ -471,7 +471,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 	{
 		SaveData();
 		PersonStore.AppendRecord(SelectedFolder, slot.GetProfile());
-		DivisionStore.AppendRecord(SelectedFolder, slot.GetActor());
+		ActorDataStore.AppendRecord(SelectedFolder, slot.GetActor());
 		ClubStore.SaveChanges(SelectedFolder, ClubSides, NationalSides, ClubStartOffset);
 		ClubSearchBox.Text = string.Empty;
 		GroundSearchBox.Text = string.Empty;
@@ -488,7 +488,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 		this.FilterStaff(null, null);
 		this.LoadClubs();
 		this.LoadPeople();
-		this.LoadDivisions();
+		this.LoadActorData();
 		FirstNames = RecordMerger.Merge(People, FirstNameRecords, Names);
 		SecondNames = RecordMerger.Merge(People, SecondNameRecords, Names);
 		CommonNames = RecordMerger.Merge(People, CommonNameRecords, Names);
@@ -732,7 +732,7 @@ public sealed partial class MainForm2 : System.Windows.Forms.Form
 			progressWindow.progressBar.Value = 88;
 			progressWindow.Refresh();
 			System.Threading.Thread.Sleep(500);
-			DivisionStore.Save(SelectedFolder, Divisions, DivisionStartOffset);
+			ActorDataStore.Save(SelectedFolder, ActorDataRecords, ActorDataStartOffset);
 			progressWindow.messageLabel.Text = resourceManager.GetString(StringResources.LookupString(494011648), culture);
 			progressWindow.progressBar.Value = 89;
 			progressWindow.Refresh();

@@ -88,12 +88,12 @@ public sealed partial class MainForm2 : Form
 
     /// <summary>
     /// Writes two sections to a text file in the working directory: players that share a picture
-    /// id, then clubs that share a team code. If Divisions is null, nothing is written and a
+    /// id, then clubs that share a team code. If ActorDataRecords is null, nothing is written and a
     /// warning dialog is shown.
     /// </summary>
     private void ExportDuplicates(object sender, EventArgs e)
     {
-        if (Divisions != null)
+        if (ActorDataRecords != null)
         {
             // Groups players by picture id and keeps what SkipFirstPlayer returns from each group.
             // Its count is the player figure shown in the final message, not the number of lines
@@ -178,7 +178,7 @@ public sealed partial class MainForm2 : Form
 
     internal void ApplyPlayerOptions()
     {
-        if (Divisions != null)
+        if (ActorDataRecords != null)
         {
             // The options form must already be open under this name. If it is not, the lookup
             // yields null and reading its fields throws.
@@ -220,7 +220,7 @@ public sealed partial class MainForm2 : Form
 
     internal void ApplyStaffOptions()
     {
-        if (Divisions != null)
+        if (ActorDataRecords != null)
         {
             OptionsForm options = (OptionsForm)Application.OpenForms[StringResources.LookupString(494071111)];
             // This takes only the first nineteen option values, a smaller set than

@@ -222,9 +222,9 @@ public sealed partial class MainForm2 : Form {
         ((BackgroundWorker)sender).ReportProgress(55, this.resourceManager.GetString(StringResources.LookupString(494067865), this.culture));
         this.LoadPeople();
         ((BackgroundWorker)sender).ReportProgress(60, this.resourceManager.GetString(StringResources.LookupString(494067964), this.culture));
-        this.LoadDivisions();
+        this.LoadActorData();
         ((BackgroundWorker)sender).ReportProgress(61, this.resourceManager.GetString(StringResources.LookupString(494067924), this.culture));
-        this.LoadLeagues();
+        this.LoadStatBlocks();
         ((BackgroundWorker)sender).ReportProgress(62, this.resourceManager.GetString(StringResources.LookupString(494010421), this.culture));
         this.LoadPhysio();
         ((BackgroundWorker)sender).ReportProgress(62, this.resourceManager.GetString(StringResources.LookupString(494010413), this.culture));
@@ -343,17 +343,17 @@ public sealed partial class MainForm2 : Form {
     private void LoadPeople() {
         RecordSet<Player> records = this.PersonStore.Load(this.SelectedFolder);
         this.PersonStartOffset = records.GetStartOffset();
-        this.ClubCode = records.GetRecordCount();
+        this.PersonCount = records.GetRecordCount();
         this.People = records.GetRecords();
     }
 
-    private void LoadDivisions() {
-        RecordSet<ActorData> records = this.DivisionStore.Load(this.SelectedFolder);
-        this.DivisionStartOffset = records.GetStartOffset();
-        this.Divisions = records.GetRecords();
+    private void LoadActorData() {
+        RecordSet<ActorData> records = this.ActorDataStore.Load(this.SelectedFolder);
+        this.ActorDataStartOffset = records.GetStartOffset();
+        this.ActorDataRecords = records.GetRecords();
     }
 
-    private void LoadLeagues() {
+    private void LoadStatBlocks() {
         RecordSet<StatBlock> records = this.StatBlockStore.Load(this.SelectedFolder);
         this.StatBlockStartOffset = records.GetStartOffset();
         this.StatBlocks = records.GetRecords();

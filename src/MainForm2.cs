@@ -182,7 +182,7 @@ public sealed partial class MainForm2 : Form
 	public System.Collections.Generic.List<ClubRecord> Clubs;
 	public System.Collections.Generic.List<ClubRecord> Nations;
 	public System.Collections.Generic.List<Player> People;
-	public System.Collections.Generic.List<ActorData> Divisions;
+	public System.Collections.Generic.List<ActorData> ActorDataRecords;
 	public System.Collections.Generic.List<StatBlock> StatBlocks;
 	public System.Collections.Generic.List<TeamRecord> PhysioRecords;
 	public System.Collections.Generic.List<Badge> Badges;
@@ -250,7 +250,7 @@ public sealed partial class MainForm2 : Form
 	public int NameStartOffset;
 	public int BadgeStartOffset;
 	public int PersonStartOffset;
-	public int DivisionStartOffset;
+	public int ActorDataStartOffset;
 	public int StatBlockStartOffset;
 	public int GroundCount;
 	public int ScoutStartOffset;
@@ -289,7 +289,7 @@ public sealed partial class MainForm2 : Form
 	/// MessageStrings.Label01 before anything else runs.
 	/// </summary>
 	public string DefaultPathValue = string.Empty;
-	public short ClubCode;
+	public short PersonCount;
 	public int PageIndex;
 
 	/// <summary>
@@ -321,7 +321,7 @@ public sealed partial class MainForm2 : Form
 	protected internal IRecordFileStore<ClubStaffRecord> ClubStaffStore;
 	protected internal IRecordFileStore<Badge> BadgeStore;
 	protected internal IRecordFileStore<Player> PersonStore;
-	protected internal IRecordFileStore<ActorData> DivisionStore;
+	protected internal IRecordFileStore<ActorData> ActorDataStore;
 	protected internal IRecordFileStore<StatBlock> StatBlockStore;
 	protected internal IRecordFileStore<HeaderRecord> HeaderStore;
 	protected internal IRecordFileStore<NameEntry> NameStore;
@@ -365,7 +365,7 @@ public sealed partial class MainForm2 : Form
 		ClubStaffStore = new SupplierAdapter();
 		BadgeStore = new InvoiceAdapter();
 		PersonStore = new OrderAdapter();
-		DivisionStore = new TrackRecordStore();
+		ActorDataStore = new TrackRecordStore();
 		StatBlockStore = new ZoneRecordStore();
 		HeaderStore = new ItemFileStore();
 		NameStore = new ProductAdapter();

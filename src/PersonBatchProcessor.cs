@@ -90,7 +90,7 @@ public sealed partial class PersonBatchProcessor : IGroupedRecordSource<Player>
 
         if (person.ActorDataId != -1)
         {
-            person.ActorData = mainForm.Divisions.Find(context.Matches);
+            person.ActorData = mainForm.ActorDataRecords.Find(context.Matches);
 
             if (string.IsNullOrEmpty(person.ClubName))
             {

@@ -74,7 +74,7 @@ public class AddTests
             using (MainForm2 form = LoadedMainWindow(folder)) {
                 Player added = form.People.Last();
                 Assert.Equal(new object[] { (short)6, 1100000000, "Southport", (short)11, 15 },
-                    new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.Divisions.Single(d => d.Identifier == added.ActorDataId).Stamina });
+                    new object[] { added.Id, added.PictureID, added.ClubName, added.NationId, (int)form.ActorDataRecords.Single(d => d.Identifier == added.ActorDataId).Stamina });
                 Assert.Single(form.Clubs.Single(c => c.Name == "Southport").Links, (short)6);
                 // The second nation, and the leap-year dates read back as typed.
                 Assert.Equal(new object[] { (short)10, "Northland", new DateTime(1988, 9, 14), new DateTime(2016, 7, 1) }, new object[] { added.SecondNationId, added.SecondNationName,
