@@ -19,49 +19,49 @@ public sealed class DataImportForm : Form
 		public int CoachOffset;
 		public int CityOffset;
 		public int ClubOffset;
-		public int SquadInfoOffset;
-		public int CompetitionOffset;
-		public int SquadOffset;
+		public int GroundOffset;
+		public int OfficialOffset;
+		public int ClubStaffOffset;
 		public int NameTableOffset;
-		public int ContractOffset;
+		public int BadgeOffset;
 		public int PersonOffset;
-		public int AttributeOffset;
-		public int TrophyOffset;
-		public int RosterOffset;
+		public int ActorDataOffset;
+		public int StatBlockOffset;
+		public int HeaderOffset;
 		public List<CoachRecord> Coaches;
 		public List<ClubRecord> Clubs;
-		public List<ClubRecord> ReserveClubList;
+		public List<ClubRecord> Nations;
 		public List<Player> Persons;
-		public List<ActorData> Attributes;
-		public List<StatBlock> Trophies;
+		public List<ActorData> ActorDataRecords;
+		public List<StatBlock> StatBlocks;
 		public List<StatBlock> TrophyHistory;
-		public List<Badge> Contracts;
-		public List<HeaderRecord> Rosters;
-		public List<CharacterData> Competitions;
+		public List<Badge> Badges;
+		public List<HeaderRecord> HeaderRecords;
+		public List<CharacterData> Officials;
 		public List<CityInfo> CityRecords;
-		public List<ClubStaffRecord> Squads;
-		public List<Ground> SquadInfos;
+		public List<ClubStaffRecord> ClubStaffRecords;
+		public List<Ground> Grounds;
 		public List<NameEntry> NameEntries;
-		public List<ContractRecord> FirstNames;
-		public List<OptionalRecord> SecondNames;
-		public List<AccountRecord> CommonNames;
-		public List<ClubRecord> RegularClubs;
-		public List<ClubRecord> ReserveClubs;
-		public List<Player> ContractedPersons;
-		public List<Player> LoanedPersons;
+		public List<ContractRecord> FirstNameRecords;
+		public List<OptionalRecord> SecondNameRecords;
+		public List<AccountRecord> CommonNameRecords;
+		public List<ClubRecord> ClubSides;
+		public List<ClubRecord> NationalSides;
+		public List<Player> Players;
+		public List<Player> PersonsWithBadge;
 		public List<Player> FreePersons;
-		public List<Nationality> NationalityEntries;
-		public List<FirstName> FirstNameEntries;
-		public List<SecondName> SecondNameEntries;
-		public List<CommonName> CommonNameEntries;
-		public List<FirstName> FirstNameLinks;
-		public List<SecondName> SecondNameLinks;
-		public List<CommonName> CommonNameLinks;
-		public List<PersonAlias> PersonNames;
+		public List<Nationality> Nationalities;
+		public List<FirstName> FirstNames;
+		public List<SecondName> SecondNames;
+		public List<CommonName> CommonNames;
+		public List<FirstName> AllFirstNames;
+		public List<SecondName> AllSecondNames;
+		public List<CommonName> AllCommonNames;
+		public List<PersonAlias> PersonAliases;
 		public List<ClubRecord> AllClubs;
-		public List<PersonName> PersonNameGroups;
+		public List<PersonName> PersonNames;
 		public List<SlotEntry> ExtraRecords;
-		public List<ClubEntry> FullNameClubs;
+		public List<ClubEntry> ClubOverviews;
 		public List<CityInfo> CitySummaries;
 		public List<cityLocations> Cities;
 		public string ReferenceDate;
@@ -334,78 +334,78 @@ public sealed class DataImportForm : Form
 
 			((BackgroundWorker)sender).ReportProgress(35, resourceManager.GetString(StringResources.LookupString(494068083), culture));
 
-			FileStream squadInfoStream = File.Open(FolderPath + StringResources.LookupString(494070789), FileMode.Open);
-			BinaryReader squadInfoReader = new BinaryReader(squadInfoStream);
+			FileStream groundStream = File.Open(FolderPath + StringResources.LookupString(494070789), FileMode.Open);
+			BinaryReader groundReader = new BinaryReader(groundStream);
 			//read the header here
-			squadInfoReader.ReadBytes(9); 
-			Int32 squadInfoCount = squadInfoReader.ReadInt32();
-			SquadInfoOffset = (int)squadInfoReader.BaseStream.Position;
+			groundReader.ReadBytes(9); 
+			Int32 groundCount = groundReader.ReadInt32();
+			GroundOffset = (int)groundReader.BaseStream.Position;
 			//read header complete
 
-			SquadInfos = new List<Ground>();
-			for (l = 0; l < squadInfoCount; l++)
+			Grounds = new List<Ground>();
+			for (l = 0; l < groundCount; l++)
 			{
-				Ground squadInfoTraits = new Ground(squadInfoReader);
-				SquadInfos.Add(squadInfoTraits);
+				Ground groundTraits = new Ground(groundReader);
+				Grounds.Add(groundTraits);
 			}
 
-			squadInfoReader.Close();
+			groundReader.Close();
 
 			((BackgroundWorker)sender).ReportProgress(40, resourceManager.GetString(StringResources.LookupString(494068052), culture));
 
-			FileStream competitionStream = File.Open(FolderPath + StringResources.LookupString(494070868), FileMode.Open);
-			BinaryReader competitionReader = new BinaryReader(competitionStream);
+			FileStream officialStream = File.Open(FolderPath + StringResources.LookupString(494070868), FileMode.Open);
+			BinaryReader officialReader = new BinaryReader(officialStream);
 			//read the header here
-			competitionReader.ReadBytes(9);
-			Int32 competitionCount = competitionReader.ReadInt32();
-			CompetitionOffset = (int)competitionReader.BaseStream.Position;
+			officialReader.ReadBytes(9);
+			Int32 officialCount = officialReader.ReadInt32();
+			OfficialOffset = (int)officialReader.BaseStream.Position;
 			//read header complete
 
-			Competitions = new List<CharacterData>();
-			for (l = 0; l < competitionCount; l++)
+			Officials = new List<CharacterData>();
+			for (l = 0; l < officialCount; l++)
 			{
-				CharacterData competitionTraits = new CharacterData(competitionReader);
-				Competitions.Add(competitionTraits);
+				CharacterData officialTraits = new CharacterData(officialReader);
+				Officials.Add(officialTraits);
 			}
 
-			competitionReader.Close();
+			officialReader.Close();
 
 			((BackgroundWorker)sender).ReportProgress(45, resourceManager.GetString(StringResources.LookupString(494068043), culture));
 
-			FileStream squadStream = File.Open(FolderPath + StringResources.LookupString(494068666), FileMode.Open);
-			BinaryReader squadReader = new BinaryReader(squadStream);
+			FileStream clubStaffStream = File.Open(FolderPath + StringResources.LookupString(494068666), FileMode.Open);
+			BinaryReader clubStaffReader = new BinaryReader(clubStaffStream);
 			//read the header here
-			squadReader.ReadBytes(9);
-			Int32 squadCount = squadReader.ReadInt32();
-			SquadOffset = (int)squadReader.BaseStream.Position;
+			clubStaffReader.ReadBytes(9);
+			Int32 clubStaffCount = clubStaffReader.ReadInt32();
+			ClubStaffOffset = (int)clubStaffReader.BaseStream.Position;
 			//read header complete
 
-			Squads = new List<ClubStaffRecord>();
-			for (l = 0; l < squadCount; l++)
+			ClubStaffRecords = new List<ClubStaffRecord>();
+			for (l = 0; l < clubStaffCount; l++)
 			{
-				ClubStaffRecord squadTraits = new ClubStaffRecord(squadReader);
-				Squads.Add(squadTraits);
+				ClubStaffRecord clubStaffTraits = new ClubStaffRecord(clubStaffReader);
+				ClubStaffRecords.Add(clubStaffTraits);
 			}
 
-			squadReader.Close();
+			clubStaffReader.Close();
 
 			((BackgroundWorker)sender).ReportProgress(50, resourceManager.GetString(StringResources.LookupString(494067875), culture));
 
-			FileStream contractStream = File.Open(FolderPath + StringResources.LookupString(494068623), FileMode.Open);
-			BinaryReader contractReader = new BinaryReader(contractStream);
+			FileStream badgeStream = File.Open(FolderPath + StringResources.LookupString(494068623), FileMode.Open);
+			BinaryReader badgeReader = new BinaryReader(badgeStream);
 			//read the header here
-			contractReader.ReadBytes(9);
-			Int16 contractCount = contractReader.ReadInt16();
-			Contracts = new List<Badge>();
-			ContractOffset = (int)contractReader.BaseStream.Position;
+			badgeReader.ReadBytes(9);
+			Int16 badgeCount = badgeReader.ReadInt16();
+			Badges = new List<Badge>();
+			BadgeOffset = (int)badgeReader.BaseStream.Position;
 
-			for (l = 0; l < contractCount; l++)
+			for (l = 0; l < badgeCount; l++)
 			{
-				Badge contractTraits = new Badge(contractReader);
-				Contracts.Add(contractTraits);
+				Badge badgeTraits = new Badge(badgeReader);
+				Badges.Add(badgeTraits);
 			}
 			
-			contractReader.Close();
+			badgeReader.Close();
 
 			((BackgroundWorker)sender).ReportProgress(55, resourceManager.GetString(StringResources.LookupString(494067865), culture));
 
@@ -433,60 +433,60 @@ public sealed class DataImportForm : Form
 
 			((BackgroundWorker)sender).ReportProgress(60, resourceManager.GetString(StringResources.LookupString(494067964), culture));
 
-			FileStream attributeStream = File.Open(FolderPath + StringResources.LookupString(494068525), FileMode.Open);
-			BinaryReader attributeReader = new BinaryReader(attributeStream);
+			FileStream actorDataStream = File.Open(FolderPath + StringResources.LookupString(494068525), FileMode.Open);
+			BinaryReader actorDataReader = new BinaryReader(actorDataStream);
 			//read the header here
-			attributeReader.ReadBytes(9);
-			Int16 attributeCount = attributeReader.ReadInt16();
+			actorDataReader.ReadBytes(9);
+			Int16 actorDataCount = actorDataReader.ReadInt16();
 
-			Attributes = new List<ActorData>();
-			AttributeOffset = (int)attributeReader.BaseStream.Position;
+			ActorDataRecords = new List<ActorData>();
+			ActorDataOffset = (int)actorDataReader.BaseStream.Position;
 
-			for (l = 0; l < attributeCount; l++)
+			for (l = 0; l < actorDataCount; l++)
 			{
-				ActorData attributeTraits = new ActorData(attributeReader);
-				Attributes.Add(attributeTraits);
+				ActorData actorDataTraits = new ActorData(actorDataReader);
+				ActorDataRecords.Add(actorDataTraits);
 			}
 
-			attributeReader.Close();
+			actorDataReader.Close();
 
 			((BackgroundWorker)sender).ReportProgress(63, resourceManager.GetString(StringResources.LookupString(494067924), culture));
 
-			FileStream trophyStream = File.Open(FolderPath + StringResources.LookupString(494068593), FileMode.Open);
-			BinaryReader trophyReader = new BinaryReader(trophyStream);
+			FileStream statBlockStream = File.Open(FolderPath + StringResources.LookupString(494068593), FileMode.Open);
+			BinaryReader statBlockReader = new BinaryReader(statBlockStream);
 			//read the header here
-			trophyReader.ReadBytes(9);
-			Int32 trophyCount = trophyReader.ReadInt32();
+			statBlockReader.ReadBytes(9);
+			Int32 statBlockCount = statBlockReader.ReadInt32();
 
-			Trophies = new List<StatBlock>();
-			TrophyOffset = (int)trophyReader.BaseStream.Position;
+			StatBlocks = new List<StatBlock>();
+			StatBlockOffset = (int)statBlockReader.BaseStream.Position;
 
-			for (l = 0; l < trophyCount; l++)
+			for (l = 0; l < statBlockCount; l++)
 			{
-				StatBlock trophyTraits = new StatBlock(trophyReader);
-				Trophies.Add(trophyTraits);
+				StatBlock statBlockTraits = new StatBlock(statBlockReader);
+				StatBlocks.Add(statBlockTraits);
 			}
 
-			trophyReader.Close();
+			statBlockReader.Close();
 
 			((BackgroundWorker)sender).ReportProgress(65, resourceManager.GetString(StringResources.LookupString(494067765), culture));
 
-			FileStream rosterStream = File.Open(FolderPath + StringResources.LookupString(494068555), FileMode.Open);
-			BinaryReader rosterReader = new BinaryReader(rosterStream);
+			FileStream headerStream = File.Open(FolderPath + StringResources.LookupString(494068555), FileMode.Open);
+			BinaryReader headerReader = new BinaryReader(headerStream);
 			//read the header here
-			rosterReader.ReadBytes(9);
-			Int16 rosterCount = rosterReader.ReadInt16();
+			headerReader.ReadBytes(9);
+			Int16 headerCount = headerReader.ReadInt16();
 
-			Rosters = new List<HeaderRecord>();
-			RosterOffset = (int)rosterReader.BaseStream.Position;
+			HeaderRecords = new List<HeaderRecord>();
+			HeaderOffset = (int)headerReader.BaseStream.Position;
 
-			for (l = 0; l < rosterCount; l++)
+			for (l = 0; l < headerCount; l++)
 			{
-				HeaderRecord rosterTraits = new HeaderRecord(rosterReader);
-				Rosters.Add(rosterTraits);
+				HeaderRecord headerTraits = new HeaderRecord(headerReader);
+				HeaderRecords.Add(headerTraits);
 			}
 
-			rosterReader.Close();
+			headerReader.Close();
 
 			((BackgroundWorker)sender).ReportProgress(70, resourceManager.GetString(StringResources.LookupString(494067756), culture));
 
@@ -547,11 +547,11 @@ public sealed class DataImportForm : Form
 			firstNameReader.ReadBytes(9);
 			Int16 firstNameCount = firstNameReader.ReadInt16();
 
-			FirstNames = new List<ContractRecord>();
+			FirstNameRecords = new List<ContractRecord>();
 			for (l = 0; l < firstNameCount; l++)
 			{
 				ContractRecord firstNameTraits = new ContractRecord(firstNameReader);
-				FirstNames.Add(firstNameTraits);
+				FirstNameRecords.Add(firstNameTraits);
 			}
 
 			firstNameReader.Close();
@@ -561,11 +561,11 @@ public sealed class DataImportForm : Form
 			secondNameReader.ReadBytes(9);
 			Int16 secondNameCount = secondNameReader.ReadInt16();
 
-			SecondNames = new List<OptionalRecord>();
+			SecondNameRecords = new List<OptionalRecord>();
 			for (l = 0; l < secondNameCount; l++)
 			{
 				OptionalRecord secondNameTraits = new OptionalRecord(secondNameReader);
-				SecondNames.Add(secondNameTraits);
+				SecondNameRecords.Add(secondNameTraits);
 			}
 
 			secondNameReader.Close();
@@ -575,11 +575,11 @@ public sealed class DataImportForm : Form
 			commonNameReader.ReadBytes(9);
 			Int16 commonNameCount = commonNameReader.ReadInt16();
 
-			CommonNames = new List<AccountRecord>();
+			CommonNameRecords = new List<AccountRecord>();
 			for (l = 0; l < commonNameCount; l++)
 			{
 				AccountRecord commonNameTraits = new AccountRecord(commonNameReader);
-				CommonNames.Add(commonNameTraits);
+				CommonNameRecords.Add(commonNameTraits);
 			}
 
 			commonNameReader.Close();
@@ -588,7 +588,7 @@ public sealed class DataImportForm : Form
 			((BackgroundWorker)sender).ReportProgress(80, resourceManager.GetString(StringResources.LookupString(494067835), culture));
 
 			// Resolve the first, second and common names used by the people
-			List<FirstName> firstNames = Persons.Join(FirstNames,
+			List<FirstName> firstNames = Persons.Join(FirstNameRecords,
 					person => person.FirstNameId,
 					name => name.Id,
 					(person, name) => new { Offset = name.NameId, Id = name.Id })
@@ -596,10 +596,10 @@ public sealed class DataImportForm : Form
 					pair => pair.Offset,
 					entry => entry.GetOffset(),
 					(pair, entry) => new FirstName { FirstNameId = pair.Id, Fname = entry.GetName() }).ToList();
-			FirstNameEntries = firstNames;
+			FirstNames = firstNames;
 
 			// For second names, the Size field acts as the id that SecondNameId refers to.
-			List<SecondName> secondNames = Persons.Join(SecondNames,
+			List<SecondName> secondNames = Persons.Join(SecondNameRecords,
 					person => person.SecondNameId,
 					name => name.Size,
 					(person, name) => new { Id = name.Size, Offset = name.Offset })
@@ -607,9 +607,9 @@ public sealed class DataImportForm : Form
 					pair => pair.Offset,
 					entry => entry.GetOffset(),
 					(pair, entry) => new SecondName { SecondNameId = pair.Id, Sname = entry.GetName() }).ToList();
-			SecondNameEntries = secondNames;
+			SecondNames = secondNames;
 
-			List<CommonName> commonNames = Persons.Join(CommonNames,
+			List<CommonName> commonNames = Persons.Join(CommonNameRecords,
 					person => person.CommonNameId,
 					name => name.Id,
 					(person, name) => new { Id = name.Id, Offset = name.NameId })
@@ -617,7 +617,7 @@ public sealed class DataImportForm : Form
 					pair => pair.Offset,
 					entry => entry.GetOffset(),
 					(pair, entry) => new CommonName { CommonNameID = pair.Id, Cname = entry.GetName() }).ToList();
-			CommonNameEntries = commonNames;
+			CommonNames = commonNames;
 
 			foreach (Player person in Persons)
 			{
@@ -667,8 +667,8 @@ public sealed class DataImportForm : Form
 
 			((BackgroundWorker)sender).ReportProgress(85, resourceManager.GetString(StringResources.LookupString(494067784), culture));
 
-			RegularClubs = new List<ClubRecord>();
-			ReserveClubs = new List<ClubRecord>();
+			ClubSides = new List<ClubRecord>();
+			NationalSides = new List<ClubRecord>();
 
 			foreach (ClubRecord club in Clubs)
 			{
@@ -726,15 +726,15 @@ public sealed class DataImportForm : Form
 							break;
 				}
 
-				// A Category of 0 marks an ordinary club. Every other club goes into ReserveClubs,
+				// A Category of 0 marks an ordinary club. Every other club goes into NationalSides,
 				// which also serves below as the lookup table for nations.
 				if (club.Category == 0)
 				{
-					RegularClubs.Add(club);
+					ClubSides.Add(club);
 				}
 				else
 				{
-					ReserveClubs.Add(club);
+					NationalSides.Add(club);
 				}
 			}
 
@@ -742,7 +742,7 @@ public sealed class DataImportForm : Form
 			{
 				// National sides are looked up by ClubId among the clubs whose Category is not 0. A
 				// ParentIndex of -1 means there is no nation.
-				ClubRecord nation = ReserveClubs.Find(c => c.ClubId == club.ParentIndex);
+				ClubRecord nation = NationalSides.Find(c => c.ClubId == club.ParentIndex);
 
 				if (club.ParentIndex == -1)
 				{
@@ -762,11 +762,11 @@ public sealed class DataImportForm : Form
 
 			((BackgroundWorker)sender).ReportProgress(88, StringResources.LookupString(494069737));
 
-			foreach (ClubStaffRecord squad in Squads)
+			foreach (ClubStaffRecord staff in ClubStaffRecords)
 			{
-				if (squad.GroundIndex != -1)
+				if (staff.GroundIndex != -1)
 				{
-					squad.AssignedGround = SquadInfos[squad.GroundIndex];
+					staff.AssignedGround = Grounds[staff.GroundIndex];
 				}
 			}
 
@@ -775,12 +775,12 @@ public sealed class DataImportForm : Form
 			// Clubs is narrowed to regular clubs only after nation names have been filled in for
 			// every club. From here on, the ClubId and LinkedContactId lookups below search only
 			// clubs whose Category is 0.
-			Clubs = RegularClubs;
-			ReserveClubList = ReserveClubs;
+			Clubs = ClubSides;
+			Nations = NationalSides;
 
 			// People are grouped by both display name and name id, so two people who share a name
 			// but have different ids stay separate.
-			PersonNames = Persons.OrderBy(item => item.FullName)
+			PersonAliases = Persons.OrderBy(item => item.FullName)
 									.GroupBy(item => new { item.FullName, PersonNameId = item.Id })
 									.Select(group => new PersonAlias
 									{
@@ -788,7 +788,7 @@ public sealed class DataImportForm : Form
 										PersonNameId = group.First().Id
 									}).Distinct().ToList();
 
-			PersonNameGroups = Persons.OrderBy(item => item.FullName)
+			PersonNames = Persons.OrderBy(item => item.FullName)
 									.GroupBy(item => new { item.FullName, PersonNameId = item.Id })
 									.Select(group => new PersonName
 									{
@@ -798,7 +798,7 @@ public sealed class DataImportForm : Form
 
 			// National sides whose names contain any of these four strings are left out of the
 			// nationality list. NationCallup carries the side's club Id.
-			NationalityEntries = ReserveClubs.OrderBy(item => item.ParentName)
+			Nationalities = NationalSides.OrderBy(item => item.ParentName)
                                         .Where(item => !item.ParentName.Contains(StringResources.LookupString(494045885))
                                                     && !item.ParentName.Contains(StringResources.LookupString(494045858))
                                                     && !item.ParentName.Contains(StringResources.LookupString(494045846))
@@ -812,25 +812,25 @@ public sealed class DataImportForm : Form
 
 			// These link lists cover every name record whose offset matches a string, not only the
 			// names used by people.
-			FirstNameLinks = FirstNames.Join(NameEntries,
+			AllFirstNames = FirstNameRecords.Join(NameEntries,
 				name => name.NameId,
 				entry => entry.GetOffset(),
 				(name, entry) => new FirstName { FirstNameId = name.Id, Fname = entry.GetName() }).ToList();
 
-			SecondNameLinks = SecondNames.Join(NameEntries,
+			AllSecondNames = SecondNameRecords.Join(NameEntries,
 				name => name.Offset,
 				entry => entry.GetOffset(),
 				(name, entry) => new SecondName { SecondNameId = name.Size, Sname = entry.GetName() }).ToList();
 
-			CommonNameLinks = CommonNames.Join(NameEntries,
+			AllCommonNames = CommonNameRecords.Join(NameEntries,
 				name => name.NameId,
 				entry => entry.GetOffset(),
 				(name, entry) => new CommonName { CommonNameID = name.Id, Cname = entry.GetName() }).ToList();
 
 			((BackgroundWorker)sender).ReportProgress(95, resourceManager.GetString(StringResources.LookupString(494069551), culture));
 
-			ContractedPersons = new List<Player>();
-			LoanedPersons = new List<Player>();
+			Players = new List<Player>();
+			PersonsWithBadge = new List<Player>();
 			FreePersons = new List<Player>();
 
 			foreach (Player person in Persons)
@@ -842,23 +842,23 @@ public sealed class DataImportForm : Form
 					person.Coach = Coaches.Find(c => c.Id == person.CoachId);
 				}
 
-				// A set ActorDataId places the person in ContractedPersons, and a set BadgeId
-				// places them in LoanedPersons. A person can be in both lists, and FreePersons
+				// A set ActorDataId places the person in Players, and a set BadgeId
+				// places them in PersonsWithBadge. A person can be in both lists, and FreePersons
 				// holds only those with neither.
 				if (person.ActorDataId != -1)
 				{
-					person.ActorData = Attributes.Find(x => x.Identifier == person.ActorDataId);
+					person.ActorData = ActorDataRecords.Find(x => x.Identifier == person.ActorDataId);
 					if (person.ClubName == String.Empty || person.ClubName == string.Empty || person.ClubName == null)
 						person.ClubName = string.Empty;
-					ContractedPersons.Add(person);
+					Players.Add(person);
 				}
 
 				if (person.BadgeId != -1)
 				{
-					person.Badge = Contracts.Find(c => c.Id == person.BadgeId);
+					person.Badge = Badges.Find(c => c.Id == person.BadgeId);
 					if (person.ClubName == String.Empty || person.ClubName == string.Empty || person.ClubName == null)
 						person.ClubName = string.Empty;
-					LoanedPersons.Add(person);
+					PersonsWithBadge.Add(person);
 				}
 
 				// Strengths are only worked out when attribute data was linked above. A Find with
@@ -912,12 +912,12 @@ public sealed class DataImportForm : Form
 					person.Age = age;
 				}
 
-				ClubRecord nation = ReserveClubs.Find(p => p.ClubId == person.NationId);
-				ClubRecord secondNation = ReserveClubs.Find(p => p.ClubId == person.SecondNationId);
-				ClubRecord thirdNation = ReserveClubs.Find(p => p.ClubId == person.ThirdNationId);
+				ClubRecord nation = NationalSides.Find(p => p.ClubId == person.NationId);
+				ClubRecord secondNation = NationalSides.Find(p => p.ClubId == person.SecondNationId);
+				ClubRecord thirdNation = NationalSides.Find(p => p.ClubId == person.ThirdNationId);
 
 				// NationId is read without a -1 check, so every person is expected to have a
-				// primary nation found in ReserveClubs.
+				// primary nation found in NationalSides.
 				person.NationName = nation.Name;
 				if (person.SecondNationId != -1) 
 					person.SecondNationName = secondNation.Name;
@@ -946,7 +946,7 @@ public sealed class DataImportForm : Form
 
 			// Full names with a club are keyed on PictureID. Periods are removed from the club
 			// name shown in brackets.
-			var clubEntries = ContractedPersons.OrderBy(item => item.FullName)
+			var clubEntries = Players.OrderBy(item => item.FullName)
 									 .GroupBy(item => new { item.FullName, item.PictureID })
 									 .Select(group => new ClubEntry
 											 {
@@ -954,7 +954,7 @@ public sealed class DataImportForm : Form
 												 UId = group.First().PictureID
 											 }).Distinct().ToList();
 
-			FullNameClubs = clubEntries;
+			ClubOverviews = clubEntries;
 		}
 
 	/// <summary>

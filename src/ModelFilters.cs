@@ -68,8 +68,8 @@ public static class ModelFilters
 
         protected override object[] ShownValues(object modelObject)
         {
-            CharacterData fixture = (CharacterData)modelObject;
-            return new object[] { fixture.Name, fixture.GetFirst(), fixture.GetSecond(), fixture.Value };
+            CharacterData official = (CharacterData)modelObject;
+            return new object[] { official.Name, official.GetFirst(), official.GetSecond(), official.Value };
         }
     }
 
