@@ -104,8 +104,8 @@ public sealed partial class MainForm2 : Form
 		ClubNoteColumn = new BrightIdeasSoftware.OLVColumn();
 		ClubOwnerColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffNationColumn = new BrightIdeasSoftware.OLVColumn();
-		StaffNoteColumn = new BrightIdeasSoftware.OLVColumn();
-		StaffOwnerColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffCurrentAbilityColumn = new BrightIdeasSoftware.OLVColumn();
+		StaffPotentialAbilityColumn = new BrightIdeasSoftware.OLVColumn();
 		AddMenu = new ContextMenuStrip(components);
 		AddPlayerMenuItem = new ToolStripMenuItem();
 		AddStaffMenuItem = new ToolStripMenuItem();
@@ -176,14 +176,14 @@ public sealed partial class MainForm2 : Form
 		ClubList = new BrightIdeasSoftware.FastObjectListView();
 		ClubCodeColumn = new BrightIdeasSoftware.OLVColumn();
 		ClubShortNameColumn = new BrightIdeasSoftware.OLVColumn();
-		ClubDateColumn = new BrightIdeasSoftware.OLVColumn();
-		ClubStatusColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubKitLabelColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubRatingColumn = new BrightIdeasSoftware.OLVColumn();
 		ClubLinkedPlayerColumn = new BrightIdeasSoftware.OLVColumn();
 		TabGrounds = new TabPage();
 		GroundsTitleLabel = new Label();
 		GroundList = new BrightIdeasSoftware.FastObjectListView();
-		GroundNameColumn = new BrightIdeasSoftware.OLVColumn();
 		GroundCodeColumn = new BrightIdeasSoftware.OLVColumn();
+		GroundNameColumn = new BrightIdeasSoftware.OLVColumn();
 		GroundDateColumn = new BrightIdeasSoftware.OLVColumn();
 		GroundSearchBox = new TextBox();
 		GroundSearchButton = new Button();
@@ -193,16 +193,16 @@ public sealed partial class MainForm2 : Form
 		OfficialNameColumn = new BrightIdeasSoftware.OLVColumn();
 		OfficialCodeColumn = new BrightIdeasSoftware.OLVColumn();
 		OfficialDateColumn = new BrightIdeasSoftware.OLVColumn();
-		OfficialStatusColumn = new BrightIdeasSoftware.OLVColumn();
+		OfficialValueColumn = new BrightIdeasSoftware.OLVColumn();
 		OfficialSearchBox = new TextBox();
 		OfficialSearchButton = new Button();
 		TabNations = new TabPage();
 		NationsTitleLabel = new Label();
 		NationList = new BrightIdeasSoftware.FastObjectListView();
-		NationNameColumn = new BrightIdeasSoftware.OLVColumn();
 		NationCodeColumn = new BrightIdeasSoftware.OLVColumn();
+		NationKitLabelColumn = new BrightIdeasSoftware.OLVColumn();
 		NationLinkedPlayerColumn = new BrightIdeasSoftware.OLVColumn();
-		NationStatusColumn = new BrightIdeasSoftware.OLVColumn();
+		NationRatingColumn = new BrightIdeasSoftware.OLVColumn();
 		NationSearchBox = new TextBox();
 		NationSearchButton = new Button();
 		TabPlayers = new TabPage();
@@ -690,7 +690,7 @@ public sealed partial class MainForm2 : Form
 			withBlock29.Width = 90;
 		}
 		{
-			ref var withBlock30 = ref StaffNoteColumn;
+			ref var withBlock30 = ref StaffCurrentAbilityColumn;
 			withBlock30.AspectName = StringResources.LookupString(494073190);
 			withBlock30.DisplayIndex = 4;
 			withBlock30.IsEditable = false;
@@ -699,7 +699,7 @@ public sealed partial class MainForm2 : Form
 			withBlock30.Width = 82;
 		}
 		{
-			ref var withBlock31 = ref StaffOwnerColumn;
+			ref var withBlock31 = ref StaffPotentialAbilityColumn;
 			withBlock31.AspectName = StringResources.LookupString(494073154);
 			withBlock31.IsEditable = false;
 			withBlock31.IsVisible = false;
@@ -1505,8 +1505,8 @@ public sealed partial class MainForm2 : Form
 			ref var withBlock96 = ref ClubList;
 			withBlock96.AllColumns.Add(ClubCodeColumn);
 			withBlock96.AllColumns.Add(ClubShortNameColumn);
-			withBlock96.AllColumns.Add(ClubDateColumn);
-			withBlock96.AllColumns.Add(ClubStatusColumn);
+			withBlock96.AllColumns.Add(ClubKitLabelColumn);
+			withBlock96.AllColumns.Add(ClubRatingColumn);
 			withBlock96.AllColumns.Add(ClubQuantityColumn);
 			withBlock96.AllColumns.Add(ClubLinkedPlayerColumn);
 			withBlock96.AllColumns.Add(ClubNoteColumn);
@@ -1516,7 +1516,7 @@ public sealed partial class MainForm2 : Form
 			withBlock96.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock96.BorderStyle = BorderStyle.None;
 			withBlock96.CellEditUseWholeCell = false;
-			withBlock96.Columns.AddRange(new ColumnHeader[] {ClubCodeColumn, ClubShortNameColumn, ClubDateColumn, ClubStatusColumn, ClubLinkedPlayerColumn});
+			withBlock96.Columns.AddRange(new ColumnHeader[] {ClubCodeColumn, ClubShortNameColumn, ClubKitLabelColumn, ClubRatingColumn, ClubLinkedPlayerColumn});
 			withBlock96.CopySelectionOnControlC = false;
 			withBlock96.CopySelectionOnControlCUsesDragSource = false;
 			withBlock96.Cursor = Cursors.Default;
@@ -1557,7 +1557,7 @@ public sealed partial class MainForm2 : Form
 			withBlock98.Width = 206;
 		}
 		{
-			ref var withBlock99 = ref ClubDateColumn;
+			ref var withBlock99 = ref ClubKitLabelColumn;
 			withBlock99.AspectName = StringResources.LookupString(494049387);
 			withBlock99.IsEditable = false;
 			withBlock99.MinimumWidth = 90;
@@ -1565,7 +1565,7 @@ public sealed partial class MainForm2 : Form
 			withBlock99.Width = 132;
 		}
 		{
-			ref var withBlock100 = ref ClubStatusColumn;
+			ref var withBlock100 = ref ClubRatingColumn;
 			withBlock100.AspectName = StringResources.LookupString(494044282);
 			withBlock100.IsEditable = false;
 			withBlock100.MinimumWidth = 90;
@@ -1608,13 +1608,13 @@ public sealed partial class MainForm2 : Form
 		}
 		{
 			ref var withBlock104 = ref GroundList;
-			withBlock104.AllColumns.Add(GroundNameColumn);
 			withBlock104.AllColumns.Add(GroundCodeColumn);
+			withBlock104.AllColumns.Add(GroundNameColumn);
 			withBlock104.AllColumns.Add(GroundDateColumn);
 			withBlock104.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock104.BorderStyle = BorderStyle.None;
 			withBlock104.CellEditUseWholeCell = false;
-			withBlock104.Columns.AddRange(new ColumnHeader[] {GroundNameColumn, GroundCodeColumn, GroundDateColumn});
+			withBlock104.Columns.AddRange(new ColumnHeader[] {GroundCodeColumn, GroundNameColumn, GroundDateColumn});
 			withBlock104.CopySelectionOnControlC = false;
 			withBlock104.CopySelectionOnControlCUsesDragSource = false;
 			withBlock104.Cursor = Cursors.Default;
@@ -1635,7 +1635,7 @@ public sealed partial class MainForm2 : Form
 			withBlock104.VirtualMode = true;
 		}
 		{
-			ref var withBlock105 = ref GroundNameColumn;
+			ref var withBlock105 = ref GroundCodeColumn;
 			withBlock105.AspectName = string.Empty;
 			withBlock105.IsEditable = false;
 			withBlock105.MaximumWidth = 40;
@@ -1644,7 +1644,7 @@ public sealed partial class MainForm2 : Form
 			withBlock105.Width = 40;
 		}
 		{
-			ref var withBlock106 = ref GroundCodeColumn;
+			ref var withBlock106 = ref GroundNameColumn;
 			withBlock106.AspectName = StringResources.LookupString(494013742);
 			withBlock106.IsEditable = false;
 			withBlock106.MinimumWidth = 170;
@@ -1710,11 +1710,11 @@ public sealed partial class MainForm2 : Form
 			withBlock112.AllColumns.Add(OfficialNameColumn);
 			withBlock112.AllColumns.Add(OfficialCodeColumn);
 			withBlock112.AllColumns.Add(OfficialDateColumn);
-			withBlock112.AllColumns.Add(OfficialStatusColumn);
+			withBlock112.AllColumns.Add(OfficialValueColumn);
 			withBlock112.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock112.BorderStyle = BorderStyle.None;
 			withBlock112.CellEditUseWholeCell = false;
-			withBlock112.Columns.AddRange(new ColumnHeader[] {OfficialNameColumn, OfficialCodeColumn, OfficialDateColumn, OfficialStatusColumn});
+			withBlock112.Columns.AddRange(new ColumnHeader[] {OfficialNameColumn, OfficialCodeColumn, OfficialDateColumn, OfficialValueColumn});
 			withBlock112.CopySelectionOnControlC = false;
 			withBlock112.CopySelectionOnControlCUsesDragSource = false;
 			withBlock112.GridLines = true;
@@ -1760,7 +1760,7 @@ public sealed partial class MainForm2 : Form
 			withBlock115.Width = 90;
 		}
 		{
-			ref var withBlock116 = ref OfficialStatusColumn;
+			ref var withBlock116 = ref OfficialValueColumn;
 			withBlock116.AspectName = StringResources.LookupString(494013462);
 			withBlock116.IsEditable = false;
 			withBlock116.Text = StringResources.LookupString(494044282);
@@ -1814,14 +1814,14 @@ public sealed partial class MainForm2 : Form
 		}
 		{
 			ref var withBlock121 = ref NationList;
-			withBlock121.AllColumns.Add(NationNameColumn);
 			withBlock121.AllColumns.Add(NationCodeColumn);
+			withBlock121.AllColumns.Add(NationKitLabelColumn);
 			withBlock121.AllColumns.Add(NationLinkedPlayerColumn);
-			withBlock121.AllColumns.Add(NationStatusColumn);
+			withBlock121.AllColumns.Add(NationRatingColumn);
 			withBlock121.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock121.BorderStyle = BorderStyle.None;
 			withBlock121.CellEditUseWholeCell = false;
-			withBlock121.Columns.AddRange(new ColumnHeader[] {NationNameColumn, NationCodeColumn, NationLinkedPlayerColumn, NationStatusColumn});
+			withBlock121.Columns.AddRange(new ColumnHeader[] {NationCodeColumn, NationKitLabelColumn, NationLinkedPlayerColumn, NationRatingColumn});
 			withBlock121.CopySelectionOnControlC = false;
 			withBlock121.CopySelectionOnControlCUsesDragSource = false;
 			withBlock121.Cursor = Cursors.Default;
@@ -1843,7 +1843,7 @@ public sealed partial class MainForm2 : Form
 			withBlock121.CellClick +=OnNationCellDoubleClick;
 		}
 		{
-			ref var withBlock122 = ref NationNameColumn;
+			ref var withBlock122 = ref NationCodeColumn;
 			withBlock122.AspectName = StringResources.LookupString(494013839);
 			withBlock122.IsEditable = false;
 			withBlock122.MaximumWidth = 120;
@@ -1852,7 +1852,7 @@ public sealed partial class MainForm2 : Form
 			withBlock122.Width = 120;
 		}
 		{
-			ref var withBlock123 = ref NationCodeColumn;
+			ref var withBlock123 = ref NationKitLabelColumn;
 			withBlock123.AspectName = StringResources.LookupString(494049387);
 			withBlock123.IsEditable = false;
 			withBlock123.MinimumWidth = 170;
@@ -1868,7 +1868,7 @@ public sealed partial class MainForm2 : Form
 			withBlock124.Width = 90;
 		}
 		{
-			ref var withBlock125 = ref NationStatusColumn;
+			ref var withBlock125 = ref NationRatingColumn;
 			withBlock125.AspectName = StringResources.LookupString(494044282);
 			withBlock125.IsEditable = false;
 			withBlock125.Text = StringResources.LookupString(494044282);
@@ -2073,8 +2073,8 @@ public sealed partial class MainForm2 : Form
 			withBlock143.AllColumns.Add(ReportNameColumn);
 			withBlock143.AllColumns.Add(StaffCoachingTypeColumn);
 			withBlock143.AllColumns.Add(StaffQuantityColumn);
-			withBlock143.AllColumns.Add(StaffNoteColumn);
-			withBlock143.AllColumns.Add(StaffOwnerColumn);
+			withBlock143.AllColumns.Add(StaffCurrentAbilityColumn);
+			withBlock143.AllColumns.Add(StaffPotentialAbilityColumn);
 			withBlock143.BackColor = Color.FromArgb(236, 240, 243);
 			withBlock143.BorderStyle = BorderStyle.None;
 			withBlock143.CellEditUseWholeCell = false;

@@ -23,16 +23,16 @@ public sealed partial class MainForm2 : Form
         StaffQuantityColumn.AspectGetter = SelectBadgeDin;
         StaffNationColumn.AspectGetter = SelectNationNameKey;
         StaffCoachingTypeColumn.AspectGetter = SelectCoachingType;
-        StaffNoteColumn.AspectGetter = SelectBadgeCurrentAbility;
-        StaffOwnerColumn.AspectGetter = SelectBadgePotentialAbility;
+        StaffCurrentAbilityColumn.AspectGetter = SelectBadgeCurrentAbility;
+        StaffPotentialAbilityColumn.AspectGetter = SelectBadgePotentialAbility;
         // Any exception while assigning these getters is swallowed. The assignments after this
         // block still run, but getters listed after the one that failed stay unset.
         try
         {
             ClubCodeColumn.AspectGetter = SelectClubCode;
             ClubShortNameColumn.AspectGetter = SelectClubShortName;
-            ClubDateColumn.AspectGetter = SelectClubKitLabel;
-            ClubStatusColumn.AspectGetter = SelectClubDdc;
+            ClubKitLabelColumn.AspectGetter = SelectClubKitLabel;
+            ClubRatingColumn.AspectGetter = SelectClubDdc;
             ClubLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerName;
             ClubQuantityColumn.AspectGetter = SelectClubDcx;
             ClubNoteColumn.AspectGetter = SelectClubDcr;
@@ -42,17 +42,17 @@ public sealed partial class MainForm2 : Form
         catch
         {
         }
-        NationNameColumn.AspectGetter = SelectClubCodeKey;
-        NationCodeColumn.AspectGetter = SelectClubKitLabelKey;
+        NationCodeColumn.AspectGetter = SelectClubCodeKey;
+        NationKitLabelColumn.AspectGetter = SelectClubKitLabelKey;
         NationLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerNameKey;
-        NationStatusColumn.AspectGetter = SelectClubDdcKey;
+        NationRatingColumn.AspectGetter = SelectClubDdcKey;
         OfficialNameColumn.AspectGetter = SelectOfficialName;
         OfficialCodeColumn.AspectGetter = SelectOfficialFirst;
         OfficialDateColumn.AspectGetter = SelectOfficialSecond;
-        OfficialStatusColumn.AspectGetter = SelectOfficialValue;
+        OfficialValueColumn.AspectGetter = SelectOfficialValue;
         // This column uses an empty AspectName instead of an AspectGetter.
-        GroundNameColumn.AspectName = string.Empty;
-        GroundCodeColumn.AspectGetter = SelectGroundName;
+        GroundCodeColumn.AspectName = string.Empty;
+        GroundNameColumn.AspectGetter = SelectGroundName;
         GroundDateColumn.AspectGetter = SelectGroundDgh;
     }
 
