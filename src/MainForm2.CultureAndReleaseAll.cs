@@ -959,7 +959,7 @@ public sealed partial class MainForm2 : Form
 		public ClubRecord Team;
 
 		/// <summary>
-		/// Matches the competition whose Ident equals the captured club's ddb. Team must be set
+		/// Matches the header whose Ident equals the captured club's ddb. Team must be set
 		/// before this is used.
 		/// </summary>
 		public bool MatchesHeader(HeaderRecord item)
