@@ -344,17 +344,17 @@ public sealed partial class MainForm2 : Form
 			(sender as BackgroundWorker).ReportProgress(visited, StringResources.LookupString(494016868) + visited);
 			// The list is iterated through a ToList copy because the loop body removes from and
 			// adds to Links. Enumerating Links directly while changing it would throw.
-			foreach (short code in club.Links.ToList<short>())
+			foreach (short personId in club.Links.ToList<short>())
 			{
 				// Each occupied slot is swapped for a -1 entry rather than just removed, so Links
 				// keeps its original count. For example {12, -1, 7} becomes {-1, -1, -1}. Entries
 				// already -1 are left alone.
-				if (code != -1)
+				if (personId != -1)
 				{
-					// Remove takes out the first entry equal to code. Duplicate codes are still
+					// Remove takes out the first entry equal to personId. Duplicate ids are still
 					// handled, because each copy is a separate item in the snapshot and each one
 					// triggers its own Remove and Add.
-					club.Links.Remove(code);
+					club.Links.Remove(personId);
 					club.Links.Add((short)-1);
 				}
 			}
