@@ -244,27 +244,27 @@ public sealed partial class MainForm2 : Form
 		DataListView.Items[5].Text = StringResources.LookupString(494047017) + resourceManager.GetString(StringResources.LookupString(494017436), culture);
 		ClubCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
 		ClubShortNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
-		ClubDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
-		ClubStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		ClubKitLabelColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
+		ClubRatingColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
 		ClubLinkedPlayerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
-		GroundNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		GroundCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
+		GroundCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		GroundNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
 		GroundDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
 		OfficialNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
 		OfficialCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017060), culture);
 		OfficialDateColumn.Text = resourceManager.GetString(StringResources.LookupString(494017073), culture);
-		OfficialStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
-		NationNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
-		NationCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
-		NationStatusColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		OfficialValueColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
+		NationCodeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
+		NationKitLabelColumn.Text = resourceManager.GetString(StringResources.LookupString(494046464), culture);
+		NationRatingColumn.Text = resourceManager.GetString(StringResources.LookupString(494046905), culture);
 		NationLinkedPlayerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017222), culture);
 		StaffPictureIdColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
 		StaffNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
 		StaffRoleColumn.Text = resourceManager.GetString(StringResources.LookupString(494050792), culture);
 		StaffQuantityColumn.Text = resourceManager.GetString(StringResources.LookupString(494050839), culture);
 		StaffNationColumn.Text = resourceManager.GetString(StringResources.LookupString(494049534), culture);
-		StaffNoteColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
-		StaffOwnerColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
+		StaffCurrentAbilityColumn.Text = resourceManager.GetString(StringResources.LookupString(494017043), culture);
+		StaffPotentialAbilityColumn.Text = resourceManager.GetString(StringResources.LookupString(494017024), culture);
 		PlayerPictureIdColumn.Text = resourceManager.GetString(StringResources.LookupString(494017235), culture);
 		PlayerNameColumn.Text = resourceManager.GetString(StringResources.LookupString(494049435), culture);
 		PlayerAgeColumn.Text = resourceManager.GetString(StringResources.LookupString(494017137), culture);
@@ -290,12 +290,12 @@ public sealed partial class MainForm2 : Form
 	}
 
 	/// <summary>
-	/// Starts the background release of all players and clubs. Divisions being null is taken to
+	/// Starts the background release of all players and clubs. ActorDataRecords being null is taken to
 	/// mean no data folder has been loaded yet, and the user is warned instead.
 	/// </summary>
 	private void StartReleaseAll(object sender, EventArgs e)
 	{
-		if (Divisions != null)
+		if (ActorDataRecords != null)
 		{
 			// A BackgroundWorker throws if RunWorkerAsync is called while it is still busy, so a
 			// second request gets a message instead of starting another run.
@@ -344,17 +344,17 @@ public sealed partial class MainForm2 : Form
 			(sender as BackgroundWorker).ReportProgress(visited, StringResources.LookupString(494016868) + visited);
 			// The list is iterated through a ToList copy because the loop body removes from and
 			// adds to Links. Enumerating Links directly while changing it would throw.
-			foreach (short code in club.Links.ToList<short>())
+			foreach (short personId in club.Links.ToList<short>())
 			{
 				// Each occupied slot is swapped for a -1 entry rather than just removed, so Links
 				// keeps its original count. For example {12, -1, 7} becomes {-1, -1, -1}. Entries
 				// already -1 are left alone.
-				if (code != -1)
+				if (personId != -1)
 				{
-					// Remove takes out the first entry equal to code. Duplicate codes are still
+					// Remove takes out the first entry equal to personId. Duplicate ids are still
 					// handled, because each copy is a separate item in the snapshot and each one
 					// triggers its own Remove and Add.
-					club.Links.Remove(code);
+					club.Links.Remove(personId);
 					club.Links.Add((short)-1);
 				}
 			}
@@ -666,12 +666,12 @@ public sealed partial class MainForm2 : Form
 	/// The Has* predicates below accept only positive ids, so entries with a zero or negative id
 	/// are filtered out. Each matching Get* returns the same field.
 	/// </summary>
-	private static bool HasDivisionId(ActorData item)
+	private static bool HasActorDataId(ActorData item)
 	{
 		return item.Identifier > 0;
 	}
 
-	private static short GetDivisionId(ActorData item)
+	private static short GetActorDataId(ActorData item)
 	{
 		return item.Identifier;
 	}
@@ -706,12 +706,12 @@ public sealed partial class MainForm2 : Form
 		return item.PictureID;
 	}
 
-	private static bool HasStage(CoachRecord item)
+	private static bool HasCoachId(CoachRecord item)
 	{
 		return item.Id > 0;
 	}
 
-	private static short GetStage(CoachRecord item)
+	private static short GetCoachId(CoachRecord item)
 	{
 		return item.Id;
 	}
@@ -959,7 +959,7 @@ public sealed partial class MainForm2 : Form
 		public ClubRecord Team;
 
 		/// <summary>
-		/// Matches the competition whose Ident equals the captured club's HeaderId. Team must be set
+		/// Matches the header whose Ident equals the captured club's HeaderId. Team must be set
 		/// before this is used.
 		/// </summary>
 		public bool MatchesHeader(HeaderRecord item)
