@@ -505,7 +505,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).KitLabel;
 	}
 
-	private static object SelectClubDdc(object item)
+	private static object SelectClubRating(object item)
 	{
 		return ((ClubRecord)item).Rating;
 	}
@@ -520,12 +520,12 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).dcx;
 	}
 
-	private static object SelectClubDcr(object item)
+	private static object SelectClubMaxTransAcc(object item)
 	{
 		return ((ClubRecord)item).MaxTransAcc;
 	}
 
-	private static object SelectClubDct(object item)
+	private static object SelectClubBuyBoard(object item)
 	{
 		return ((ClubRecord)item).BuyBoard;
 	}
@@ -550,7 +550,7 @@ public sealed partial class MainForm2 : Form
 		return ((ClubRecord)item).LinkedPlayerName;
 	}
 
-	private static object SelectClubDdcKey(object item)
+	private static object SelectClubRatingKey(object item)
 	{
 		return ((ClubRecord)item).Rating;
 	}

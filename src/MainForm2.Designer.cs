@@ -101,8 +101,8 @@ public sealed partial class MainForm2 : Form
 		infoItem7 = new ListViewItem(StringResources.LookupString(494047347), StringResources.LookupString(494047318));
 		infoItem8 = new ListViewItem(StringResources.LookupString(494047298), StringResources.LookupString(494049184));
 		ClubQuantityColumn = new BrightIdeasSoftware.OLVColumn();
-		ClubNoteColumn = new BrightIdeasSoftware.OLVColumn();
-		ClubOwnerColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubMaxTransAccColumn = new BrightIdeasSoftware.OLVColumn();
+		ClubBuyBoardColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffNationColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffCurrentAbilityColumn = new BrightIdeasSoftware.OLVColumn();
 		StaffPotentialAbilityColumn = new BrightIdeasSoftware.OLVColumn();
@@ -661,7 +661,7 @@ public sealed partial class MainForm2 : Form
 			withBlock26.Width = 65;
 		}
 		{
-			ref var withBlock27 = ref ClubNoteColumn;
+			ref var withBlock27 = ref ClubMaxTransAccColumn;
 			withBlock27.AspectName = StringResources.LookupString(494050052);
 			withBlock27.IsEditable = false;
 			withBlock27.IsVisible = false;
@@ -670,7 +670,7 @@ public sealed partial class MainForm2 : Form
 			withBlock27.Width = 55;
 		}
 		{
-			ref var withBlock28 = ref ClubOwnerColumn;
+			ref var withBlock28 = ref ClubBuyBoardColumn;
 			withBlock28.AspectName = StringResources.LookupString(494073207);
 			withBlock28.DisplayIndex = 7;
 			withBlock28.IsEditable = false;
@@ -1509,8 +1509,8 @@ public sealed partial class MainForm2 : Form
 			withBlock96.AllColumns.Add(ClubRatingColumn);
 			withBlock96.AllColumns.Add(ClubQuantityColumn);
 			withBlock96.AllColumns.Add(ClubLinkedPlayerColumn);
-			withBlock96.AllColumns.Add(ClubNoteColumn);
-			withBlock96.AllColumns.Add(ClubOwnerColumn);
+			withBlock96.AllColumns.Add(ClubMaxTransAccColumn);
+			withBlock96.AllColumns.Add(ClubBuyBoardColumn);
 			withBlock96.AllColumns.Add(StatusCodeColumn);
 			withBlock96.AlternateRowBackColor = Color.FromArgb(236, 240, 243);
 			withBlock96.BackColor = Color.FromArgb(236, 240, 243);

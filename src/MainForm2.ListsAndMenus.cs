@@ -32,11 +32,11 @@ public sealed partial class MainForm2 : Form
             ClubCodeColumn.AspectGetter = SelectClubCode;
             ClubShortNameColumn.AspectGetter = SelectClubShortName;
             ClubKitLabelColumn.AspectGetter = SelectClubKitLabel;
-            ClubRatingColumn.AspectGetter = SelectClubDdc;
+            ClubRatingColumn.AspectGetter = SelectClubRating;
             ClubLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerName;
             ClubQuantityColumn.AspectGetter = SelectClubDcx;
-            ClubNoteColumn.AspectGetter = SelectClubDcr;
-            ClubOwnerColumn.AspectGetter = SelectClubDct;
+            ClubMaxTransAccColumn.AspectGetter = SelectClubMaxTransAcc;
+            ClubBuyBoardColumn.AspectGetter = SelectClubBuyBoard;
             StatusCodeColumn.AspectGetter = SelectClubDcy;
         }
         catch
@@ -45,7 +45,7 @@ public sealed partial class MainForm2 : Form
         NationCodeColumn.AspectGetter = SelectClubCodeKey;
         NationKitLabelColumn.AspectGetter = SelectClubKitLabelKey;
         NationLinkedPlayerColumn.AspectGetter = SelectClubLinkedPlayerNameKey;
-        NationRatingColumn.AspectGetter = SelectClubDdcKey;
+        NationRatingColumn.AspectGetter = SelectClubRatingKey;
         OfficialNameColumn.AspectGetter = SelectOfficialName;
         OfficialCodeColumn.AspectGetter = SelectOfficialFirst;
         OfficialDateColumn.AspectGetter = SelectOfficialSecond;

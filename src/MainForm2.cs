@@ -32,8 +32,8 @@ public sealed partial class MainForm2 : Form
 	private OLVColumn ClubRatingColumn;
 	private OLVColumn ClubQuantityColumn;
 	private OLVColumn ClubLinkedPlayerColumn;
-	private OLVColumn ClubNoteColumn;
-	private OLVColumn ClubOwnerColumn;
+	private OLVColumn ClubMaxTransAccColumn;
+	private OLVColumn ClubBuyBoardColumn;
 	private TextBox ClubSearchBox;
 	private Button ClubSearchButton;
 	private FastObjectListView GroundList;
