@@ -2555,7 +2555,7 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// Runs however the form closes, including after Save, so the main form is always told through
-    /// CloseClubNamePanel.
+    /// CloseClubEditor.
     /// </summary>
     private void StaffEditorForm_FormClosed(object sender, FormClosedEventArgs e)
     {
