@@ -40,9 +40,9 @@ public sealed partial class LocalizedTextForm : Form
     /// <summary>
     /// This keeps only the records whose FlagTeamID equals the club being looked at.
     /// </summary>
-    private bool IsCurrentClub(ClubRecord obj)
+    private bool IsCurrentClub(ClubRecord club)
     {
-        return obj.FlagTeamID == clubId;
+        return club.FlagTeamID == clubId;
     }
     /// <summary>
     /// -1 marks a field with no value.
@@ -63,9 +63,9 @@ public sealed partial class LocalizedTextForm : Form
     /// This compares against secondClubId, not clubId. The two fields are set separately, so this
     /// filter and IsCurrentClub can match different records.
     /// </summary>
-    private bool IsSecondClub(ClubRecord obj)
+    private bool IsSecondClub(ClubRecord club)
     {
-        return obj.FlagTeamID == secondClubId;
+        return club.FlagTeamID == secondClubId;
     }
 
     private sealed class RowIndexes
