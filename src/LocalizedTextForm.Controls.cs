@@ -10,7 +10,7 @@ public sealed partial class LocalizedTextForm : Form
 	private Control ownerWindow;
 	private int pictureId;
 
-	private MainTabControl settingsTabs;
+	private MainTabControl pageTabs;
 	private TextBox pictureIdBox, birthDateBox, joinDateBox, extraDateBox, feetBox, extentBox, strideBox, wageBox, valueBox, currentReputationBox, homeReputationBox, worldReputationBox;
 	private TextBox tierBox, gradeBox, bonusBox, minorBox, luckBox, auraBox, ferocityBox, staminaBox, vigorBox, slotBox, guardBox, majorBox, focusBox, hasteBox, reachBox, wardBox, moraleBox;
 	private TextBox dialBox, screwBox, knobBox, leverBox, rating3Box, pegBox, boltBox, switchBox, latchBox, studBox, spikeBox, tintBox, claspBox, pinBox, hookBox, rivetBox;
@@ -220,14 +220,14 @@ public sealed partial class LocalizedTextForm : Form
 	{
 		FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown };
 		panel.Controls.AddRange(controls);
-		TabPage page = new TabPage(Convert.ToString(settingsTabs.TabPages.Count + 1));
+		TabPage page = new TabPage(Convert.ToString(pageTabs.TabPages.Count + 1));
 		page.Controls.Add(panel);
-		settingsTabs.TabPages.Add(page);
+		pageTabs.TabPages.Add(page);
 	}
 
 	private void InitializeComponent()
 	{
-		settingsTabs = new MainTabControl { Name = StringResources.LookupString(494048865), Dock = DockStyle.Fill };
+		pageTabs = new MainTabControl { Name = StringResources.LookupString(494048865), Dock = DockStyle.Fill };
 		// One page for each entry of the main window's section list, which selects them by index.
 		AddPage(pictureIdLabel = new Label(), pictureIdBox = new TextBox(), editPictureIdCheck = new CheckBox(), firstNameLabel = new Label(), firstNameCombo = new ComboBox(),
 			secondNameLabel = new Label(), secondNameCombo = new ComboBox(), commonNameLabel = new Label(), commonNameCombo = new ComboBox(), birthDateLabel = new Label(), birthDateBox = new TextBox(),
@@ -300,7 +300,7 @@ public sealed partial class LocalizedTextForm : Form
 		Name = StringResources.LookupString(494065539);
 		FormBorderStyle = FormBorderStyle.None;
 		Dock = DockStyle.Fill;
-		Controls.Add(settingsTabs);
+		Controls.Add(pageTabs);
 		FormClosed += HandleFormClosed;
 	}
 }

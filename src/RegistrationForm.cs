@@ -19,7 +19,7 @@ public sealed class RegistrationForm : Form
 	private Badge badge;
 	private Control owner;
 
-	private MainTabControl settingsTabs;
+	private MainTabControl pageTabs;
 	private TextBox pictureIdBox, birthDateBox, currentAbilityBox, potentialAbilityBox, badgeValueBox;
 	private TextBox[] ratingBoxes;
 	private CheckBox pictureIdCheck;
@@ -226,7 +226,7 @@ public sealed class RegistrationForm : Form
 		panel.Controls.AddRange(controls);
 		TabPage page = new TabPage(resources.GetString(StringResources.LookupString(captionId), culture));
 		page.Controls.Add(panel);
-		settingsTabs.TabPages.Add(page);
+		pageTabs.TabPages.Add(page);
 	}
 
 	private void InitializeComponent()
@@ -237,7 +237,7 @@ public sealed class RegistrationForm : Form
 			ratingBoxes[i] = new TextBox();
 			ratingBoxes[i].Leave += LocalizedTextForm.LimitTo20;
 		}
-		settingsTabs = new MainTabControl { Name = StringResources.LookupString(494058753), Dock = DockStyle.Fill };
+		pageTabs = new MainTabControl { Name = StringResources.LookupString(494058753), Dock = DockStyle.Fill };
 		// Five pages, one for each entry of the main window's section list, which selects them by
 		// index. The ratings are split as the player editor splits them.
 		AddPage(494059472, NewLabel(494046974), pictureIdBox = new TextBox { Enabled = false }, pictureIdCheck = new CheckBox(),
@@ -265,7 +265,7 @@ public sealed class RegistrationForm : Form
 		Name = StringResources.LookupString(494065496);
 		FormBorderStyle = FormBorderStyle.None;
 		Dock = DockStyle.Fill;
-		Controls.Add(settingsTabs);
+		Controls.Add(pageTabs);
 		Controls.Add(buttons);
 		FormClosed += HandleFormClosed;
 	}

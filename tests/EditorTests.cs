@@ -94,7 +94,7 @@ public class EditorTests
                 RegistrationForm editor = Field<RegistrationForm>(form, "staffEditor");
                 // The main window's section list selects the editor's tabs.
                 Field<ListView>(form, "StaffEditorListView").Items[1].Selected = true;
-                Assert.Equal(1, Field<TabControl>(editor, "settingsTabs").SelectedIndex);
+                Assert.Equal(1, Field<TabControl>(editor, "pageTabs").SelectedIndex);
                 TextBox ability = Field<TextBox>(editor, "currentAbilityBox");
                 Assert.Equal("1", ability.Text);
                 ability.Text = "150";
