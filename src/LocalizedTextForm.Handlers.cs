@@ -447,7 +447,6 @@ public sealed partial class LocalizedTextForm : Form
 
 	private void HandleExitClick(object sender, EventArgs e)
 	{
-		_ = (MainForm2)base.TopLevelControl;
 		Close();
 	}
 
