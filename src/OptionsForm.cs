@@ -58,17 +58,17 @@ public sealed partial class OptionsForm : Form {
 	#region Form Load/Init
 
 	/// <summary>
-	/// neededInfoTrig selects the menu and filter set: LookupString(494065337) uses cmsInfo and
+	/// optionsMode selects the menu and filter set: LookupString(494065337) uses cmsInfo and
 	/// ApplyPlayerOptions, LookupString(494065333) uses cmsSubInfo and ApplyStaffOptions. Any other
 	/// value shows no menu and Apply only closes the form.
 	/// </summary>
-	public OptionsForm(string neededInfoTrig)
+	public OptionsForm(string optionsMode)
 	{
 
 		InitializeComponent();
-		setCultureForm();
+		ApplyLanguage();
 
-		mode = neededInfoTrig;
+		mode = optionsMode;
 		// Rows are laid out below the menu button; Clear All resets these to the same start.
 		nextTop = btnShowMenu.Bottom;
 		nextLeft = btnShowMenu.Left;
@@ -85,7 +85,7 @@ public sealed partial class OptionsForm : Form {
 	/// in the constructor, so the main form must already be open under its form name, or the
 	/// cast result is null and reading CultureName throws.
 	/// </summary>
-	private void setCultureForm()
+	private void ApplyLanguage()
 	{
 		MainForm2 mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
 		string cultureName = mainForm.CultureName;
@@ -418,30 +418,30 @@ public sealed partial class OptionsForm : Form {
 	private void btnClearAll_Click(object sender, EventArgs e)
 	{
 		//hides all visible panels and clears data (for each type)
-		foreach (Control tPanel in pnlPopUp.Controls) {
+		foreach (Control row in pnlPopUp.Controls) {
 			// Only the FlowLayoutPanel rows are cleared and hidden; the buttons in pnlPopUp are
 			// skipped.
-			if (tPanel is FlowLayoutPanel) {
-				foreach (Control cInfo in tPanel.Controls) {
-					if (cInfo is TextBox) {
-						(cInfo as TextBox).Text = string.Empty;
+			if (row is FlowLayoutPanel) {
+				foreach (Control control in row.Controls) {
+					if (control is TextBox) {
+						(control as TextBox).Text = string.Empty;
 					}
-					if (cInfo is ComboBox) {
-						(cInfo as ComboBox).SelectedIndex = -1;
+					if (control is ComboBox) {
+						(control as ComboBox).SelectedIndex = -1;
 					}
-					if (cInfo is NumericUpDown) {
+					if (control is NumericUpDown) {
 						// Each numeric pair is reset by its name: controls whose name contains
 						// "From" go to Minimum and all others to Maximum, so a cleared range spans
 						// the widest allowed interval. Renaming a NumericUpDown without "From"
 						// makes it reset to Maximum instead.
-						if ((cInfo as NumericUpDown).Name.Contains("From")) {
-							(cInfo as NumericUpDown).Value = (cInfo as NumericUpDown).Minimum;
+						if ((control as NumericUpDown).Name.Contains("From")) {
+							(control as NumericUpDown).Value = (control as NumericUpDown).Minimum;
 						} else {
-							(cInfo as NumericUpDown).Value = (cInfo as NumericUpDown).Maximum;
+							(control as NumericUpDown).Value = (control as NumericUpDown).Maximum;
 						}
 					}
 				}
-				tPanel.Visible = false;
+				row.Visible = false;
 			}
 		}
 
