@@ -433,9 +433,9 @@ public sealed partial class LocalizedTextForm : Form
 			}
 			secondClubCombo.Enabled = true;
 			secondClubCombo.Items.Clear();
-			foreach (ClubRecord item in mainForm.Clubs)
+			foreach (ClubRecord club in mainForm.Clubs)
 			{
-				secondClubCombo.Items.Add(new TaggedCode(item.ShortName, item.ClubId));
+				secondClubCombo.Items.Add(new TaggedCode(club.ShortName, club.ClubId));
 			}
 			secondClubCombo.Sorted = true;
 			secondClubCombo.Items.Insert(0, string.Empty);
@@ -476,8 +476,8 @@ public sealed partial class LocalizedTextForm : Form
 		}
 		if (!(clubCombo.SelectedText == string.Empty) && clubCombo.SelectedIndex != 0)
 		{
-			TaggedCode taggedCode = (TaggedCode)clubCombo.SelectedItem;
-			secondClubId = taggedCode.GetCode();
+			TaggedCode selectedClub = (TaggedCode)clubCombo.SelectedItem;
+			secondClubId = selectedClub.GetCode();
 		}
 		else
 		{
