@@ -2384,12 +2384,12 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// Shared body for all eleven staff slots. The delegates choose which club slot, which name
-    /// setter, which per-person counter and which registration call are used.
+    /// setter, which per-person role record id and which registration call are used.
     /// </summary>
     private void AssignStaffMember(CodedLabel selection, bool changed, short savedId, ref short idBase, byte roleId,
                                    string roleName, Action<ClubRecord, short> setSlot,
-                                   Action<ClubRecord, string> setSlotName, Func<Player, short> getCounter,
-                                   Action<Player, short> setCounter, Action<MainForm2, short> registerId)
+                                   Action<ClubRecord, string> setSlotName, Func<Player, short> getRoleRecordId,
+                                   Action<Player, short> setRoleRecordId, Action<MainForm2, short> registerId)
     {
         // Skips slots the user never touched, and slots whose selection still equals the id held
         // when the form opened.
@@ -2424,11 +2424,11 @@ public sealed class StaffEditorForm : Form
         {
             formerClub.ReleaseMember(personId);
         }
-        short counter = getCounter(person);
-        // A counter of -1 means the person has no id in this role yet. They get idBase + 1, which
+        short roleRecordId = getRoleRecordId(person);
+        // A roleRecordId of -1 means the person has no id in this role yet. They get idBase + 1, which
         // is registered below and becomes the base, so the next new id in this save is one more.
         // For example, idBase 40 gives 41, then 42.
-        setCounter(person, counter != -1 ? counter : (short)(idBase + 1));
+        setRoleRecordId(person, roleRecordId != -1 ? roleRecordId : (short)(idBase + 1));
         person.ClubId = initClubRecord.ClubId;
         person.ClubName = initClubRecord.Name;
         person.RoleId = roleId;
@@ -2438,7 +2438,7 @@ public sealed class StaffEditorForm : Form
                    StringResources.LookupString(494045745));
         setSlot(club, personId);
         setSlotName(club, label);
-        if (counter == -1)
+        if (roleRecordId == -1)
         {
             registerId(mainForm, ++idBase);
         }
@@ -2494,7 +2494,7 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// The scout slots use role 14, scoutIdBase and the ScoutId counter.
+    /// The scout slots use role 14, scoutIdBase and ScoutId.
     /// </summary>
     public void AssignScoutOne(CodedLabel selection)
     {
@@ -2524,7 +2524,7 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// The physio slots use role 12, physioIdBase and the PhysioId counter.
+    /// The physio slots use role 12, physioIdBase and PhysioId.
     /// </summary>
     private void AssignPhysioOne(CodedLabel selection)
     {
