@@ -500,8 +500,7 @@ public sealed partial class OptionsForm : Form {
 		LeftFootLeast = 0;
 		RightFootLeast = 0;
 
-		MainForm2 form1;
-		MainForm2 form2;
+		MainForm2 mainForm;
 		// Values are cast from decimal to int. Some designer maxima, such as nudPictureTo at
 		// 2147483647, sit at the int limit, so raising a Maximum past it would make the cast
 		// throw.
@@ -583,8 +582,8 @@ public sealed partial class OptionsForm : Form {
 
 			// The main window is looked up by its form name and reads this form's fields
 			// when ApplyPlayerOptions runs, so all fields must be set before the call.
-			form1 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-			form1.ApplyPlayerOptions();
+			mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
+			mainForm.ApplyPlayerOptions();
 		}
 		// This mode reads no value, position or foot values, matching the controls its menu
 		// can show.
@@ -609,8 +608,8 @@ public sealed partial class OptionsForm : Form {
 			WageFrom = (int)nudWageFrom.Value;
 			WageTo = (int)nudWageTo.Value;
 
-			form2 = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
-			form2.ApplyStaffOptions();
+			mainForm = (MainForm2)Application.OpenForms[StringResources.LookupString(494045916)];
+			mainForm.ApplyStaffOptions();
 		}
 		Close();
 	}
