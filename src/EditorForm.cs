@@ -138,8 +138,7 @@ public sealed class EditorForm : Form
       dlgColor.Color = selectedLabel.BackColor; //Retrieves color of selected label
       if (dlgColor.ShowDialog() == DialogResult.OK)
       {
-         var whichLabel = (Label) sender;
-         string name = whichLabel.Name;
+         string name = selectedLabel.Name;
          // The clicked label is identified by its Name, which the designer sets from the same
          // lookups compared below.
          if (name != null)

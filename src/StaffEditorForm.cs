@@ -1855,7 +1855,7 @@ public sealed class StaffEditorForm : Form
         colorDialog.Color = box.BackColor;
         if (colorDialog.ShowDialog() == DialogResult.OK)
         {
-            string name = ((Label)sender).Name;
+            string name = box.Name;
             if (name == StringResources.LookupString(494045439))
             {
                 initClubRecord.KitColour1 = colorDialog.Color;
