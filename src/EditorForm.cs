@@ -45,7 +45,7 @@ public sealed class EditorForm : Form
       this.staffRecord = staffRecord;
       this.ownerControl = owner;
       this.headerRecord = headerRecord;
-      this.tlbxStatA.Enabled = false;
+      this.tlbxMaxTransAcc.Enabled = false;
 
       // The linked player's name and the club's original name are kept in static fields. They are
       // shared by every open instance of this form, and ApplyChanges reads them later.
@@ -58,10 +58,10 @@ public sealed class EditorForm : Form
       this.tlbxStaffCode.Text = System.Convert.ToString(staffRecord.StaffCode);
       this.tlbxStaffName.Text = System.Convert.ToString(staffRecord.StaffName);
       this.tlbxRating.Text = System.Convert.ToString(clubRecord.ddc);
-      this.tlbxStatA.Text = System.Convert.ToString(clubRecord.dcr);
-      this.tlbxStatB.Text = System.Convert.ToString(clubRecord.dct);
-      this.tlbxStatC.Text = System.Convert.ToString(clubRecord.dcu);
-      this.tlbxStatD.Text = System.Convert.ToString(clubRecord.dcv);
+      this.tlbxMaxTransAcc.Text = System.Convert.ToString(clubRecord.dcr);
+      this.tlbxBuyBoard.Text = System.Convert.ToString(clubRecord.dct);
+      this.tlbxSellBoard.Text = System.Convert.ToString(clubRecord.dcu);
+      this.tlbxLoanBoard.Text = System.Convert.ToString(clubRecord.dcv);
 
       //Shows the header values, or disables their boxes when there is no header
       if (this.headerRecord != null)
@@ -325,9 +325,9 @@ public sealed class EditorForm : Form
          if (this.cbxSwapClub.SelectedIndex <= 0)
          {
             this.sourceRecord.ddc = System.Convert.ToInt16(this.tlbxRating.Text);
-            this.sourceRecord.dct = System.Convert.ToInt32(this.tlbxStatB.Text);
-            this.sourceRecord.dcu = System.Convert.ToInt32(this.tlbxStatC.Text);
-            this.sourceRecord.dcv = System.Convert.ToInt32(this.tlbxStatD.Text);
+            this.sourceRecord.dct = System.Convert.ToInt32(this.tlbxBuyBoard.Text);
+            this.sourceRecord.dcu = System.Convert.ToInt32(this.tlbxSellBoard.Text);
+            this.sourceRecord.dcv = System.Convert.ToInt32(this.tlbxLoanBoard.Text);
 
             int recordNameLength = this.sourceRecord.Name.Length;
             int textNameLength = this.tlbxName.Text.Length;
@@ -760,11 +760,11 @@ public sealed class EditorForm : Form
       this.lblHeaderTotal.Text = this.resourceManager.GetString(StringResources.LookupString(494046626), this.cultureInfo);
       this.lblShortName.Text = this.resourceManager.GetString(StringResources.LookupString(494047052), this.cultureInfo);
       this.lblRating.Text = this.resourceManager.GetString(StringResources.LookupString(494046905), this.cultureInfo);
-      this.lblStatA.Text = this.resourceManager.GetString(StringResources.LookupString(494046869), this.cultureInfo);
+      this.lblMaxTransAcc.Text = this.resourceManager.GetString(StringResources.LookupString(494046869), this.cultureInfo);
       this.lblLinkedClub.Text = this.resourceManager.GetString(StringResources.LookupString(494065788), this.cultureInfo);
-      this.lblStatB.Text = this.resourceManager.GetString(StringResources.LookupString(494046685), this.cultureInfo);
-      this.lblStatC.Text = this.resourceManager.GetString(StringResources.LookupString(494046688), this.cultureInfo);
-      this.lblStatD.Text = this.resourceManager.GetString(StringResources.LookupString(494046711), this.cultureInfo);
+      this.lblBuyBoard.Text = this.resourceManager.GetString(StringResources.LookupString(494046685), this.cultureInfo);
+      this.lblSellBoard.Text = this.resourceManager.GetString(StringResources.LookupString(494046688), this.cultureInfo);
+      this.lblLoanBoard.Text = this.resourceManager.GetString(StringResources.LookupString(494046711), this.cultureInfo);
       this.lblId.Text = this.resourceManager.GetString(StringResources.LookupString(494046974), this.cultureInfo);
       this.btnSave.Text = this.resourceManager.GetString(StringResources.LookupString(494049417), this.cultureInfo);
       this.lblPreview2.Text = this.resourceManager.GetString(StringResources.LookupString(494046800), this.cultureInfo);
@@ -817,16 +817,16 @@ public sealed class EditorForm : Form
       this.tlbxHeaderSum = new System.Windows.Forms.TextBox();
       this.tlbxHeaderTotal = new System.Windows.Forms.TextBox();
       this.lblHeaderTotal = new System.Windows.Forms.Label();
-      this.lblStatD = new System.Windows.Forms.Label();
-      this.tlbxStatD = new System.Windows.Forms.TextBox();
-      this.lblStatC = new System.Windows.Forms.Label();
-      this.lblStatB = new System.Windows.Forms.Label();
-      this.tlbxStatC = new System.Windows.Forms.TextBox();
-      this.tlbxStatB = new System.Windows.Forms.TextBox();
+      this.lblLoanBoard = new System.Windows.Forms.Label();
+      this.tlbxLoanBoard = new System.Windows.Forms.TextBox();
+      this.lblSellBoard = new System.Windows.Forms.Label();
+      this.lblBuyBoard = new System.Windows.Forms.Label();
+      this.tlbxSellBoard = new System.Windows.Forms.TextBox();
+      this.tlbxBuyBoard = new System.Windows.Forms.TextBox();
       this.lblLinkedClub = new System.Windows.Forms.Label();
-      this.lblStatA = new System.Windows.Forms.Label();
+      this.lblMaxTransAcc = new System.Windows.Forms.Label();
       this.cbxLinkedClub = new System.Windows.Forms.ComboBox();
-      this.tlbxStatA = new System.Windows.Forms.TextBox();
+      this.tlbxMaxTransAcc = new System.Windows.Forms.TextBox();
       this.lblRating = new System.Windows.Forms.Label();
       this.tlbxRating = new System.Windows.Forms.TextBox();
       this.lblStaffCode = new System.Windows.Forms.Label();
@@ -872,16 +872,16 @@ public sealed class EditorForm : Form
       this.tlpMain.Controls.Add(this.tlbxHeaderSum, 1, 13);
       this.tlpMain.Controls.Add(this.tlbxHeaderTotal, 1, 12);
       this.tlpMain.Controls.Add(this.lblHeaderTotal, 0, 12);
-      this.tlpMain.Controls.Add(this.lblStatD, 0, 11);
-      this.tlpMain.Controls.Add(this.tlbxStatD, 1, 11);
-      this.tlpMain.Controls.Add(this.lblStatC, 0, 10);
-      this.tlpMain.Controls.Add(this.lblStatB, 0, 9);
-      this.tlpMain.Controls.Add(this.tlbxStatC, 1, 10);
-      this.tlpMain.Controls.Add(this.tlbxStatB, 1, 9);
+      this.tlpMain.Controls.Add(this.lblLoanBoard, 0, 11);
+      this.tlpMain.Controls.Add(this.tlbxLoanBoard, 1, 11);
+      this.tlpMain.Controls.Add(this.lblSellBoard, 0, 10);
+      this.tlpMain.Controls.Add(this.lblBuyBoard, 0, 9);
+      this.tlpMain.Controls.Add(this.tlbxSellBoard, 1, 10);
+      this.tlpMain.Controls.Add(this.tlbxBuyBoard, 1, 9);
       this.tlpMain.Controls.Add(this.lblLinkedClub, 0, 8);
-      this.tlpMain.Controls.Add(this.lblStatA, 0, 7);
+      this.tlpMain.Controls.Add(this.lblMaxTransAcc, 0, 7);
       this.tlpMain.Controls.Add(this.cbxLinkedClub, 1, 8);
-      this.tlpMain.Controls.Add(this.tlbxStatA, 1, 7);
+      this.tlpMain.Controls.Add(this.tlbxMaxTransAcc, 1, 7);
       this.tlpMain.Controls.Add(this.lblRating, 0, 6);
       this.tlpMain.Controls.Add(this.tlbxRating, 1, 6);
       this.tlpMain.Controls.Add(this.lblStaffCode, 0, 4);
@@ -1241,74 +1241,74 @@ public sealed class EditorForm : Form
       this.lblHeaderTotal.TabIndex = 54;
       this.lblHeaderTotal.Text = StringResources.LookupString(494045057);
       // 
-      // lblStatD
+      // lblLoanBoard
       // 
-      this.lblStatD.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-      this.lblStatD.AutoSize = true;
-      this.lblStatD.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.lblStatD.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-      this.lblStatD.Location = new System.Drawing.Point(3, 344);
-      this.lblStatD.Name = StringResources.LookupString(494067318);
-      this.lblStatD.Size = new System.Drawing.Size(322, 17);
-      this.lblStatD.TabIndex = 61;
-      this.lblStatD.Text = StringResources.LookupString(494043262);
+      this.lblLoanBoard.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+      this.lblLoanBoard.AutoSize = true;
+      this.lblLoanBoard.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lblLoanBoard.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+      this.lblLoanBoard.Location = new System.Drawing.Point(3, 344);
+      this.lblLoanBoard.Name = StringResources.LookupString(494067318);
+      this.lblLoanBoard.Size = new System.Drawing.Size(322, 17);
+      this.lblLoanBoard.TabIndex = 61;
+      this.lblLoanBoard.Text = StringResources.LookupString(494043262);
       // 
-      // tlbxStatD
+      // tlbxLoanBoard
       // 
-      this.tlbxStatD.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-      this.tlbxStatD.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      this.tlbxStatD.Enabled = false;
-      this.tlbxStatD.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.tlbxStatD.Location = new System.Drawing.Point(331, 341);
-      this.tlbxStatD.Name = StringResources.LookupString(494067305);
-      this.tlbxStatD.Size = new System.Drawing.Size(322, 23);
-      this.tlbxStatD.TabIndex = 8;
+      this.tlbxLoanBoard.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+      this.tlbxLoanBoard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.tlbxLoanBoard.Enabled = false;
+      this.tlbxLoanBoard.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.tlbxLoanBoard.Location = new System.Drawing.Point(331, 341);
+      this.tlbxLoanBoard.Name = StringResources.LookupString(494067305);
+      this.tlbxLoanBoard.Size = new System.Drawing.Size(322, 23);
+      this.tlbxLoanBoard.TabIndex = 8;
       // 
-      // lblStatC
+      // lblSellBoard
       // 
-      this.lblStatC.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-      this.lblStatC.AutoSize = true;
-      this.lblStatC.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.lblStatC.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-      this.lblStatC.Location = new System.Drawing.Point(3, 314);
-      this.lblStatC.Name = StringResources.LookupString(494067276);
-      this.lblStatC.Size = new System.Drawing.Size(322, 17);
-      this.lblStatC.TabIndex = 60;
-      this.lblStatC.Text = StringResources.LookupString(494043182);
+      this.lblSellBoard.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+      this.lblSellBoard.AutoSize = true;
+      this.lblSellBoard.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lblSellBoard.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+      this.lblSellBoard.Location = new System.Drawing.Point(3, 314);
+      this.lblSellBoard.Name = StringResources.LookupString(494067276);
+      this.lblSellBoard.Size = new System.Drawing.Size(322, 17);
+      this.lblSellBoard.TabIndex = 60;
+      this.lblSellBoard.Text = StringResources.LookupString(494043182);
       // 
-      // lblStatB
+      // lblBuyBoard
       // 
-      this.lblStatB.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-      this.lblStatB.AutoSize = true;
-      this.lblStatB.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.lblStatB.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-      this.lblStatB.Location = new System.Drawing.Point(3, 284);
-      this.lblStatB.Name = StringResources.LookupString(494067111);
-      this.lblStatB.Size = new System.Drawing.Size(322, 17);
-      this.lblStatB.TabIndex = 59;
-      this.lblStatB.Text = StringResources.LookupString(494043358);
+      this.lblBuyBoard.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+      this.lblBuyBoard.AutoSize = true;
+      this.lblBuyBoard.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lblBuyBoard.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+      this.lblBuyBoard.Location = new System.Drawing.Point(3, 284);
+      this.lblBuyBoard.Name = StringResources.LookupString(494067111);
+      this.lblBuyBoard.Size = new System.Drawing.Size(322, 17);
+      this.lblBuyBoard.TabIndex = 59;
+      this.lblBuyBoard.Text = StringResources.LookupString(494043358);
       // 
-      // tlbxStatC
+      // tlbxSellBoard
       // 
-      this.tlbxStatC.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-      this.tlbxStatC.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      this.tlbxStatC.Enabled = false;
-      this.tlbxStatC.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.tlbxStatC.Location = new System.Drawing.Point(331, 311);
-      this.tlbxStatC.Name = StringResources.LookupString(494067098);
-      this.tlbxStatC.Size = new System.Drawing.Size(322, 23);
-      this.tlbxStatC.TabIndex = 7;
+      this.tlbxSellBoard.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+      this.tlbxSellBoard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.tlbxSellBoard.Enabled = false;
+      this.tlbxSellBoard.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.tlbxSellBoard.Location = new System.Drawing.Point(331, 311);
+      this.tlbxSellBoard.Name = StringResources.LookupString(494067098);
+      this.tlbxSellBoard.Size = new System.Drawing.Size(322, 23);
+      this.tlbxSellBoard.TabIndex = 7;
       // 
-      // tlbxStatB
+      // tlbxBuyBoard
       // 
-      this.tlbxStatB.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-      this.tlbxStatB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      this.tlbxStatB.Enabled = false;
-      this.tlbxStatB.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.tlbxStatB.Location = new System.Drawing.Point(331, 281);
-      this.tlbxStatB.Name = StringResources.LookupString(494067193);
-      this.tlbxStatB.Size = new System.Drawing.Size(322, 23);
-      this.tlbxStatB.TabIndex = 6;
+      this.tlbxBuyBoard.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+      this.tlbxBuyBoard.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.tlbxBuyBoard.Enabled = false;
+      this.tlbxBuyBoard.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.tlbxBuyBoard.Location = new System.Drawing.Point(331, 281);
+      this.tlbxBuyBoard.Name = StringResources.LookupString(494067193);
+      this.tlbxBuyBoard.Size = new System.Drawing.Size(322, 23);
+      this.tlbxBuyBoard.TabIndex = 6;
       // 
       // lblLinkedClub
       // 
@@ -1322,17 +1322,17 @@ public sealed class EditorForm : Form
       this.lblLinkedClub.TabIndex = 55;
       this.lblLinkedClub.Text = StringResources.LookupString(494067148);
       // 
-      // lblStatA
+      // lblMaxTransAcc
       // 
-      this.lblStatA.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-      this.lblStatA.AutoSize = true;
-      this.lblStatA.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.lblStatA.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-      this.lblStatA.Location = new System.Drawing.Point(3, 224);
-      this.lblStatA.Name = StringResources.LookupString(494067007);
-      this.lblStatA.Size = new System.Drawing.Size(322, 17);
-      this.lblStatA.TabIndex = 56;
-      this.lblStatA.Text = StringResources.LookupString(494050052);
+      this.lblMaxTransAcc.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+      this.lblMaxTransAcc.AutoSize = true;
+      this.lblMaxTransAcc.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lblMaxTransAcc.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+      this.lblMaxTransAcc.Location = new System.Drawing.Point(3, 224);
+      this.lblMaxTransAcc.Name = StringResources.LookupString(494067007);
+      this.lblMaxTransAcc.Size = new System.Drawing.Size(322, 17);
+      this.lblMaxTransAcc.TabIndex = 56;
+      this.lblMaxTransAcc.Text = StringResources.LookupString(494050052);
       // 
       // cbxLinkedClub
       // 
@@ -1344,15 +1344,15 @@ public sealed class EditorForm : Form
       this.cbxLinkedClub.Size = new System.Drawing.Size(322, 23);
       this.cbxLinkedClub.TabIndex = 5;
       // 
-      // tlbxStatA
+      // tlbxMaxTransAcc
       // 
-      this.tlbxStatA.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-      this.tlbxStatA.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      this.tlbxStatA.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.tlbxStatA.Location = new System.Drawing.Point(331, 221);
-      this.tlbxStatA.Name = StringResources.LookupString(494066946);
-      this.tlbxStatA.Size = new System.Drawing.Size(322, 23);
-      this.tlbxStatA.TabIndex = 4;
+      this.tlbxMaxTransAcc.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+      this.tlbxMaxTransAcc.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.tlbxMaxTransAcc.Font = new System.Drawing.Font(StringResources.LookupString(494046403), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.tlbxMaxTransAcc.Location = new System.Drawing.Point(331, 221);
+      this.tlbxMaxTransAcc.Name = StringResources.LookupString(494066946);
+      this.tlbxMaxTransAcc.Size = new System.Drawing.Size(322, 23);
+      this.tlbxMaxTransAcc.TabIndex = 4;
       // 
       // lblRating
       // 
@@ -1519,11 +1519,11 @@ public sealed class EditorForm : Form
       lblStaffCode,
       lblStaffName,
       lblRating,
-      lblStatA,
+      lblMaxTransAcc,
       lblLinkedClub,
-      lblStatB,
-      lblStatC,
-      lblStatD,
+      lblBuyBoard,
+      lblSellBoard,
+      lblLoanBoard,
       lblHeaderTotal,
       lblHeaderSum,
       lblSwapClub,
@@ -1539,10 +1539,10 @@ public sealed class EditorForm : Form
       tlbxName,
       tlbxShortName,
       tlbxRating,
-      tlbxStatA,
-      tlbxStatB,
-      tlbxStatC,
-      tlbxStatD,
+      tlbxMaxTransAcc,
+      tlbxBuyBoard,
+      tlbxSellBoard,
+      tlbxLoanBoard,
       tlbxHeaderTotal,
       tlbxHeaderSum,
       tlbxStaffCode,
