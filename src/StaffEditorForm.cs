@@ -1661,7 +1661,7 @@ public sealed class StaffEditorForm : Form
 
     private void CityInit()
     {
-        // Without city info, the city boxes stay disabled. SaveTeamTab checks Enabled before
+        // Without city info, the city boxes stay disabled. SaveFinanceTab checks Enabled before
         // writing them back.
         if (cityInfo != null)
         {
@@ -2008,7 +2008,7 @@ public sealed class StaffEditorForm : Form
     {
         SaveGeneralTab();
         SaveNames();
-        SaveTeamTab();
+        SaveFinanceTab();
         SaveKitStyle();
         SaveRival();
         SwapKits();
@@ -2063,7 +2063,7 @@ public sealed class StaffEditorForm : Form
         }
     }
 
-    private void SaveTeamTab()
+    private void SaveFinanceTab()
     {
         try
         {
