@@ -120,17 +120,17 @@ public sealed class StaffEditorForm : Form
     private Control main;
 
     public static string savedClubName;
-    public static int savedStrength;
-    public static int savedSpeed;
-    public static int savedStamina;
-    public static int savedAge;
+    public static int savedX;
+    public static int savedY;
+    public static int savedZ;
+    public static int savedFlags;
     public static int savedStaffIndex;
     public static string savedKitLabel;
-    public static int pendingStrength;
-    public static int pendingSpeed;
-    public static int pendingStamina;
+    public static int pendingX;
+    public static int pendingY;
+    public static int pendingZ;
     public static int pendingStaffIndex;
-    public static int pendingAge;
+    public static int pendingFlags;
     public static string pendingKitLabel;
     public static string savedPersonName;
     public static string lastSelectedName;
@@ -1505,12 +1505,12 @@ public sealed class StaffEditorForm : Form
         originalClubId = selectedClub.Code;
         // The league level combo is never enabled or read anywhere in this form.
         cmbLeagueLevel.Enabled = false;
-        savedStrength = initClubRecord.dcy;
-        savedSpeed = initClubRecord.dda;
-        savedStamina = initClubRecord.dcz;
+        savedX = initClubRecord.dcy;
+        savedY = initClubRecord.dda;
+        savedZ = initClubRecord.dcz;
         savedStaffIndex = initClubRecord.StaffIndex;
         savedKitLabel = initClubRecord.KitLabel;
-        savedAge = initClubRecord.ddf;
+        savedFlags = initClubRecord.ddf;
         savedPersonName = initClubRecord.LinkedPlayerName;
         savedClubName = initClubRecord.Name;
     }
@@ -2194,27 +2194,27 @@ public sealed class StaffEditorForm : Form
                     // StoreKitInit, so kit edits made on this form do not travel to the other
                     // club.
                     ClubRecord other = mainForm.Clubs.Find(c => c.Name == otherName);
-                    pendingStrength = other.dcy;
-                    pendingSpeed = other.dda;
-                    pendingStamina = other.dcz;
+                    pendingX = other.dcy;
+                    pendingY = other.dda;
+                    pendingZ = other.dcz;
                     pendingStaffIndex = other.StaffIndex;
                     pendingKitLabel = other.KitLabel;
-                    pendingAge = other.ddf;
+                    pendingFlags = other.ddf;
                     // The values are copied through the pending fields, so each club receives the
                     // other's kit.
                     ClubRecord current = mainForm.Clubs.Find(c => c.Name == initClubRecord.Name);
                     ClubRecord target = mainForm.Clubs.Find(c => c.Name == otherName);
-                    current.dcy = Convert.ToInt16(pendingStrength);
-                    current.dda = Convert.ToInt16(pendingSpeed);
-                    current.dcz = Convert.ToInt16(pendingStamina);
+                    current.dcy = Convert.ToInt16(pendingX);
+                    current.dda = Convert.ToInt16(pendingY);
+                    current.dcz = Convert.ToInt16(pendingZ);
                     current.StaffIndex = Convert.ToInt16(pendingStaffIndex);
-                    current.ddf = Convert.ToByte(pendingAge);
+                    current.ddf = Convert.ToByte(pendingFlags);
                     current.KitLabel = pendingKitLabel;
-                    target.dcy = Convert.ToInt16(savedStrength);
-                    target.dda = Convert.ToInt16(savedSpeed);
-                    target.dcz = Convert.ToInt16(savedStamina);
+                    target.dcy = Convert.ToInt16(savedX);
+                    target.dda = Convert.ToInt16(savedY);
+                    target.dcz = Convert.ToInt16(savedZ);
                     target.StaffIndex = Convert.ToInt16(savedStaffIndex);
-                    target.ddf = Convert.ToByte(savedAge);
+                    target.ddf = Convert.ToByte(savedFlags);
                     target.KitLabel = savedKitLabel;
                 }
                 else if (answer == DialogResult.No)
