@@ -120,17 +120,17 @@ public sealed class StaffEditorForm : Form
     private Control main;
 
     public static string savedClubName;
-    public static int savedStrength;
-    public static int savedSpeed;
-    public static int savedStamina;
-    public static int savedAge;
+    public static int savedX;
+    public static int savedY;
+    public static int savedZ;
+    public static int savedFlags;
     public static int savedStaffIndex;
     public static string savedKitLabel;
-    public static int pendingStrength;
-    public static int pendingSpeed;
-    public static int pendingStamina;
+    public static int pendingX;
+    public static int pendingY;
+    public static int pendingZ;
     public static int pendingStaffIndex;
-    public static int pendingAge;
+    public static int pendingFlags;
     public static string pendingKitLabel;
     public static string savedPersonName;
     public static string lastSelectedName;
@@ -1505,12 +1505,12 @@ public sealed class StaffEditorForm : Form
         originalClubId = selectedClub.Code;
         // The league level combo is never enabled or read anywhere in this form.
         cmbLeagueLevel.Enabled = false;
-        savedStrength = initClubRecord.dcy;
-        savedSpeed = initClubRecord.dda;
-        savedStamina = initClubRecord.dcz;
+        savedX = initClubRecord.dcy;
+        savedY = initClubRecord.dda;
+        savedZ = initClubRecord.dcz;
         savedStaffIndex = initClubRecord.StaffIndex;
         savedKitLabel = initClubRecord.KitLabel;
-        savedAge = initClubRecord.ddf;
+        savedFlags = initClubRecord.ddf;
         savedPersonName = initClubRecord.LinkedPlayerName;
         savedClubName = initClubRecord.Name;
     }
@@ -1661,7 +1661,7 @@ public sealed class StaffEditorForm : Form
 
     private void CityInit()
     {
-        // Without city info, the city boxes stay disabled. SaveTeamTab checks Enabled before
+        // Without city info, the city boxes stay disabled. SaveFinanceTab checks Enabled before
         // writing them back.
         if (cityInfo != null)
         {
@@ -1855,7 +1855,7 @@ public sealed class StaffEditorForm : Form
         colorDialog.Color = box.BackColor;
         if (colorDialog.ShowDialog() == DialogResult.OK)
         {
-            string name = ((Label)sender).Name;
+            string name = box.Name;
             if (name == StringResources.LookupString(494045439))
             {
                 initClubRecord.KitColour1 = colorDialog.Color;
@@ -2008,7 +2008,7 @@ public sealed class StaffEditorForm : Form
     {
         SaveGeneralTab();
         SaveNames();
-        SaveTeamTab();
+        SaveFinanceTab();
         SaveKitStyle();
         SaveRival();
         SwapKits();
@@ -2063,7 +2063,7 @@ public sealed class StaffEditorForm : Form
         }
     }
 
-    private void SaveTeamTab()
+    private void SaveFinanceTab()
     {
         try
         {
@@ -2194,27 +2194,27 @@ public sealed class StaffEditorForm : Form
                     // StoreKitInit, so kit edits made on this form do not travel to the other
                     // club.
                     ClubRecord other = mainForm.Clubs.Find(c => c.Name == otherName);
-                    pendingStrength = other.dcy;
-                    pendingSpeed = other.dda;
-                    pendingStamina = other.dcz;
+                    pendingX = other.dcy;
+                    pendingY = other.dda;
+                    pendingZ = other.dcz;
                     pendingStaffIndex = other.StaffIndex;
                     pendingKitLabel = other.KitLabel;
-                    pendingAge = other.ddf;
+                    pendingFlags = other.ddf;
                     // The values are copied through the pending fields, so each club receives the
                     // other's kit.
                     ClubRecord current = mainForm.Clubs.Find(c => c.Name == initClubRecord.Name);
                     ClubRecord target = mainForm.Clubs.Find(c => c.Name == otherName);
-                    current.dcy = Convert.ToInt16(pendingStrength);
-                    current.dda = Convert.ToInt16(pendingSpeed);
-                    current.dcz = Convert.ToInt16(pendingStamina);
+                    current.dcy = Convert.ToInt16(pendingX);
+                    current.dda = Convert.ToInt16(pendingY);
+                    current.dcz = Convert.ToInt16(pendingZ);
                     current.StaffIndex = Convert.ToInt16(pendingStaffIndex);
-                    current.ddf = Convert.ToByte(pendingAge);
+                    current.ddf = Convert.ToByte(pendingFlags);
                     current.KitLabel = pendingKitLabel;
-                    target.dcy = Convert.ToInt16(savedStrength);
-                    target.dda = Convert.ToInt16(savedSpeed);
-                    target.dcz = Convert.ToInt16(savedStamina);
+                    target.dcy = Convert.ToInt16(savedX);
+                    target.dda = Convert.ToInt16(savedY);
+                    target.dcz = Convert.ToInt16(savedZ);
                     target.StaffIndex = Convert.ToInt16(savedStaffIndex);
-                    target.ddf = Convert.ToByte(savedAge);
+                    target.ddf = Convert.ToByte(savedFlags);
                     target.KitLabel = savedKitLabel;
                 }
                 else if (answer == DialogResult.No)
@@ -2384,12 +2384,12 @@ public sealed class StaffEditorForm : Form
 
     /// <summary>
     /// Shared body for all eleven staff slots. The delegates choose which club slot, which name
-    /// setter, which per-person counter and which registration call are used.
+    /// setter, which per-person role record id and which registration call are used.
     /// </summary>
     private void AssignStaffMember(CodedLabel selection, bool changed, short savedId, ref short idBase, byte roleId,
                                    string roleName, Action<ClubRecord, short> setSlot,
-                                   Action<ClubRecord, string> setSlotName, Func<Player, short> getCounter,
-                                   Action<Player, short> setCounter, Action<MainForm2, short> registerId)
+                                   Action<ClubRecord, string> setSlotName, Func<Player, short> getRoleRecordId,
+                                   Action<Player, short> setRoleRecordId, Action<MainForm2, short> registerId)
     {
         // Skips slots the user never touched, and slots whose selection still equals the id held
         // when the form opened.
@@ -2424,11 +2424,11 @@ public sealed class StaffEditorForm : Form
         {
             formerClub.ReleaseMember(personId);
         }
-        short counter = getCounter(person);
-        // A counter of -1 means the person has no id in this role yet. They get idBase + 1, which
+        short roleRecordId = getRoleRecordId(person);
+        // A roleRecordId of -1 means the person has no id in this role yet. They get idBase + 1, which
         // is registered below and becomes the base, so the next new id in this save is one more.
         // For example, idBase 40 gives 41, then 42.
-        setCounter(person, counter != -1 ? counter : (short)(idBase + 1));
+        setRoleRecordId(person, roleRecordId != -1 ? roleRecordId : (short)(idBase + 1));
         person.ClubId = initClubRecord.ClubId;
         person.ClubName = initClubRecord.Name;
         person.RoleId = roleId;
@@ -2438,7 +2438,7 @@ public sealed class StaffEditorForm : Form
                    StringResources.LookupString(494045745));
         setSlot(club, personId);
         setSlotName(club, label);
-        if (counter == -1)
+        if (roleRecordId == -1)
         {
             registerId(mainForm, ++idBase);
         }
@@ -2494,7 +2494,7 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// The scout slots use role 14, scoutIdBase and the ScoutId counter.
+    /// The scout slots use role 14, scoutIdBase and ScoutId.
     /// </summary>
     public void AssignScoutOne(CodedLabel selection)
     {
@@ -2524,7 +2524,7 @@ public sealed class StaffEditorForm : Form
     }
 
     /// <summary>
-    /// The physio slots use role 12, physioIdBase and the PhysioId counter.
+    /// The physio slots use role 12, physioIdBase and PhysioId.
     /// </summary>
     private void AssignPhysioOne(CodedLabel selection)
     {
